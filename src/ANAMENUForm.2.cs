@@ -18,7 +18,7 @@ namespace FENSAZO
             try
             {
                 string url = "";
-                url = "https://www.borsaistanbul.com/datfile/kmtpkpnsxml";
+                url = new RWIniFiles { IniFile = dosyaKonumu }.ReadIni("", "MADENADRES");
                 string value = "";
 
                 System.Xml.XmlReader reader = System.Xml.XmlReader.Create(url);
@@ -66,7 +66,7 @@ namespace FENSAZO
             try
             {
                 string url = "";
-                url = "https://www.tcmb.gov.tr/kurlar/today.xml";
+                url = new RWIniFiles { IniFile = dosyaKonumu }.ReadIni("", "KURADRES") + "today.xml";
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.Load(url);
                 DateTime tarih = Convert.ToDateTime(doc.SelectSingleNode("//Tarih_Date").Attributes["Tarih"].Value);
@@ -350,6 +350,7 @@ namespace FENSAZO
                     resimpath = rwini.ReadIni("", "RESIMPATH");
                     raporpath = rwini.ReadIni("", "RAPORPATH");
                     exportpath = rwini.ReadIni("", "EXPORTPATH");
+                    CrystalDecisions.Shared.ReportOutput.Folder = Path.Combine(Application.StartupPath, exportpath);
                     sqltip = rwini.ReadIni("", "SQLTIP");
                     veripath = rwini.ReadIni("", "VERIPATH");
 
@@ -373,7 +374,7 @@ namespace FENSAZO
 
                 toolStripStatusLabel3.Text = "aktif şirket ( " + database + " )   aktif server ( " + server + " )   aktif kullanıcı ( " + userid +
                  " )  resim konumu(" + resimpath + ")";
-                baglanti.Open();
+                eksik_tamamla();
                 string tarih = DateTime.Today.ToShortDateString();
 
                 SqlCommand son_kur = new SqlCommand("select TOP 1 * from KURLAR Where TARIH <= @tarih order by TARIH desc ", baglanti);

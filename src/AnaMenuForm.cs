@@ -130,8 +130,9 @@ namespace FENSAZO
         [STAThread]
         static void Main()
         {
-           
-
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new ANAMENUForm());
         }
 
         public static void ana_KeyPress(System.Object sender,

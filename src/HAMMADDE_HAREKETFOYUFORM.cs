@@ -168,9 +168,9 @@ namespace FENSAZO
 
         private void button5_Click(object sender, EventArgs e)
         {
-            var stokrehform = new stokrehform();
+            var frm = new stokrehform();
             stokrehform.Tagdegeri = 4;
-            if (stokrehform.ShowDialog() == DialogResult.Yes)
+            if (frm.ShowDialog() == DialogResult.Yes)
             {
                 madentxt.Text = stokrehform.stokkod;
                 aciklamatxt.Text = stokrehform.stokaciklama;

@@ -361,7 +361,7 @@ namespace FENSAZO
             {
                 yukseltmehammaddetxt.Text = tas_maden_reh.kod;
                 tanimtxt.Text = "MADEN";
-                yukseltmemilyem = hammadderehform.amilyem;
+                yukseltmemilyem = tas_maden_reh.milyem;
             }
         }
 

@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows;
+using MessageBox = System.Windows.Forms.MessageBox;
 
 
 

@@ -11,40 +11,6 @@ namespace FENSAZO
 
     public partial class carihareketfoyu : Form
     {
-        private string barparti;
-        private string barkodu;
-        private decimal baretiket;
-        private System.Windows.Forms.PictureBox resimprew;
-        private System.Windows.Forms.PictureBox referansresim;
-        private System.Windows.Forms.TextBox doviztxt;
-        private System.Windows.Forms.Label referansdosyasi;
-        public GridView grd;
-        private GridColumn TUR;
-        private GridColumn HARTIP;
-        private GridColumn MADEN;
-        private GridColumn MADENKOD;
-        private GridColumn PARTI;
-        private GridColumn ADET;
-        private GridColumn MILYEM;
-        private GridColumn ACIKLAMA;
-        private GridColumn ACIKLAMA2;
-        private GridColumn DOVIZ;
-        private GridColumn FIYAT;
-        private GridColumn BORCTUTAR;
-        private GridColumn TARIH;
-        private GridColumn SIRANO;
-        private GridColumn AYAR;
-        public System.Windows.Forms.ComboBox carifirmakodutxt;
-        private System.Windows.Forms.DataGridView konsinyegrid;
-        private GridColumn REFERANS;
-        private GridColumn TARIHSAAT;
-        private GridColumn SIPARISPARTIID;
-        private GridColumn SIPARISID;
-        private GridColumn BAGLANTI;
-        private GridColumn BAGLANTITUR;
-        private System.Windows.Forms.CheckBox kotasyontxt;
-        private System.Windows.Forms.ComboBox kotasyonlisttxt;
-        public static string carifirmakod;
 
         private static string kolonadi(string ad)
         {

@@ -19,43 +19,6 @@ namespace FENSAZO
         /// follow. Each insert depends on the value set just before it.
         /// </summary>
         private string refno;
-        public DevExpress.XtraGrid.GridControl hareketgrid;
-        public GridView grd;
-        private GridColumn TUR;
-        private GridColumn HARTIP;
-        private GridColumn MADEN;
-        private GridColumn MADENKOD;
-        private GridColumn PARTI;
-        private GridColumn ADET;
-        private GridColumn GRAM;
-        private GridColumn BIRIM;
-        private GridColumn ISCILIK;
-        private GridColumn MILYEM;
-        private GridColumn ISCILIKDOVIZ;
-        private GridColumn ACIKLAMA;
-        private GridColumn ACIKLAMA2;
-        private GridColumn DOVIZ;
-        private GridColumn FIYAT;
-        private GridColumn BORCTUTAR;
-        private GridColumn TARIH;
-        private GridColumn FIRSTUSER;
-        private GridColumn SIRANO;
-        private GridColumn ODEMETARIHI;
-        private GridColumn EVRAKNO;
-        private GridColumn FIRSTTIME;
-        private GridColumn MASRAF;
-        private GridColumn BOLUM;
-        private GridColumn BANKO;
-        public ComboBox carifirmakodutxt;
-        private GridColumn REFERANS;
-        private GridColumn SAAT;
-        public ComboBox carifirmaaditxt;
-        public TextBox evraknotxt;
-        private GridColumn URUNTUR;
-        private GridColumn URUNCINS;
-        private GridColumn URUNAILE;
-        private MaskedTextBox tarih2txt;
-        private MaskedTextBox tarih1txt;
 
         /// <summary>
         /// Turns the focused consignment sale (KS) into a pair of entries, KA and VS, each with its

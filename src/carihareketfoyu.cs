@@ -33,7 +33,6 @@ namespace FENSAZO
     private string barhammadde;
     private string baruruntur;
     private string barkodu;
-    private string refno;
     private decimal baraltoran;
     private decimal barmamoran;
     private decimal baretiketfiy;

@@ -1303,13 +1303,13 @@ public class kurlarform : Form
             // slashes, the same layout produced by ToString("dd/MM/yyyy").
             if (text2 == System.DateTime.Now.Date.ToString("dd/MM/yyyy"))
             {
-                tarih = "https://www.tcmb.gov.tr/kurlar/today.xml";
+                tarih = new ANAMENUForm.RWIniFiles { IniFile = ANAMENUForm.dosyaKonumu }.ReadIni("", "KURADRES") + "today.xml";
             }
             else
             {
                 // Past days use the archive layout yyyyMM/ddMMyyyy.xml, built from the dd/MM/yyyy
                 // text by character position.
-                tarih = "https://www.tcmb.gov.tr/kurlar/" + tarihtxt.Substring(6, 4) + tarihtxt.Substring(3, 2) + "/" + tarihtxt.Substring(0, 2) + tarihtxt.Substring(3, 2) + tarihtxt.Substring(6, 4) + ".xml";
+                tarih = new ANAMENUForm.RWIniFiles { IniFile = ANAMENUForm.dosyaKonumu }.ReadIni("", "KURADRES") + tarihtxt.Substring(6, 4) + tarihtxt.Substring(3, 2) + "/" + tarihtxt.Substring(0, 2) + tarihtxt.Substring(3, 2) + tarihtxt.Substring(6, 4) + ".xml";
             }
 
             System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();

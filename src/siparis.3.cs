@@ -170,9 +170,6 @@ namespace FENSAZO
 
         }
 
-        public ComboBox kisaunvantxt;
-        public ComboBox doviztxt;
-        public TextBox carikodtxt;
 
         /// <summary>
         /// Records one reference and adds a single line for the product in kodu to the current
@@ -335,7 +332,6 @@ namespace FENSAZO
         {
 
         }
-        public TextBox siparisnotxt;
         private void yAZDIRToolStripMenuItem_Click(object sender, EventArgs e)
         {
             siparisdetaygrid.ShowRibbonPrintPreview();
@@ -355,35 +351,5 @@ namespace FENSAZO
             ps.PageSettings.TopMargin = 0;
             ps.PageSettings.BottomMargin = 0;
         }
-
-        private GridView grd;
-
-        private DevExpress.XtraGrid.Columns.GridColumn TUR;
-        private DevExpress.XtraGrid.Columns.GridColumn KOD;
-        private DevExpress.XtraGrid.Columns.GridColumn ADET;
-        private DevExpress.XtraGrid.Columns.GridColumn GRAM;
-        private DevExpress.XtraGrid.Columns.GridColumn ACIKLAMA;
-        private DevExpress.XtraGrid.Columns.GridColumn FIYAT;
-        private DevExpress.XtraGrid.Columns.GridColumn TUTAR;
-        private DevExpress.XtraGrid.Columns.GridColumn DOVIZ;
-        private DevExpress.XtraGrid.Columns.GridColumn TARIH;
-        private DevExpress.XtraGrid.Columns.GridColumn USERID;
-        private DevExpress.XtraGrid.Columns.GridColumn SIRANO;
-        private DevExpress.XtraGrid.Columns.GridColumn PARTI;
-        public TextBox siparispartitxt;
-        public DateTimePicker teslimtarihtxt;
-        private DevExpress.XtraGrid.Columns.GridColumn AYAR;
-        private GridControl siparisdetaygrid;
-        private DataGridViewTextBoxColumn CINS;
-        private DataGridViewTextBoxColumn OLCU;
-        private DataGridViewTextBoxColumn ISCILIKKODU;
-        private DataGridViewTextBoxColumn ISCILIKFIYAT;
-        private DataGridViewTextBoxColumn RENK;
-        public TextBox iskontotxt;
-
-        private string refno;
-        private string adeti, kodu, parti, ayar, hammadde, doviz;
-        private string aciklama, isdoviz, aciklama2, tur, uruntur, uruncins, urunaile;
-        private double milyem, mamoran, etiketfiy, etiket, altoran, gram, onsaltin, iscilik, onsgumus;
     }
 }

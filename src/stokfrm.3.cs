@@ -2,25 +2,6 @@ namespace FENSAZO
 {
     public partial class stokfrm : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// uretildi and uretimgram are static, so the production dialog and this form share them.
-        /// havuz_guncelle reads both and resets uretildi.
-        /// </summary>
-        public static int uretildi = 0;
-        public static decimal uretimgram = 0;
-        public static string kodu;
-        public static string tur;
-        public static string cins;
-        public static string aile;
-        public static string tedarikcikodu;
-        /// <summary>
-        /// These hold the state of the current workshop charge across calls. Being static, they are
-        /// shared by every open instance of the form.
-        /// </summary>
-        static string refno;
-        static string ucarikodu;
-        static string ukisaunvan;
-        static string evraknotxt;
 
         private void eklebtn_Click(object sender, System.EventArgs e)
         {

@@ -19,8 +19,6 @@ namespace FENSAZO
         }
         [DllImport("Winspool.drv", EntryPoint = "SetDefaultPrinter")]
         private static extern bool SetDefaultPrinter(string printerName); //Yazıcı değiştirme
-        public static int tag;
-        public static string kodu;
 
         /// <summary>
         /// Adds one automatic 'STOK' movement for the current code, only when the movement grid

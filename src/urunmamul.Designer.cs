@@ -16,34 +16,6 @@ namespace FENSAZO
 {
 	public partial class urunmamul : System.Windows.Forms.Form
 	{
-        public static string etikettas1;
-        public static string etikettas2;
-        public static string etikettas3;
-        public static string etikettas4;
-        public static string etikettas5;
-        public static string etikettas6;
-        public static string etikettas7;
-        public static string etikettas8;
-        public static string etikettas9;
-        public static string etikettas10;
-        public static string etikettas11;
-        public static string etikettas12;
-        private System.Windows.Forms.ComboBox markatxt;
-        private System.Windows.Forms.DataGridView modelstokgrid;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn URUNKOD;
-        private System.Windows.Forms.DataGridViewTextBoxColumn PARTI;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ISLEMTIP;
-        private System.Windows.Forms.DataGridViewTextBoxColumn KOD;
-        private System.Windows.Forms.DataGridViewTextBoxColumn MIKTAR;
-        private System.Windows.Forms.DataGridViewTextBoxColumn TAKIP;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ADET;
-        private System.Windows.Forms.DataGridViewTextBoxColumn STOKSUBE;
-        private System.Windows.Forms.DataGridViewTextBoxColumn RENK;
-        public System.Windows.Forms.TextBox kodtxt;
-        public System.Windows.Forms.TextBox partitxt;
-        [DllImport("Winspool.drv", EntryPoint = "SetDefaultPrinter")]
-        static extern bool SetDefaultPrinter(string printerName);
         string defaultprinter;
 
         private static void etiket_parametreleri(SqlCommand cmd, System.Data.DataRow dr)

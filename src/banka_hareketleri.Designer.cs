@@ -1,0 +1,166 @@
+namespace FENSAZO
+{
+    partial class banka_hareketleri
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.label1 = new System.Windows.Forms.Label();
+            this.tarih1txt = new System.Windows.Forms.DateTimePicker();
+            this.tarih2txt = new System.Windows.Forms.DateTimePicker();
+            this.label2 = new System.Windows.Forms.Label();
+            this.bankatxt = new System.Windows.Forms.TextBox();
+            this.bankasec = new System.Windows.Forms.Button();
+            this.listelebtn = new System.Windows.Forms.Button();
+            this.gelenbtn = new System.Windows.Forms.Button();
+            this.gidenbtn = new System.Windows.Forms.Button();
+            this.bankakasabtn = new System.Windows.Forms.Button();
+            this.kasabankabtn = new System.Windows.Forms.Button();
+            this.virmanbtn = new System.Windows.Forms.Button();
+            this.evrakbtn = new System.Windows.Forms.Button();
+            this.kasabtn = new System.Windows.Forms.Button();
+            this.duzeltbtn = new System.Windows.Forms.Button();
+            this.silbtn = new System.Windows.Forms.Button();
+            this.hareketgrid = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.hareketgrid)).BeginInit();
+            this.SuspendLayout();
+            this.label1.Location = new System.Drawing.Point(12, 15);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(40, 20);
+            this.label1.Text = "Tarih";
+            this.tarih1txt.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.tarih1txt.Location = new System.Drawing.Point(55, 12);
+            this.tarih1txt.Name = "tarih1txt";
+            this.tarih1txt.Size = new System.Drawing.Size(110, 20);
+            this.tarih2txt.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.tarih2txt.Location = new System.Drawing.Point(170, 12);
+            this.tarih2txt.Name = "tarih2txt";
+            this.tarih2txt.Size = new System.Drawing.Size(110, 20);
+            this.label2.Location = new System.Drawing.Point(290, 15);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(50, 20);
+            this.label2.Text = "Banka";
+            this.bankatxt.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.bankatxt.Location = new System.Drawing.Point(345, 12);
+            this.bankatxt.Name = "bankatxt";
+            this.bankatxt.Size = new System.Drawing.Size(100, 20);
+            this.bankasec.Location = new System.Drawing.Point(448, 11);
+            this.bankasec.Name = "bankasec";
+            this.bankasec.Size = new System.Drawing.Size(30, 22);
+            this.bankasec.Text = "...";
+            this.bankasec.Click += new System.EventHandler(this.bankasec_Click);
+            this.listelebtn.Location = new System.Drawing.Point(485, 11);
+            this.listelebtn.Name = "listelebtn";
+            this.listelebtn.Size = new System.Drawing.Size(80, 22);
+            this.listelebtn.Text = "Listele";
+            this.listelebtn.Click += new System.EventHandler(this.listelebtn_Click);
+            this.gelenbtn.Location = new System.Drawing.Point(12, 42);
+            this.gelenbtn.Name = "gelenbtn";
+            this.gelenbtn.Size = new System.Drawing.Size(108, 25);
+            this.gelenbtn.Text = "Gelen Havale";
+            this.gelenbtn.Click += new System.EventHandler(this.gelenbtn_Click);
+            this.gidenbtn.Location = new System.Drawing.Point(126, 42);
+            this.gidenbtn.Name = "gidenbtn";
+            this.gidenbtn.Size = new System.Drawing.Size(108, 25);
+            this.gidenbtn.Text = "Giden Havale";
+            this.gidenbtn.Click += new System.EventHandler(this.gidenbtn_Click);
+            this.bankakasabtn.Location = new System.Drawing.Point(240, 42);
+            this.bankakasabtn.Name = "bankakasabtn";
+            this.bankakasabtn.Size = new System.Drawing.Size(132, 25);
+            this.bankakasabtn.Text = "Bankadan Kasaya";
+            this.bankakasabtn.Click += new System.EventHandler(this.bankakasabtn_Click);
+            this.kasabankabtn.Location = new System.Drawing.Point(378, 42);
+            this.kasabankabtn.Name = "kasabankabtn";
+            this.kasabankabtn.Size = new System.Drawing.Size(132, 25);
+            this.kasabankabtn.Text = "Kasadan Bankaya";
+            this.kasabankabtn.Click += new System.EventHandler(this.kasabankabtn_Click);
+            this.virmanbtn.Location = new System.Drawing.Point(516, 42);
+            this.virmanbtn.Name = "virmanbtn";
+            this.virmanbtn.Size = new System.Drawing.Size(180, 25);
+            this.virmanbtn.Text = "Bankalar Arası Virman";
+            this.virmanbtn.Click += new System.EventHandler(this.virmanbtn_Click);
+            this.evrakbtn.Location = new System.Drawing.Point(702, 42);
+            this.evrakbtn.Name = "evrakbtn";
+            this.evrakbtn.Size = new System.Drawing.Size(116, 25);
+            this.evrakbtn.Text = "Evrak Tahsili";
+            this.evrakbtn.Click += new System.EventHandler(this.evrakbtn_Click);
+            this.kasabtn.Location = new System.Drawing.Point(824, 42);
+            this.kasabtn.Name = "kasabtn";
+            this.kasabtn.Size = new System.Drawing.Size(140, 25);
+            this.kasabtn.Text = "Kasa Hareketleri";
+            this.kasabtn.Click += new System.EventHandler(this.kasabtn_Click);
+            this.duzeltbtn.Location = new System.Drawing.Point(970, 42);
+            this.duzeltbtn.Name = "duzeltbtn";
+            this.duzeltbtn.Size = new System.Drawing.Size(70, 25);
+            this.duzeltbtn.Text = "Düzelt";
+            this.duzeltbtn.Click += new System.EventHandler(this.duzeltbtn_Click);
+            this.silbtn.Location = new System.Drawing.Point(1046, 42);
+            this.silbtn.Name = "silbtn";
+            this.silbtn.Size = new System.Drawing.Size(70, 25);
+            this.silbtn.Text = "Sil";
+            this.silbtn.Click += new System.EventHandler(this.silbtn_Click);
+            this.hareketgrid.AllowUserToAddRows = false;
+            this.hareketgrid.AllowUserToDeleteRows = false;
+            this.hareketgrid.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            this.hareketgrid.MultiSelect = false;
+            this.hareketgrid.ReadOnly = true;
+            this.hareketgrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.hareketgrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.duzeltbtn_Click);
+            this.hareketgrid.Location = new System.Drawing.Point(12, 75);
+            this.hareketgrid.Name = "hareketgrid";
+            this.hareketgrid.Size = new System.Drawing.Size(1104, 400);
+            this.ClientSize = new System.Drawing.Size(1128, 487);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.tarih1txt);
+            this.Controls.Add(this.tarih2txt);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.bankatxt);
+            this.Controls.Add(this.bankasec);
+            this.Controls.Add(this.listelebtn);
+            this.Controls.Add(this.gelenbtn);
+            this.Controls.Add(this.gidenbtn);
+            this.Controls.Add(this.bankakasabtn);
+            this.Controls.Add(this.kasabankabtn);
+            this.Controls.Add(this.virmanbtn);
+            this.Controls.Add(this.evrakbtn);
+            this.Controls.Add(this.kasabtn);
+            this.Controls.Add(this.duzeltbtn);
+            this.Controls.Add(this.silbtn);
+            this.Controls.Add(this.hareketgrid);
+            this.KeyPreview = true;
+            this.Name = "banka_hareketleri";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Banka Hareketleri";
+            this.Load += new System.EventHandler(this.banka_hareketleri_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.banka_hareketleri_KeyDown);
+            ((System.ComponentModel.ISupportInitialize)(this.hareketgrid)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.DateTimePicker tarih1txt;
+        private System.Windows.Forms.DateTimePicker tarih2txt;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox bankatxt;
+        private System.Windows.Forms.Button bankasec;
+        private System.Windows.Forms.Button listelebtn;
+        private System.Windows.Forms.Button gelenbtn;
+        private System.Windows.Forms.Button gidenbtn;
+        private System.Windows.Forms.Button bankakasabtn;
+        private System.Windows.Forms.Button kasabankabtn;
+        private System.Windows.Forms.Button virmanbtn;
+        private System.Windows.Forms.Button evrakbtn;
+        private System.Windows.Forms.Button kasabtn;
+        private System.Windows.Forms.Button duzeltbtn;
+        private System.Windows.Forms.Button silbtn;
+        private System.Windows.Forms.DataGridView hareketgrid;
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace FENSAZO
+{
+    // The wait window. Screens that run long queries show it modally on a thread of their own
+    // (ShowDialog) and end that thread (Abort) when their work is done.
+    public partial class bekleyinfrom : Form
+    {
+        private Label bekleyinlbl;
+        private ProgressBar progressBar1;
+
+        public bekleyinfrom()
+        {
+            // The window's thread never keeps the program open.
+            Thread.CurrentThread.IsBackground = true;
+            InitializeComponent();
+        }
+
+        // Runs the window's own message loop on the calling thread, as ShowDialog does there, and
+        // takes the window away when the loop ends, also when the thread is aborted.
+        public new DialogResult ShowDialog()
+        {
+            try
+            {
+                Application.Run(this);
+            }
+            finally
+            {
+                if (!IsDisposed) Dispose();
+            }
+            return DialogResult;
+        }
+
+        private void InitializeComponent()
+        {
+            this.bekleyinlbl = new Label();
+            this.progressBar1 = new ProgressBar();
+            this.SuspendLayout();
+            this.bekleyinlbl.Dock = DockStyle.Fill;
+            this.bekleyinlbl.Name = "bekleyinlbl";
+            this.bekleyinlbl.Text = "İŞLEMİNİZ YAPILIYOR, LÜTFEN BEKLEYİNİZ...";
+            this.bekleyinlbl.TextAlign = ContentAlignment.MiddleCenter;
+            this.progressBar1.Dock = DockStyle.Bottom;
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new Size(340, 18);
+            this.progressBar1.Style = ProgressBarStyle.Marquee;
+            this.ClientSize = new Size(340, 90);
+            this.Controls.Add(this.bekleyinlbl);
+            this.Controls.Add(this.progressBar1);
+            this.ControlBox = false;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.Name = "bekleyinfrom";
+            this.ShowInTaskbar = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = "BEKLEYİNİZ";
+            this.TopMost = true;
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace FENSAZO
+{
+    /// <summary>The exchange-rate printout preview: kurlarform sets the kurlar_yazici report on kurlar_ReportViewer and shows this form.</summary>
+    public partial class kurlaryaziciform : Form
+    {
+        public kurlaryaziciform()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,304 @@
+// Tests of the cash and bank screens (kasa, banka), each on a company database of its own that the
+// program's firma_sirket creates from its schema script and ANAMENUForm's eksik_tamamla completes as
+// at start. A screen is shown, filled as a user would fill it, its handler is run, and the rows it
+// wrote are read back. Message boxes and the dialogs the screens open are answered by a timer.
+extern alias fensazo;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using SqlCommand = fensazo::System.Data.SqlClient.SqlCommand;
+using SqlConnection = fensazo::System.Data.SqlClient.SqlConnection;
+using SqlDataAdapter = fensazo::System.Data.SqlClient.SqlDataAdapter;
+
+namespace FENSAZO.Tests
+{
+    public class KasaBankaTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "fensazo-kb-" + Guid.NewGuid().ToString("N"));
+        readonly Timer timer = new Timer { Interval = 100 };
+        readonly List<string> mesajlar = new List<string>();
+        readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
+        readonly HashSet<Form> gorulen = new HashSet<Form>();
+        Exception hata;
+        DialogResult cevap = DialogResult.Yes;
+
+        public KasaBankaTests()
+        {
+            Kultur();
+            Directory.CreateDirectory(dir);
+            timer.Tick += Cevapla;
+            timer.Start();
+            ANAMENUForm.server = dir;
+            ANAMENUForm.user = "KASIYER";
+            ANAMENUForm.musterisube = "ANA";
+            ANAMENUForm.parametretahsilpersonel = "N";
+            using (var sirket = new firma_sirket())
+            {
+                sirket.Show();
+                sirket.kodtxt.Text = "KB";
+                sirket.usertxt.Text = "KASIYER";
+                sirket.kaydetbtn_Click(null, EventArgs.Empty);
+            }
+            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=KB;Integrated Security=true");
+            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
+            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
+            Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD'),('EUR1','EUR')");
+            Exec("INSERT INTO SUBE (KOD,ADI) VALUES ('ANA','MERKEZ'),('SUBE2','CARSI')");
+            Exec("INSERT INTO KASATIP (KOD,ACIKLAMA) VALUES ('KIRA','DUKKAN KIRASI')");
+            Exec("INSERT INTO BANKA (KOD,BANKA,DOVIZ,TUR) VALUES ('B1','ZIRAAT','TL','MEVDUAT'),('B2','VAKIF','TL','MEVDUAT'),('P1','ZIRAAT POS','TL','POS')");
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','TOPTAN','Y')");
+            mesajlar.Clear();
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            ANAMENUForm.baglanti.Close();
+            try { Directory.Delete(dir, true); } catch { }
+        }
+
+        // Answers each message box (its text is kept) and hands each other modal form to the next
+        // queued action.
+        void Cevapla(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Modal || !f.Visible) continue;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    f.DialogResult = cevap;
+                }
+                else if (dialoglar.Count > 0 && gorulen.Add(f))
+                {
+                    try { dialoglar.Dequeue()(f); }
+                    catch (Exception ex) { hata = hata ?? ex; f.Close(); }
+                }
+            }
+        }
+
+        void Exec(string sql)
+        {
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
+            new SqlCommand(sql, ANAMENUForm.baglanti).ExecuteNonQuery();
+        }
+
+        DataTable Sorgu(string sql)
+        {
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
+            var dt = new DataTable();
+            new SqlDataAdapter(sql, ANAMENUForm.baglanti).Fill(dt);
+            return dt;
+        }
+
+        // The culture the main menu sets (tr-TR with '.' decimals and '/' dates), with the two-digit
+        // day that the screens' date slicing expects, set on the thread (Mono's
+        // Application.CurrentCulture leaves the thread's culture as it was). xunit sets its own
+        // culture on each test's thread, so each form is shown after this runs again.
+        static void Kultur()
+        {
+            CultureInfo tr = new CultureInfo("tr-TR");
+            tr.NumberFormat.NumberDecimalSeparator = tr.NumberFormat.CurrencyDecimalSeparator = ".";
+            tr.NumberFormat.NumberGroupSeparator = tr.NumberFormat.CurrencyGroupSeparator = ",";
+            tr.DateTimeFormat.DateSeparator = "/";
+            tr.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
+            System.Threading.Thread.CurrentThread.CurrentCulture = tr;
+        }
+
+        static T Goster<T>(T form) where T : Form
+        {
+            Kultur();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        // Runs a handler of the form (private ones too) as its control would; a failure inside a
+        // dialog it opened is raised here.
+        void Tikla(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Invoke(form, new object[] { null, EventArgs.Empty });
+            if (hata != null) { var h = hata; hata = null; throw new Exception("in a dialog", h); }
+        }
+
+        static T Alan<T>(object form, string ad)
+        {
+            return (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        static string Bugun => DateTime.Now.ToString("dd/MM/yyyy");
+
+        [Fact]
+        public void KasaRehberiSearchesAndHandsBackTheChosenCashBox()
+        {
+            var reh = Goster(new kasareh());
+            var grid = Alan<DataGridView>(reh, "kasagrid");
+            Assert.Equal(3, grid.Rows.Count);
+            Alan<TextBox>(reh, "bul").Text = "USD";
+            Assert.Equal(1, grid.Rows.Count);
+            Tikla(reh, "Sec_Click");
+            Assert.Equal(DialogResult.Yes, reh.DialogResult);
+            Assert.Equal("USD1", kasareh.kasakod);
+            Assert.Equal("USD", kasareh.kasadoviz);
+        }
+
+        [Fact]
+        public void HizliKasaWritesAReceiptAndAPaymentAndRefusesAnEmptyCashBox()
+        {
+            var f = Goster(new kasa_hizli());
+            f.TUTARTXT.Text = "250";
+            Tikla(f, "button3_Click");
+            Assert.Contains("kasa seçilmemiş, kontrol ediniz...!", mesajlar);
+            Assert.Equal(0, Sorgu("Select * From KASAHAR").Rows.Count);
+
+            // The look-up button fills the cash box and its currency.
+            dialoglar.Enqueue(d => { Alan<TextBox>(d, "bul").Text = "TL1"; Tikla(d, "Sec_Click"); });
+            Tikla(f, "button1_Click");
+            Assert.Equal("TL1", f.kasatxt.Text);
+            Assert.Equal("TRL", f.doviztxt.Text);
+            f.ACIKLAMATXT.Text = "GÜNLÜK SATIŞ";
+            Tikla(f, "button3_Click");
+            Assert.Equal(0, kasa_hareketleri_form.eklemedevam);
+
+            var g = Goster(new kasa_hizli());
+            g.kasatxt.Text = "TL1";
+            g.doviztxt.Text = "TRL";
+            g.TUTARTXT.Text = "40.5";
+            g.ACIKLAMATXT.Text = "ÇAY";
+            Tikla(g, "button4_Click");
+
+            DataTable dt = Sorgu("Select KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,SUBE,ACIKLAMA,TARIH From KASAHAR order by FISNO");
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(250.0, dt.Rows[0]["ALACAK"]);
+            Assert.Equal("TAHSİL", dt.Rows[0]["TIP"]);
+            Assert.Equal("N", dt.Rows[0]["HARTIP"]);
+            Assert.Equal(DateTime.Now.Date, dt.Rows[0]["TARIH"]);
+            Assert.Equal(40.5, dt.Rows[1]["BORC"]);
+            Assert.Equal("TEDİYE", dt.Rows[1]["TIP"]);
+            Assert.Equal(2, Sorgu("Select * From REFERANS").Rows.Count);
+        }
+
+        [Fact]
+        public void KasaFisiPostsAReceiptFromAnAccountAndRefusesAnEmptyExpenseCode()
+        {
+            var f = Goster(new kasa_fisiform());
+            Assert.Equal(Bugun, f.tarihtxt.Text);
+            f.kasatxt.Text = "TL1";
+            f.doviztxt.Text = "TRL";
+            f.subetxt.Text = "ANA";
+            f.hartiptxt.Text = "NAKİT";
+            f.TAHSIL.Checked = true;
+            dialoglar.Enqueue(d => { Alan<TextBox>(d, "bultxt").Text = "ALTIN"; Tikla(d, "sec_Click"); });
+            Tikla(f, "hesapsec_Click");
+            Assert.Equal("C001", f.carikodutxt.Text);
+            f.kisaunvantxt.Text = "ALTIN AS";
+            f.tutartxt.EditValue = 1200m;
+            f.aciklamatxt.Text = "TAHSILAT";
+            Tikla(f, "saklabtn_Click");
+            Assert.Contains("masraf, işlem tipi seçilmemiş, kontrol ediniz...!", mesajlar);
+            Assert.Equal(0, Sorgu("Select * From KASAHAR").Rows.Count);
+
+            f.masraftxt.Text = "KIRA";
+            Tikla(f, "saklabtn_Click");
+            DataTable kasa = Sorgu("Select FISNO,KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,CARIKOD,CARIADI,MASRAF,SUBE,TARIH From KASAHAR");
+            Assert.Equal(1, kasa.Rows.Count);
+            Assert.Equal(1200.0, kasa.Rows[0]["ALACAK"]);
+            Assert.Equal("TAHSİL", kasa.Rows[0]["TIP"]);
+            Assert.Equal("C001", kasa.Rows[0]["CARIKOD"]);
+            DataTable cari = Sorgu("Select CARIKOD,ALACAKTUTAR,DOVIZ,HARTIP,TUR,KASAID From CARIHAR");
+            Assert.Equal(1, cari.Rows.Count);
+            Assert.Equal(1200.0, cari.Rows[0]["ALACAKTUTAR"]);
+            Assert.Equal("NA", cari.Rows[0]["HARTIP"]);
+            Assert.Equal(kasa.Rows[0]["FISNO"], cari.Rows[0]["KASAID"]);
+        }
+
+        [Fact]
+        public void KasaHareketleriListsChangesAndDeletesACashSlip()
+        {
+            var f = Goster(new kasa_fisiform());
+            f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.subetxt.Text = "ANA"; f.hartiptxt.Text = "NAKİT";
+            f.TAHSIL.Checked = true; f.masraftxt.Text = "KIRA"; f.carikodutxt.Text = "C001"; f.kisaunvantxt.Text = "ALTIN AS";
+            f.tutartxt.EditValue = 500m; f.aciklamatxt.Text = "ILK";
+            Tikla(f, "saklabtn_Click");
+
+            var hub = Goster(new kasa_hareketleri_form());
+            var grid = Alan<DataGridView>(hub, "hareketgrid");
+            Assert.Equal(1, grid.Rows.Count);
+            // The chosen row opens in the cash slip in change mode, filled from the row.
+            dialoglar.Enqueue(d =>
+            {
+                var fis = (kasa_fisiform)d;
+                Assert.Equal("1", fis.Tag);
+                Assert.Equal("TL1", fis.kasatxt.Text);
+                Assert.Equal(500m, Convert.ToDecimal(fis.tutartxt.EditValue));
+                fis.tutartxt.EditValue = 650m;
+                fis.aciklamatxt.Text = "DUZELTILDI";
+                Tikla(fis, "saklabtn_Click");
+            });
+            Tikla(hub, "duzeltbtn_Click");
+            DataTable kasa = Sorgu("Select ALACAK,ACIKLAMA From KASAHAR");
+            Assert.Equal(1, kasa.Rows.Count);
+            Assert.Equal(650.0, kasa.Rows[0]["ALACAK"]);
+            Assert.Equal("DUZELTILDI", kasa.Rows[0]["ACIKLAMA"]);
+            DataTable cari = Sorgu("Select ALACAKTUTAR From CARIHAR");
+            Assert.Equal(1, cari.Rows.Count);
+            Assert.Equal(650.0, cari.Rows[0]["ALACAKTUTAR"]);
+
+            Tikla(hub, "silbtn_Click");
+            Assert.Equal(0, Sorgu("Select * From KASAHAR").Rows.Count);
+            Assert.Equal(0, Sorgu("Select * From CARIHAR").Rows.Count);
+            Assert.Equal(0, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void ExchangeAtTheTillMovesTheAmountBetweenCashBoxesAtTheDaysRates()
+        {
+            Exec("INSERT INTO KURLAR (TARIH,DA_USD,DA_EUR) VALUES ('20200101',20,21),('" + DateTime.Now.ToString("yyyyMMdd") + "',30,33)");
+            var f = Goster(new kasa_exchange());
+            Alan<TextBox>(f, "kasatxt").Text = "USD1";
+            Tikla(f, "kasatxt_Leave");
+            Assert.Equal("USD", Alan<TextBox>(f, "doviztxt").Text);
+            Alan<DevExpress.XtraEditors.CalcEdit>(f, "cikanmiktartxt").EditValue = 330m;
+            dialoglar.Enqueue(d => { Alan<TextBox>(d, "bul").Text = "EUR"; Tikla(d, "Sec_Click"); });
+            Tikla(f, "button1_Click");
+            Assert.Equal("EUR1", Alan<TextBox>(f, "hkasatxt").Text);
+            Assert.Equal("300.000", Alan<TextBox>(f, "tutartxt").Text);
+            f.subetxt.Text = "ANA";
+            Tikla(f, "button3_Click");
+            DataTable dt = Sorgu("Select KASA,DOVIZ,ALACAK,BORC,TIP,ACIKLAMA,REFNO From KASAHAR order by FISNO");
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(new object[] { "USD1", "USD", 0.0, 330.0, "TEDİYE" }, dt.Rows[0].ItemArray.Take(5).ToArray());
+            Assert.Equal(new object[] { "EUR1", "EUR", 300.0, 0.0, "TAHSİL" }, dt.Rows[1].ItemArray.Take(5).ToArray());
+            Assert.Equal(dt.Rows[0]["REFNO"], dt.Rows[1]["REFNO"]);
+        }
+
+        [Fact]
+        public void BranchTransferTakesCashOutOfOneBranchAndIntoTheOther()
+        {
+            var f = Goster(new KASA_SUBE_VIRMAN());
+            Alan<TextBox>(f, "kasatxt").Text = "TL1";
+            Tikla(f, "kasatxt_Leave");
+            Alan<DevExpress.XtraEditors.CalcEdit>(f, "tutartxt").EditValue = 75m;
+            f.kaynaksubetxt.Text = "ANA";
+            Tikla(f, "saklabtn_Click");
+            Assert.Contains("hedef şube seçilmemiş, kontrol ediniz...!", mesajlar);
+            dialoglar.Enqueue(d => { ((DataGridView)d.Controls.Find("suberehgrid", true)[0]).CurrentCell = ((DataGridView)d.Controls.Find("suberehgrid", true)[0]).Rows.Cast<DataGridViewRow>().First(r => r.Cells["KOD"].Value.ToString() == "SUBE2").Cells[0]; Tikla(d, "Sec_Click"); });
+            Tikla(f, "hedefsubebtn_Click");
+            Assert.Equal("SUBE2", f.hedefsubetxt.Text);
+            Tikla(f, "saklabtn_Click");
+            DataTable dt = Sorgu("Select SUBE,KASA,DOVIZ,ALACAK,BORC,TIP From KASAHAR order by FISNO");
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(new object[] { "ANA", "TL1", "TRL", 0.0, 75.0, "TEDİYE" }, dt.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "SUBE2", "TL1", "TRL", 75.0, 0.0, "TAHSİL" }, dt.Rows[1].ItemArray);
+        }
+    }
+}

@@ -1,0 +1,171 @@
+// Tests of the orders, quotes and consignment screens (siparis, teklif, konsinye), each on a company
+// database of its own that the program's firma_sirket creates from its schema script and
+// ANAMENUForm's eksik_tamamla completes as at start. A screen is opened as the program opens it,
+// filled as a user would fill it, its handlers are run, and the rows it wrote are read back.
+// Message boxes and the dialogs the screens open are answered by a timer.
+extern alias fensazo;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using SqlCommand = fensazo::System.Data.SqlClient.SqlCommand;
+using SqlConnection = fensazo::System.Data.SqlClient.SqlConnection;
+using SqlDataAdapter = fensazo::System.Data.SqlClient.SqlDataAdapter;
+
+namespace FENSAZO.Tests
+{
+    public class SiparisTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "fensazo-sp-" + Guid.NewGuid().ToString("N"));
+        readonly Timer timer = new Timer { Interval = 100 };
+        readonly List<string> mesajlar = new List<string>();
+        readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
+        readonly ANAMENUForm menu;
+        readonly List<string> hatalar = new List<string>();
+
+        public SiparisTests()
+        {
+            Kultur();
+            Directory.CreateDirectory(dir);
+            timer.Tick += Cevapla;
+            timer.Start();
+            Application.ThreadException += Hata;
+            ANAMENUForm.server = dir;
+            ANAMENUForm.programpath = dir;
+            ANAMENUForm.resimpath = dir;
+            ANAMENUForm.raporpath = dir;
+            ANAMENUForm.user = "SATICI";
+            ANAMENUForm.musterisube = "ANA";
+            ANAMENUForm.parametredoviz = "TL";
+            ANAMENUForm.kurtipi = "1";
+            ANAMENUForm.bosgecilemezmesaji = "bu alan boş geçilemez, lütfen kontrol ediniz";
+            using (var sirket = new firma_sirket())
+            {
+                sirket.Show();
+                sirket.kodtxt.Text = "SP";
+                sirket.usertxt.Text = "SATICI";
+                sirket.kaydetbtn_Click(null, EventArgs.Empty);
+            }
+            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=SP;Integrated Security=true");
+            menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
+            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','MUSTERI - hem ALINIR hem SATILIR-mal ve hizmet','Y'),('P01','AHMET USTA','PERSONEL','Y')");
+            Exec("INSERT INTO DOVCINS (KOD) VALUES ('TL'),('USD'),('EUR')");
+            Exec("INSERT INTO ATOLYE_TANIMI (KOD,DEPARTMAN) VALUES ('CILA','ATOLYE'),('MIHLAMA','ATOLYE')");
+            Exec("INSERT INTO GRAM_MILYEM (KOD,MILYEM,DOVIZ,TUR) VALUES ('14K',0.585,'HAS','ALTIN'),('18K',0.75,'HAS','ALTIN')");
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ACIKLAMA1,ETIKET,DOVIZ,BITMISGRAM,TUR,CINS) VALUES ('YZ0001',1,'TEKTAŞ YÜZÜK',200,'USD',3.5,'YUZUK','ALTIN')");
+            Exec("INSERT INTO KURLAR (TARIH,DS_USD,DS_EUR,ONS_GOLD,ONS_SILVER) VALUES ('" + DateTime.Now.ToString("yyyyMMdd") + "',30,33,2000,25)");
+            mesajlar.Clear();
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            Application.ThreadException -= Hata;
+            ANAMENUForm.baglanti.Close();
+            try { Directory.Delete(dir, true); } catch { }
+        }
+
+        // Answers each message box (its text is kept) and hands each other modal form to the next
+        // queued action.
+        void Cevapla(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Modal || !f.Visible) continue;
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                    f.DialogResult = DialogResult.Yes;
+                }
+                else if (dialoglar.Count > 0 && !(f.Tag is string s && s == "görüldü"))
+                {
+                    f.Tag = "görüldü";
+                    dialoglar.Dequeue()(f);
+                }
+            }
+        }
+
+        // An exception in a handler, which Windows Forms would show in its error dialog.
+        void Hata(object sender, System.Threading.ThreadExceptionEventArgs e) { hatalar.Add(e.Exception.ToString()); }
+
+        void Exec(string sql)
+        {
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
+            new SqlCommand(sql, ANAMENUForm.baglanti).ExecuteNonQuery();
+        }
+
+        DataTable Sorgu(string sql)
+        {
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
+            var dt = new DataTable();
+            new SqlDataAdapter(sql, ANAMENUForm.baglanti).Fill(dt);
+            return dt;
+        }
+
+        // The culture the main menu sets (tr-TR with '.' decimals and '/' dates).
+        static void Kultur()
+        {
+            CultureInfo tr = new CultureInfo("tr-TR");
+            tr.NumberFormat.NumberDecimalSeparator = tr.NumberFormat.CurrencyDecimalSeparator = ".";
+            tr.NumberFormat.NumberGroupSeparator = tr.NumberFormat.CurrencyGroupSeparator = ",";
+            tr.DateTimeFormat.DateSeparator = "/";
+            tr.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
+            System.Threading.Thread.CurrentThread.CurrentCulture = tr;
+        }
+
+        static T Goster<T>(T form) where T : Form
+        {
+            Kultur();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        // Runs a handler of the form (private ones too) as its control would.
+        static void Tikla(object form, string handler)
+        {
+            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+        }
+
+        static T Alan<T>(object form, string ad)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (f != null) return (T)f.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, ad);
+        }
+
+        [Fact]
+        public void EveryScreenOfThePartOpens()
+        {
+            foreach (Type t in new[] { typeof(siparisler), typeof(siparis_ekle), typeof(siparis_parametreler), typeof(siparis_liste), typeof(siparis_bayi),
+                typeof(siparis_copy), typeof(siparis_stok), typeof(siparis_hizli), typeof(siparis_kiyaslama_aktarma), typeof(siparis_firma),
+                typeof(siparis_fatura), typeof(siparis_fatura_listesi), typeof(siparis_fatura_reh), typeof(siparis_hareket), typeof(siparis_hareket_raporu),
+                typeof(satis_siparis), typeof(teklifform), typeof(teklif_ekleform), typeof(teklif_reh), typeof(tekliflistesiform), typeof(teklif_newform),
+                typeof(teklifnoteform), typeof(teklif_borc_alacak), typeof(isemriquickform), typeof(konsinye_ekleform), typeof(konsinye_listesiform),
+                typeof(isemri_stok), typeof(isemri_uretim_stok), typeof(iscilikform), typeof(grammamul_dag_reh) })
+            {
+                try
+                {
+                    using (Form f = Goster((Form)Activator.CreateInstance(t))) { f.Close(); }
+                }
+                catch (Exception e)
+                {
+                    hatalar.Add(t.Name + ": " + (e.InnerException ?? e));
+                }
+            }
+            Assert.Empty(hatalar);
+        }
+    }
+}
