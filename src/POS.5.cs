@@ -426,7 +426,7 @@ namespace FENSAZO
                     iadegram = Convert.ToDouble(sqlDataReader["GRAM"].ToString());
                     iadeadet = Convert.ToInt32(sqlDataReader["ADET"].ToString());
                     iadedoviztxt.Text = sqlDataReader["DOVIZ"].ToString();
-                    iadetur = sqlDataReader["PARTI"].ToString();
+                    iadetur = sqlDataReader["TUR"].ToString();
                 }
                 else
                 {

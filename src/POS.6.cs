@@ -590,13 +590,13 @@ namespace FENSAZO
         private void button8_Click(object sender, EventArgs e)
         {
             bolumrehform serehber = new bolumrehform();
-            if (serehber.ShowDialog() == DialogResult.Yes) { subetxt.Text = bolumrehform.bolumkod; }
+            if (serehber.ShowDialog() == DialogResult.Yes) { bolumtxt.Text = bolumrehform.bolumkod; }
         }
 
         private void button7_Click(object sender, EventArgs e)
         {
             bankorehform brehform = new bankorehform();
-            if (brehform.ShowDialog() == DialogResult.Yes) { subetxt.Text = bankorehform.bankokod; }
+            if (brehform.ShowDialog() == DialogResult.Yes) { bankotxt.Text = bankorehform.bankokod; }
         }
 
         private void yazicibtn_Click(object sender, EventArgs e)

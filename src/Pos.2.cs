@@ -60,6 +60,10 @@ namespace FENSAZO
                 satisgrid.Rows[row_count].Cells["SATICICARIKODU"].Value = komisyon1carikodutxt.Text;
             }
 
+            satisgrid.Rows[row_count].Cells["URUNTURU"].Value = satistur;
+            satisgrid.Rows[row_count].Cells["URUNCINSI"].Value = satiscins;
+            satisgrid.Rows[row_count].Cells["URUNAILESI"].Value = satisaile;
+            satisgrid.Rows[row_count].Cells["URUNMARKA"].Value = satismarka;
 
 
             if (satisgrid.Rows.Count > 0)

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace FENSAZO
@@ -41,7 +42,8 @@ namespace FENSAZO
         private void tamam_Click(object sender, EventArgs e)
         {
             // A date that is typed in must be a whole, real date; an untouched box is left alone.
-            if (tarihtxt.MaskedTextProvider.AssignedEditPositionCount > 0 && !(tarihtxt.MaskCompleted && tarihtxt.ValidateText() != null))
+            DateTime t;
+            if (tarihtxt.Text.Any(char.IsDigit) && !(tarihtxt.MaskCompleted && DateTime.TryParse(tarihtxt.Text, out t)))
             {
                 MessageBox.Show("hatalı tarih");
                 tarihtxt.Focus();

@@ -1049,10 +1049,10 @@ namespace FENSAZO
                     // alis_ekle receives the date as yyyyMMdd.
                     alis_ekle.tarih = this.tarihtxt.Text.Substring(6, 4) + this.tarihtxt.Text.Substring(3, 2) + this.tarihtxt.Text.Substring(0, 2);
                     alis.evraknosu = Convert.ToInt32(this.evraknotxt.Text);
-                    alis_ekle alis_ekle = new alis_ekle();
+                    alis_ekle ekle = new alis_ekle();
                     // Tag 0 marks an add. The edit path sets Tag to 1.
-                    alis_ekle.Tag = 0;
-                    alis_ekle.ShowDialog();
+                    ekle.Tag = 0;
+                    ekle.ShowDialog();
                     this.datalari_getir();
                 }
             }
@@ -1213,7 +1213,7 @@ namespace FENSAZO
         {
             if (this.satisgrid.RowCount > 0)
             {
-                foto_yakala.kod = this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString();
+                FENSAZO.foto_yakala.kod = this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString();
                 foto_yakala foto_yakala = new foto_yakala();
                 foto_yakala.ShowDialog();
             }
@@ -1765,8 +1765,8 @@ namespace FENSAZO
                 satis_iadeform.satissube = this.subetxt.Text;
                 satis_iadeform.satisbolum = this.bolumtxt.Text;
                 satis_iadeform.satisbanko = this.bankotxt.Text;
-                satis_iadeform satis_iadeform = new satis_iadeform();
-                satis_iadeform.ShowDialog();
+                satis_iadeform iadeform = new satis_iadeform();
+                iadeform.ShowDialog();
                 this.datalari_getir();
             }
         }
@@ -2132,15 +2132,15 @@ namespace FENSAZO
                         iscilik_alsat.iscilikdoviz = this.doviztxt.Text;
                         iscilik_alsat.iscilikkasa = this.kasatxt.Text;
                         iscilik_alsat.tur = "S";
-                        iscilik_alsat iscilik_alsat = new iscilik_alsat();
-                        iscilik_alsat.Text = "işçilik satış işlemleri..";
+                        iscilik_alsat alsat = new iscilik_alsat();
+                        alsat.Text = "işçilik satış işlemleri..";
                         // The prefill uses N3, three decimals. It is skipped when the grid is
                         // empty or the gram cell is empty.
                         if (this.satisgrid.RowCount > 0 && this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString() != "")
                         {
-                            iscilik_alsat.gramtxt.Text = string.Format("{0:N3}", Convert.ToDouble(this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString()));
+                            alsat.gramtxt.Text = string.Format("{0:N3}", Convert.ToDouble(this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString()));
                         }
-                        iscilik_alsat.ShowDialog();
+                        alsat.ShowDialog();
                         this.datalari_getir();
                     }
                 }
@@ -2202,13 +2202,13 @@ namespace FENSAZO
                         iscilik_alsat.iscilikdoviz = this.doviztxt.Text;
                         iscilik_alsat.iscilikkasa = this.kasatxt.Text;
                         iscilik_alsat.tur = "A";
-                        iscilik_alsat iscilik_alsat = new iscilik_alsat();
-                        iscilik_alsat.Text = "işçilik alış işlemleri..";
+                        iscilik_alsat alsat = new iscilik_alsat();
+                        alsat.Text = "işçilik alış işlemleri..";
                         if (this.satisgrid.RowCount > 0 && this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString() != "")
                         {
-                            iscilik_alsat.gramtxt.Text = string.Format("{0:N3}", Convert.ToDouble(this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString()));
+                            alsat.gramtxt.Text = string.Format("{0:N3}", Convert.ToDouble(this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString()));
                         }
-                        iscilik_alsat.ShowDialog();
+                        alsat.ShowDialog();
                         this.datalari_getir();
                     }
                 }

@@ -451,6 +451,7 @@ namespace FENSAZO
             int refnotxt = (int)command.ExecuteScalar();
 
             refno = refno + refnotxt;
+            kasarefno = refno;
             command.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@userid,@refno,@fisno,@tarih," +
             "'KASA HAREKETLERİ','KASA HAREKET FİŞİ')";
             command.Parameters.AddWithValue("@userid", ANAMENUForm.user);

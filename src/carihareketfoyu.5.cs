@@ -80,7 +80,7 @@ namespace FENSAZO
             }
             catch
             {
-                this.konsinyegrid.DataSource = "";
+                this.konsinyegrid.DataSource = null;
             }
         }
 

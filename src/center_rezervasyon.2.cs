@@ -701,10 +701,10 @@ namespace FENSAZO
                 {
                     altacentecarikodutxt.Text = "";
                 }
-                // When the agency account differs from eskicarikodu on a saved reservation, the
+                // When the sub-agency account differs from eskicarikodu on a saved reservation, the
                 // commission rows are dropped and the leg handler re-runs. That handler saves and
                 // copies the contract again when grd has no rows.
-                if (eskicarikodu != acentecarikodutxt.Text.Trim() && kodtxt.Text.Trim() != "")
+                if (eskicarikodu != altacentecarikodutxt.Text.Trim() && kodtxt.Text.Trim() != "")
                 {
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();

@@ -43,6 +43,8 @@ namespace FENSAZO
             sirketgrid.AllowUserToAddRows = false;
             Controls.AddRange(new Control[] { kaydetbtn, sirketgrid });
             Load += delegate { listele(); };
+            KeyPreview = true;
+            KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
         }
 
         void baglan(string database)

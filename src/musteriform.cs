@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace FENSAZO
 {
     // The account card: reads, adds, changes and deletes a MUSTERI row (customers, suppliers,
-    // staff), and opens the account's sales parameters, addresses and password.
+    // staff), and opens the account's sales parameters, addresses, password and account merge.
     public class musteriform : Form
     {
         // 1: opened on the account in hesapnotxt; 2: opened to add the account named kisaunvan
@@ -47,6 +47,7 @@ namespace FENSAZO
                 Tuple.Create("Kaydet", (EventHandler)kaydet_Click), Tuple.Create("Sil", (EventHandler)sil_Click),
                 Tuple.Create("Yeni", (EventHandler)((s, e) => temizle())), Tuple.Create("Parametreler", (EventHandler)parametre_Click),
                 Tuple.Create("Adresler", (EventHandler)adres_Click), Tuple.Create("Şifre", (EventHandler)sifre_Click),
+                Tuple.Create("Birleştir", (EventHandler)birlestir_Click),
                 Tuple.Create("Kapat", (EventHandler)((s, e) => Close())) })
             {
                 Button b = new Button { Name = d.Item1, Text = d.Item1, Location = new Point(x, y + 6), Size = new Size(76, 26) };
@@ -200,6 +201,16 @@ namespace FENSAZO
             adres_yonetimi.adreshesapno = hesapnotxt.Text;
             adres_yonetimi.adreskisaunvan = kisaunvantxt.Text;
             new adres_yonetimi().ShowDialog();
+        }
+
+        // Merges another account (chosen in musteri_birlestir) into this card's account.
+        private void birlestir_Click(object sender, EventArgs e)
+        {
+            if (hesapnotxt.Text == "") return;
+            musteri_birlestir frm = new musteri_birlestir();
+            frm.carikodu = hesapnotxt.Text;
+            frm.kisaunvan = kisaunvantxt.Text;
+            frm.ShowDialog();
         }
 
         private void sifre_Click(object sender, EventArgs e)

@@ -455,6 +455,7 @@ namespace FENSAZO
                     this.kayitsatir = 0;
                     while (this.kayitsatir < this.satisgrid.RowCount)
                     {
+                        this.Row = this.kayitsatir;
                         this.data_yaz();
                         this.stokguncelle();
                         this.kayitsatir++;

@@ -74,7 +74,6 @@ namespace FENSAZO
             catch { MessageBox.Show("işlem gerçekleşmedi, tekrar deneyiniz"); }
         }
 
-        static int satir;
         private void barButtonItem8_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             int handlem = grd.FocusedRowHandle;

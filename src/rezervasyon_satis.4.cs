@@ -10,14 +10,6 @@ namespace FENSAZO
 {
     public partial class rezervasyon_satis : Form
     {
-        /// <summary>
-        /// These fields are static, so their values outlive this form and are shared by every
-        /// instance. refno is also set from outside the class.
-        /// </summary>
-        public static string refno;
-        private static string hesapno;
-        private static string kisaunvan;
-        private static string carievrakno;
         
         /// <summary>
         /// Opens a return for the focused sale. Values reach rezervasyon_satis_iade through its

@@ -13,19 +13,6 @@ namespace FENSAZO
 {
     public partial class rezervasyon_satis : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// This holds the reference number of the last slip created by either method. It is
-        /// overwritten only when a new ledger row is inserted.
-        /// </summary>
-        public static string refno;
-
-        /// <summary>
-        /// These are shared by every instance of the form. hesapno and kisaunvan are reassigned
-        /// before each posting, so they carry nothing between calls.
-        /// </summary>
-        static string hesapno;
-        static string kisaunvan;
-        static string carievrakno;
 
         private void pax_cari()
         {

@@ -260,11 +260,6 @@ namespace FENSAZO
         }
 
 
-        /// <summary>
-        /// Being static, this hides the inherited Control.Tag inside this class, and one value is
-        /// shared by every instance of the form.
-        /// </summary>
-        public static string Tag;
         string inputmesaj = "";
         double orijinaldoviztutar = 0;
         double tutar = 0;

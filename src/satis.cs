@@ -132,8 +132,6 @@ namespace FENSAZO
 
         private Button button8;
 
-        private static string ayar;
-
         private Label label6;
 
         private Button button9;

@@ -766,6 +766,7 @@ namespace FENSAZO
                     catch
                     {
                         this.siparisnotxt.Text = "1";
+                        this.siparispartitxt.Text = "0";
                     }
                 }
                 if (ANAMENUForm.baglanti.State == ConnectionState.Closed)

@@ -430,7 +430,7 @@ namespace FENSAZO
         
         private void grup_Click(object sender, EventArgs e)
         {
-            grup20form grup1 = new grup20form();
+            grup1form grup1 = new grup1form();
             grup1.ShowDialog();
         }
 

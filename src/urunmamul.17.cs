@@ -44,6 +44,42 @@ namespace FENSAZO
             resimx = new PictureBox { Visible = false, BorderStyle = BorderStyle.FixedSingle };
             Controls.Add(resimx);
             resimx.BringToFront();
+            if (resim1.Location == Point.Empty)
+            {
+                AutoScroll = true;
+                yerlesim(this, ClientSize.Width - 24);
+            }
+        }
+
+        /// <summary>
+        /// The card's positions and sizes lived in its resource file, which is lost; controls that
+        /// came out of it with no place are set out in rows, in the designer's order, container by
+        /// container. Returns the height used.
+        /// </summary>
+        static int yerlesim(Control kap, int genislik)
+        {
+            if (kap is TabControl tc)
+            {
+                foreach (TabPage sayfa in tc.TabPages) yerlesim(sayfa, genislik - 12);
+                return 420;
+            }
+            var ic = kap.Controls.Cast<Control>().Where(c => c.Location == Point.Empty && c.Dock == DockStyle.None && c.Name != "" &&
+                !c.GetType().Name.StartsWith("BarDockControl")).Reverse().ToList();
+            int x = 4, y = kap is GroupBox ? 18 : 4, satir = 0;
+            foreach (Control c in ic)
+            {
+                bool genis = c is DataGridView || c is DevExpress.XtraGrid.GridControl || c is RichTextBox || (c is TextBox t && t.Multiline)
+                    || c is GroupBox || c is Panel || c is TabControl;
+                Size b = genis ? new Size(genislik - 8, c is TabControl ? 420 : 150) : c is Label || c is DevExpress.XtraEditors.LabelControl ? new Size(100, 20)
+                    : c is PictureBox ? new Size(150, 150) : c is Button && (c.Text == "" || c.Text == "...") ? new Size(24, 22) : c is Button ? new Size(100, 26) : new Size(130, 22);
+                if (x + b.Width > genislik && x > 4) { x = 4; y += satir + 4; satir = 0; }
+                c.Location = new Point(x, y);
+                c.Size = b;
+                if (c is GroupBox || c is Panel || c is TabControl) c.Height = Math.Max(40, yerlesim(c, b.Width));
+                x += c.Width + 4;
+                satir = Math.Max(satir, c.Height);
+            }
+            return y + satir + 8;
         }
 
         static ANAMENUForm.RWIniFiles ini()
@@ -137,6 +173,8 @@ namespace FENSAZO
             cmd.ExecuteNonQuery();
             lastusertxt.Text = "SON DEĞİŞTİREN: " + ANAMENUForm.user;
             lastdatetxt.Text = "SON DEĞİŞTİRME TARİHİ: " + DateTime.Now.ToString("yyyyMMdd HH:mm:ss");
+            // Callers open the shared connection again after saving, so it is left closed.
+            ANAMENUForm.baglanti.Close();
             if (mod == 0) kodtxt.Focus();
         }
 

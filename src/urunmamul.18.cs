@@ -214,7 +214,7 @@ namespace FENSAZO
             umilyem2 = (decimal)sayi(umilyemtxt.Text);
             if (uhmilyemtxt.Text.Trim() == "") uhmilyemtxt.Text = umilyemtxt.Text;
             uhmilyemtxt2 = uahmilyemtxt2 = (decimal)sayi(uhmilyemtxt.Text) - umilyem2;
-            if (Uislemtiptxt.Text == "MADEN" && umiktartxt.Text != "") umiktartxt_Leave(sender, e);
+            if (Uislemtiptxt.Text == "MADEN" && umiktartxt.Value > 0) umiktartxt_Leave(sender, e);
         }
 
         private void uisciliktxt_Leave(object sender, EventArgs e)
@@ -605,17 +605,26 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// Takes the multiplier from the pricing rule that matches the product's brand, family,
-        /// type and kind (an empty rule field matches any), and reprices the label.
+        /// Takes the pricing rule (URUNMAMULHESAP) that matches the product's brand, family, type,
+        /// kind and groups 3 and 5 (an empty rule field, or a group of 0, matches any): its
+        /// multiplier, and for carpets its price type and prices; then reprices the label.
         /// </summary>
         private void albtn_Click(object sender, EventArgs e)
         {
-            object oran = sorgu("Select TOP 1 ORAN From URUNMAMULHESAP Where (MARKA=@p0 or MARKA='' or MARKA IS NULL) and (AILE=@p1 or AILE='' or AILE IS NULL) " +
-                "and (TUR=@p2 or TUR='' or TUR IS NULL) and (CINS=@p3 or CINS='' or CINS IS NULL) order by MARKA desc,AILE desc,TUR desc,CINS desc",
-                markatxt.Text, ailetxt.Text, turtxt.Text, cinstxt.Text).ExecuteScalar();
-            if (oran == null || oran == DBNull.Value) return;
-            carpantxt.Value = Convert.ToDecimal(oran);
-            etikettxt.Value = maliyettxt.Value * carpantxt.Value;
+            DataTable dt = new DataTable();
+            new SqlDataAdapter(sorgu("Select TOP 1 ORAN,FIYATTUR,FIYAT,FIYAT2 From URUNMAMULHESAP Where (MARKA=@p0 or ISNULL(MARKA,'')='') and (AILE=@p1 or ISNULL(AILE,'')='') " +
+                "and (TUR=@p2 or ISNULL(TUR,'')='') and (CINS=@p3 or ISNULL(CINS,'')='') and (GRUP3=@p4 or ISNULL(GRUP3,'') IN ('','0')) and (GRUP5=@p5 or ISNULL(GRUP5,'') IN ('','0')) " +
+                "order by MARKA desc,AILE desc,TUR desc,CINS desc", markatxt.Text, ailetxt.Text, turtxt.Text, cinstxt.Text, grup3txt.Text, grup5txt.Text)).Fill(dt);
+            if (dt.Rows.Count == 0) return;
+            DataRow r = dt.Rows[0];
+            if (sayi(r["ORAN"].ToString()) > 0) carpantxt.Value = (decimal)sayi(r["ORAN"].ToString());
+            if (r["FIYATTUR"].ToString() != "")
+            {
+                fiyatturtxt.Text = r["FIYATTUR"].ToString();
+                fiyattxt.Text = string.Format("{0:n2}", sayi(r["FIYAT"].ToString()));
+                fiyat2txt.Text = string.Format("{0:n2}", sayi(r["FIYAT2"].ToString()));
+            }
+            if (ANAMENUForm.anatur == "1") hali_hesapla(); else etikettxt.Value = maliyettxt.Value * carpantxt.Value;
         }
 
         /// <summary>Copies the product under a new code, lot 1, with its lines.</summary>

@@ -280,6 +280,7 @@ namespace FENSAZO
             SqlDataAdapter da = new SqlDataAdapter(cmd);
 
             da.Fill(dt);
+            dt.Columns.Add("ETIKETFIY", typeof(string), "ETIKET"); // etiket_barkod reads the label text under this name
             uretimgrid.DataSource = dt;
 
 

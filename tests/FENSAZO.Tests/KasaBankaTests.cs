@@ -75,10 +75,14 @@ namespace FENSAZO.Tests
                     mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.DialogResult = cevap;
                 }
-                else if (dialoglar.Count > 0 && gorulen.Add(f))
+                else if (gorulen.Add(f))
                 {
-                    try { dialoglar.Dequeue()(f); }
-                    catch (Exception ex) { hata = hata ?? ex; f.Close(); }
+                    try
+                    {
+                        if (dialoglar.Count == 0) throw new Exception("unexpected dialog " + f.GetType().Name);
+                        dialoglar.Dequeue()(f);
+                    }
+                    catch (Exception ex) { hata = hata ?? ex; f.DialogResult = DialogResult.Cancel; }
                 }
             }
         }
@@ -299,6 +303,93 @@ namespace FENSAZO.Tests
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal(new object[] { "ANA", "TL1", "TRL", 0.0, 75.0, "TEDİYE" }, dt.Rows[0].ItemArray);
             Assert.Equal(new object[] { "SUBE2", "TL1", "TRL", 75.0, 0.0, "TAHSİL" }, dt.Rows[1].ItemArray);
+        }
+
+        [Fact]
+        public void KasaListesiPrintsTheDaysCashMovementsWithTheirTotals()
+        {
+            CrystalDecisions.Shared.ReportOutput.Folder = dir;
+            string bugun = DateTime.Now.ToString("yyyyMMdd");
+            Exec("INSERT INTO KASAHAR (ACIKLAMA,KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,CARIKOD,SENETGONDERILDI,DURUM,ODENDI) VALUES " +
+                 "('SATIS','TL1','TRL',500,0,'TAHSİL','N','" + bugun + "','" + bugun + "','ANA','C001','N','K','N')," +
+                 "('KIRA','TL1','TRL',0,120,'TEDİYE','N','" + bugun + "','" + bugun + "','ANA','','N','K','N')," +
+                 "('ESKI','TL1','TRL',900,0,'TAHSİL','N','20200101','20200101','ANA','','N','K','N')");
+            var f = Goster(new kasa_listesi());
+            Assert.Equal(Bugun, Alan<MaskedTextBox>(f, "tarih1txt").Text);
+            Alan<TextBox>(f, "raportxt").Text = "GUNLUK KASA";
+            dialoglar.Enqueue(d => d.Close());
+            Tikla(f, "yazicibtn_Click");
+            string rapor = File.ReadAllText(Path.Combine(dir, "kasaextresi.txt"));
+            Assert.Contains("parameter raporbaslik = GUNLUK KASA", rapor);
+            Assert.Contains("table  (2 rows)", rapor);
+            Assert.Contains("C001:ALTIN AS", rapor);
+            Assert.DoesNotContain("ESKI", rapor);
+            // The carried-forward total counts every cash row; the list total only the listed ones.
+            Assert.Contains("TL1\t1400\t120\t1280", rapor.Substring(rapor.IndexOf("subreport: kasa_toplam")));
+            Assert.Contains("TL1\t500\t120\t380", rapor.Substring(rapor.IndexOf("subreport: kasa_toplam_liste")));
+        }
+
+        static void Sec(DataGridView grid, string kolon, string deger)
+        {
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[kolon].Value.ToString() == deger).Cells[kolon];
+        }
+
+        [Fact]
+        public void GelenHavaleIsPostedChangedAndDeletedFromBankaHareketleri()
+        {
+            var f = Goster(new banka_gelen_havale());
+            f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.subetxt.Text = "ANA";
+            f.tutartxt.EditValue = 1000m;
+            Tikla(f, "button3_Click");
+            Assert.Contains("banak seçilmemiş, kontrol ediniz...!", mesajlar);
+            Assert.Equal(0, Sorgu("Select * From BANKAHAR").Rows.Count);
+
+            dialoglar.Enqueue(d => { Sec(Alan<DataGridView>(d, "kasagrid"), "KOD", "B1"); Tikla(d, "Sec_Click"); });
+            Tikla(f, "bankasec_Click");
+            Assert.Equal("B1", f.bankatxt.Text);
+            f.carikodutxt.Text = "C001";
+            f.aciklamatxt.Text = "FATURA ODEMESI";
+            f.tutarmasraftxt.EditValue = 15m;
+            f.masraf2txt.Text = "KIRA";
+            Tikla(f, "button3_Click");
+            DataTable banka = Sorgu("Select FISNO,BANKA,KASA,DOVIZ,ALACAK,BORC,TIP,ISLEMID,MASRAFID,CARIKOD,REFNO From BANKAHAR order by FISNO");
+            Assert.Equal(2, banka.Rows.Count);
+            Assert.Equal(1000.0, banka.Rows[0]["ALACAK"]);
+            Assert.Equal("0", banka.Rows[0]["ISLEMID"]);
+            Assert.NotEqual("", banka.Rows[0]["REFNO"]);
+            Assert.Equal(15.0, banka.Rows[1]["ALACAK"]);
+            Assert.Equal("9", banka.Rows[1]["ISLEMID"]);
+            Assert.Equal(banka.Rows[0]["FISNO"].ToString(), banka.Rows[1]["MASRAFID"]);
+            DataTable cari = Sorgu("Select CARIKOD,ALACAKTUTAR,BANKAID,BELGENO From CARIHAR");
+            Assert.Equal(1, cari.Rows.Count);
+            Assert.Equal(1000.0, cari.Rows[0]["ALACAKTUTAR"]);
+            Assert.Equal(banka.Rows[0]["FISNO"].ToString(), cari.Rows[0]["BANKAID"]);
+            Assert.Equal(banka.Rows[0]["REFNO"], cari.Rows[0]["BELGENO"]);
+
+            var hub = Goster(new banka_hareketleri());
+            var grid = Alan<DataGridView>(hub, "hareketgrid");
+            Assert.Equal(2, grid.Rows.Count);
+            Sec(grid, "FISNO", banka.Rows[1]["FISNO"].ToString());
+            // The fee row opens the transfer it belongs to.
+            dialoglar.Enqueue(d =>
+            {
+                var h = (banka_gelen_havale)d;
+                Assert.Equal("1", h.Tag);
+                Assert.Equal("B1", h.bankatxt.Text);
+                Assert.Equal(1000m, h.tutartxt.EditValue);
+                h.tutartxt.EditValue = 1250m;
+                Tikla(h, "button3_Click");
+            });
+            Tikla(hub, "duzeltbtn_Click");
+            Assert.Equal(1250.0, Sorgu("Select ALACAK From BANKAHAR Where ISLEMID='0'").Rows[0][0]);
+            cari = Sorgu("Select ALACAKTUTAR From CARIHAR");
+            Assert.Equal(1, cari.Rows.Count);
+            Assert.Equal(1250.0, cari.Rows[0][0]);
+
+            Sec(grid, "ISLEMID", "0");
+            Tikla(hub, "silbtn_Click");
+            Assert.Equal(0, Sorgu("Select * From BANKAHAR").Rows.Count);
+            Assert.Equal(0, Sorgu("Select * From CARIHAR").Rows.Count);
         }
     }
 }

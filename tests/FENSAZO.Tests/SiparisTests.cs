@@ -43,6 +43,7 @@ namespace FENSAZO.Tests
             ANAMENUForm.musterisube = "ANA";
             ANAMENUForm.parametredoviz = "TL";
             ANAMENUForm.kurtipi = "1";
+            ANAMENUForm.parametrecinstur = "CINS";
             ANAMENUForm.bosgecilemezmesaji = "bu alan boş geçilemez, lütfen kontrol ediniz";
             using (var sirket = new firma_sirket())
             {
@@ -56,6 +57,7 @@ namespace FENSAZO.Tests
             typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','MUSTERI - hem ALINIR hem SATILIR-mal ve hizmet','Y'),('P01','AHMET USTA','PERSONEL','Y')");
             Exec("INSERT INTO DOVCINS (KOD) VALUES ('TL'),('USD'),('EUR')");
+            Exec("INSERT INTO CINS (ACIKLAMA,RENK) VALUES ('ALTIN','Yellow'),('GUMUS','White')");
             Exec("INSERT INTO ATOLYE_TANIMI (KOD,DEPARTMAN) VALUES ('CILA','ATOLYE'),('MIHLAMA','ATOLYE')");
             Exec("INSERT INTO GRAM_MILYEM (KOD,MILYEM,DOVIZ,TUR) VALUES ('14K',0.585,'HAS','ALTIN'),('18K',0.75,'HAS','ALTIN')");
             Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ACIKLAMA1,ETIKET,DOVIZ,BITMISGRAM,TUR,CINS) VALUES ('YZ0001',1,'TEKTAŞ YÜZÜK',200,'USD',3.5,'YUZUK','ALTIN')");
@@ -132,7 +134,8 @@ namespace FENSAZO.Tests
         // Runs a handler of the form (private ones too) as its control would.
         static void Tikla(object form, string handler)
         {
-            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            MethodInfo m = null;
+            for (Type t = form.GetType(); m == null; t = t.BaseType) m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
         }
 
@@ -156,16 +159,80 @@ namespace FENSAZO.Tests
                 typeof(teklifnoteform), typeof(teklif_borc_alacak), typeof(isemriquickform), typeof(konsinye_ekleform), typeof(konsinye_listesiform),
                 typeof(isemri_stok), typeof(isemri_uretim_stok), typeof(iscilikform), typeof(grammamul_dag_reh) })
             {
+                int once = hatalar.Count;
+                ANAMENUForm.baglanti.Close();   // siparis_bayi and siparis_firma leave it on gsirket (USE)
                 try
                 {
                     using (Form f = Goster((Form)Activator.CreateInstance(t))) { f.Close(); }
                 }
                 catch (Exception e)
                 {
-                    hatalar.Add(t.Name + ": " + (e.InnerException ?? e));
+                    hatalar.Add((e.InnerException ?? e).ToString());
                 }
+                for (int i = once; i < hatalar.Count; i++) hatalar[i] = t.Name + ": " + hatalar[i];
             }
-            Assert.Empty(hatalar);
+            Assert.True(hatalar.Count == 0, string.Join("\n\n", hatalar));
+        }
+
+        [Fact]
+        public void SiparisFromTheMainMenuSavesTheHeaderALineAndItsOrderCurrencyTotal()
+        {
+            int satir = -1;
+            string no = null;
+            dialoglar.Enqueue(f =>
+            {
+                // An order without a customer is refused.
+                Tikla(f, "yeni_urun_ekle");
+                Alan<ComboBox>(f, "kisaunvantxt").Text = "ALTIN AS";
+                Tikla(f, "cariaditxt_Leave");
+                Alan<ComboBox>(f, "doviztxt").Text = "USD";
+                Alan<ComboBox>(f, "yenidepartmantxt").Text = "CILA";
+                Alan<TextBox>(f, "iskontotxt").Text = "10";
+                Alan<TextBox>(f, "aciklamatxt").Text = "ACELE";
+                Tikla(f, "yeni_urun_ekle");   // the first press saves the header
+                no = Alan<TextBox>(f, "siparisnotxt").Text;
+                dialoglar.Enqueue(d =>
+                {
+                    var e = (siparis_ekle)d;
+                    e.turtxt.Text = "UM-ÜRÜN MAMUL";
+                    e.kodtxt.Text = "YZ0001";
+                    e.partitxt.Text = "1";
+                    e.cinstxt.Text = "ALTIN";
+                    e.adettxt.Value = 2;
+                    e.fiyattxt.Value = 180;
+                    e.tutartxt.Value = 360;
+                    Tikla(e, "sakla_Click");
+                });
+                // The next press opens the line dialog (outside this timer tick, as a key press would).
+                f.BeginInvoke(new Action(() =>
+                {
+                    Tikla(f, "yeni_urun_ekle");
+                    satir = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd").RowCount;
+                    Exec("UPDATE SIPARIS SET DOVIZ='EUR'");
+                    f.Close();                // closing totals the lines in the order's currency
+                }));
+            });
+            ANAMENUForm.database = "SP";
+            Tikla(menu, "button7_Click");
+
+            Assert.Contains("müşteri seçilmemiş, kontrol ediniz", mesajlar);
+            Assert.Equal("1", no);
+            Assert.Equal(1, satir);
+            DataTable b = Sorgu("Select * From SIPARISBASLIK");
+            Assert.Equal(1, b.Rows.Count);
+            Assert.Equal("C001", b.Rows[0]["CARIKOD"]);
+            Assert.Equal("USD", b.Rows[0]["DOVIZ"]);
+            Assert.Equal("CILA", b.Rows[0]["YENIDEPARTMAN"]);
+            Assert.Equal("ACELE", b.Rows[0]["ACIKLAMA"]);
+            Assert.Equal(10.0, Convert.ToDouble(b.Rows[0]["ISKONTO"]));
+            DataTable s = Sorgu("Select * From SIPARIS");
+            Assert.Equal(1, s.Rows.Count);
+            Assert.Equal("UM", s.Rows[0]["TUR"]);
+            Assert.Equal("YZ0001", s.Rows[0]["KOD"]);
+            Assert.Equal(2, Convert.ToInt32(s.Rows[0]["ADET"]));
+            Assert.Equal(360.0, Convert.ToDouble(s.Rows[0]["TUTAR"]));
+            Assert.Equal("USD", s.Rows[0]["ORIJINALDOVIZ"]);
+            Assert.Equal(396.0, Convert.ToDouble(s.Rows[0]["ORIJINALTUTAR"]));   // 360 EUR × 33 / 30
         }
     }
 }

@@ -80,7 +80,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Container panel.</summary>
-    public class PanelControl : Panel { }
+    public class PanelControl : Panel, System.ComponentModel.ISupportInitialize { public void BeginInit() { } public void EndInit() { } }
 
     /// <summary>Message box with the same results as the standard one.</summary>
     public static class XtraMessageBox

@@ -18,6 +18,12 @@ namespace DevExpress.XtraGrid
         public GridLevelNode this[int i] => (GridLevelNode)List[i];
         public int Add(GridLevelNode node) => List.Add(node);
         public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
+        public GridLevelNode Add(string relationName, BaseView template)
+        {
+            var n = new GridLevelNode { RelationName = relationName, LevelTemplate = template };
+            Add(n);
+            return n;
+        }
     }
 
     /// <summary>A detail level: the view template used for rows of a data relation.</summary>
