@@ -72,7 +72,7 @@ namespace FENSAZO
             this.carifirmakodutxt.KeyDown += new KeyEventHandler(this.carifirmakodutxt_KeyDown);
             this.carifirmakodutxt.Enter += new EventHandler(this.carifirmakodutxt_Enter);
             this.button3 = Dugme(panel1, "button3", "...", 244, 33, 30, this.button3_Click);
-            this.telefon1 = Etiket(panel1, "telefon1", "", 280, 34, 110);
+            this.telefon1 = Etiket(panel1, "telefon1", "", 332, 34, 64);
             this.label3 = Etiket(panel1, "label3", "Şube", 6, 62, 70);
             this.subetxt = Kutu(panel1, new TextBox(), "subetxt", 80, 62, 100);
             this.subetxt.KeyDown += new KeyEventHandler(this.subetxt_KeyDown);
@@ -226,7 +226,7 @@ namespace FENSAZO
             this.button9 = Dugme(panel2, "button9", "Satırı Sil", 6, y += 28, 176, this.button9_Click_1);
             this.referansbtn = Dugme(panel2, "referansbtn", "Referans Ata", 6, y += 28, 176, this.referansbtn_Click);
             this.kapat = Dugme(panel2, "kapat", "Kapat", 6, y += 28, 176, this.kapat_Click);
-            this.button11 = Dugme(panel1, "button11", "Kart", 344, 33, 50, this.button11_Click);
+            this.button11 = Dugme(panel1, "button11", "Kart", 278, 33, 50, this.button11_Click);
             this.resimprew = Kutu(panel2, new PictureBox { SizeMode = PictureBoxSizeMode.Zoom, BorderStyle = BorderStyle.FixedSingle }, "resimprew", 6, y += 30, 86);
             this.resimprew.Height = 86;
             this.resimprew.Click += new EventHandler(this.resimprew_Click);

@@ -46,7 +46,7 @@ namespace FENSAZO
             this.hesapsec.Click += new EventHandler(this.hesapsec_Click);
             this.islemgordutxt = Koy(groupBox1, new CheckBox { Text = "İŞLEM GÖRDÜ" }, "islemgordutxt", 356, 18, 108);
             Yazi(groupBox1, label3 = new Label(), "TARİH", 6, 44);
-            this.tarihtxt = Koy(groupBox1, new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy" }, "tarihtxt", 80, 44, 100);
+            this.tarihtxt = Koy(groupBox1, new TarihKutusu { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy" }, "tarihtxt", 80, 44, 100);
             Yazi(groupBox1, label4 = new Label(), "SAAT", 200, 44);
             this.saattxt = Koy(groupBox1, new MaskedTextBox { Mask = "00:00" }, "saattxt", 250, 44, 44);
             this.REZYOKtxt = Koy(groupBox1, new CheckEdit { Text = "REZ. YOK" }, "REZYOKtxt", 356, 44, 100);

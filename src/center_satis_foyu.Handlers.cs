@@ -86,10 +86,16 @@ namespace FENSAZO
             madentxt.Focus();
         }
 
-        /// <summary>Gram goods have no lot, so they are loaded as soon as their code is left.</summary>
+        /// <summary>
+        /// Leaving the item box empty ends the line entry, so the sheet's commissions are worked
+        /// out over all its lines; gram goods have no lot, so they are loaded as soon as their code
+        /// is left.
+        /// </summary>
         private void madentxt_Leave(object sender, EventArgs e)
         {
-            if (urunturutxt.Text == "GM" && madentxt.Text.Trim() != "")
+            if (madentxt.Text.Trim() == "")
+                komisyon_acente_hesapla();
+            else if (urunturutxt.Text == "GM")
                 partitxt_Leave(sender, e);
         }
 

@@ -75,4 +75,22 @@ namespace FENSAZO
             }
         }
     }
+
+    /// <summary>
+    /// Date picker whose Text takes a date written in the current culture (as a database date's
+    /// ToString() gives it), as the .NET picker does; Mono's picker takes only its own format.
+    /// </summary>
+    internal class TarihKutusu : DateTimePicker
+    {
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                DateTime d;
+                if (!string.IsNullOrEmpty(value) && DateTime.TryParse(value, out d)) Value = d;
+                else base.Text = value;
+            }
+        }
+    }
 }

@@ -57,7 +57,7 @@ namespace FENSAZO
 
 		private void sakla_Click(object sender, EventArgs e)
 		{
-			if (tarihtxt.Text == "  /  /    ")
+			if (tarihtxt.Text == "  /  /")
 			{
 				return;
 			}

@@ -86,6 +86,7 @@ namespace FENSAZO
                 ANAMENUForm.yetkiler(6, 1, 4);
                 if (!(ANAMENUForm.sonuc != "0"))
                     return;
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open(); // yetkiler closes it
                 sqlCommand.CommandText = "UPDATE KDVTANIMLARI SET ACIKLAMA = @aciklama Where ORAN = @oran";
                 sqlCommand.Parameters.AddWithValue("@aciklama", this.aciklamatxt.Text);
                 sqlCommand.ExecuteNonQuery();
@@ -95,6 +96,7 @@ namespace FENSAZO
                 ANAMENUForm.yetkiler(6, 1, 2);
                 if (!(ANAMENUForm.sonuc != "0"))
                     return;
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open(); // yetkiler closes it
                 sqlCommand.CommandText = "INSERT INTO KDVTANIMLARI(ORAN,ACIKLAMA)values (@oran, @aciklama)";
                 sqlCommand.Parameters.AddWithValue("@aciklama", this.aciklamatxt.Text);
                 sqlCommand.ExecuteNonQuery();

@@ -183,7 +183,7 @@ namespace FENSAZO
         private TextBox Kutu(Control p, string ad, string etiket, int satir, EventHandler leave = null, string text = "0")
         {
             Etiket(p, null, 8, 8 + satir * 26, etiket);
-            TextBox t = Yer(p, new TextBox(), ad, 110, 8 + satir * 26, 120, text);
+            TextBox t = Yer(p, new TextBox(), ad, 125, 8 + satir * 26, 120, text);
             if (leave != null) t.Leave += leave;
             return t;
         }
@@ -191,15 +191,15 @@ namespace FENSAZO
         private ComboBox Maden(Control p, string ad, EventHandler leave, KeyEventHandler keydown, out Button sec, string secad, EventHandler secclick)
         {
             Etiket(p, null, 8, 8, "MADEN (F2)");
-            ComboBox c = Yer(p, new ComboBox(), ad, 110, 8, 120);
+            ComboBox c = Yer(p, new ComboBox(), ad, 125, 8, 120);
             c.Leave += leave;
             if (keydown != null) c.KeyDown += keydown;
-            sec = Yer(p, new Button(), secad, 234, 7, 28, "...");
+            sec = Yer(p, new Button(), secad, 249, 7, 28, "...");
             sec.Click += secclick;
             return c;
         }
 
-        private Label Doviz(Control p, string ad, int satir) => Etiket(p, ad, 236, 8 + satir * 26, "");
+        private Label Doviz(Control p, string ad, int satir) => Etiket(p, ad, 251, 8 + satir * 26, "");
 
         private DevExpress.XtraEditors.SimpleButton Dugme(Control p, string ad, string text, EventHandler click, int x = 0, int y = 0, int w = 110)
         {
@@ -349,7 +349,7 @@ namespace FENSAZO
 
             // payments: one tab for each kind of payment, the payment lines and the totals
             Panel alt = new Panel { Name = "altpanel", Dock = DockStyle.Bottom, Height = 290, TabIndex = sira++ };
-            this.anatabcontrol = new TabControl { Name = "anatabcontrol", Dock = DockStyle.Left, Width = 400, TabIndex = sira++ };
+            this.anatabcontrol = new TabControl { Name = "anatabcontrol", Dock = DockStyle.Left, Width = 420, TabIndex = sira++ };
             TabPage p = Sayfa("tahsilat_", "TAHSİLAT");
             this.tahsiltutartxt = Kutu(p, "tahsiltutartxt", "TUTAR", 0);
             this.tahsildoviztxt = Kutu(p, "tahsildoviztxt", "DÖVİZ", 1, this.odenendoviztxt_Leave, "");
@@ -359,7 +359,7 @@ namespace FENSAZO
             this.tahsilhesapdoviztxt = Doviz(p, "tahsilhesapdoviztxt", 3);
             this.tahsilaciklamatxt = Kutu(p, "tahsilaciklamatxt", "AÇIKLAMA", 4, null, "");
             this.tahsilaciklamatxt.Enter += new EventHandler(this.tahsilaciklamatxt_Enter);
-            this.simpleButton3 = Dugme(p, "simpleButton3", "EKLE (Ins)", this.simpleButton3_Click, 110, 140);
+            this.simpleButton3 = Dugme(p, "simpleButton3", "EKLE (Ins)", this.simpleButton3_Click, 125, 140);
 
             p = Sayfa("hurda_", "HURDA ALIŞ");
             this.amadentxt = Maden(p, "amadentxt", this.hmadentxt_Leave, this.hmadentxt_KeyDown, out this.button15, "button15", this.button15_Click);
@@ -372,7 +372,7 @@ namespace FENSAZO
             this.adoviztxt = Doviz(p, "adoviztxt", 6);
             this.aaciklamatxt = Kutu(p, "aaciklamatxt", "AÇIKLAMA", 7, null, "");
             this.aaciklamatxt.Enter += new EventHandler(this.hurdaaciklamatxt_Enter);
-            this.simpleButton5 = Dugme(p, "simpleButton5", "EKLE (Ins)", this.simpleButton5_Click, 110, 218);
+            this.simpleButton5 = Dugme(p, "simpleButton5", "EKLE (Ins)", this.simpleButton5_Click, 125, 218);
 
             p = Sayfa("hurdamaden_", "HURDA");
             this.hurdamadentxt = Maden(p, "hurdamadentxt", this.hurdamadentxt_Leave, this.hurdamadentxt_KeyDown, out this.button14, "button14", this.button14_Click);
@@ -385,7 +385,7 @@ namespace FENSAZO
             this.hurdadoviztxt = Doviz(p, "hurdadoviztxt", 6);
             this.hurdaaciklamatxt = Kutu(p, "hurdaaciklamatxt", "AÇIKLAMA", 7, null, "");
             this.hurdaaciklamatxt.Enter += new EventHandler(this.hurdaaciklamatxt_Enter_1);
-            this.ekle = Yer(p, new Button(), "ekle", 110, 218, 110, "EKLE");
+            this.ekle = Yer(p, new Button(), "ekle", 125, 218, 110, "EKLE");
             this.ekle.Height = 30;
             this.ekle.Click += new EventHandler(this.ekle_Click);
 
@@ -400,7 +400,7 @@ namespace FENSAZO
             this.tdoviztxt = Doviz(p, "tdoviztxt", 6);
             this.taciklamatxt = Kutu(p, "taciklamatxt", "AÇIKLAMA", 7, null, "");
             this.taciklamatxt.Enter += new EventHandler(this.taciklamatxt_Enter);
-            this.simpleButton17 = Dugme(p, "simpleButton17", "EKLE", this.simpleButton17_Click, 110, 218);
+            this.simpleButton17 = Dugme(p, "simpleButton17", "EKLE", this.simpleButton17_Click, 125, 218);
 
             p = Sayfa("satishurda_", "HURDA SATIŞ");
             this.ohurdamadentxt = Maden(p, "ohurdamadentxt", this.ohurdamadentxt_Leave, null, out this.ohurdabtn, "ohurdabtn", this.button9_Click_1);
@@ -413,11 +413,11 @@ namespace FENSAZO
             this.ohurdadoviztxt = Doviz(p, "ohurdadoviztxt", 6);
             this.ohurdaaciklamatxt = Kutu(p, "ohurdaaciklamatxt", "AÇIKLAMA", 7, null, "");
             this.ohurdaaciklamatxt.Enter += new EventHandler(this.ohurdaaciklamatxt_Enter);
-            this.simpleButton19 = Dugme(p, "simpleButton19", "EKLE", this.simpleButton19_Click, 110, 218);
+            this.simpleButton19 = Dugme(p, "simpleButton19", "EKLE", this.simpleButton19_Click, 125, 218);
 
             p = Sayfa("kart_", "KREDİ KARTI");
             Etiket(p, null, 8, 8, "BANKA");
-            this.bankatxt = Yer(p, new ComboBox(), "bankatxt", 110, 8, 150);
+            this.bankatxt = Yer(p, new ComboBox(), "bankatxt", 125, 8, 150);
             this.bankatxt.Leave += new EventHandler(this.bankatxt_Leave);
             this.taksittxt = Kutu(p, "taksittxt", "TAKSİT", 1, this.taksittxt_Leave);
             this.kodemetutartxt = Kutu(p, "kodemetutartxt", "TUTAR", 2);
@@ -426,7 +426,7 @@ namespace FENSAZO
             this.khesapdoviztxt = Doviz(p, "khesapdoviztxt", 4);
             this.kartaciklamatxt = Kutu(p, "kartaciklamatxt", "AÇIKLAMA", 5, null, "");
             this.kartaciklamatxt.Enter += new EventHandler(this.kartaciklamatxt_Enter);
-            this.simpleButton7 = Dugme(p, "simpleButton7", "EKLE", this.simpleButton7_Click, 110, 166);
+            this.simpleButton7 = Dugme(p, "simpleButton7", "EKLE", this.simpleButton7_Click, 125, 166);
 
             p = Sayfa("indirim_", "İNDİRİM");
             this.indirimtutartxt = Kutu(p, "indirimtutartxt", "TUTAR", 0);
@@ -437,8 +437,8 @@ namespace FENSAZO
             this.ihesapdoviztxt = Doviz(p, "ihesapdoviztxt", 3);
             this.indirimaciklamatxt = Kutu(p, "indirimaciklamatxt", "AÇIKLAMA", 4, null, "");
             this.indirimaciklamatxt.Enter += new EventHandler(this.iskontoaciklamatxt_Enter);
-            this.simpleButton11 = Dugme(p, "simpleButton11", "EKLE", this.simpleButton11_Click, 110, 140);
-            this.checkBox1 = Yer(p, new CheckBox(), "checkBox1", 110, 176, 200, "KALANI İNDİRİM YAP");
+            this.simpleButton11 = Dugme(p, "simpleButton11", "EKLE", this.simpleButton11_Click, 125, 140);
+            this.checkBox1 = Yer(p, new CheckBox(), "checkBox1", 125, 176, 200, "KALANI İNDİRİM YAP");
             this.checkBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
 
             p = Sayfa("emanet_", "EMANET");
@@ -450,7 +450,7 @@ namespace FENSAZO
             this.etutartxt = Kutu(p, "etutartxt", "TUTAR", 5, this.etutartxt_Leave);
             this.edoviztxt = Doviz(p, "edoviztxt", 5);
             this.eaciklamatxt = Kutu(p, "eaciklamatxt", "AÇIKLAMA", 6, null, "");
-            this.simpleButton13 = Dugme(p, "simpleButton13", "EKLE", this.simpleButton13_Click, 110, 192);
+            this.simpleButton13 = Dugme(p, "simpleButton13", "EKLE", this.simpleButton13_Click, 125, 192);
 
             p = Sayfa("odeme_", "ÖDEME");
             this.odemetutartxt = Kutu(p, "odemetutartxt", "TUTAR", 0);
@@ -461,14 +461,14 @@ namespace FENSAZO
             this.odemehesapdoviztxt = Doviz(p, "odemehesapdoviztxt", 3);
             this.odemeaciklamatxt = Kutu(p, "odemeaciklamatxt", "AÇIKLAMA", 4, null, "");
             this.odemeaciklamatxt.Enter += new EventHandler(this.odemeaciklamatxt_Enter);
-            this.simpleButton15 = Dugme(p, "simpleButton15", "EKLE", this.simpleButton15_Click, 110, 140);
+            this.simpleButton15 = Dugme(p, "simpleButton15", "EKLE", this.simpleButton15_Click, 125, 140);
 
             p = Sayfa("iade_", "İADE");
             this.iadekodtxt = Kutu(p, "iadekodtxt", "KOD", 0, this.iadekodtxt_Leave, "");
             Etiket(p, null, 8, 34, "TUTAR");
-            this.iadetutartxt = Yer(p, new DevExpress.XtraEditors.CalcEdit(), "iadetutartxt", 110, 34, 120);
+            this.iadetutartxt = Yer(p, new DevExpress.XtraEditors.CalcEdit(), "iadetutartxt", 125, 34, 120);
             this.iadedoviztxt = Kutu(p, "iadedoviztxt", "DÖVİZ", 2, null, "");
-            this.simpleButton23 = Dugme(p, "simpleButton23", "EKLE", this.simpleButton23_Click, 110, 88);
+            this.simpleButton23 = Dugme(p, "simpleButton23", "EKLE", this.simpleButton23_Click, 125, 88);
 
             this.odemegrid = Tablo("odemegrid");
             this.odemegrid.TabIndex = sira++;
@@ -505,7 +505,7 @@ namespace FENSAZO
             alt.Controls.Add(this.anatabcontrol);
 
             // actions
-            FlowLayoutPanel dugmeler = new FlowLayoutPanel { Name = "butonpanel", Dock = DockStyle.Bottom, Height = 40, TabIndex = sira++ };
+            FlowLayoutPanel dugmeler = new FlowLayoutPanel { Name = "butonpanel", Dock = DockStyle.Bottom, Height = 72, TabIndex = sira++ };
             this.sakla = Dugme(dugmeler, "sakla", "KAYDET (F6)", this.sakla_Click);
             this.yeni_btn = Dugme(dugmeler, "yeni_btn", "YENİ", this.yeni_btn_Click, 0, 0, 70);
             this.fisyazir = Dugme(dugmeler, "fisyazir", "FİŞ YAZDIR", this.fisyazir_Click, 0, 0, 90);
@@ -523,7 +523,7 @@ namespace FENSAZO
 
             // pos
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(1200, 700);
+            this.ClientSize = new Size(1240, 740);
             this.Controls.Add(orta);
             this.Controls.Add(alt);
             this.Controls.Add(dugmeler);

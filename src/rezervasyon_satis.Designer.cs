@@ -35,7 +35,7 @@ namespace FENSAZO
             this.subetxt = Koy(panel1, new TextBox(), "subetxt", 250, 6, 60);
             this.hesapsec = Koy(panel1, new Button { Text = "...", TabStop = false }, "hesapsec", 312, 5, 26, 22);
             Yazi(panel1, label4 = new Label(), "TARİH", 346, 6);
-            this.tarihtxt = Koy(panel1, new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy" }, "tarihtxt", 394, 6, 100);
+            this.tarihtxt = Koy(panel1, new TarihKutusu { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy" }, "tarihtxt", 394, 6, 100);
             Yazi(panel1, labelControl3 = new LabelControl(), "SAAT", 502, 6);
             this.saattxt = Koy(panel1, new MaskedTextBox { Mask = "00:00" }, "saattxt", 540, 6, 44);
             Yazi(panel1, label3 = new Label(), "DÖVİZ", 594, 6);

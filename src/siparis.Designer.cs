@@ -21,7 +21,8 @@ namespace FENSAZO
         /// <summary>Lines of the shown order part (SIPARISNO + SIPARISPARTI) into the grid, newest last.</summary>
         private void data_getir()
         {
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open();
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
             DataTable dt = new DataTable();
             SqlDataAdapter da = new SqlDataAdapter("Select ISCILIKTOPLAM=(ISCILIKFIYAT*GRAM),* from SIPARIS Where SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti order by SIRANO", ANAMENUForm.baglanti);
             da.SelectCommand.Parameters.AddWithValue("@siparisno", siparisnotxt.Text);
@@ -94,7 +95,8 @@ namespace FENSAZO
         private void ayarcontex_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ayarcontex.Items.Clear();
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open();
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
             DataTable dt = new DataTable();
             new SqlDataAdapter("Select KOD From GRAM_MILYEM order by KOD", ANAMENUForm.baglanti).Fill(dt);
             foreach (DataRow dr in dt.Rows) ayarcontex.Items.Add(dr["KOD"].ToString());

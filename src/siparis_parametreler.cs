@@ -28,7 +28,8 @@ namespace FENSAZO
 
         private void siparis_parametreler_Load(object sender, EventArgs e)
         {
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open();
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
             DataTable dt = new DataTable();
             new SqlDataAdapter("Select KOD From DOVCINS", ANAMENUForm.baglanti).Fill(dt);
             foreach (DataRow r in dt.Rows) doviztxt.Items.Add(r["KOD"].ToString());

@@ -373,6 +373,7 @@ namespace FENSAZO
                             takipseklitxt.Text = dr1["TAKIPSEKLI"].ToString();
                             doviztxt.Text = dr1["TAKIPBIRIMI"].ToString();
                         }
+                        dr1.Close();
                     }
                     else
                     {

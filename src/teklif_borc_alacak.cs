@@ -32,7 +32,8 @@ namespace FENSAZO
                 return;
             }
             bool borc = borctxt.Checked;
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open();
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
             SqlCommand cm = new SqlCommand("INSERT INTO SIPARIS (SIPARISNO,TUR,CARIKOD,CARIADI,KOD,PARTI,ADET,GRAM,MILYEM,ACIKLA1,TARIH,FIYAT,TUTAR,ALACAKTUTAR,DOVIZ) values (@siparisno,@tur,@carikod,@cariadi,'',0,0,0,0,@acikla1,@tarih,0,@tutar,@alacaktutar,@doviz)", ANAMENUForm.baglanti);
             cm.Parameters.AddWithValue("@siparisno", teklifform.siparisno);
             cm.Parameters.AddWithValue("@tur", borc ? "B" : "A");

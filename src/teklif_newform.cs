@@ -50,7 +50,8 @@ namespace FENSAZO
                 MessageBox.Show(ANAMENUForm.eksikmesaji);
                 return;
             }
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open();
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
             SqlCommand cm = new SqlCommand("Select CARIKODU From MUSTERI Where KISAUNVAN=@kisaunvan", ANAMENUForm.baglanti);
             cm.Parameters.AddWithValue("@kisaunvan", firmatxt.Text);
             string firmakod = Convert.ToString(cm.ExecuteScalar());

@@ -29,7 +29,8 @@ namespace FENSAZO
                 notetxt.Focus();
                 return;
             }
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open();
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
             SqlCommand cm = new SqlCommand("INSERT INTO SIPARIS (SIPARISNO,TUR,CARIKOD,CARIADI,KOD,PARTI,ADET,GRAM,MILYEM,ACIKLA1,TARIH,FIYAT,TUTAR,ALACAKTUTAR,DOVIZ) values (@siparisno,'N',@carikod,@cariadi,'',0,0,0,0,@acikla1,@tarih,0,0,0,@doviz)", ANAMENUForm.baglanti);
             cm.Parameters.AddWithValue("@siparisno", teklifform.siparisno);
             cm.Parameters.AddWithValue("@carikod", teklifform.wishfirmakod ?? "");

@@ -2,7 +2,6 @@
 // program's firma_sirket creates from its schema script and ANAMENUForm's eksik_tamamla completes as
 // at start. A screen is shown, filled as a user would fill it, its handler is run, and the rows it
 // wrote are read back. Message boxes and the dialogs the screens open are answered by a timer.
-extern alias fensazo;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -12,9 +11,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
-using SqlCommand = fensazo::System.Data.SqlClient.SqlCommand;
-using SqlConnection = fensazo::System.Data.SqlClient.SqlConnection;
-using SqlDataAdapter = fensazo::System.Data.SqlClient.SqlDataAdapter;
 
 namespace FENSAZO.Tests
 {

@@ -3,7 +3,6 @@
 // ANAMENUForm's eksik_tamamla completes as at start. A screen is opened as the program opens it,
 // filled as a user would fill it, its handlers are run, and the rows it wrote are read back.
 // Message boxes and the dialogs the screens open are answered by a timer.
-extern alias fensazo;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,9 +12,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
-using SqlCommand = fensazo::System.Data.SqlClient.SqlCommand;
-using SqlConnection = fensazo::System.Data.SqlClient.SqlConnection;
-using SqlDataAdapter = fensazo::System.Data.SqlClient.SqlDataAdapter;
 
 namespace FENSAZO.Tests
 {
@@ -88,7 +84,13 @@ namespace FENSAZO.Tests
                 else if (dialoglar.Count > 0 && !(f.Tag is string s && s == "görüldü"))
                 {
                     f.Tag = "görüldü";
-                    dialoglar.Dequeue()(f);
+                    // Run outside this tick, so message boxes and dialogs it opens are answered too.
+                    Action<Form> a = dialoglar.Dequeue();
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        try { a(f); }
+                        catch (Exception ex) { hatalar.Add(f.Name + ": " + (ex.InnerException ?? ex)); f.Close(); }
+                    }));
                 }
             }
         }
@@ -203,14 +205,10 @@ namespace FENSAZO.Tests
                     e.tutartxt.Value = 360;
                     Tikla(e, "sakla_Click");
                 });
-                // The next press opens the line dialog (outside this timer tick, as a key press would).
-                f.BeginInvoke(new Action(() =>
-                {
-                    Tikla(f, "yeni_urun_ekle");
-                    satir = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd").RowCount;
-                    Exec("UPDATE SIPARIS SET DOVIZ='EUR'");
-                    f.Close();                // closing totals the lines in the order's currency
-                }));
+                Tikla(f, "yeni_urun_ekle");   // the next opens the line dialog
+                satir = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd").RowCount;
+                Exec("UPDATE SIPARIS SET DOVIZ='EUR'");
+                f.Close();                    // closing totals the lines in the order's currency
             });
             ANAMENUForm.database = "SP";
             Tikla(menu, "button7_Click");
@@ -233,6 +231,57 @@ namespace FENSAZO.Tests
             Assert.Equal(360.0, Convert.ToDouble(s.Rows[0]["TUTAR"]));
             Assert.Equal("USD", s.Rows[0]["ORIJINALDOVIZ"]);
             Assert.Equal(396.0, Convert.ToDouble(s.Rows[0]["ORIJINALTUTAR"]));   // 360 EUR × 33 / 30
+        }
+
+        [Fact]
+        public void TeklifFromTheMainMenuDefinesAQuoteAddsScannedNoteAndDebitLinesAndDeletesOne()
+        {
+            string teklif = null, toplam = null;
+            int satir = -1;
+            dialoglar.Enqueue(t =>
+            {
+                dialoglar.Enqueue(n =>
+                {
+                    Tikla(n, "sakla_Click");    // no customer: refused
+                    Alan<ComboBox>(n, "firmatxt").Text = "ALTIN AS";
+                    Alan<ComboBox>(n, "doviztxt").Text = "USD";
+                    Alan<TextBox>(n, "mamorantxt").Text = "80";
+                    Tikla(n, "sakla_Click");
+                });
+                Tikla(t, "Yeni_Click");
+                teklif = Alan<ComboBox>(t, "siparisnotxt").Text;
+                Alan<TextBox>(t, "miktartxt").Text = "2";
+                Alan<TextBox>(t, "barkodtxt").Text = "YZ0001.1";
+                Tikla(t, "barcode_Leave");
+                dialoglar.Enqueue(n => { Alan<TextBox>(n, "notetxt").Text = "KUTU İLE"; Tikla(n, "sakla_Click"); });
+                Tikla(t, "button6_Click");
+                dialoglar.Enqueue(b => { Alan<TextBox>(b, "tutartxt").Text = "50"; Alan<TextBox>(b, "aciklamatxt").Text = "KARGO"; Tikla(b, "sakla_Click"); });
+                Tikla(t, "borçlandıralacaklandırToolStripMenuItem_Click");
+                DataGridView grid = Alan<DataGridView>(t, "teklifgrid");
+                satir = grid.Rows.Count;
+                toplam = Alan<TextBox>(t, "toplamtxt").Text;
+                grid.CurrentCell = grid.Rows[1].Cells["TARIHH"];
+                Tikla(t, "button1_Click");        // deletes the focused line
+                t.Close();
+            });
+            ANAMENUForm.database = "TAKIKA";
+            Tikla(menu, "button7_Click");
+
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            Assert.Equal(new[] { ANAMENUForm.bosgecilemezmesaji, "Seçili kayıt silinecek, ONAYLIYORMUSUNUZ?" }, mesajlar);
+            Assert.Equal("ALTIN AS;1", teklif);
+            DataTable ons = Sorgu("Select * From ONS");
+            Assert.Equal(1, ons.Rows.Count);
+            Assert.Equal("C001", ons.Rows[0]["FIRMAKOD"]);
+            Assert.Equal(80.0, Convert.ToDouble(ons.Rows[0]["MAMORAN"]));
+            Assert.Equal(3, satir);
+            Assert.Equal("-210.00", toplam);        // credits − debits: 0 − (160 for the ring + 50 freight)
+            DataTable s = Sorgu("Select TUR,KOD,ADET,FIYAT,TUTAR,ALACAKTUTAR,ACIKLA1 From SIPARIS Where SIPARISNO=1 order by SIRANO");
+            Assert.Equal(2, s.Rows.Count);
+            Assert.Equal("UM", s.Rows[0]["TUR"]);
+            Assert.Equal(160.0, Convert.ToDouble(s.Rows[0]["FIYAT"]));   // label 200 × 80 %
+            Assert.Equal("B", s.Rows[1]["TUR"]);
+            Assert.Equal(50.0, Convert.ToDouble(s.Rows[1]["TUTAR"]));
         }
     }
 }

@@ -1,15 +1,10 @@
 // Tests of the SQL Server stand-in (stubs/SqlServer) through the program's own SQL, each on real SQLite files
 // in a temporary folder. The program's SqlClient types are reached through the "fensazo" alias of its
 // reference, since System.Data holds classes of the same names.
-extern alias fensazo;
 using System;
 using System.Data;
 using System.IO;
 using Xunit;
-using SqlCommand = fensazo::System.Data.SqlClient.SqlCommand;
-using SqlConnection = fensazo::System.Data.SqlClient.SqlConnection;
-using SqlDataAdapter = fensazo::System.Data.SqlClient.SqlDataAdapter;
-using SqlException = fensazo::System.Data.SqlClient.SqlException;
 
 namespace FENSAZO.Tests
 {

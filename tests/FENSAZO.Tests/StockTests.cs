@@ -1,13 +1,10 @@
 // Tests of the stock screens, on a company database of its own made from the program's schema script.
-extern alias fensazo;
 using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FENSAZO;
 using Xunit;
-using SqlCommand = fensazo::System.Data.SqlClient.SqlCommand;
-using SqlConnection = fensazo::System.Data.SqlClient.SqlConnection;
 
 namespace FENSAZO.Tests
 {

@@ -1,0 +1,276 @@
+// Tests of the accounts screens (cari: the account card and look-up, the movement sheet and the
+// slips it opens), each on a company database of its own that firma_sirket creates from the schema
+// script and ANAMENUForm's eksik_tamamla completes as at start. A screen is shown and filled as a
+// user would, its handler is run, and the rows it wrote are read back. Message boxes and the
+// dialogs a screen opens are answered by a timer.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FENSAZO.Tests
+{
+    public class AccountsTests : ProgramTest
+    {
+        public AccountsTests() : base("CARI", "MUHASEBE")
+        {
+            ANAMENUForm.carisiralama = "SIRANO,TARIH";
+            ANAMENUForm.konsinyeayir = "Y";
+            // every permission the accounts screens ask for, granted to the user
+            foreach (var y in new[] { "1,1", "8,1", "8,2", "8,3", "8,4", "8,6", "11,0", "11,1" })
+                Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('MUHASEBE','" + y.Replace(",", "','") + "','1','1','1','1')");
+            Exec("INSERT INTO SUBE (KOD,ADI) VALUES ('ANA','MERKEZ')");
+            Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD'),('EUR1','EUR')");
+            Exec("INSERT INTO KURLAR (TARIH,DS_USD,DS_EUR,DA_USD,DA_EUR) VALUES ('20240101',30,33,30,33)");
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','MUSTERI - hem ALINIR hem SATILIR-mal ve hizmet','Y'),('S001','GUMUS LTD','SATICI - sadece ALINIR-mal ve hizmet','Y')");
+            carihareketfoyu.carifirmakod = carihareketfoyu.carifirmaadi = carihareketfoyu.sube = "";
+        }
+
+        // The movement sheet opened on an account, as the menu opens it with a code handed over.
+        carihareketfoyu Foy(string kod)
+        {
+            carihareketfoyu.carifirmakod = kod;
+            var foy = Goster(new carihareketfoyu());
+            foy.subetxt.Text = "ANA";
+            return foy;
+        }
+
+        [Fact]
+        public void EveryAccountsScreenOpens()
+        {
+            carihareketfoyu.carifirmakod = "C001";
+            foreach (Func<Form> yeni in new Func<Form>[] {
+                () => new carihareketfoyu(), () => new musteriform(), () => new musteri_reh(), () => new tahsilfisiform(),
+                () => new tediyefisiform(), () => new konsinyefisiform(), () => new exchange(), () => new konsinye_detayform(),
+                () => new cari_virmanform(), () => new cari_hesap_extresiform(), () => new cari_siparis_detaylari(),
+                () => new aciklama_degistir(), () => new sertifika_kart(), () => new tahsil_yeniform(), () => new tediye_yeniform(),
+                () => new cari_takoz_tahsil(), () => new cari_takoz_tediye(), () => new carinoteform(), () => new exchange_ekleform(),
+                () => new fatura_aciklama(), () => new fatura_tarih_degistir(), () => new hesap_plani_raporu(), () => new mali_sondurum(),
+                () => new musteri_birlestir(), () => new sertifikaform(), () => new bakiye_maden(), () => new center_cari_raporu(),
+                () => new centermusteri3(), () => new merkez_cari_al() })
+            {
+                Form f = Goster(yeni());
+                Assert.True(f.Visible, f.Name);
+                f.Close();
+            }
+        }
+
+        [Fact]
+        public void AccountCardRefusesAnEmptyCodeThenAddsChangesAndTheLookUpHandsItBack()
+        {
+            var kart = Goster(new musteriform());
+            Tikla(kart, "kaydet_Click");
+            Assert.StartsWith("cari kodu ve kısa ünvan", mesajlar.Last());
+            kart.hesapnotxt.Text = "C100";
+            kart.kisaunvantxt.Text = "YENI KUYUMCU";
+            Alan<TextBox>(kart, "tel1txt").Text = "5551234";
+            Tikla(kart, "kaydet_Click");
+            Alan<TextBox>(kart, "tel1txt").Text = "5559999";
+            Tikla(kart, "kaydet_Click");
+            Assert.Equal("5559999", Sorgu("SELECT TEL1 FROM MUSTERI WHERE CARIKODU='C100'").Rows[0][0]);
+
+            var reh = Goster(new musteri_reh());
+            Alan<TextBox>(reh, "bultxt").Text = "YENI";
+            Assert.Equal(1, Alan<DataGridView>(reh, "musterigrid").Rows.Count);
+            Tikla(reh, "sec_Click");
+            Assert.Equal(DialogResult.Yes, reh.DialogResult);
+            Assert.Equal("C100", musteri_reh.musterihesapno);
+            Assert.Equal("YENI KUYUMCU", musteri_reh.musterikisaunvan);
+        }
+
+        [Fact]
+        public void CollectionFromTheSheetPostsTheAccountAndTheCashBox()
+        {
+            var foy = Foy("C001");
+            Dialog<tahsilfisiform>(fis =>
+            {
+                Dialog<tahsil_yeniform>(y =>
+                {
+                    Tikla(y, "sakla_Click");
+                    Alan<ComboBox>(y, "islemtipitxt").Text = "NAKİT";
+                    Tikla(y, "islemtipitxt_Leave");
+                    Alan<TextBox>(y, "kasabankatxt").Text = "TL1";
+                    Tikla(y, "kasabankatxt_Leave");
+                    Alan<DevExpress.XtraEditors.CalcEdit>(y, "tutartxt").Value = 250;
+                    Tikla(y, "sakla_Click");
+                });
+                Tikla(fis, "Yeni_Click");
+                Assert.Equal(1, Alan<DataGridView>(fis, "fisgrid").Rows.Count);
+                fis.Close();
+            });
+            Tikla(foy, "tahsilatbtn_Click");
+            Assert.Contains("işlem tipi seçilmemiş, kontrol ediniz...!", mesajlar);
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='NA' AND ALACAKTUTAR=250"));
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIBASLIK WHERE KOD='C001' AND HARTIP='T'"));
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM KASAHAR WHERE KASA='TL1' AND ALACAK=250"));
+            Assert.Equal(1, foy.grd.RowCount);
+        }
+
+        [Fact]
+        public void PaymentFromTheSheetPostsTheAccount()
+        {
+            var foy = Foy("C001");
+            Dialog<tediyefisiform>(fis =>
+            {
+                Dialog<tediye_yeniform>(y =>
+                {
+                    Alan<ComboBox>(y, "islemtipitxt").Text = "NAKİT";
+                    Alan<TextBox>(y, "kasabankatxt").Text = "TL1";
+                    Tikla(y, "kasabankatxt_Leave");
+                    Alan<DevExpress.XtraEditors.CalcEdit>(y, "tutartxt").Value = 100;
+                    Tikla(y, "button3_Click");
+                });
+                Tikla(fis, "Yeni_Click");
+                fis.Close();
+            });
+            Tikla(foy, "odemebtn_Click");
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='NO' AND BORCTUTAR=100"));
+            var bakiye = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(foy, "kasagrid").DataSource;
+            Assert.Equal(-100.0, Convert.ToDouble(bakiye.Select("DOVIZ='TRL'")[0]["BAKIYE"]));
+        }
+
+        [Fact]
+        public void TransferMovesAnAmountBetweenTwoAccounts()
+        {
+            var foy = Foy("C001");
+            Dialog<cari_virmanform>(v =>
+            {
+                Tikla(v, "kaydet_Click");
+                Alan<TextBox>(v, "hedefkodtxt").Text = "S001";
+                Alan<TextBox>(v, "hedefaditxt").Text = "GUMUS LTD";
+                Alan<TextBox>(v, "doviztxt").Text = "USD";
+                Alan<TextBox>(v, "tutartxt").Text = "40";
+                Tikla(v, "kaydet_Click");
+                v.Close();
+            });
+            carihareketfoyu.carifirmaadi = "ALTIN AS";
+            Tikla(foy, "button7_Click");
+            Assert.Contains("giren hesap seçilmemiş, kontrol ediniz...!", mesajlar);
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='B' AND BORCTUTAR=40 AND KARSICARIKODU='S001'"));
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='S001' AND HARTIP='A' AND ALACAKTUTAR=40 AND KARSICARIKODU='C001'"));
+        }
+
+        [Fact]
+        public void StatementShowsTheRunningBalanceAndNotesAndDescriptionsChange()
+        {
+            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,HARTIP,TUR,DOVIZ,ALACAKTUTAR,BORCTUTAR,TARIH,REFNO) VALUES ('C001','ALTIN AS','A','T','USD',100,0,'20240102','R1'),('C001','ALTIN AS','B','T','USD',0,30,'20240103','R2')");
+            var foy = Foy("C001");
+            Assert.Equal(2, foy.grd.RowCount);
+            Dialog<carinoteform>(n =>
+            {
+                Alan<TextBox>(n, "aciklama1txt").Text = "TESLIMAT CUMA";
+                Tikla(n, "button1_Click");
+            });
+            carihareketfoyu.carifirmakod = "C001";
+            Tikla(foy, "button6_Click");
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='N' AND ACIKLAMA='TESLIMAT CUMA'"));
+
+            Dialog<cari_hesap_extresiform>(x =>
+            {
+                var g = Alan<DataGridView>(x, "extregrid");
+                Assert.Equal(70.0, Convert.ToDouble(g.Rows.Cast<DataGridViewRow>().Last(r => r.Cells["DOVIZ"].Value.ToString() == "USD").Cells["BAKIYE"].Value));
+                x.Close();
+            });
+            Tikla(foy, "cariExtreAlToolStripMenuItem_Click");
+
+            foy.grd.FocusedRowHandle = 0;
+            string sirano = foy.grd.GetFocusedRowCellValue("SIRANO").ToString();
+            Dialog<aciklama_degistir>(a =>
+            {
+                a.aciklama1txt.Text = "AVANS";
+                a.tarihtxt.Text = "01022024";
+                Tikla(a, "tamam_Click");
+            });
+            Tikla(foy, "acıklamaDeğişdirToolStripMenuItem_Click");
+            DataRow r0 = Sorgu("SELECT ACIKLAMA,TARIH FROM CARIHAR WHERE SIRANO=" + sirano).Rows[0];
+            Assert.Equal("AVANS", r0["ACIKLAMA"]);
+            Assert.Equal(new DateTime(2024, 2, 1), Convert.ToDateTime(r0["TARIH"]));
+        }
+
+        [Fact]
+        public void ExchangeSlipWritesBothSides()
+        {
+            var foy = Foy("C001");
+            Dialog<exchange>(fis =>
+            {
+                Dialog<exchange_ekleform>(y =>
+                {
+                    Alan<TextBox>(y, "kasatxt").Text = "USD1";
+                    Tikla(y, "kasatxt_Leave");
+                    Alan<TextBox>(y, "hkasatxt").Text = "EUR1";
+                    Tikla(y, "hkasatxt_Leave");
+                    Alan<DevExpress.XtraEditors.CalcEdit>(y, "cikanmiktartxt").Value = 110;
+                    Tikla(y, "cikanmiktartxt_Leave");
+                    Tikla(y, "button3_Click");
+                });
+                Tikla(fis, "Yeni_Click");
+                Assert.Equal(2, Alan<DataGridView>(fis, "fisgrid").Rows.Count);
+                fis.Close();
+            });
+            Tikla(foy, "button1_Click_1");
+            var d = Sorgu("SELECT DOVIZ,BORCTUTAR+ALACAKTUTAR AS T FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='EX' ORDER BY SIRANO");
+            Assert.Equal(2, d.Rows.Count);
+            Assert.Equal(100.0, Convert.ToDouble(d.Select("DOVIZ='EUR'")[0]["T"]), 2);
+        }
+
+        [Fact]
+        public void ConsignmentDetailAndConversionToASale()
+        {
+            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,DOVIZ,BORCTUTAR,ALACAKTUTAR,TARIH,SUBE) VALUES ('C001','ALTIN AS','KS','UM','YZK1',1,3,6,'USD',30,0,'20240106','ANA')");
+            var foy = Foy("C001");
+            Dialog<konsinye_detayform>(d =>
+            {
+                var o = (DataTable)Alan<DataGridView>(d, "ozetgrid").DataSource;
+                Assert.Equal("3", o.Select("MADEN='YZK1'")[0]["ADET"].ToString());
+                d.Close();
+            });
+            Tikla(foy, "konsinyelbl_Click");
+            foy.grd.FocusedRowHandle = 0;
+            Tikla(foy, "konsinyeSatışıGerçekSatışaÇevirToolStripMenuItem_Click");
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND MADEN='YZK1' AND HARTIP='VS'"));
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND MADEN='YZK1' AND HARTIP='KA'"));
+        }
+
+        [Fact]
+        public void MergeMovesTheSecondAccountsRowsToTheCard()
+        {
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN) VALUES ('C002','ALTIN AS 2')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,HARTIP,TUR,DOVIZ,ALACAKTUTAR,BORCTUTAR,TARIH) VALUES ('C002','ALTIN AS 2','A','T','USD',5,0,'20240105')");
+            var kart = new musteriform();
+            kart.hesapnotxt.Text = "C001";
+            musteriform.acikkapali = 1;
+            Goster(kart);
+            Dialog<musteri_birlestir>(b =>
+            {
+                Alan<TextBox>(b, "carikodtxt").Text = "C002";
+                Tikla(b, "hesapnotxt_Leave");
+                Tikla(b, "sakla_Click");
+            });
+            Tikla(kart, "birlestir_Click");
+            Assert.Equal(0, Say("SELECT COUNT(*) FROM MUSTERI WHERE CARIKODU='C002'"));
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND CARIADI='ALTIN AS' AND ALACAKTUTAR=5"));
+        }
+
+        [Fact]
+        public void InvoiceDateChangeIgnoresAnEmptyDateThenMovesTheInvoiceAndItsRow()
+        {
+            Exec("INSERT INTO SIPARIS_FATURA (TARIH,FATURANO,TUR) VALUES ('20240110','F1','YURTDISI')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,HARTIP,TUR,DOVIZ,BORCTUTAR,TARIH,BAGLANTI,BAGLANTITUR) VALUES ('S001','VS','UM','USD',10,'20240110','F1','YURTDISI')");
+            fatura_tarih_degistir.siparisfaturaid = Sorgu("SELECT ID FROM SIPARIS_FATURA WHERE FATURANO='F1'").Rows[0][0].ToString();
+            fatura_tarih_degistir.faturanumarasi = "F1";
+            fatura_tarih_degistir.tur = "YURTDISI";
+            var t = Goster(new fatura_tarih_degistir());
+            Tikla(t, "sakla_Click");
+            Assert.True(t.Visible);
+            t.tarihtxt.Text = "15012024";
+            Tikla(t, "sakla_Click");
+            Assert.Equal(new DateTime(2024, 1, 15), Convert.ToDateTime(Sorgu("SELECT TARIH FROM CARIHAR WHERE BAGLANTI='F1'").Rows[0][0]));
+            Assert.Equal(new DateTime(2024, 1, 15), Convert.ToDateTime(Sorgu("SELECT TARIH FROM SIPARIS_FATURA WHERE FATURANO='F1'").Rows[0][0]));
+        }
+    }
+}
