@@ -251,7 +251,6 @@ namespace FENSAZO
                 MenuItem("Şubeler", (s, e) => new subeform().ShowDialog()),
                 MenuItem("Döviz Kurları", (s, e) => new kurlarform().ShowDialog()),
                 MenuItem("Kullanıcı Ekle", (s, e) => new useraddForm().ShowDialog()),
-                MenuItem("Şifre Değiştir", (s, e) => new usersifrefrom().ShowDialog()),
                 MenuItem("RFID Okuyucu", (s, e) => new SwingU_Demo.FormMain().ShowDialog()),
                 MenuItem("Program Ayarları", (s, e) => new BILGIForm().ShowDialog()));
 

@@ -34,6 +34,9 @@ namespace FENSAZO
                 { "BARKODSUZ", barkodsuzchck }, { "SARRAFIYE", sarrafiyechck } };
         }
 
+        /// <summary>Shows a dialog and disposes it once it closes.</summary>
+        static DialogResult ac(Form f) { using (f) return f.ShowDialog(); }
+
         void doldur(ComboBox c, string sql)
         {
             DataTable dt = new DataTable();
@@ -178,7 +181,7 @@ namespace FENSAZO
 
         private void rehberbtn_Click(object sender, EventArgs e)
         {
-            if (new grammamul_reh().ShowDialog() == DialogResult.Yes)
+            if (ac(new grammamul_reh()) == DialogResult.Yes)
             {
                 kodtxt.Text = grammamul_reh.altinkod;
                 oku();
@@ -198,7 +201,7 @@ namespace FENSAZO
         {
             if (!kod_var()) return;
             grammamul_extreform.kod = kodtxt.Text;
-            new grammamul_extreform().ShowDialog();
+            ac(new grammamul_extreform());
         }
 
         private void virmanbtn_Click(object sender, EventArgs e)
@@ -207,30 +210,30 @@ namespace FENSAZO
             grammamul_virman frm = new grammamul_virman();
             frm.kodtxt.Text = kodtxt.Text;
             frm.milyemtxt.Text = milyemtxt.Text;
-            frm.ShowDialog();
+            ac(frm);
             stok_yenile();
         }
 
         private void transferbtn_Click(object sender, EventArgs e)
         {
-            if (kod_var()) new gmtransfer().ShowDialog();
+            if (kod_var()) ac(new gmtransfer());
         }
 
         private void logbtn_Click(object sender, EventArgs e)
         {
-            if (kod_var()) new grammamul_logform().ShowDialog();
+            if (kod_var()) ac(new grammamul_logform());
         }
 
         private void infobtn_Click(object sender, EventArgs e)
         {
             if (!kod_var()) return;
             grammamul_infoform.infokod = kodtxt.Text;
-            new grammamul_infoform().ShowDialog();
+            ac(new grammamul_infoform());
         }
 
         private void hesapbtn_Click(object sender, EventArgs e)
         {
-            new grammamul_hesap().ShowDialog();
+            ac(new grammamul_hesap());
         }
 
         private void digerhesapbtn_Click(object sender, EventArgs e)
@@ -242,14 +245,14 @@ namespace FENSAZO
             gram_diger_hesapform.gram_diger_milyem = milyem;
             gram_diger_hesapform.gram_diger_gram = gram;
             gram_diger_hesapform.gram_diger_hammadde = hammaddetxt.Text;
-            new gram_diger_hesapform().ShowDialog();
+            ac(new gram_diger_hesapform());
         }
 
         private void fotobtn_Click(object sender, EventArgs e)
         {
             if (!kod_var()) return;
             foto_yakala.kod = kodtxt.Text;
-            new foto_yakala().ShowDialog();
+            ac(new foto_yakala());
         }
 
         private void grammamul_KeyDown(object sender, KeyEventArgs e)

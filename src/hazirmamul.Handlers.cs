@@ -29,6 +29,9 @@ namespace FENSAZO
             InitializeComponent();
         }
 
+        /// <summary>Shows a dialog and disposes it once it closes.</summary>
+        static DialogResult ac(Form f) { using (f) return f.ShowDialog(); }
+
         static double sayi(string s)
         {
             double d;
@@ -303,16 +306,16 @@ namespace FENSAZO
         {
             if (Uislemtiptxt.Text == "MADEN")
             {
-                if (new grammamul_reh().ShowDialog() == DialogResult.Yes) ukodtxt.Text = grammamul_reh.altinkod;
+                if (ac(new grammamul_reh()) == DialogResult.Yes) ukodtxt.Text = grammamul_reh.altinkod;
             }
             else if (Uislemtiptxt.Text == "STOK")
             {
-                if (new tasreh().ShowDialog() == DialogResult.Yes) ukodtxt.Text = tasreh.kod;
+                if (ac(new tasreh()) == DialogResult.Yes) ukodtxt.Text = tasreh.kod;
             }
             else
             {
                 stokrehform.Tagdegeri = 4;
-                if (new stokrehform().ShowDialog() == DialogResult.Yes) ukodtxt.Text = stokrehform.stokkod;
+                if (ac(new stokrehform()) == DialogResult.Yes) ukodtxt.Text = stokrehform.stokkod;
             }
             ukodtxt_Leave(sender, e);
             ukodtxt.Focus();
@@ -475,7 +478,7 @@ namespace FENSAZO
 
         void tanim(Form f, ComboBox c, string tablo)
         {
-            f.ShowDialog();
+            ac(f);
             doldur(c, tablo);
         }
 
@@ -494,7 +497,7 @@ namespace FENSAZO
         private void hesapsec_Click(object sender, EventArgs e)
         {
             urunmamul_reh.bul = kodtxt.Text;
-            if (new urunmamul_reh().ShowDialog() == DialogResult.Yes)
+            if (ac(new urunmamul_reh()) == DialogResult.Yes)
             {
                 kodtxt.Text = urunmamul_reh.mamulkod;
                 partitxt.Text = urunmamul_reh.mamulparti;
@@ -508,7 +511,7 @@ namespace FENSAZO
         {
             if (kodtxt.Text == "") return;
             grammamul_extreform.kod = kodtxt.Text;
-            new grammamul_extreform().ShowDialog();
+            ac(new grammamul_extreform());
         }
 
         /// <summary>The product's branch transfers.</summary>
@@ -516,7 +519,7 @@ namespace FENSAZO
         {
             if (kodtxt.Text == "") return;
             grammamul.grammamulkod = kodtxt.Text;
-            new gmtransfer().ShowDialog();
+            ac(new gmtransfer());
         }
 
         private void button5_Click(object sender, EventArgs e)
@@ -537,7 +540,7 @@ namespace FENSAZO
         {
             if (kodtxt.Text == "") { kodtxt.Focus(); return; }
             foto_yakala.kod = kodtxt.Text;
-            new foto_yakala().ShowDialog();
+            ac(new foto_yakala());
             resim_goster();
         }
 

@@ -21,14 +21,17 @@ namespace FENSAZO
             transfergrid.DataSource = liste;
         }
 
+        /// <summary>Shows a dialog and disposes it once it closes.</summary>
+        static DialogResult ac(Form f) { using (f) return f.ShowDialog(); }
+
         private void kaynaksec_Click(object sender, EventArgs e)
         {
-            if (new suberehber().ShowDialog() == DialogResult.Yes) kaynaktxt.Text = suberehber.subekod;
+            if (ac(new suberehber()) == DialogResult.Yes) kaynaktxt.Text = suberehber.subekod;
         }
 
         private void hedefsec_Click(object sender, EventArgs e)
         {
-            if (new suberehber().ShowDialog() == DialogResult.Yes) hedeftxt.Text = suberehber.subekod;
+            if (ac(new suberehber()) == DialogResult.Yes) hedeftxt.Text = suberehber.subekod;
         }
 
         private void kodtxt_KeyDown(object sender, KeyEventArgs e)

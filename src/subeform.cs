@@ -87,6 +87,7 @@ namespace FENSAZO
                         cd.Parameters.AddWithValue("@aciklama", aciklamatxt.Text);
                         cd.Parameters.AddWithValue("@email", emailtxt.Text);
                         cd.Parameters.AddWithValue("@renk", renktxt.Text);
+                        if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open(); // yetkiler closed it
                         cd.ExecuteNonQuery();
                     }
                 }

@@ -70,6 +70,7 @@ namespace FENSAZO.Tests
                 {
                     mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.DialogResult = cevap;
+                    File.AppendAllText("/tmp/cashbank/dbg.log", "msg " + mesajlar.Last() + " vis=" + f.Visible + "\n"); //DBG
                 }
                 else if (gorulen.Add(f))
                 {

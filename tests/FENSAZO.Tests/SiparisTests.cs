@@ -41,6 +41,7 @@ namespace FENSAZO.Tests
             ANAMENUForm.kurtipi = "1";
             ANAMENUForm.parametrecinstur = "CINS";
             ANAMENUForm.bosgecilemezmesaji = "bu alan boş geçilemez, lütfen kontrol ediniz";
+            CrystalDecisions.Shared.ReportOutput.Folder = dir;
             using (var sirket = new firma_sirket())
             {
                 sirket.Show();
@@ -282,6 +283,95 @@ namespace FENSAZO.Tests
             Assert.Equal(160.0, Convert.ToDouble(s.Rows[0]["FIYAT"]));   // label 200 × 80 %
             Assert.Equal("B", s.Rows[1]["TUR"]);
             Assert.Equal(50.0, Convert.ToDouble(s.Rows[1]["TUTAR"]));
+        }
+
+        // An order of customer C001: order 7, part 0, one ring line.
+        void Siparis()
+        {
+            Exec("INSERT INTO SIPARISBASLIK (SIPARISNO,SIPARISPARTI,TARIH,TESLIMTARIHI,CARIKOD,KISAUNVAN,DOVIZ,ISKONTO,KAPALI,ONAY,YENIDEPARTMAN,TAMIR,PROFORMA) VALUES (7,0,'" + DateTime.Now.ToString("yyyyMMdd") + "','" + DateTime.Now.AddDays(30).ToString("yyyyMMdd") + "','C001','ALTIN AS','USD',0,'N','N','CILA','N','N')");
+            Exec("INSERT INTO SIPARIS (SIPARISNO,SIPARISPARTI,TUR,KOD,PARTI,ACIKLA1,CINS,ADET,GRAM,FIYAT,TUTAR,ALACAKTUTAR,DOVIZ,TARIH,TESLIMTARIHI,CARIKOD,CARIADI,AYAR,ORIJINALDOVIZ,ORIJINALTUTAR,KALEM) VALUES (7,0,'UM','YZ0001',1,'TEKTAŞ YÜZÜK','ALTIN',3,10.5,180,540,0,'USD','" + DateTime.Now.ToString("yyyyMMdd") + "','" + DateTime.Now.AddDays(30).ToString("yyyyMMdd") + "','C001','ALTIN AS','14K','USD',540,'N')");
+        }
+
+        [Fact]
+        public void SiparisListePrintsTheChosenOrder()
+        {
+            Siparis();
+            var f = Goster(new siparis_liste());
+            Alan<TextBox>(f, "siparisnotxt").Text = "7";
+            Alan<TextBox>(f, "siparispartitxt").Text = "0";
+            Alan<DevExpress.XtraEditors.RadioGroup>(f, "raporsekli").SelectedIndex = 0;
+            string sayfa = null;
+            dialoglar.Enqueue(p => { sayfa = ((previewform)p).ReportViewer.Controls[0].Text; p.Close(); });
+            Tikla(f, "yazicibtn_Click");
+            f.Close();
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            string dosya = Path.Combine(dir, "siparis_listesi.txt");
+            Assert.True(File.Exists(dosya), string.Join(", ", Directory.GetFiles(dir)));
+            Assert.Contains("YZ0001", File.ReadAllText(dosya));
+            Assert.Contains("YZ0001", sayfa);
+        }
+
+        [Fact]
+        public void SiparisParametreleriKeepsTheDefaultsTheOrderScreensRead()
+        {
+            var f = Goster(new siparisler());
+            dialoglar.Enqueue(p =>
+            {
+                Alan<ComboBox>(p, "doviztxt").Text = "EUR";
+                Alan<ComboBox>(p, "departmantxt").Text = "MIHLAMA";
+                Alan<ComboBox>(p, "turtxt").Text = "UM-ÜRÜN MAMUL";
+                Tikla(p, "sakla_Click");
+            });
+            Tikla(f, "yenibtn_Click");
+            f.Close();
+            var ini = new UserDlgForm.RWIniFiles { IniFile = ANAMENUForm.programpath + "\\FENSAZO.INI" };   // the path the screens use
+            Assert.Equal("EUR", ini.ReadIni("", "SIPARIS_DOVIZ"));
+            Assert.Equal("MIHLAMA", ini.ReadIni("", "SIPARIS_DEPARTMAN"));
+            Assert.Equal("UM-ÜRÜN MAMUL", ini.ReadIni("", "SIPARIS_TUR"));
+            // A new order screen starts with them.
+            var g = Goster(new siparisler());
+            Assert.Equal("EUR", Alan<ComboBox>(g, "doviztxt").Text);
+            Assert.Equal("MIHLAMA", Alan<ComboBox>(g, "yenidepartmantxt").Text);
+            g.Close();
+        }
+
+        [Fact]
+        public void KonsinyeEkleWritesAConsignmentSaleAndItsStockAndRefusesAnEmptyType()
+        {
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('YZ0001',1,'ANA','ANA','ANA','UM',17.5,0,5,0)");
+            // What the consignment slip (konsinyefisiform) hands over before it opens the line screen.
+            konsinye_ekleform.konsinyecarikodu = "C001";
+            konsinye_ekleform.konsinyecariadi = "ALTIN AS";
+            konsinye_ekleform.konsinyeevrakno = "K1";
+            konsinye_ekleform.konsinyebelgeno = "B1";
+            konsinye_ekleform.konsinyetarih = DateTime.Now.ToString("dd/MM/yyyy");
+            konsinye_ekleform.konsinyesube = "ANA";
+            var f = Goster(new konsinye_ekleform());
+            Tikla(f, "button3_Click");
+            Assert.Contains("ürün türü seçilmemiş, kontrol ediniz...!", mesajlar);
+            Alan<ComboBox>(f, "urunturtxt").Text = "UM-ÜRÜN MAMUL";
+            Alan<ComboBox>(f, "hartiptxt").Text = "KS";
+            Alan<TextBox>(f, "madentxt").Text = "YZ0001";
+            Alan<TextBox>(f, "partitxt").Text = "1";
+            Alan<TextBox>(f, "adettxt").Text = "2";
+            Alan<TextBox>(f, "gramtxt").Text = "7";
+            Alan<TextBox>(f, "kasatxt").Text = "TL1";
+            Alan<TextBox>(f, "doviztxt").Text = "USD";
+            Alan<TextBox>(f, "fiyattxt").Text = "150";
+            Alan<TextBox>(f, "tutartxt").Text = "300";
+            Tikla(f, "button3_Click");
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            DataTable c = Sorgu("Select CARIKOD,EVRAKNO,HARTIP,TUR,MADEN,ADET,BORCTUTAR,ALACAKTUTAR,DOVIZ From CARIHAR");
+            Assert.Equal(1, c.Rows.Count);
+            Assert.Equal("C001", c.Rows[0]["CARIKOD"]);
+            Assert.Equal("K1", c.Rows[0]["EVRAKNO"]);
+            Assert.Equal("KS", c.Rows[0]["HARTIP"]);
+            Assert.Equal("UM", c.Rows[0]["TUR"]);
+            Assert.Equal(300.0, Convert.ToDouble(c.Rows[0]["BORCTUTAR"]));
+            Assert.Equal(0.0, Convert.ToDouble(c.Rows[0]["ALACAKTUTAR"]));
+            DataTable st = Sorgu("Select AGIREN,ACIKAN From STOKDUR Where URUNKOD='YZ0001'");
+            Assert.Equal(1, st.Rows.Count);
+            Assert.Equal(2.0, Convert.ToDouble(st.Rows[0]["ACIKAN"]));
         }
     }
 }
