@@ -117,7 +117,7 @@ namespace FENSAZO
             this.otobusdoviztxt = Koy(groupBox4, new ComboBox(), "otobusdoviztxt", 214, 44, 60);
             this.otobusdoviztxt.Leave += new EventHandler(this.otobusdoviztxt_Leave);
             Yazi(groupBox4, label23 = new Label(), "TUTAR", 284, 44);
-            this.otobustutartxt = Koy(groupBox4, new TextEdit(), "otobustutartxt", 330, 44, 90);
+            this.otobustutartxt = Koy(groupBox4, new TextEdit { Text = "0" }, "otobustutartxt", 330, 44, 90);
             Yazi(groupBox4, label19 = new Label(), "MASRAF", 6, 70);
             this.otobusmasrafkodutxt = Koy(groupBox4, new TextBox(), "otobusmasrafkodutxt", 80, 70, 80);
             this.otobusmasrafkodutxt.KeyDown += new KeyEventHandler(this.otobusmasrafkodutxt_KeyDown);
@@ -130,7 +130,7 @@ namespace FENSAZO
             this.paxturutxt.Properties.ValueChecked = "Y";
             this.paxturutxt.Properties.ValueUnchecked = "N";
             Yazi(groupBox2, label17 = new Label(), "PAX", 90, 18);
-            this.paxtxt = Koy(groupBox2, new TextEdit(), "paxtxt", 120, 18, 44);
+            this.paxtxt = Koy(groupBox2, new TextEdit { Text = "0" }, "paxtxt", 120, 18, 44);
             Yazi(groupBox2, label49 = new Label(), "GERÇEK", 168, 18);
             this.paxgercektxt = Koy(groupBox2, new CalcEdit(), "paxgercektxt", 216, 18, 50);
             Yazi(groupBox2, label14 = new Label(), "FİYAT", 270, 18);
@@ -142,7 +142,7 @@ namespace FENSAZO
             Yazi(groupBox2, label12 = new Label(), "AYAK BASTI", 508, 18);
             this.ayakbastidoviztxt = Koy(groupBox2, new ComboBox(), "ayakbastidoviztxt", 578, 18, 56);
             this.ayakbastidoviztxt.Leave += new EventHandler(this.ayakbastidoviztxt_Leave);
-            this.ayakbastitutartxt = Koy(groupBox2, new TextEdit(), "ayakbastitutartxt", 636, 18, 70);
+            this.ayakbastitutartxt = Koy(groupBox2, new TextEdit { Text = "0" }, "ayakbastitutartxt", 636, 18, 70);
             this.ayakbastitutartxt.Leave += new EventHandler(this.ayakbastitxt_Leave);
             Yazi(groupBox2, label27 = new Label(), "YEMEK", 712, 18);
             this.YEMEKtxt = Koy(groupBox2, new CalcEdit(), "YEMEKtxt", 756, 18, 60);

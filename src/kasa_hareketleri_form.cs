@@ -28,7 +28,7 @@ namespace FENSAZO
         {
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            SqlCommand cmd = new SqlCommand("Select FISNO,TARIH,KASA,DOVIZ,TIP,HARTIP,CARIKOD,CARIADI,ACIKLAMA,ALACAK,BORC,MASRAF,SUBE,REFNO,EVRAKNO,VADETARIH,BANKAID From KASAHAR " +
+            SqlCommand cmd = new SqlCommand("Select FISNO,TARIH,KASA,DOVIZ,TIP,HARTIP,CARIKOD,CARIADI,ACIKLAMA,ALACAK,BORC,MASRAF,SUBE,BANKA,REFNO,EVRAKNO,VADETARIH,BANKAID From KASAHAR " +
                 "Where TARIH >= @tarih1 and TARIH <= @tarih2 and (@kasa = '' or KASA = @kasa) order by FISNO", ANAMENUForm.baglanti);
             cmd.Parameters.AddWithValue("@tarih1", tarih1txt.Value.ToString("yyyyMMdd"));
             cmd.Parameters.AddWithValue("@tarih2", tarih2txt.Value.ToString("yyyyMMdd"));

@@ -85,27 +85,27 @@ namespace FENSAZO
             this.paxturutxt.Properties.ValueChecked = "Y";
             this.paxturutxt.Properties.ValueUnchecked = "N";
             Yazi(groupBox4, label31 = new Label(), "PAX", 100, 18);
-            this.paxtxt = Koy(groupBox4, new TextEdit(), "paxtxt", 136, 18, 60);
+            this.paxtxt = Koy(groupBox4, new TextEdit { Text = "0" }, "paxtxt", 136, 18, 60);
             Yazi(groupBox4, label30 = new Label(), "GERÇEK", 204, 18);
-            this.paxgercektxt = Koy(groupBox4, new TextEdit(), "paxgercektxt", 256, 18, 60);
+            this.paxgercektxt = Koy(groupBox4, new TextEdit { Text = "0" }, "paxgercektxt", 256, 18, 60);
             Yazi(groupBox4, label29 = new Label(), "FİYAT", 100, 46);
-            this.paxfiyattxt = Koy(groupBox4, new TextEdit(), "paxfiyattxt", 136, 46, 60);
+            this.paxfiyattxt = Koy(groupBox4, new TextEdit { Text = "0" }, "paxfiyattxt", 136, 46, 60);
             Yazi(groupBox4, label28 = new Label(), "TUTAR", 204, 46);
-            this.paxtutartxt = Koy(groupBox4, new TextEdit(), "paxtutartxt", 256, 46, 90);
+            this.paxtutartxt = Koy(groupBox4, new TextEdit { Text = "0" }, "paxtutartxt", 256, 46, 90);
             this.groupBox5 = Koy(panel1, new GroupBox { Text = "OTOBÜS" }, "groupBox5", 432, 112, 300, 78);
             Yazi(groupBox5, label38 = new Label(), "NO", 6, 18);
             this.otobusnotxt = Koy(groupBox5, new TextEdit(), "otobusnotxt", 60, 18, 90);
             Yazi(groupBox5, label36 = new Label(), "DÖVİZ", 156, 18);
             this.otobusdoviztxt = Koy(groupBox5, new ComboBox(), "otobusdoviztxt", 204, 18, 60);
             Yazi(groupBox5, label37 = new Label(), "TUTAR", 6, 46);
-            this.otobustutartxt = Koy(groupBox5, new TextEdit(), "otobustutartxt", 60, 46, 90);
+            this.otobustutartxt = Koy(groupBox5, new TextEdit { Text = "0" }, "otobustutartxt", 60, 46, 90);
             this.groupBox6 = Koy(panel1, new GroupBox { Text = "AYAK BASTI" }, "groupBox6", 738, 112, 300, 78);
             Yazi(groupBox6, label40 = new Label(), "KİŞİ", 6, 18);
-            this.ayakbastitxt = Koy(groupBox6, new TextEdit(), "ayakbastitxt", 60, 18, 90);
+            this.ayakbastitxt = Koy(groupBox6, new TextEdit { Text = "0" }, "ayakbastitxt", 60, 18, 90);
             Yazi(groupBox6, label45 = new Label(), "DÖVİZ", 156, 18);
             this.ayakbastidoviztxt = Koy(groupBox6, new ComboBox(), "ayakbastidoviztxt", 204, 18, 60);
             Yazi(groupBox6, label39 = new Label(), "TUTAR", 6, 46);
-            this.ayakbastitutartxt = Koy(groupBox6, new TextEdit(), "ayakbastitutartxt", 60, 46, 90);
+            this.ayakbastitutartxt = Koy(groupBox6, new TextEdit { Text = "0" }, "ayakbastitutartxt", 60, 46, 90);
             foreach (ComboBox c in new[] { otobusdoviztxt, ayakbastidoviztxt }) c.Items.AddRange(new object[] { "USD", "EUR", "TRL" });
 
             // buttons

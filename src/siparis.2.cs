@@ -385,7 +385,7 @@ namespace FENSAZO
                             SqlCommand cm2 = new SqlCommand("select * from SIPARISBASLIK Where SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti", ANAMENUForm.baglanti);
                             cm2.Parameters.AddWithValue("@siparisno", siparisnotxt.Text);
                             cm2.Parameters.AddWithValue("@siparisparti", siparispartitxt.Text);
-                            SqlDataReader dr2 = cm2.ExecuteReader();
+                            DataTable dr2T = new DataTable(); new SqlDataAdapter(cm2).Fill(dr2T); DataTableReader dr2 = dr2T.CreateDataReader();
                             if (dr2.Read())
                             {
                                 if (ANAMENUForm.baglanti.State == ConnectionState.Closed)

@@ -53,7 +53,7 @@ namespace FENSAZO
                         SqlCommand cmd = new SqlCommand("select * from SIPARISBASLIK Where SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti", ANAMENUForm.baglanti);
                         cmd.Parameters.AddWithValue("@siparisno", siparisnotxt.Text);
                         cmd.Parameters.AddWithValue("@siparisparti", siparispartitxt.Text);
-                        SqlDataReader dr = cmd.ExecuteReader();
+                        DataTable drT = new DataTable(); new SqlDataAdapter(cmd).Fill(drT); DataTableReader dr = drT.CreateDataReader();
                         // The header is copied only when the current part's header exists. The
                         // line itself is moved either way.
                         if (dr.Read())

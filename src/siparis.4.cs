@@ -59,7 +59,7 @@ namespace FENSAZO
                                 SqlCommand komut9 = new SqlCommand("select * from SIPARISBASLIK Where SIPARISNO=@SIPARISNO and SIPARISPARTI=@SIPARISPARTI", ANAMENUForm.baglanti);
                                 komut9.Parameters.AddWithValue("@SIPARISNO", siparisnotxt.Text);
                                 komut9.Parameters.AddWithValue("@SIPARISPARTI", siparispartitxt.Text);
-                                SqlDataReader okuyuc = komut9.ExecuteReader();
+                                DataTable okuyucT = new DataTable(); new SqlDataAdapter(komut9).Fill(okuyucT); DataTableReader okuyuc = okuyucT.CreateDataReader();
                                 if (okuyuc.Read())
                                 {
                                     if (ANAMENUForm.baglanti.State == ConnectionState.Closed) { ANAMENUForm.baglanti.Open(); }

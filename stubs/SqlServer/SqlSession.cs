@@ -142,7 +142,9 @@ namespace System.Data.SqlClient
         // column name -> T-SQL type of a table (empty when there is no such table)
         public Dictionary<string, string> Columns(string db, string table)
         {
-            string pre = table.StartsWith("#") ? "" : SchemaPrefix(db);
+            string pre;
+            try { pre = table.StartsWith("#") ? "" : SchemaPrefix(db); }
+            catch (SqlException) { return new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase); }
             string key = pre + "." + table;
             if (cols.TryGetValue(key, out var d)) return d;
             d = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
@@ -310,6 +312,8 @@ namespace System.Data.SqlClient
             Match g;
             if ((g = Regex.Match(m, "^no such table: (?:\\w+\\.)?(.*)$")).Success) return new SqlException("Invalid object name '" + g.Groups[1].Value + "'.", 208, e);
             if ((g = Regex.Match(m, "^no such column: (.*)$")).Success) return new SqlException("Invalid column name '" + g.Groups[1].Value.Split('.').Last().Trim('"', '`') + "'.", 207, e);
+            if ((g = Regex.Match(m, "^table \\S+ has no column named (.*)$")).Success) return new SqlException("Invalid column name '" + g.Groups[1].Value + "'.", 207, e);
+            if ((g = Regex.Match(m, "^ambiguous column name: (.*)$")).Success) return new SqlException("Ambiguous column name '" + g.Groups[1].Value.Split('.').Last() + "'.", 209, e);
             if ((g = Regex.Match(m, "^table (.*) already exists$")).Success) return new SqlException("There is already an object named '" + g.Groups[1].Value.Split('.').Last().Trim('"', '`') + "' in the database.", 2714, e);
             if ((g = Regex.Match(m, "^duplicate column name: (.*)$")).Success) return new SqlException("Column names in each table must be unique. Column name '" + g.Groups[1].Value + "' is specified more than once.", 2705, e);
             if ((g = Regex.Match(m, "^UNIQUE constraint failed: (\\S+?)\\.")).Success) return new SqlException("Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object '" + g.Groups[1].Value + "'.", 2627, e);

@@ -179,6 +179,7 @@ namespace System.Data.SqlClient
         List<string> used = new List<string>();
         readonly Dictionary<string, TRef> refs = new Dictionary<string, TRef>(StringComparer.OrdinalIgnoreCase);
         string cteTarget, cteBase;
+        List<string> onScope;
         bool injectRowid;
 
         public TSqlParser(List<Tok> tokens, SqlExec exec) { t = tokens; x = exec; Prescan(); }
@@ -434,6 +435,7 @@ namespace System.Data.SqlClient
         string Query(out List<Item> items, out string firstTable, out List<string> into)
         {
             depth++;
+            var outerScope = onScope; onScope = null;
             try
             {
                 string with = IsKw("WITH") ? WithClause() : "";
@@ -475,7 +477,7 @@ namespace System.Data.SqlClient
                 items = cores[0].Items; firstTable = cores[0].FirstTable; into = cores[0].Into;
                 return sb.ToString();
             }
-            finally { depth--; }
+            finally { depth--; onScope = outerScope; }
         }
 
         Core CoreOrParen()
@@ -564,10 +566,11 @@ namespace System.Data.SqlClient
         {
             var sb = new StringBuilder();
             bool first = true;
+            var seen = new List<string>();
             do
             {
                 if (!first) sb.Append(", ");
-                sb.Append(TableSource(c, first)); first = false;
+                sb.Append(TableSource(c, first, seen)); first = false;
                 while (true)
                 {
                     string jt = null;
@@ -577,14 +580,19 @@ namespace System.Data.SqlClient
                     else if (IsKw("CROSS") && PeekU(1) == "JOIN") { p += 2; jt = "CROSS JOIN"; }
                     else if ((IsKw("CROSS") || IsKw("OUTER")) && PeekU(1) == "APPLY") { bool outer = Cur.U == "OUTER"; p += 2; sb.Append(Apply(outer)); continue; }
                     else break;
-                    sb.Append(' ').Append(jt).Append(' ').Append(TableSource(c, false));
-                    if (jt != "CROSS JOIN") { Expect("ON"); sb.Append(" ON ").Append(Expr().S); }
+                    sb.Append(' ').Append(jt).Append(' ').Append(TableSource(c, false, seen));
+                    if (jt != "CROSS JOIN")
+                    {
+                        // an ON clause sees only the tables joined so far, as in SQL Server
+                        Expect("ON"); var outer = onScope; onScope = seen;
+                        try { sb.Append(" ON ").Append(Expr().S); } finally { onScope = outer; }
+                    }
                 }
             } while (AcceptOp(","));
             return sb.ToString();
         }
 
-        string TableSource(Core c, bool first)
+        string TableSource(Core c, bool first, List<string> seen)
         {
             if (IsOp("("))
             {
@@ -596,9 +604,11 @@ namespace System.Data.SqlClient
                     if (al != null && IsOp("(")) { p++; cn = new List<string>(); do cn.Add(NameTok()); while (AcceptOp(",")); ExpectOp(")"); }
                     if (al != null) Virtual(al, cn != null ? cn.Select((n, i) => new KeyValuePair<string, string>(n, i < items.Count ? items[i].Type : null)) : items.Select(i => new KeyValuePair<string, string>(i.Name, i.Type)));
                     if (first) { c.FirstAlias = al; }
+                    if (al != null) seen.Add(al);
                     return "(" + q + ")" + (al != null ? " AS " + Q(al) + (cn != null ? "" : "") : "");
                 }
                 p++; var sub = new Core(); string inner = FromList(sub); ExpectOp(")");
+                seen.Add(null);
                 if (first) { c.FirstAlias = sub.FirstAlias; c.FirstTable = sub.FirstTable; }
                 return "(" + inner + ")";
             }
@@ -611,6 +621,7 @@ namespace System.Data.SqlClient
             SkipHints();
             if (sysdb && alias == null) alias = tbl;
             if (first) { c.FirstAlias = alias ?? tbl; c.FirstTable = sql; }
+            seen.Add(alias ?? tbl);
             return sql + (alias != null ? " AS " + Q(alias) : "");
         }
 

@@ -284,6 +284,13 @@ namespace System.Data.SqlClient
             string sql = string.Join(".", use.Select(s => s == "*" ? "*" : Q(s)));
             string last = parts[parts.Count - 1];
             if (last == "*") return new E(sql, null);
+            if (use.Count == 1 && onScope != null)
+            {
+                // a bare name in an ON clause belongs to the one table joined so far that has it
+                var owners = onScope.Where(n => n != null && refs.TryGetValue(n, out var r) && Lookup(r, last) != null).ToList();
+                if (owners.Count == 1) use.Insert(0, owners[0]);
+                sql = string.Join(".", use.Select(Q));
+            }
             return new E(sql, ColType(use), last);
         }
 
@@ -755,6 +762,8 @@ namespace System.Data.SqlClient
                 ExpectOp("(");
                 do ParseTableItem(m); while (AcceptOp(","));
                 ExpectOp(")");
+                // the columns of a PRIMARY KEY constraint are NOT NULL, as in SQL Server
+                foreach (var k in m.Cons) if (k.Kind == "PRIMARY KEY") foreach (var c in k.Cols) { var col = m.Col(c); if (col != null) col.NotNull = true; }
                 while (true)
                 {
                     if (IsKw("ON") || IsKw("TEXTIMAGE_ON")) { p++; NameTok(); continue; }

@@ -21,6 +21,7 @@ namespace FENSAZO.Tests
         readonly List<string> mesajlar = new List<string>();
         readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
         readonly HashSet<Form> gorulen = new HashSet<Form>();
+        readonly List<Form> formlar = new List<Form>();
         Exception hata;
         DialogResult cevap = DialogResult.Yes;
 
@@ -47,7 +48,7 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD'),('EUR1','EUR')");
             Exec("INSERT INTO SUBE (KOD,ADI) VALUES ('ANA','MERKEZ'),('SUBE2','CARSI')");
             Exec("INSERT INTO KASATIP (KOD,ACIKLAMA) VALUES ('KIRA','DUKKAN KIRASI')");
-            Exec("INSERT INTO BANKA (KOD,BANKA,DOVIZ,TUR) VALUES ('B1','ZIRAAT','TL','MEVDUAT'),('B2','VAKIF','TL','MEVDUAT'),('P1','ZIRAAT POS','TL','POS')");
+            Exec("INSERT INTO BANKA (KOD,BANKA,DOVIZ,TUR) VALUES ('B1','ZIRAAT','TRL','MEVDUAT'),('B2','VAKIF','TRL','MEVDUAT'),('P1','ZIRAAT POS','TRL','POS')");
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','TOPTAN','Y')");
             mesajlar.Clear();
         }
@@ -55,6 +56,10 @@ namespace FENSAZO.Tests
         public void Dispose()
         {
             timer.Stop();
+            // The screens and the dialogs they opened are disposed here, on their own thread, and
+            // not later by the finalizer.
+            foreach (Form f in formlar.Concat(gorulen))
+                if (!f.IsDisposed) f.Dispose();
             ANAMENUForm.baglanti.Close();
             try { Directory.Delete(dir, true); } catch { }
         }
@@ -70,16 +75,21 @@ namespace FENSAZO.Tests
                 {
                     mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.DialogResult = cevap;
-                    File.AppendAllText("/tmp/cashbank/dbg.log", "msg " + mesajlar.Last() + " vis=" + f.Visible + "\n"); //DBG
                 }
                 else if (gorulen.Add(f))
                 {
-                    try
+                    // Run from the dialog's own message loop, not inside this tick, so that the
+                    // message boxes it raises are answered by later ticks.
+                    Action<Form> yap = dialoglar.Count > 0 ? dialoglar.Dequeue() : null;
+                    f.BeginInvoke((Action)(() =>
                     {
-                        if (dialoglar.Count == 0) throw new Exception("unexpected dialog " + f.GetType().Name);
-                        dialoglar.Dequeue()(f);
-                    }
-                    catch (Exception ex) { hata = hata ?? ex; f.DialogResult = DialogResult.Cancel; }
+                        try
+                        {
+                            if (yap == null) throw new Exception("unexpected dialog " + f.GetType().Name);
+                            yap(f);
+                        }
+                        catch (Exception ex) { hata = hata ?? ex; f.DialogResult = DialogResult.Cancel; }
+                    }));
                 }
             }
         }
@@ -114,9 +124,10 @@ namespace FENSAZO.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = tr;
         }
 
-        static T Goster<T>(T form) where T : Form
+        T Goster<T>(T form) where T : Form
         {
             Kultur();
+            formlar.Add(form);
             form.Show();
             Application.DoEvents();
             return form;
@@ -387,6 +398,228 @@ namespace FENSAZO.Tests
             Tikla(hub, "silbtn_Click");
             Assert.Equal(0, Sorgu("Select * From BANKAHAR").Rows.Count);
             Assert.Equal(0, Sorgu("Select * From CARIHAR").Rows.Count);
+        }
+
+        [Fact]
+        public void BankToCashAndCashToBankSlipsOpenFromBankaHareketleriAndChange()
+        {
+            var hub = Goster(new banka_hareketleri());
+            dialoglar.Enqueue(d =>
+            {
+                var f = (banka_kasa_fisi)d;
+                Tikla(f, "button3_Click");
+                f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.bankatxt.Text = "B1";
+                f.tutartxt.EditValue = 300m; f.aciklamatxt.Text = "BANKADAN CEKILEN";
+                Tikla(f, "button3_Click");
+            });
+            Tikla(hub, "bankakasabtn_Click");
+            Assert.Contains("kasa seçilmemiş, kontrol ediniz...!", mesajlar);
+            dialoglar.Enqueue(d =>
+            {
+                var f = (kasa_banka_fisi)d;
+                f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.bankatxt.Text = "B2";
+                f.tutartxt.EditValue = 120m; f.aciklamatxt.Text = "BANKAYA YATAN";
+                Tikla(f, "button3_Click");
+            });
+            Tikla(hub, "kasabankabtn_Click");
+
+            DataTable banka = Sorgu("Select FISNO,BANKA,KASA,ALACAK,BORC,ISLEMID From BANKAHAR order by FISNO");
+            Assert.Equal(new object[] { "B1", "TL1", 0.0, 300.0, "2" }, banka.Rows[0].ItemArray.Skip(1).ToArray());
+            Assert.Equal(new object[] { "B2", "TL1", 120.0, 0.0, "3" }, banka.Rows[1].ItemArray.Skip(1).ToArray());
+            DataTable kasa = Sorgu("Select KASA,BANKA,ALACAK,BORC,DURUM,BANKAID From KASAHAR order by FISNO");
+            Assert.Equal(new object[] { "TL1", "B1", 300.0, 0.0, "K", banka.Rows[0]["FISNO"].ToString() }, kasa.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "TL1", "B2", 0.0, 120.0, "K", banka.Rows[1]["FISNO"].ToString() }, kasa.Rows[1].ItemArray);
+            var grid = Alan<DataGridView>(hub, "hareketgrid");
+            Assert.Equal(2, grid.Rows.Count);
+
+            // The cash row of a bank slip opens that slip from the cash movements too.
+            var kasahub = Goster(new kasa_hareketleri_form());
+            Sec(Alan<DataGridView>(kasahub, "hareketgrid"), "BANKA", "B2");
+            dialoglar.Enqueue(d =>
+            {
+                var f = (kasa_banka_fisi)d;
+                Assert.Equal("B2", f.bankatxt.Text);
+                f.tutartxt.EditValue = 150m;
+                Tikla(f, "button3_Click");
+            });
+            Tikla(kasahub, "duzeltbtn_Click");
+            Assert.Equal(150.0, Sorgu("Select ALACAK From BANKAHAR Where ISLEMID='3'").Rows[0][0]);
+            Assert.Equal(150.0, Sorgu("Select BORC From KASAHAR Where BANKA='B2'").Rows[0][0]);
+
+            Sec(grid, "ISLEMID", "2");
+            Tikla(hub, "silbtn_Click");
+            Assert.Equal(1, Sorgu("Select * From BANKAHAR").Rows.Count);
+            Assert.Equal(1, Sorgu("Select * From KASAHAR").Rows.Count);
+        }
+
+        // A cheque and a bond that the cash desk sent to bank B1: each cash row is marked as sent,
+        // and its bank row (linked through BAGLANTI) waits for collection.
+        void EvraklarBankada()
+        {
+            string t = DateTime.Now.ToString("yyyyMMdd");
+            Exec("INSERT INTO KASAHAR (ACIKLAMA,KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,CARIKOD,BANKA,BAGLANTI,SENETGONDERILDI,DURUM) VALUES " +
+                 "('MUSTERI CEKI','TL1','TRL',2000,0,'TAHSİL','C','" + t + "','" + t + "','ANA','C001','B1','77','Y','B')," +
+                 "('MUSTERI SENEDI','TL1','TRL',500,0,'TAHSİL','S','" + t + "','" + t + "','ANA','C001','B1','78','Y','B')");
+            Exec("INSERT INTO BANKAHAR (ACIKLAMA,KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,CARIKOD,CARIADI,BANKA,BAGLANTI,VIRMAN,ODENDI,MASRAF) VALUES " +
+                 "('MUSTERI CEKI','TL1','TRL',2000,0,'TAHSİL','C','" + t + "','" + t + "','ANA','C001','ALTIN AS','B1','77','N','N','')," +
+                 "('MUSTERI SENEDI','TL1','TRL',500,0,'TAHSİL','S','" + t + "','" + t + "','ANA','C001','ALTIN AS','B1','78','N','N','')");
+        }
+
+        [Fact]
+        public void EvrakTahsiliCollectsAChequeChosenFromTheBanksDocumentList()
+        {
+            EvraklarBankada();
+            var f = Goster(new banka_evrak_tahsili());
+            Tikla(f, "button3_Click");
+            Assert.Contains("kasa seçilmemiş, kontrol ediniz...!", mesajlar);
+            dialoglar.Enqueue(d =>
+            {
+                var grid = Alan<DataGridView>(d, "evrakgrid");
+                Assert.Equal(2, grid.Rows.Count);
+                Alan<TextBox>(d, "bul").Text = "CEKI";
+                Assert.Equal(1, grid.Rows.Count);
+                Tikla(d, "Sec_Click");
+            });
+            Tikla(f, "button1_Click");
+            Assert.Equal("1", f.fisnotxt.Text);
+            Tikla(f, "fisnotxt_Leave");
+            Assert.Equal("B1", f.bankatxt.Text);
+            Assert.Equal("2,000.00", f.tutartxt.Text);
+            Assert.Equal(Bugun, f.tarihtxt.Text);
+            Tikla(f, "button3_Click");
+            DataTable dt = Sorgu("Select FISNO,HARTIP,ALACAK,TIP,VIRMAN,BANKA,CARIKOD,ODENDI From BANKAHAR order by FISNO");
+            Assert.Equal(3, dt.Rows.Count);
+            Assert.Equal(new object[] { "Y", "Y" }, new[] { dt.Rows[0]["VIRMAN"], dt.Rows[0]["ODENDI"] });
+            Assert.Equal(new object[] { "N", 2000.0, "TAHSİL", "N", "B1", "C001" }, dt.Rows[2].ItemArray.Skip(1).Take(6).ToArray());
+            // A collected cheque is no longer offered.
+            var liste = Goster(new banka_evrak_listesi());
+            Assert.Equal(1, Alan<DataGridView>(liste, "evrakgrid").Rows.Count);
+        }
+
+        [Fact]
+        public void BankadanKasayaEvrakBringsASelectedBondBackToTheCashDesk()
+        {
+            EvraklarBankada();
+            var f = Goster(new kasa_evrak_kasa());
+            var grid = Alan<DataGridView>(f, "virmangrid");
+            Assert.Equal(2, grid.Rows.Count);
+            grid.ClearSelection();
+            Sec(grid, "BAGLANTI", "78");
+            grid.CurrentRow.Selected = true;
+            Tikla(f, "konsinyebtn_Click");
+            Assert.Contains("seçilen evraklar bankadan kasaya alınacak, ONAYLIYORMUSUNUZ? ", mesajlar);
+            DataTable kasa = Sorgu("Select BAGLANTI,BANKA,SENETGONDERILDI,DURUM From KASAHAR order by FISNO");
+            Assert.Equal(new object[] { "77", "B1", "Y", "B" }, kasa.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "78", "", "N", "K" }, kasa.Rows[1].ItemArray);
+            DataTable banka = Sorgu("Select BAGLANTI,VIRMAN,ALACAK,BORC,HARTIP,ACIKLAMA From BANKAHAR order by FISNO");
+            Assert.Equal(3, banka.Rows.Count);
+            Assert.Equal("N", banka.Rows[0]["VIRMAN"]);
+            Assert.Equal("Y", banka.Rows[1]["VIRMAN"]);
+            Assert.Equal(new object[] { "Y", 0.0, 500.0, "S", "MUSTERI SENEDI => KASAYA VİRMAN" }, banka.Rows[2].ItemArray.Skip(1).ToArray());
+            Assert.Equal(1, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void GidenHavalePaysAnAccountFromTheBankAndItsFeeAndChangesFromBankaHareketleri()
+        {
+            var hub = Goster(new banka_hareketleri());
+            dialoglar.Enqueue(d =>
+            {
+                var f = (banka_giden_havale)d;
+                f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.subetxt.Text = "ANA";
+                Tikla(f, "button3_Click_1");
+                f.bankatxt.Text = "B2"; f.carikodutxt.Text = "C001"; f.cariadilbltxt.Text = "ALTIN AS";
+                f.tutartxt.EditValue = 800m; f.tutarmasraftxt.EditValue = 5m; f.masraf2txt.Text = "KIRA";
+                f.aciklamatxt.Text = "MAL BEDELI";
+                Tikla(f, "button3_Click_1");
+            });
+            Tikla(hub, "gidenbtn_Click");
+            Assert.Contains("banka seçilmemiş, kontrol ediniz...!", mesajlar);
+            DataTable banka = Sorgu("Select FISNO,BANKA,ALACAK,BORC,TIP,ISLEMID,MASRAFID From BANKAHAR order by FISNO");
+            Assert.Equal(2, banka.Rows.Count);
+            Assert.Equal(new object[] { "B2", 0.0, 800.0, "TEDİYE", "1", "" }, banka.Rows[0].ItemArray.Skip(1).ToArray());
+            Assert.Equal(new object[] { "B2", 0.0, 5.0, "TEDİYE", "9", banka.Rows[0]["FISNO"].ToString() }, banka.Rows[1].ItemArray.Skip(1).ToArray());
+            DataTable cari = Sorgu("Select CARIKOD,BORCTUTAR,BANKAID From CARIHAR");
+            Assert.Equal(1, cari.Rows.Count);
+            Assert.Equal(800.0, cari.Rows[0]["BORCTUTAR"]);
+
+            Sec(Alan<DataGridView>(hub, "hareketgrid"), "ISLEMID", "1");
+            dialoglar.Enqueue(d =>
+            {
+                var f = (banka_giden_havale)d;
+                Assert.Equal(800m, f.tutartxt.EditValue);
+                f.tutartxt.EditValue = 900m;
+                f.tutarmasraftxt.EditValue = 0m;
+                Tikla(f, "button3_Click_1");
+            });
+            Tikla(hub, "duzeltbtn_Click");
+            banka = Sorgu("Select BORC From BANKAHAR order by FISNO");
+            Assert.Equal(1, banka.Rows.Count);
+            Assert.Equal(900.0, banka.Rows[0][0]);
+            cari = Sorgu("Select BORCTUTAR From CARIHAR");
+            Assert.Equal(1, cari.Rows.Count);
+            Assert.Equal(900.0, cari.Rows[0][0]);
+        }
+
+        [Fact]
+        public void BankalarArasiVirmanMovesAnAmountFromOneDepositAccountToAnother()
+        {
+            var hub = Goster(new banka_hareketleri());
+            dialoglar.Enqueue(d =>
+            {
+                Alan<TextBox>(d, "kaynaktxt").Text = "B1";
+                Tikla(d, "kaynaktxt_Leave");
+                Alan<TextBox>(d, "hedeftxt").Text = "B2";
+                Tikla(d, "hedeftxt_Leave");
+                Alan<DevExpress.XtraEditors.CalcEdit>(d, "tutartxt").EditValue = 400m;
+                Alan<TextBox>(d, "kaynaksubetxt").Text = "ANA";
+                ((bankalar_arasi_virman)d).tarihtxt.Text = DateTime.Now.ToString("ddMMyyyy");
+                Alan<TextBox>(d, "aciklamatxt").Text = "VIRMAN";
+                Alan<TextBox>(d, "hedefsubetxt").Text = "";
+                Tikla(d, "sakla_Click");
+                Alan<TextBox>(d, "hedefsubetxt").Text = "SUBE2";
+                Tikla(d, "sakla_Click");
+            });
+            Tikla(hub, "virmanbtn_Click");
+            Assert.Contains("hedef şube girilmemiş, kontrol ediniz...!", mesajlar);
+            DataTable dt = Sorgu("Select BANKA,DOVIZ,ALACAK,BORC,TIP,SUBE,REFNO,TARIH From BANKAHAR order by FISNO");
+            Assert.Equal(new object[] { "B1", "TRL", 0.0, 400.0, "TEDİYE", "ANA" }, dt.Rows[0].ItemArray.Take(6).ToArray());
+            Assert.Equal(new object[] { "B2", "TRL", 400.0, 0.0, "TAHSİL", "SUBE2" }, dt.Rows[1].ItemArray.Take(6).ToArray());
+            Assert.Equal(dt.Rows[0]["REFNO"], dt.Rows[1]["REFNO"]);
+            Assert.Equal(DateTime.Now.Date, dt.Rows[0]["TARIH"]);
+            Assert.Equal(2, Alan<DataGridView>(hub, "hareketgrid").Rows.Count);
+        }
+
+        [Fact]
+        public void PosCommissionRatesAreSavedAndThePosStatementNetsThemOff()
+        {
+            CrystalDecisions.Shared.ReportOutput.Folder = dir;
+            banka_komisyon.banka = "P1";
+            var k = Goster(new banka_komisyon());
+            var grid = Alan<DataGridView>(k, "komisyongrid");
+            Assert.Equal(9, grid.Rows.Count);
+            grid.Rows[0].Cells["ORAN"].Value = 2.5;
+            grid.Rows[3].Cells["ORAN"].Value = 4.0;
+            grid.Rows[3].Cells["VADE"].Value = 30;
+            Tikla(k, "sakla_Click");
+            DataTable oran = Sorgu("Select TAKSIT,ORAN,VADE From BANKAKOMISYON Where BANKA='P1' order by TAKSIT");
+            Assert.Equal(9, oran.Rows.Count);
+            Assert.Equal(2.5, Convert.ToDouble(oran.Rows[0]["ORAN"]));
+            Assert.Equal(4.0, Convert.ToDouble(oran.Rows[3]["ORAN"]));
+            Assert.Equal(30, Convert.ToInt32(oran.Rows[3]["VADE"]));
+
+            string t = DateTime.Now.ToString("yyyyMMdd");
+            Exec("INSERT INTO REZTAHSILAT (KOD,TUR,KASA,DOVIZ,TUTAR,TARIH) VALUES ('R1','KREDİ KARTI','P1','TRL',1000,'" + t + "'),('R2','KREDİ KARTI','P1','TRL',400,'" + t + "'),('R3','NAKİT','TL1','TRL',50,'" + t + "')");
+            var pos = Goster(new banka_pos());
+            Alan<MaskedTextBox>(pos, "tarih1txt").Text = DateTime.Now.ToString("ddMMyyyy");
+            Alan<MaskedTextBox>(pos, "tarih2txt").Text = DateTime.Now.ToString("ddMMyyyy");
+            Alan<TextBox>(pos, "raportxt").Text = "POS DOKUMU";
+            dialoglar.Enqueue(d => d.Close());
+            Tikla(pos, "yazicibtn_Click");
+            string rapor = File.ReadAllText(Path.Combine(dir, "banka_pos_dokumu.txt"));
+            Assert.Contains("parameter raporbaslik = POS DOKUMU", rapor);
+            Assert.Contains("table  (2 rows)", rapor);
+            Assert.Contains("ZIRAAT POS\tTRL\t1365", rapor.Substring(rapor.IndexOf("subreport: pos_detay")));
         }
     }
 }

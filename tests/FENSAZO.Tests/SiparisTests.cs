@@ -373,5 +373,122 @@ namespace FENSAZO.Tests
             Assert.Equal(1, st.Rows.Count);
             Assert.Equal(2.0, Convert.ToDouble(st.Rows[0]["ACIKAN"]));
         }
+
+        [Fact]
+        public void SiparisFaturaInvoicesAnApprovedOrderClosesItAndPostsItToTheAccount()
+        {
+            Siparis();
+            Exec("UPDATE SIPARISBASLIK SET ONAY='Y'");
+            Exec("INSERT INTO ULKE (ULKE) VALUES ('TURKIYE')");
+            Exec("INSERT INTO FATURA_ACIKLAMA (ULKE,ACIKLAMA,KDV) VALUES ('TURKIYE','KDV DAHİL',20)");
+            Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('SATICI','9','2','1','1','1','1')");
+            ANAMENUForm.userid = "SATICI";
+            ANAMENUForm.kayityokmesaji = "kayıt bulunamadı";
+            var f = Goster(new siparis_fatura());
+            Alan<TextBox>(f, "siparisnotxt").Text = "7";
+            Alan<TextBox>(f, "siparispartitxt").Text = "0";
+            Tikla(f, "simpleButton3_Click");                  // no country: refused
+            Assert.Equal(new[] { "kayıt bulunamadı" }, mesajlar);
+            Alan<ComboBox>(f, "ulketxt").Text = "TURKIYE";
+            Tikla(f, "simpleButton3_Click");
+            Assert.Equal(1, Alan<DataGridView>(f, "faturagrid").Rows.Count);
+            Assert.Equal(1, Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd").RowCount);
+            Alan<DevExpress.XtraEditors.RadioGroup>(f, "turtxt").EditValue = "FATURA";
+            // The shipment number is asked for before the order is closed.
+            dialoglar.Enqueue(d =>
+            {
+                d.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.OfType<Control>())).OfType<TextBox>().First().Text = "GN-1";
+                d.DialogResult = DialogResult.OK;
+            });
+            Tikla(f, "simpleButton1_Click");
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            string no = DateTime.Now.ToString("yyyy") + "-1";
+            DataTable fat = Sorgu("Select FATURANO,TUR,CARIKOD,GONDERINO,KDV,ULKE From SIPARIS_FATURA");
+            Assert.Equal(1, fat.Rows.Count);
+            Assert.Equal(no, fat.Rows[0]["FATURANO"]);
+            Assert.Equal("FATURA", fat.Rows[0]["TUR"]);
+            Assert.Equal("C001", fat.Rows[0]["CARIKOD"]);
+            Assert.Equal("GN-1", fat.Rows[0]["GONDERINO"]);
+            DataTable b = Sorgu("Select KAPALI,FATURANO,GONDERINO From SIPARISBASLIK");
+            Assert.Equal("Y", b.Rows[0]["KAPALI"]);
+            Assert.Equal(no, b.Rows[0]["FATURANO"]);
+            Assert.Equal(no, Sorgu("Select FATURANO From SIPARIS").Rows[0]["FATURANO"]);
+            DataTable c = Sorgu("Select CARIKOD,BORCTUTAR,BAGLANTI From CARIHAR");
+            Assert.Equal(1, c.Rows.Count);
+            Assert.Equal(648.0, Convert.ToDouble(c.Rows[0]["BORCTUTAR"]));   // 540 + 20 % VAT
+
+            // The invoice list finds it through the invoice look-up and prints it on its layout.
+            File.WriteAllText(Path.Combine(dir, "siparis_fatura_report.rpt"), "");
+            ANAMENUForm.raporpath = dir + "/";
+            var l = Goster(new siparis_fatura_listesi());
+            dialoglar.Enqueue(r => Tikla(r, "sec_Click"));
+            Tikla(l, "hesapsec_Click");
+            Assert.Equal(no, Alan<TextBox>(l, "faturanotxt").Text);
+            Assert.Equal("FATURA", Alan<DevExpress.XtraEditors.ComboBoxEdit>(l, "turtxt").Text);
+            Alan<ComboBox>(l, "ulketxt").Text = "TURKIYE";
+            dialoglar.Enqueue(p => p.Close());
+            Tikla(l, "simpleButton5_Click");
+            l.Close();
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            string rapor = File.ReadAllText(Directory.GetFiles(dir, "siparis_fatura_report*.txt").Single());
+            Assert.Contains("YZ0001", rapor);
+            Assert.Contains(no, rapor);
+        }
+
+        [Fact]
+        public void SiparisMovesTheSelectedLineToANewPartOfTheOrder()
+        {
+            Siparis();
+            var f = Goster(new siparisler());
+            Alan<TextBox>(f, "siparisnotxt").Text = "7";
+            Alan<TextBox>(f, "siparispartitxt").Text = "0";
+            Alan<TextBox>(f, "carikodtxt").Text = "C001";
+            Alan<ComboBox>(f, "kisaunvantxt").Text = "ALTIN AS";
+            Tikla(f, "data_getir");
+            var grd = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd");
+            Assert.Equal(1, grd.RowCount);
+            grd.FocusedRowHandle = 0;
+            Tikla(f, "sEÇİLENLERİBÖLToolStripMenuItem_Click");
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            Assert.Contains("seçili siparişler bölünecek, ONAYLIYORMUSUNUZ?", mesajlar);
+            // The line is now part 1 of order 7, under a copy of the header; part 0 had no line
+            // left, so its header is gone.
+            DataTable b = Sorgu("Select SIPARISNO,SIPARISPARTI,CARIKOD,DOVIZ From SIPARISBASLIK");
+            Assert.Equal(1, b.Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(b.Rows[0]["SIPARISPARTI"]));
+            Assert.Equal("C001", b.Rows[0]["CARIKOD"]);
+            DataTable l = Sorgu("Select SIPARISNO,SIPARISPARTI,KOD,ADET,TUTAR From SIPARIS");
+            Assert.Equal(1, l.Rows.Count);
+            Assert.Equal(1, Convert.ToInt32(l.Rows[0]["SIPARISPARTI"]));
+            Assert.Equal("YZ0001", l.Rows[0]["KOD"]);
+            Assert.Equal(3, Convert.ToInt32(l.Rows[0]["ADET"]));
+        }
+
+        [Fact]
+        public void SiparisHizliPassesAQuickOrderToTheChosenCompany()
+        {
+            Siparis();
+            ANAMENUForm.sqltip = "Windows";
+            ANAMENUForm.islembasarilimesaji = "işlem başarıyla gerçekleşti.";
+            var f = Goster(new siparis_hizli());
+            Tikla(f, "sakla_Click");                          // no product: refused
+            Assert.Equal(new[] { ANAMENUForm.bosgecilemezmesaji }, mesajlar);
+            f.kodtxt.Text = "YZ0001";
+            f.partitxt.Text = "1";
+            f.adettxt.Value = 4;
+            f.carikodutxt.Text = "C001";
+            f.kisaunvantxt.Text = "ALTIN AS";
+            Alan<ComboBox>(f, "bayisirkettxt").Text = "SP";
+            Tikla(f, "sakla_Click");
+            ANAMENUForm.baglanti_aktar.Close();
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            Assert.Contains("işlem başarıyla gerçekleşti.", mesajlar);
+            DataTable b = Sorgu("Select CARIKOD,YENIDEPARTMAN,DOVIZ From SIPARISBASLIK Where SIPARISNO=8");
+            Assert.Equal(1, b.Rows.Count);
+            Assert.Equal("MERKEZ", b.Rows[0]["YENIDEPARTMAN"]);
+            DataTable l = Sorgu("Select KOD,PARTI,ADET From SIPARIS Where SIPARISNO=8");
+            Assert.Equal(1, l.Rows.Count);
+            Assert.Equal(4, Convert.ToInt32(l.Rows[0]["ADET"]));
+        }
     }
 }

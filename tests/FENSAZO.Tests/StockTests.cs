@@ -1,61 +1,176 @@
-// Tests of the stock screens, on a company database of its own made from the program's schema script.
+// Tests of the stock screens: the stone card with its production and workshop transfer, the gram
+// goods card, branch transfers and the bought-in ready goods, each run as a user would on a
+// company database of its own.
 using System;
-using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
-using FENSAZO;
 using Xunit;
 
 namespace FENSAZO.Tests
 {
-    public class StockTests
+    public class StockTests : ProgramTest
     {
-        /// <summary>A fresh company database from the program's schema script, as the shared connection.</summary>
-        static void YeniVeritabani()
+        public StockTests() : base("STOK", "USTA")
         {
-            string dir = Path.Combine(Path.GetTempPath(), "fensazo-stok-" + Guid.NewGuid().ToString("N"));
-            using (var c = new SqlConnection("server=" + dir + ";database=master"))
-            {
-                c.Open();
-                new SqlCommand("CREATE DATABASE stoktest", c).ExecuteNonQuery();
-                c.ChangeDatabase("stoktest");
-                new SqlCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sql", "sirket.sql")), c).ExecuteNonQuery();
-            }
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=stoktest");
+            for (int a = 1; a <= 10; a++)
+                for (int d = 1; d <= 5; d++)
+                    Exec($"INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('USTA','{a}','{d}','1','1','1','1')");
+            Exec("INSERT INTO HAMMADDE (KOD,ACIKLAMA,AILE,CINS,TUR,MILYEM,TAKIPBIRIMI,TAKIPSEKLI,AGIREN,GGIREN) VALUES ('PIRLANTA','PIRLANTA HAM','STOK','TAS','PIRLANTA',1,'USD','CT',0,0)");
+            Exec("INSERT INTO HAVUZSTOK (KOD,GRAM,KRAT) VALUES ('P-HAVUZ',2,10)");
+            Exec("INSERT INTO ATOLYE_TANIMI (KOD,ACIKLAMA,DEPARTMAN,YETKILI) VALUES ('ATL1','MIHLAMA','ATOLYE','USTA')");
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('P01','ALI USTA','PERSONEL','Y'),('S01','KUYUMCU TEDARIK','SATICI','Y')");
+            Exec("INSERT INTO SUBE (KOD,ADI) VALUES ('ANA','MERKEZ'),('SUBE2','CARSI')");
+            Exec("INSERT INTO GRAM_MILYEM (KOD,MILYEM,TUR,DOVIZ,KISAKOD) VALUES ('ALTIN22',916,'ALTIN','XAU','22')");
         }
 
-        static object Deger(string sql)
+        // Runs a handler declared on the form's class or on a class it derives from.
+        void Tik(object form, string handler)
         {
-            using (var c = new SqlConnection(ANAMENUForm.baglanti.ConnectionString))
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
             {
-                c.Open();
-                return new SqlCommand(sql, c).ExecuteScalar();
+                MethodInfo m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (m == null) continue;
+                m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+                Hata();
+                return;
             }
+            throw new MissingMethodException(form.GetType().Name, handler);
         }
 
-        static T Kutu<T>(Form f, string ad) where T : Control => (T)f.Controls.Find(ad, true).Single();
+        double Sayi(string sql) => Convert.ToDouble(Sorgu(sql).Rows[0][0]);
 
         [Fact]
-        public void SingleTransferMovesOneItemBetweenBranches()
+        public void StoneCardIsSavedProducedFromThePoolAndSentToAWorkshop()
         {
-            YeniVeritabani();
-            ANAMENUForm.user = "test";
-            Deger("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE) values ('YZ100',1,'ANA','ANA','ANA','UM',6,0,3,0,'YUZUK','ALTIN','GELIN')");
-            using (var frm = new sayim_tek())
+            var kart = Goster(new stokfrm());
+            Tik(kart, "sakla_Click");
+            Assert.Contains("aciklama  boş geçilemez, kontrol ediniz..", mesajlar);
+            Alan<TextBox>(kart, "kodtxt").Text = "P001";
+            Alan<TextBox>(kart, "aciklamatxt").Text = "PIRLANTA 0.10 CT";
+            Alan<ComboBox>(kart, "doviztxt").Text = "USD";
+            Alan<ComboBox>(kart, "takipseklitxt").Text = "CT";
+            Alan<ComboBox>(kart, "turtxt").Text = "PIRLANTA";
+            Dialog<stokrehform>(d => { var g = Alan<DataGridView>(d, "stokgrid"); g.CurrentCell = g.Rows[0].Cells[0]; Tik(d, "Sec_Click"); });
+            Tik(kart, "button1_Click");
+            Assert.Equal("PIRLANTA", Alan<TextBox>(kart, "hammaddetxt").Text);
+            Tik(kart, "kasatxt_Leave");
+            Tik(kart, "sakla_Click");
+            Assert.Equal("STOK", Sorgu("Select AILE From TAS Where KOD='P001'").Rows[0][0]);
+
+            Dialog<stok_uret>(d => { Alan<TextBox>(d, "tedarikcikodutxt").Text = "P-HAVUZ"; Alan<TextBox>(d, "krattxt").Text = "2"; Alan<TextBox>(d, "adettxt").Text = "20"; Tik(d, "uretbtn_Click"); });
+            Tik(kart, "uretbtn_Click");
+            Assert.Equal(8.0, Sayi("Select KRAT From HAVUZSTOK Where KOD='P-HAVUZ'"), 3);
+            Assert.Equal(0.4, Sayi("Select GGIREN From STOKDUR Where URUNKOD='P001' and SUBE='ANA'"), 3);
+
+            Dialog<tas_virman>(d =>
             {
-                frm.Show();
-                Kutu<TextBox>(frm, "kaynaktxt").Text = "ANA";
-                Kutu<TextBox>(frm, "hedeftxt").Text = "SUBE2";
-                Kutu<TextBox>(frm, "kodtxt").Text = "YZ100.1";
-                Kutu<Button>(frm, "transferbtn").PerformClick();
-                Assert.Equal("", Kutu<TextBox>(frm, "kodtxt").Text);
-            }
-            Assert.Equal(1, Convert.ToInt32(Deger("select Count(*) from TRANSFER Where KOD='YZ100' and PARTI=1 and OLDSUBE='ANA' and SUBE='SUBE2' and ADET=1")));
-            Assert.Equal(2.0, Convert.ToDouble(Deger("select SUM(AGIREN-ACIKAN) from STOKDUR Where URUNKOD='YZ100' and SUBE='ANA'")));
-            Assert.Equal(1.0, Convert.ToDouble(Deger("select SUM(AGIREN-ACIKAN) from STOKDUR Where URUNKOD='YZ100' and SUBE='SUBE2'")));
-            Assert.Equal(2.0, Convert.ToDouble(Deger("select SUM(GGIREN-GCIKAN) from STOKDUR Where URUNKOD='YZ100' and SUBE='SUBE2'")), 3);
-            Assert.Equal("YUZUK", Convert.ToString(Deger("select URUNTUR from STOKDUR Where URUNKOD='YZ100' and SUBE='SUBE2'")));
+                Alan<TextBox>(d, "atolyetxt").Text = "ATL1"; Tik(d, "atolyetxt_Leave");
+                Alan<ComboBox>(d, "personeltxt").Text = "ALI USTA";
+                Alan<TextBox>(d, "TUTARTXT").Text = "1"; Tik(d, "TUTARTXT_Leave");
+                Tik(d, "button3_Click");
+            });
+            Tik(kart, "simpleButton7_Click");
+            Assert.Equal(0.2, Sayi("Select GCIKAN From STOKDUR Where URUNKOD='P001' and SUBE='ANA'"), 3);
+            Assert.Equal(1.0, Sayi("Select GIRENCT From ATOLYE Where ATOLYE='ATL1' and KOD='P001'"), 3);
+        }
+
+        [Fact]
+        public void GramGoodsCardIsSavedAndItsGramsGoToAWorkshop()
+        {
+            var kart = Goster(new grammamul());
+            Tik(kart, "saklabtn_Click");
+            Assert.Contains("kod boş geçilemez, kontrol ediniz..", mesajlar);
+            Alan<TextBox>(kart, "kodtxt").Text = "ALTIN22";
+            Alan<TextBox>(kart, "aciklamatxt").Text = "22 AYAR HASIR BILEZIK";
+            Alan<TextBox>(kart, "milyemtxt").Text = "916";
+            Alan<TextBox>(kart, "isciliktxt").Text = "12.5";
+            Tik(kart, "saklabtn_Click");
+            Alan<TextBox>(kart, "isciliktxt").Text = "14";
+            Tik(kart, "saklabtn_Click");
+            Assert.Equal(1, Say("Select Count(*) From GRAMMAMUL"));
+            Assert.Equal(14.0, Sayi("Select ISCILIK From GRAMMAMUL Where KOD='ALTIN22'"), 3);
+
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('ALTIN22',0,'ANA','ANA','ANA','GM',50,0,10,0)");
+            Dialog<grammamul_virman>(d =>
+            {
+                Tik(d, "kodtxt_Leave");
+                Alan<TextBox>(d, "atolyetxt").Text = "ATL1"; Tik(d, "atolyetxt_Leave");
+                Alan<ComboBox>(d, "personeltxt").Text = "ALI USTA";
+                Alan<TextBox>(d, "gramtxt").Text = "7.5"; Tik(d, "TUTARTXT_Leave");
+                Tik(d, "button3_Click");
+            });
+            Tik(kart, "virmanbtn_Click");
+            Assert.Equal(7.5, Sayi("Select GCIKAN From STOKDUR Where URUNKOD='ALTIN22'"), 3);
+            Assert.Equal(7.5, Sayi("Select GIREN From ATOLYE Where ATOLYE='ATL1' and KOD='ALTIN22'"), 3);
+        }
+
+        [Fact]
+        public void ItemsMoveBetweenBranchesOneByOneAndInBulk()
+        {
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE) VALUES ('YZ100',1,'ANA','ANA','ANA','UM',6,0,3,0,'YUZUK','ALTIN','GELIN'),('KP200',1,'ANA','ANA','ANA','UM',4,0,2,0,'KUPE','ALTIN','GELIN')");
+            Dialog<sayim_tek>(d =>
+            {
+                Alan<TextBox>(d, "kaynaktxt").Text = "ANA";
+                Alan<TextBox>(d, "hedeftxt").Text = "SUBE2";
+                Tik(d, "transferbtn_Click");
+                Alan<TextBox>(d, "kodtxt").Text = "YZ100.1";
+                Tik(d, "transferbtn_Click");
+                d.Close();
+            });
+            var liste = Goster(new transferFrom());
+            for (int i = 0; i < 20 && Say("Select Count(*) From TRANSFER") == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            Hata();
+            Assert.Contains("ürün kodu girilmemiş, kontrol ediniz..", mesajlar);
+            Assert.Equal(1, Say("Select Count(*) From TRANSFER Where KOD='YZ100' and OLDSUBE='ANA' and SUBE='SUBE2' and ADET=1"));
+            Assert.Equal("YUZUK", Sorgu("Select URUNTUR From STOKDUR Where URUNKOD='YZ100' and SUBE='SUBE2'").Rows[0][0]);
+
+            Dialog<transfertopluform>(d =>
+            {
+                Alan<TextBox>(d, "kaynaktxt").Text = "ANA"; Tik(d, "kaynaktxt_Leave");
+                Alan<TextBox>(d, "hedeftxt").Text = "SUBE2"; Tik(d, "hedeftxt_Leave");
+                Tik(d, "transferbtn_Click");
+                d.Close();
+            });
+            Tik(liste, "button3_Click");
+            Assert.Equal(0.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='ANA'"), 3);
+            Assert.Equal(5.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='SUBE2'"), 3);
+        }
+
+        [Fact]
+        public void BoughtInGoodsAreQueuedForTheSupplierAndPosted()
+        {
+            Exec("INSERT INTO GRAMMAMUL (KOD,ACIKLAMA,MILYEM,ISDOVIZ,BARKODSUZ,SARRAFIYE) VALUES ('ALTIN22','22 AYAR',916,'XAU','Y','N')");
+            Dialog<musteri_reh>(d =>
+            {
+                var g = Alan<DataGridView>(d, "musterigrid");
+                g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CARIKODU"].Value.ToString() == "S01").Cells[0];
+                Tik(d, "sec_Click");
+            });
+            var kart = Goster(new hazirmamul_cari());
+            for (int i = 0; i < 20 && Alan<string>(kart, "carikod") == ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            Tik(kart, "uretbtn_Click");
+            Assert.Contains("ürün kodu boş olamaz, kontrol ediniz..", mesajlar);
+            Alan<TextBox>(kart, "kodtxt").Text = "YZ500";
+            Tik(kart, "kodtxt_Leave");
+            Alan<TextBox>(kart, "aciklama1txt").Text = "TEKTAS YUZUK";
+            Alan<ComboBox>(kart, "doviztxt").Text = "USD";
+            Alan<ComboBox>(kart, "Uislemtiptxt").Text = "MADEN";
+            Alan<TextBox>(kart, "ukodtxt").Text = "ALTIN22"; Tik(kart, "ukodtxt_Leave");
+            Alan<TextBox>(kart, "umiktartxt").Text = "3.2";
+            Alan<TextBox>(kart, "ufiyattxt").Text = "60";
+            Tik(kart, "eklebtn_Click");
+            Alan<TextBox>(kart, "bitmisgramtxt").Text = "3.1";
+            Tik(kart, "uretbtn_Click");
+            Assert.Equal("N", Sorgu("Select ONAY From URUNMAMUL Where KOD='YZ500' and PARTI=1").Rows[0][0]);
+            Assert.Equal(192.0, Sayi("Select TUTAR From HAZIRMAMULSTOK Where CARIKOD='S01' and URUNKOD='YZ500'"), 3);
+
+            var liste = Goster(new hazirmamul_list());
+            Tik(liste, "button1_Click");
+            Assert.Equal(0, Say("Select Count(*) From HAZIRMAMULSTOK"));
+            Assert.Equal("Y", Sorgu("Select ONAY From URUNMAMUL Where KOD='YZ500' and PARTI=1").Rows[0][0]);
+            Assert.Equal(192.0, Sayi("Select ALACAKTUTAR From CARIHAR Where CARIKOD='S01' and MADEN='YZ500'"), 3);
+            Assert.Equal(3.1, Sayi("Select GGIREN From STOKDUR Where URUNKOD='YZ500' and SUBE='ANA'"), 3);
         }
     }
 }
