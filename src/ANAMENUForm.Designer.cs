@@ -99,7 +99,7 @@ namespace FENSAZO
         private FlowLayoutPanel flowLayoutPanel1, flowLayoutPanel2;
         private ToolStripMenuItem qToolStripMenuItem, sabitleToolStripMenuItem,
             tanimlarToolStripMenuItem, cariToolStripMenuItem, kasaBankaToolStripMenuItem, urunStokToolStripMenuItem,
-            isemriAtolyeToolStripMenuItem, satisAlisToolStripMenuItem, centerToolStripMenuItem, raporlarToolStripMenuItem,
+            isemriAtolyeToolStripMenuItem, siparisToolStripMenuItem, satisAlisToolStripMenuItem, centerToolStripMenuItem, raporlarToolStripMenuItem,
             sistemToolStripMenuItem,
             toolStripMenuItem1, toolStripMenuItem2, toolStripMenuItem3, toolStripMenuItem4,
             aCENTARAPORUToolStripMenuItem, cİRORAPORUToolStripMenuItem, sATIŞRAPORUToolStripMenuItem,
@@ -127,6 +127,13 @@ namespace FENSAZO
             ToolStripMenuItem item = new ToolStripMenuItem(text);
             if (click != null) item.Click += click;
             return item;
+        }
+
+        // A menu item that opens a screen of a part; the shared connection is closed first, as the
+        // screens' Load handlers open it themselves.
+        private static ToolStripMenuItem Ekran(string text, Func<Form> yeni)
+        {
+            return MenuItem(text, (s, e) => { baglanti.Close(); using (Form f = yeni()) f.ShowDialog(); });
         }
 
         private static ToolStripMenuItem Menu(string text, params ToolStripItem[] items)
@@ -205,10 +212,27 @@ namespace FENSAZO
             this.kredilerToolStripMenuItem = MenuItem("Krediler", this.kredilerToolStripMenuItem_Click);
             this.tanimlarToolStripMenuItem = Menu("TANIMLAR", this.toolStripMenuItem4, this.toolStripMenuItem3,
                 this.modelÖzellikleriToolStripMenuItem, this.ölçüTanımlarıToolStripMenuItem, this.milyemTanımlarıToolStripMenuItem,
-                this.masrafişçilikTanımlarıToolStripMenuItem, this.kredilerToolStripMenuItem);
+                this.masrafişçilikTanımlarıToolStripMenuItem, this.kredilerToolStripMenuItem,
+                Ekran("Banka Tanımları", () => new bankatanimiform()),
+                Ekran("KDV Tanımları", () => new kdv_tanimi()),
+                Ekran("Demirbaşlar", () => new demirbas()),
+                Ekran("Kampanyalar", () => new kampanya()),
+                Ekran("Komisyon Türleri", () => new komisyon_tur()),
+                Ekran("Cari Grup 2", () => new cari_grup2()),
+                Ekran("Cari Grup 3", () => new cari_grup3()),
+                Ekran("Cari Grup 4", () => new cari_grup4()),
+                Ekran("Fiyat Grupları", () => new fiyat_grubu_detay()),
+                Ekran("Ürün Tipleri", () => new uruntipform()));
 
             this.personelToolStripMenuItem = MenuItem("Personel", this.personelToolStripMenuItem_Click);
-            this.cariToolStripMenuItem = Menu("CARİ", this.personelToolStripMenuItem);
+            this.cariToolStripMenuItem = Menu("CARİ", this.personelToolStripMenuItem,
+                Ekran("Cari Hareket Föyü", () => new carihareketfoyu()),
+                Ekran("Cari Kart", () => new musteriform()),
+                Ekran("Mali Durum", () => new mali_sondurum()),
+                Ekran("Maden Bakiyeleri", () => new bakiye_maden()),
+                Ekran("Center Müşterileri", () => new centermusteri3()),
+                Ekran("Center Cari Raporu", () => new center_cari_raporu()),
+                Ekran("Merkez Cari Al", () => new merkez_cari_al()));
 
             this.bankaHaraketleriToolStripMenuItem = MenuItem("Banka Hareketleri", this.bankaHaraketleriToolStripMenuItem_Click);
             this.bankaPosDökümüToolStripMenuItem = MenuItem("Banka POS Dökümü", this.bankaPosDökümüToolStripMenuItem_Click);
@@ -224,11 +248,48 @@ namespace FENSAZO
             this.sertifikaKartToolStripMenuItem = MenuItem("Sertifika Kart", this.sertifikaKartToolStripMenuItem_Click);
             this.urunStokToolStripMenuItem = Menu("ÜRÜN/STOK", this.ürünMamulVeKatalogToolStripMenuItem, this.toolStripMenuItem2,
                 this.toolStripMenuItem1, this.hazırMamulToolStripMenuItem, this.hazirMamulListesiToolStripMenuItem,
-                this.etiketlenenÜrünlerToolStripMenuItem, this.fotosuOlmayanÜrünlerToolStripMenuItem, this.sertifikaKartToolStripMenuItem);
+                this.etiketlenenÜrünlerToolStripMenuItem, this.fotosuOlmayanÜrünlerToolStripMenuItem, this.sertifikaKartToolStripMenuItem,
+                Ekran("Transfer", () => new transferFrom()),
+                Ekran("Ürün Mamul Transfer", () => new umtransfer()),
+                Ekran("Ürün Sipariş Virman", () => new urun_siparis_virman()),
+                Ekran("Paketleme", () => new paketleme()),
+                Ekran("Paket Ayır", () => new paketle_ayir()),
+                Ekran("Kalite Kontrol", () => new kalite_kontrolfrom()),
+                Ekran("Kalite Kontrol Stok Düzeltme", () => new kalitekontrol_stok_duzeltme()),
+                Ekran("Ürün Mamul Etiket", () => new umetiketprewform()),
+                Ekran("Center Stok", () => new CENTER_STOK()),
+                Ekran("Center Stok Listesi", () => new Center_Stok_Listesi()),
+                Ekran("Center Stok Özet", () => new Center_stok_ozet()),
+                Ekran("Dosyadan Aktar", () => new inport()),
+                Ekran("Web Entegrasyonu", () => new entegra_()));
 
             this.atölyeİşlemleriToolStripMenuItem = MenuItem("Atölye İşlemleri", this.atölyeİşlemleriToolStripMenuItem_Click);
             this.işçilikRaporuToolStripMenuItem = MenuItem("İşçilik Raporu", this.işçilikRaporuToolStripMenuItem_Click);
-            this.isemriAtolyeToolStripMenuItem = Menu("İŞ EMRİ/ATÖLYE", this.atölyeİşlemleriToolStripMenuItem, this.işçilikRaporuToolStripMenuItem);
+            this.isemriAtolyeToolStripMenuItem = Menu("İŞ EMRİ/ATÖLYE", this.atölyeİşlemleriToolStripMenuItem, this.işçilikRaporuToolStripMenuItem,
+                Ekran("İş Emirleri", () => new isemriform()),
+                Ekran("Atölye Virman", () => new atolye_virmanform()),
+                Ekran("Atölye Kasa Virman", () => new atolye_kasa_virman()),
+                Ekran("Atölye Stok Virman", () => new atolye_stok_virman()),
+                Ekran("Alaşımlama", () => new atolye_alasimlama()),
+                Ekran("Düşürme/Yükseltme", () => new atolye_dusurme_yukseltmeform()),
+                Ekran("Eritme", () => new atolye_eritmeform()),
+                Ekran("Atölye Fire", () => new atolye_fire()),
+                Ekran("Takoz", () => new atolye_takoz()),
+                Ekran("Takoz Çevir", () => new atolye_takoz_cevir()),
+                Ekran("Atölye Onay", () => new atolye_onay()),
+                Ekran("İşçilik Rehberi", () => new iscilik_reh()),
+                Ekran("Üretim Performansı", () => new uretim_penformans()),
+                Ekran("Performans Özeti", () => new penformans_ozet2()));
+
+            this.siparisToolStripMenuItem = Menu("SİPARİŞ",
+                Ekran("Sipariş Listesi", () => new siparis_liste()),
+                Ekran("Sipariş Fatura", () => new siparis_fatura()),
+                Ekran("Bayi Siparişleri", () => new siparis_bayi()),
+                Ekran("Sipariş Stok", () => new siparis_stok()),
+                Ekran("Sipariş Kıyaslama/Aktarma", () => new siparis_kiyaslama_aktarma()),
+                Ekran("Satış Siparişleri", () => new satis_siparis()),
+                Ekran("Sipariş Hareket Raporu", () => new siparis_hareket_raporu()),
+                Ekran("Konsinye Listesi", () => new konsinye_listesiform()));
 
             this.ataKarnesiToolStripMenuItem = MenuItem("ATA Karnesi", this.ataKarnesiToolStripMenuItem_Click);
             this.satisAlisToolStripMenuItem = Menu("SATIŞ/ALIŞ", this.ataKarnesiToolStripMenuItem);
@@ -261,7 +322,7 @@ namespace FENSAZO
             this.menuStrip1 = new MenuStrip();
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.tanimlarToolStripMenuItem, this.cariToolStripMenuItem,
-                this.kasaBankaToolStripMenuItem, this.urunStokToolStripMenuItem, this.isemriAtolyeToolStripMenuItem,
+                this.kasaBankaToolStripMenuItem, this.urunStokToolStripMenuItem, this.isemriAtolyeToolStripMenuItem, this.siparisToolStripMenuItem,
                 this.satisAlisToolStripMenuItem, this.centerToolStripMenuItem, this.raporlarToolStripMenuItem,
                 this.sistemToolStripMenuItem, this.qToolStripMenuItem });
 

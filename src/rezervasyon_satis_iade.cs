@@ -158,7 +158,7 @@ namespace FENSAZO
         private void sakla_Click(object sender, EventArgs e)
         {
             // This is the mask's text when no digit has been typed. A date is required.
-            if (tarihtxt.Text == "  /  /    ")
+            if (tarihtxt.Text == "  /  /")
             {
                 MessageBox.Show(ANAMENUForm.bosgecilemezmesaji);
                 tarihtxt.Focus();

@@ -52,10 +52,10 @@ namespace FENSAZO
             if (InvokeRequired) { BeginInvoke(new Action(() => okuyucu_OnAsyncRead(data, date))); return; }
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            SqlCommand cmd = new SqlCommand("Select KOD,ACIKLAMA,GRAM from GRAMMAMUL Where RFID=@rfid", ANAMENUForm.baglanti);
+            SqlCommand cmd = new SqlCommand("Select KOD,ACIKLAMA,AVERAJGRAM from GRAMMAMUL Where RFID=@rfid", ANAMENUForm.baglanti);
             cmd.Parameters.AddWithValue("@rfid", data.Trim());
             SqlDataReader dr = cmd.ExecuteReader();
-            if (dr.Read()) okunan.Rows.Add(data.Trim(), dr["KOD"], dr["ACIKLAMA"], dr["GRAM"]);
+            if (dr.Read()) okunan.Rows.Add(data.Trim(), dr["KOD"], dr["ACIKLAMA"], dr["AVERAJGRAM"]);
             else okunan.Rows.Add(data.Trim(), "", ANAMENUForm.kayityokmesaji, "");
             dr.Close();
             ANAMENUForm.baglanti.Close();

@@ -562,7 +562,7 @@ namespace System.Data.SqlClient
             return it;
         }
 
-        string FromList(Core c)
+        string FromList(Core c, List<string> outerSeen = null)
         {
             var sb = new StringBuilder();
             bool first = true;
@@ -589,6 +589,7 @@ namespace System.Data.SqlClient
                     }
                 }
             } while (AcceptOp(","));
+            outerSeen?.AddRange(seen);
             return sb.ToString();
         }
 
@@ -607,8 +608,7 @@ namespace System.Data.SqlClient
                     if (al != null) seen.Add(al);
                     return "(" + q + ")" + (al != null ? " AS " + Q(al) + (cn != null ? "" : "") : "");
                 }
-                p++; var sub = new Core(); string inner = FromList(sub); ExpectOp(")");
-                seen.Add(null);
+                p++; var sub = new Core(); string inner = FromList(sub, seen); ExpectOp(")");
                 if (first) { c.FirstAlias = sub.FirstAlias; c.FirstTable = sub.FirstTable; }
                 return "(" + inner + ")";
             }

@@ -287,7 +287,7 @@ namespace System.Data.SqlClient
             if (use.Count == 1 && onScope != null)
             {
                 // a bare name in an ON clause belongs to the one table joined so far that has it
-                var owners = onScope.Where(n => n != null && refs.TryGetValue(n, out var r) && Lookup(r, last) != null).ToList();
+                var owners = onScope.Where(n => refs.TryGetValue(n, out var r) && Lookup(r, last) != null).ToList();
                 if (owners.Count == 1) use.Insert(0, owners[0]);
                 sql = string.Join(".", use.Select(Q));
             }

@@ -1,11 +1,8 @@
-// Tests of the cash and bank screens (kasa, banka), each on a company database of its own that the
-// program's firma_sirket creates from its schema script and ANAMENUForm's eksik_tamamla completes as
-// at start. A screen is shown, filled as a user would fill it, its handler is run, and the rows it
-// wrote are read back. Message boxes and the dialogs the screens open are answered by a timer.
+// Tests of the cash and bank screens (kasa, banka) on the shared test ground (ProgramTest): each
+// screen is shown, filled as a user would fill it, its handler is run, and the rows it wrote or the
+// report it printed are read back.
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -14,137 +11,17 @@ using Xunit;
 
 namespace FENSAZO.Tests
 {
-    public class KasaBankaTests : IDisposable
+    public class KasaBankaTests : ProgramTest
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "fensazo-kb-" + Guid.NewGuid().ToString("N"));
-        readonly Timer timer = new Timer { Interval = 100 };
-        readonly List<string> mesajlar = new List<string>();
-        readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
-        readonly HashSet<Form> gorulen = new HashSet<Form>();
-        readonly List<Form> formlar = new List<Form>();
-        Exception hata;
-        DialogResult cevap = DialogResult.Yes;
-
-        public KasaBankaTests()
+        public KasaBankaTests() : base("KB", "KASIYER")
         {
-            Kultur();
-            Directory.CreateDirectory(dir);
-            timer.Tick += Cevapla;
-            timer.Start();
-            ANAMENUForm.server = dir;
-            ANAMENUForm.user = "KASIYER";
             ANAMENUForm.musterisube = "ANA";
             ANAMENUForm.parametretahsilpersonel = "N";
-            using (var sirket = new firma_sirket())
-            {
-                sirket.Show();
-                sirket.kodtxt.Text = "KB";
-                sirket.usertxt.Text = "KASIYER";
-                sirket.kaydetbtn_Click(null, EventArgs.Empty);
-            }
-            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=KB;Integrated Security=true");
-            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
-            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD'),('EUR1','EUR')");
             Exec("INSERT INTO SUBE (KOD,ADI) VALUES ('ANA','MERKEZ'),('SUBE2','CARSI')");
             Exec("INSERT INTO KASATIP (KOD,ACIKLAMA) VALUES ('KIRA','DUKKAN KIRASI')");
             Exec("INSERT INTO BANKA (KOD,BANKA,DOVIZ,TUR) VALUES ('B1','ZIRAAT','TRL','MEVDUAT'),('B2','VAKIF','TRL','MEVDUAT'),('P1','ZIRAAT POS','TRL','POS')");
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','TOPTAN','Y')");
-            mesajlar.Clear();
-        }
-
-        public void Dispose()
-        {
-            timer.Stop();
-            // The screens and the dialogs they opened are disposed here, on their own thread, and
-            // not later by the finalizer.
-            foreach (Form f in formlar.Concat(gorulen))
-                if (!f.IsDisposed) f.Dispose();
-            ANAMENUForm.baglanti.Close();
-            try { Directory.Delete(dir, true); } catch { }
-        }
-
-        // Answers each message box (its text is kept) and hands each other modal form to the next
-        // queued action.
-        void Cevapla(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (!f.Modal || !f.Visible) continue;
-                if (f.GetType().Name == "MessageBoxForm")
-                {
-                    mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = cevap;
-                }
-                else if (gorulen.Add(f))
-                {
-                    // Run from the dialog's own message loop, not inside this tick, so that the
-                    // message boxes it raises are answered by later ticks.
-                    Action<Form> yap = dialoglar.Count > 0 ? dialoglar.Dequeue() : null;
-                    f.BeginInvoke((Action)(() =>
-                    {
-                        try
-                        {
-                            if (yap == null) throw new Exception("unexpected dialog " + f.GetType().Name);
-                            yap(f);
-                        }
-                        catch (Exception ex) { hata = hata ?? ex; f.DialogResult = DialogResult.Cancel; }
-                    }));
-                }
-            }
-        }
-
-        void Exec(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            new SqlCommand(sql, ANAMENUForm.baglanti).ExecuteNonQuery();
-        }
-
-        DataTable Sorgu(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            var dt = new DataTable();
-            new SqlDataAdapter(sql, ANAMENUForm.baglanti).Fill(dt);
-            return dt;
-        }
-
-        // The culture the main menu sets (tr-TR with '.' decimals and '/' dates), with the two-digit
-        // day that the screens' date slicing expects, set on the thread (Mono's
-        // Application.CurrentCulture leaves the thread's culture as it was). xunit sets its own
-        // culture on each test's thread, so each form is shown after this runs again.
-        static void Kultur()
-        {
-            CultureInfo tr = new CultureInfo("tr-TR");
-            tr.NumberFormat.NumberDecimalSeparator = tr.NumberFormat.CurrencyDecimalSeparator = ".";
-            tr.NumberFormat.NumberGroupSeparator = tr.NumberFormat.CurrencyGroupSeparator = ",";
-            tr.DateTimeFormat.DateSeparator = "/";
-            tr.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
-            System.Threading.Thread.CurrentThread.CurrentCulture = tr;
-        }
-
-        T Goster<T>(T form) where T : Form
-        {
-            Kultur();
-            formlar.Add(form);
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        // Runs a handler of the form (private ones too) as its control would; a failure inside a
-        // dialog it opened is raised here.
-        void Tikla(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
-            if (hata != null) { var h = hata; hata = null; throw new Exception("in a dialog", h); }
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            return (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
         static string Bugun => DateTime.Now.ToString("dd/MM/yyyy");
@@ -173,7 +50,7 @@ namespace FENSAZO.Tests
             Assert.Equal(0, Sorgu("Select * From KASAHAR").Rows.Count);
 
             // The look-up button fills the cash box and its currency.
-            dialoglar.Enqueue(d => { Alan<TextBox>(d, "bul").Text = "TL1"; Tikla(d, "Sec_Click"); });
+            Dialog<Form>(d => { Alan<TextBox>(d, "bul").Text = "TL1"; Tikla(d, "Sec_Click"); });
             Tikla(f, "button1_Click");
             Assert.Equal("TL1", f.kasatxt.Text);
             Assert.Equal("TRL", f.doviztxt.Text);
@@ -209,7 +86,7 @@ namespace FENSAZO.Tests
             f.subetxt.Text = "ANA";
             f.hartiptxt.Text = "NAKİT";
             f.TAHSIL.Checked = true;
-            dialoglar.Enqueue(d => { Alan<TextBox>(d, "bultxt").Text = "ALTIN"; Tikla(d, "sec_Click"); });
+            Dialog<Form>(d => { Alan<TextBox>(d, "bultxt").Text = "ALTIN"; Tikla(d, "sec_Click"); });
             Tikla(f, "hesapsec_Click");
             Assert.Equal("C001", f.carikodutxt.Text);
             f.kisaunvantxt.Text = "ALTIN AS";
@@ -246,7 +123,7 @@ namespace FENSAZO.Tests
             var grid = Alan<DataGridView>(hub, "hareketgrid");
             Assert.Equal(1, grid.Rows.Count);
             // The chosen row opens in the cash slip in change mode, filled from the row.
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 var fis = (kasa_fisiform)d;
                 Assert.Equal("1", fis.Tag);
@@ -280,7 +157,7 @@ namespace FENSAZO.Tests
             Tikla(f, "kasatxt_Leave");
             Assert.Equal("USD", Alan<TextBox>(f, "doviztxt").Text);
             Alan<DevExpress.XtraEditors.CalcEdit>(f, "cikanmiktartxt").EditValue = 330m;
-            dialoglar.Enqueue(d => { Alan<TextBox>(d, "bul").Text = "EUR"; Tikla(d, "Sec_Click"); });
+            Dialog<Form>(d => { Alan<TextBox>(d, "bul").Text = "EUR"; Tikla(d, "Sec_Click"); });
             Tikla(f, "button1_Click");
             Assert.Equal("EUR1", Alan<TextBox>(f, "hkasatxt").Text);
             Assert.Equal("300.000", Alan<TextBox>(f, "tutartxt").Text);
@@ -303,7 +180,7 @@ namespace FENSAZO.Tests
             f.kaynaksubetxt.Text = "ANA";
             Tikla(f, "saklabtn_Click");
             Assert.Contains("hedef şube seçilmemiş, kontrol ediniz...!", mesajlar);
-            dialoglar.Enqueue(d => { ((DataGridView)d.Controls.Find("suberehgrid", true)[0]).CurrentCell = ((DataGridView)d.Controls.Find("suberehgrid", true)[0]).Rows.Cast<DataGridViewRow>().First(r => r.Cells["KOD"].Value.ToString() == "SUBE2").Cells[0]; Tikla(d, "Sec_Click"); });
+            Dialog<Form>(d => { ((DataGridView)d.Controls.Find("suberehgrid", true)[0]).CurrentCell = ((DataGridView)d.Controls.Find("suberehgrid", true)[0]).Rows.Cast<DataGridViewRow>().First(r => r.Cells["KOD"].Value.ToString() == "SUBE2").Cells[0]; Tikla(d, "Sec_Click"); });
             Tikla(f, "hedefsubebtn_Click");
             Assert.Equal("SUBE2", f.hedefsubetxt.Text);
             Tikla(f, "saklabtn_Click");
@@ -325,7 +202,7 @@ namespace FENSAZO.Tests
             var f = Goster(new kasa_listesi());
             Assert.Equal(Bugun, Alan<MaskedTextBox>(f, "tarih1txt").Text);
             Alan<TextBox>(f, "raportxt").Text = "GUNLUK KASA";
-            dialoglar.Enqueue(d => d.Close());
+            Dialog<Form>(d => d.Close());
             Tikla(f, "yazicibtn_Click");
             string rapor = File.ReadAllText(Path.Combine(dir, "kasaextresi.txt"));
             Assert.Contains("parameter raporbaslik = GUNLUK KASA", rapor);
@@ -352,7 +229,7 @@ namespace FENSAZO.Tests
             Assert.Contains("banak seçilmemiş, kontrol ediniz...!", mesajlar);
             Assert.Equal(0, Sorgu("Select * From BANKAHAR").Rows.Count);
 
-            dialoglar.Enqueue(d => { Sec(Alan<DataGridView>(d, "kasagrid"), "KOD", "B1"); Tikla(d, "Sec_Click"); });
+            Dialog<Form>(d => { Sec(Alan<DataGridView>(d, "kasagrid"), "KOD", "B1"); Tikla(d, "Sec_Click"); });
             Tikla(f, "bankasec_Click");
             Assert.Equal("B1", f.bankatxt.Text);
             f.carikodutxt.Text = "C001";
@@ -379,7 +256,7 @@ namespace FENSAZO.Tests
             Assert.Equal(2, grid.Rows.Count);
             Sec(grid, "FISNO", banka.Rows[1]["FISNO"].ToString());
             // The fee row opens the transfer it belongs to.
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 var h = (banka_gelen_havale)d;
                 Assert.Equal("1", h.Tag);
@@ -404,7 +281,7 @@ namespace FENSAZO.Tests
         public void BankToCashAndCashToBankSlipsOpenFromBankaHareketleriAndChange()
         {
             var hub = Goster(new banka_hareketleri());
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 var f = (banka_kasa_fisi)d;
                 Tikla(f, "button3_Click");
@@ -414,7 +291,7 @@ namespace FENSAZO.Tests
             });
             Tikla(hub, "bankakasabtn_Click");
             Assert.Contains("kasa seçilmemiş, kontrol ediniz...!", mesajlar);
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 var f = (kasa_banka_fisi)d;
                 f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.bankatxt.Text = "B2";
@@ -435,7 +312,7 @@ namespace FENSAZO.Tests
             // The cash row of a bank slip opens that slip from the cash movements too.
             var kasahub = Goster(new kasa_hareketleri_form());
             Sec(Alan<DataGridView>(kasahub, "hareketgrid"), "BANKA", "B2");
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 var f = (kasa_banka_fisi)d;
                 Assert.Equal("B2", f.bankatxt.Text);
@@ -472,7 +349,7 @@ namespace FENSAZO.Tests
             var f = Goster(new banka_evrak_tahsili());
             Tikla(f, "button3_Click");
             Assert.Contains("kasa seçilmemiş, kontrol ediniz...!", mesajlar);
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 var grid = Alan<DataGridView>(d, "evrakgrid");
                 Assert.Equal(2, grid.Rows.Count);
@@ -523,7 +400,7 @@ namespace FENSAZO.Tests
         public void GidenHavalePaysAnAccountFromTheBankAndItsFeeAndChangesFromBankaHareketleri()
         {
             var hub = Goster(new banka_hareketleri());
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 var f = (banka_giden_havale)d;
                 f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.subetxt.Text = "ANA";
@@ -544,7 +421,7 @@ namespace FENSAZO.Tests
             Assert.Equal(800.0, cari.Rows[0]["BORCTUTAR"]);
 
             Sec(Alan<DataGridView>(hub, "hareketgrid"), "ISLEMID", "1");
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 var f = (banka_giden_havale)d;
                 Assert.Equal(800m, f.tutartxt.EditValue);
@@ -565,7 +442,7 @@ namespace FENSAZO.Tests
         public void BankalarArasiVirmanMovesAnAmountFromOneDepositAccountToAnother()
         {
             var hub = Goster(new banka_hareketleri());
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 Alan<TextBox>(d, "kaynaktxt").Text = "B1";
                 Tikla(d, "kaynaktxt_Leave");
@@ -614,12 +491,70 @@ namespace FENSAZO.Tests
             Alan<MaskedTextBox>(pos, "tarih1txt").Text = DateTime.Now.ToString("ddMMyyyy");
             Alan<MaskedTextBox>(pos, "tarih2txt").Text = DateTime.Now.ToString("ddMMyyyy");
             Alan<TextBox>(pos, "raportxt").Text = "POS DOKUMU";
-            dialoglar.Enqueue(d => d.Close());
+            Dialog<Form>(d => d.Close());
             Tikla(pos, "yazicibtn_Click");
             string rapor = File.ReadAllText(Path.Combine(dir, "banka_pos_dokumu.txt"));
             Assert.Contains("parameter raporbaslik = POS DOKUMU", rapor);
             Assert.Contains("table  (2 rows)", rapor);
             Assert.Contains("ZIRAAT POS\tTRL\t1365", rapor.Substring(rapor.IndexOf("subreport: pos_detay")));
+        }
+
+        [Fact]
+        public void PosVirmanMovesGramsOfGoldBetweenTwoCodesOfTheSameFineness()
+        {
+            Exec("INSERT INTO GRAMMAMUL (KOD,MILYEM,BARKODSUZ,SARRAFIYE,AVERAJGRAM) VALUES ('G22',916,'Y','N',0),('G22B',916,'Y','N',0),('G14',585,'Y','N',0)");
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('G22',0,'ANA','ANA','ANA',100,0,0,0),('G22B',0,'ANA','ANA','ANA',0,0,0,0)");
+            var f = Goster(new pos_virman());
+            Assert.Equal(3, Alan<ComboBox>(f, "madentxt").Items.Count);
+            Alan<ComboBox>(f, "madentxt").Text = "G22";
+            Tikla(f, "madentxt_Leave");
+            Alan<TextBox>(f, "gramtxt").Text = "12.5";
+            Alan<TextBox>(f, "adettxt").Text = "0";
+            Tikla(f, "button3_Click");
+            Assert.Contains("hedef maden seçilmemiş, kontrol ediniz..", mesajlar);
+            Alan<ComboBox>(f, "hedefmadentxt").Text = "G14";
+            Tikla(f, "hedefmadentxt_Leave");
+            Tikla(f, "button3_Click");
+            Assert.Contains(" farklı milyemler virman yapılamaz, kontrol ediniz..", mesajlar);
+            Alan<ComboBox>(f, "hedefmadentxt").Text = "G22B";
+            Tikla(f, "hedefmadentxt_Leave");
+            Tikla(f, "button3_Click");
+            DataTable dt = Sorgu("Select URUNKOD,GGIREN,GCIKAN From STOKDUR order by URUNKOD");
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(new object[] { "G22", 100.0, 12.5 }, dt.Rows[0].ItemArray.Select(v => v is string ? v : (object)Convert.ToDouble(v)).ToArray());
+            Assert.Equal(new object[] { "G22B", 12.5 }, dt.Rows[1].ItemArray.Take(2).Select(v => v is string ? v : (object)Convert.ToDouble(v)).ToArray());
+        }
+
+        [Fact]
+        public void HizliKasaFromKasaHareketleriOpensAgainAfterEachSavedEntryUntilEscape()
+        {
+            var hub = Goster(new kasa_hareketleri_form());
+            Action<Form> giris = d =>
+            {
+                var f = (kasa_hizli)d;
+                f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.TUTARTXT.Text = "10"; f.ACIKLAMATXT.Text = "PESIN";
+                Tikla(f, "button3_Click");
+            };
+            Dialog<Form>(giris);
+            Dialog<Form>(giris);
+            Dialog<Form>(d => d.GetType().GetMethod("kasa_hizli_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(d, new object[] { d, new KeyEventArgs(Keys.Escape) }));
+            Tikla(hub, "hizlibtn_Click");
+            Assert.Equal(1, kasa_hareketleri_form.eklemedevam);
+            Assert.Equal(2, Alan<DataGridView>(hub, "hareketgrid").Rows.Count);
+            Assert.Equal(20.0, Sorgu("Select SUM(ALACAK) From KASAHAR").Rows[0][0]);
+        }
+
+        [Fact]
+        public void BankaGonderFormHandsBackTheCodeOfTheChosenDepositBank()
+        {
+            var f = Goster(new banka_gonderform());
+            var banka = Alan<ComboBox>(f, "bankatxt");
+            Assert.Equal(new[] { "ZIRAAT", "VAKIF" }, banka.Items.Cast<string>().ToArray());
+            banka.SelectedItem = "VAKIF";
+            Tikla(f, "Sec_Click");
+            Assert.Equal(DialogResult.Yes, f.DialogResult);
+            Assert.Equal("B2", banka_gonderform.bankasecildi);
         }
     }
 }

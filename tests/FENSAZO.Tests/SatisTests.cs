@@ -75,6 +75,8 @@ namespace FENSAZO.Tests
             mesajTimer.Stop();
             dialogTimer.Stop();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+            // The dialogs the screens showed are disposed here, not left to the finalizer.
+            foreach (Form f in gorulen) f.Dispose();
             ANAMENUForm.baglanti.Close();
             try { Directory.Delete(dir, true); } catch { }
         }
@@ -161,7 +163,7 @@ namespace FENSAZO.Tests
             Tikla(cari, "satisbtn_Click");
             Assert.Equal(new[] { "satis" }, acilan);
             Assert.Equal("C001", carihareketfoyu.carifirmakod);
-            cari.Close();
+            cari.Dispose();
 
             var f = Goster(new satis());
             Tikla(f, "simpleButton1_Click");
