@@ -295,7 +295,19 @@ namespace FENSAZO
             this.satisAlisToolStripMenuItem = Menu("SATIŞ/ALIŞ", this.ataKarnesiToolStripMenuItem);
 
             this.aCENTARAPORUToolStripMenuItem = MenuItem("Acenta Raporu", this.aCENTARAPORUToolStripMenuItem_Click);
-            this.centerToolStripMenuItem = Menu("CENTER", this.aCENTARAPORUToolStripMenuItem);
+            this.centerToolStripMenuItem = Menu("CENTER", this.aCENTARAPORUToolStripMenuItem,
+                Ekran("Rezervasyon", () => new center_rezervasyon()),
+                Ekran("Rezervasyon Satış", () => new rezervasyon_satis()),
+                Ekran("Rezervasyon Rehberi", () => new rezreh()),
+                Ekran("Acenteler", () => new ACENTE_REHBER()),
+                Ekran("Center Raporu 2", () => new CenterRaporu2()),
+                Ekran("Center İade", () => new center_iade()),
+                Ekran("Satış Tahsilat", () => new center_satis_tahsilat()),
+                Ekran("Tahsilat Fatura", () => new center_tahsilat_fatura()),
+                Ekran("Asistan Performansı", () => new center_asist_penformans()),
+                Ekran("Personel Komisyonu", () => new center_personel_komisyon()),
+                Ekran("Personel Performansı", () => new center_personel_penformans()),
+                Ekran("Servisçi Komisyonu", () => new center_servisci_komisyon()));
 
             this.cİRORAPORUToolStripMenuItem = MenuItem("Ciro Raporu", this.cİRORAPORUToolStripMenuItem_Click);
             this.sATIŞRAPORUToolStripMenuItem = MenuItem("Satış Raporu", this.sATIŞRAPORUToolStripMenuItem_Click);

@@ -556,5 +556,23 @@ namespace FENSAZO.Tests
             Assert.Equal(DialogResult.Yes, f.DialogResult);
             Assert.Equal("B2", banka_gonderform.bankasecildi);
         }
+
+        [Fact]
+        public void MainMenuOpensBankaHareketleriAndFromItKasaHareketleri()
+        {
+            Exec("INSERT INTO YETKILER (ANA,DETAY,USERID,ACIKLAMA,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('6','2','KASIYER','BANKA HAREKETLERİ','1','1','1','1')");
+            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
+            bool acildi = false;
+            Dialog<banka_hareketleri>(b =>
+            {
+                Dialog<kasa_hareketleri_form>(k => { acildi = true; k.Close(); });
+                Tikla(b, "kasabtn_Click");
+                b.Close();
+            });
+            Kultur();
+            Tikla(menu, "bankaHaraketleriToolStripMenuItem_Click");
+            Assert.True(acildi);
+            Assert.Empty(mesajlar);
+        }
     }
 }
