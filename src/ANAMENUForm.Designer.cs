@@ -236,7 +236,8 @@ namespace FENSAZO
 
             this.bankaHaraketleriToolStripMenuItem = MenuItem("Banka Hareketleri", this.bankaHaraketleriToolStripMenuItem_Click);
             this.bankaPosDökümüToolStripMenuItem = MenuItem("Banka POS Dökümü", this.bankaPosDökümüToolStripMenuItem_Click);
-            this.kasaBankaToolStripMenuItem = Menu("KASA/BANKA", this.bankaHaraketleriToolStripMenuItem, this.bankaPosDökümüToolStripMenuItem);
+            this.kasaBankaToolStripMenuItem = Menu("KASA/BANKA", this.bankaHaraketleriToolStripMenuItem, this.bankaPosDökümüToolStripMenuItem,
+                Ekran("Kasa Hareketleri", () => new kasa_hareketleri_form()));
 
             this.ürünMamulVeKatalogToolStripMenuItem = MenuItem("Ürün Mamul ve Katalog", this.ürünMamulVeKatalogToolStripMenuItem_Click);
             this.toolStripMenuItem2 = MenuItem("Stok", this.toolStripMenuItem2_Click);

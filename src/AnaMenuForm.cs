@@ -132,7 +132,13 @@ namespace FENSAZO
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new ANAMENUForm());
+            ANAMENUForm menu = new ANAMENUForm();
+            // .NET makes Application.CurrentCulture the thread's culture, with tr-TR's short date
+            // dd.MM.yyyy that the screens cut dates by; Mono keeps the two apart and has d.MM.yyyy.
+            CultureInfo kultur = (CultureInfo)Application.CurrentCulture.Clone();
+            kultur.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
+            Thread.CurrentThread.CurrentCulture = kultur;
+            Application.Run(menu);
         }
 
         public static void ana_KeyPress(System.Object sender,
