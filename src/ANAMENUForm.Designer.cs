@@ -293,7 +293,10 @@ namespace FENSAZO
                 Ekran("Konsinye Listesi", () => new konsinye_listesiform()));
 
             this.ataKarnesiToolStripMenuItem = MenuItem("ATA Karnesi", this.ataKarnesiToolStripMenuItem_Click);
-            this.satisAlisToolStripMenuItem = Menu("SATIŞ/ALIŞ", this.ataKarnesiToolStripMenuItem);
+            this.satisAlisToolStripMenuItem = Menu("SATIŞ/ALIŞ", this.ataKarnesiToolStripMenuItem,
+                Ekran("Satış İstatistikleri", () => new satis_istatislik()),
+                Ekran("Satış Kâr Raporu", () => new satis_raporu_kar()),
+                Ekran("SMS Raporu", () => new smsrapor()));
 
             this.aCENTARAPORUToolStripMenuItem = MenuItem("Acenta Raporu", this.aCENTARAPORUToolStripMenuItem_Click);
             this.centerToolStripMenuItem = Menu("CENTER", this.aCENTARAPORUToolStripMenuItem,

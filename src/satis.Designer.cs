@@ -285,18 +285,19 @@ namespace FENSAZO
             string onek = ANAMENUForm.kurtipi == "0" ? "DA_" : ANAMENUForm.kurtipi == "2" ? "EA_" : ANAMENUForm.kurtipi == "3" ? "ES_" : "DS_";
             string kaynak = doviztxt.Text == "HAS" ? "ONS_GOLD" : onek + doviztxt.Text;
             string hedef = ANAMENUForm.parametredoviz == "HAS" ? "ONS_GOLD" : onek + ANAMENUForm.parametredoviz;
-            double kaynakkur = 0, hedefkur = 0;
+            string kaynakdeger = "", hedefdeger = "";
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
             SqlCommand cmd = new SqlCommand("Select TOP 1 " + kaynak + "," + hedef + " From KURLAR Where TARIH<=@tarih order by TARIH desc", ANAMENUForm.baglanti);
             parametreEkle(cmd, "@tarih", tarih);
             SqlDataReader dr = cmd.ExecuteReader();
-            if (dr.Read())
-            {
-                kaynakkur = Convert.ToDouble(dr[0].ToString()) / (doviztxt.Text == "HAS" ? 31.1 / ANAMENUForm.USD : 1);
-                hedefkur = Convert.ToDouble(dr[1].ToString()) / (ANAMENUForm.parametredoviz == "HAS" ? 31.1 / ANAMENUForm.USD : 1);
-            }
+            if (dr.Read()) { kaynakdeger = dr[0].ToString(); hedefdeger = dr[1].ToString(); }
             dr.Close();
+            // A gold price (HAS) is per ounce in USD: 31.1 g to the ounce.
+            double.TryParse(kaynakdeger, out double kaynakkur);
+            double.TryParse(hedefdeger, out double hedefkur);
+            if (doviztxt.Text == "HAS") kaynakkur = kaynakkur / 31.1 * ANAMENUForm.USD;
+            if (ANAMENUForm.parametredoviz == "HAS") hedefkur = hedefkur / 31.1 * ANAMENUForm.USD;
             if (kaynakkur == 0 || hedefkur == 0) return;
             barkodfiyattxt.Text = string.Format("{0:N3}", Convert.ToDouble(barkodfiyattxt.Text) * kaynakkur / hedefkur);
             barkodtutartxt.Value = barkodfiyattxt.Value * barkodadettxt.Value;
