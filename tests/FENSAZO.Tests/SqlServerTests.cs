@@ -49,6 +49,33 @@ namespace FENSAZO.Tests
         }
 
         [Fact]
+        public void StockUpdateBooksEntriesAndExitsOfEachKind()
+        {
+            var eski = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var kultur = (System.Globalization.CultureInfo)new System.Globalization.CultureInfo("tr-TR").Clone();
+            kultur.NumberFormat.NumberDecimalSeparator = ".";
+            System.Threading.Thread.CurrentThread.CurrentCulture = kultur;
+            Exec(baglanti, "CREATE TABLE STOKDUR (URUNKOD nvarchar(50), PARTI nvarchar(10), SUBE nvarchar(50), BOLUM nvarchar(50), BANKO nvarchar(50), TUR nvarchar(2), " +
+                           "GGIREN float, GCIKAN float, AGIREN float, ACIKAN float, URUNTUR nvarchar(50), URUNCINS nvarchar(50), URUNAILE nvarchar(50), AYAR nvarchar(10)); " +
+                           "CREATE TABLE TAS (KOD nvarchar(50), CARPAN float); INSERT INTO TAS VALUES ('PIRLANTA', 0.2)");
+            ANAMENUForm.baglanti = baglanti;
+            try
+            {
+                // a ring lot in twice and out once, a stone scaled by its CARPAN
+                ANAMENUForm.stok_guncelle(1, 3.5m, "ANA", "", "UM", 0, "YZ1", "1");
+                ANAMENUForm.stok_guncelle(2, 7m, "ANA", "", "UM", 0, "YZ1", "1");
+                ANAMENUForm.stok_guncelle(1, 3.5m, "ANA", "", "UM", 1, "YZ1", "1");
+                ANAMENUForm.stok_guncelle(10, 2.5m, "ANA", "", "TA", 0, "PIRLANTA", "0");
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = eski; }
+            var dt = new DataTable();
+            new SqlDataAdapter("SELECT URUNKOD, AGIREN, ACIKAN, GGIREN, GCIKAN FROM STOKDUR ORDER BY URUNKOD DESC", baglanti).Fill(dt);
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal(new object[] { "YZ1", 3.0, 1.0, 10.5, 3.5 }, dt.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "PIRLANTA", 10.0, 0.0, 0.5, 0.0 }, dt.Rows[1].ItemArray);
+        }
+
+        [Fact]
         public void CteReportSumsTheBalanceOfEachCurrency()
         {
             Exec(baglanti, "CREATE TABLE CARIHAR (SIRANO int IDENTITY(1,1) PRIMARY KEY, CARIKOD nvarchar(50), DOVIZ nvarchar(10), HARTIP nvarchar(10), " +
