@@ -375,7 +375,12 @@ namespace FENSAZO.Tests
             Assert.Equal(2, Alan<GridView>(k, "grd").RowCount);
             k.Close();
             var i = Goster(new gunlukislem_raporu());
-            Assert.Equal(2, Alan<GridView>(i, "grd").RowCount);
+            var gi = Alan<GridView>(i, "grd");
+            Assert.Equal(2, gi.RowCount);
+            // the footer sums of the day's movements
+            foreach (string kolon in new[] { "BORC", "ALACAK" })
+                Assert.Equal(Enumerable.Range(0, gi.RowCount).Sum(n => Convert.ToDouble(gi.GetDataRow(n)[kolon])), Convert.ToDouble(gi.Columns[kolon].SummaryItem.SummaryValue));
+            Assert.NotEqual(0.0, Convert.ToDouble(gi.Columns["BORC"].SummaryItem.SummaryValue) + Convert.ToDouble(gi.Columns["ALACAK"].SummaryItem.SummaryValue));
             i.Close();
             satis_exre.urunmamulkod = "YZ001";
             var x = Goster(new satis_exre());
