@@ -1,0 +1,55 @@
+// A printout through the report engine's stand-in, and the screens that read a device.
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FENSAZO.Tests
+{
+    public class ReportDeviceTests : ProgramTest
+    {
+        public ReportDeviceTests() : base("RAPOR", "KASIYER") { }
+
+        [Fact]
+        public void AccountSlipPrintsItsRowsAndParameterThroughThePreview()
+        {
+            CrystalDecisions.Shared.ReportOutput.Folder = dir;
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','MUSTERI','Y')");
+            Exec("INSERT INTO HAMMADDE (KOD,ETIKETKK) VALUES ('TRL','TL')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,EVRAKNO,DOVIZ,HARTIP,TUR,MADEN,ACIKLAMA,BORCTUTAR,ALACAKTUTAR,FIYAT,ADET) VALUES " +
+                 "('C001','ALTIN AS','E1','TRL','T','','','TAHSILAT',0,250,1,1),('C001','ALTIN AS','E2','TRL','T','','','ESKI',0,900,1,1)");
+            carihareketfoyu.carifirmakod = "C001";
+            ANAMENUForm.fis_yazdir("E1", "C001");
+            string rapor = File.ReadAllText(Path.Combine(dir, "cari_fis.txt"));
+            Assert.Contains("parameter raporbaslik = KASIYER", rapor);
+            Assert.Contains("TAHSILAT", rapor);
+            Assert.DoesNotContain("ESKI", rapor);
+        }
+
+        [Fact]
+        public void RfidScreenListsTheGramGoodsOfEachTagRead()
+        {
+            Exec("UPDATE MUSTERI SET RFIDPORT='COM3' WHERE CARIKODU='KASIYER'");
+            Exec("INSERT INTO GRAMMAMUL (KOD,ACIKLAMA,RFID) VALUES ('BILEZIK22','22 AYAR BILEZIK',4711)");
+            var f = Goster(new rfid());
+            TPS.Tr100.Base.Reader.PresentTag("4711");
+            TPS.Tr100.Base.Reader.PresentTag("9999");
+            Application.DoEvents();
+            Assert.Equal(2, f.okunan.Rows.Count);
+            Assert.Equal("BILEZIK22", f.okunan.Rows[0]["KOD"]);
+            Assert.Equal(ANAMENUForm.kayityokmesaji, f.okunan.Rows[1]["ACIKLAMA"]);
+            f.Close();
+            TPS.Tr100.Base.Reader.PresentTag("4711");
+            Assert.Equal(2, f.okunan.Rows.Count);
+        }
+
+        [Fact]
+        public void CameraCaptureOpensWithNoCamera()
+        {
+            var f = Goster(new foto_yakala());
+            Assert.True(f.Visible);
+            f.Close();
+        }
+    }
+}
