@@ -1,13 +1,10 @@
-using System.Windows.Forms;
+using CrystalDecisions.Windows.Forms;
 
 namespace FENSAZO
 {
     /// <summary>The exchange-rate printout preview: kurlarform sets the kurlar_yazici report on kurlar_ReportViewer and shows this form.</summary>
-    public partial class kurlaryaziciform : Form
+    public class kurlaryaziciform : previewform
     {
-        public kurlaryaziciform()
-        {
-            InitializeComponent();
-        }
+        public CrystalReportViewer kurlar_ReportViewer => ReportViewer;
     }
 }
