@@ -25,7 +25,7 @@ namespace FENSAZO.Tests
             foreach (var y in new[] { "1,1", "8,1", "8,2", "8,3", "8,4", "8,6", "11,0", "11,1" })
                 Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('MUHASEBE','" + y.Replace(",", "','") + "','1','1','1','1')");
             Exec("INSERT INTO SUBE (KOD,ADI) VALUES ('ANA','MERKEZ')");
-            Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD'),('EUR1','EUR')");
+            Exec("DELETE FROM KASA; INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD'),('EUR1','EUR')");
             Exec("INSERT INTO KURLAR (TARIH,DS_USD,DS_EUR,DA_USD,DA_EUR) VALUES ('20240101',30,33,30,33)");
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','MUSTERI - hem ALINIR hem SATILIR-mal ve hizmet','Y'),('S001','GUMUS LTD','SATICI - sadece ALINIR-mal ve hizmet','Y')");
             carihareketfoyu.carifirmakod = carihareketfoyu.carifirmaadi = carihareketfoyu.sube = "";

@@ -32,7 +32,7 @@ namespace FENSAZO.Tests
             ANAMENUForm.bosgecilemezmesaji = "bu alan boş geçilemez, lütfen kontrol ediniz";
             File.WriteAllText(Path.Combine(dir, "FENSAZO.INI"), "");
             Exec("INSERT INTO SUBE (KOD,ADI) VALUES ('ANA','MERKEZ')");
-            Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('USD1','USD'),('TL1','TRL')");
+            Exec("DELETE FROM KASA; INSERT INTO KASA (KOD,DOVIZ) VALUES ('USD1','USD'),('TL1','TRL')");
             Exec("INSERT INTO DOVCINS (KOD) VALUES ('USD'),('EUR'),('TRL')");
             Exec("INSERT INTO KURLAR (TARIH,DS_USD,DS_EUR,ONS_GOLD) VALUES ('" + Bugun + "',1,1.1,2000)");
             Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('SATICI','5','1','1','1','1','1'),('SATICI','1','1','1','1','1','1')");

@@ -17,7 +17,7 @@ namespace FENSAZO.Tests
         {
             ANAMENUForm.musterisube = "ANA";
             ANAMENUForm.parametretahsilpersonel = "N";
-            Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD'),('EUR1','EUR')");
+            Exec("DELETE FROM KASA; INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD'),('EUR1','EUR')");
             Exec("INSERT INTO SUBE (KOD,ADI) VALUES ('ANA','MERKEZ'),('SUBE2','CARSI')");
             Exec("INSERT INTO KASATIP (KOD,ACIKLAMA) VALUES ('KIRA','DUKKAN KIRASI')");
             Exec("INSERT INTO BANKA (KOD,BANKA,DOVIZ,TUR) VALUES ('B1','ZIRAAT','TRL','MEVDUAT'),('B2','VAKIF','TRL','MEVDUAT'),('P1','ZIRAAT POS','TRL','POS')");

@@ -57,7 +57,7 @@ namespace FENSAZO.Tests
             typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             foreach (string y in new[] { "8,1", "8,2", "8,3", "8,4", "8,8", "11,1" })
                 Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('SATICI','" + y.Replace(",", "','") + "','1','1','1','1')");
-            Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD')");
+            Exec("DELETE FROM KASA; INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD')");
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','MUSTERI - hem ALINIR hem SATILIR-mal ve hizmet','Y'),('T001','RAFINERI AS','TOPTAN','Y')");
             Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ETIKET,MALIYET,MALIYET2,MILYEM,DOVIZ,ACIKLAMA1,BITMISGRAM,TUR,CINS,AILE) VALUES ('YZ001',1,1500,900,950,0.585,'TRL','ALTIN YÜZÜK',3.5,'YUZUK','ALTIN','KLASIK')");
             Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,AGIREN,ACIKAN,GGIREN,GCIKAN) VALUES ('YZ001','1','ANA','ANA','ANA','UM',5,0,17.5,0)");
