@@ -26,6 +26,9 @@ namespace FENSAZO.Tests
             string sql = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sql", "sirket.sql"));
             foreach (string komut in sql.Split(new[] { ";\n", ";\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                 if (komut.Trim() != "") new SqlCommand(komut, ANAMENUForm.baglanti).ExecuteNonQuery();
+            // completed as the program's start completes a company
+            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
+            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
         }
 
         static object Deger(string sql)
