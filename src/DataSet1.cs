@@ -35,7 +35,7 @@ namespace FENSAZO
             return liste.Split(' ').Select(k =>
             {
                 string t = k.Split(':')[1];
-                char c = char.ToLower(t[0]);
+                char c = char.ToLowerInvariant(t[0]);
                 return new Kolon
                 {
                     Ad = k.Split(':')[0], Bos = char.IsLower(t[0]), Kimlik = t.EndsWith("+"),

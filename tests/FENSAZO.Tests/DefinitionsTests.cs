@@ -1,17 +1,13 @@
 // Tests of the definitions screens (the code tables: product and account groups, credits, labour,
 // banks, workshops, fixed assets, expense accounts, VAT, metals and alloys, sizes, model properties,
-// discounts, campaigns, price groups, addresses, look-ups), each on a company database of its own
-// that firma_sirket creates from the schema script and ANAMENUForm's eksik_tamamla completes as at
-// start. A screen is shown and filled as a user would (focus moves from field to field, so the
-// Leave handlers run), its handler is run, and the rows it wrote are read back. Message boxes are
-// answered Yes and the dialogs a screen opens are handed to queued actions by a timer.
+// discounts, campaigns, price groups, addresses, look-ups), each on a company database of its own.
+// A screen is shown and filled as a user would (focus moves from field to field, so the Leave
+// handlers run), its handler is run, and the rows it wrote are read back.
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -19,90 +15,20 @@ using Xunit;
 
 namespace FENSAZO.Tests
 {
-    public class DefinitionsTests : IDisposable
+    public class DefinitionsTests : ProgramTest
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "fensazo-tanim-" + Guid.NewGuid().ToString("N"));
-        readonly Timer timer = new Timer { Interval = 60 };
-        readonly List<string> mesajlar = new List<string>();
-        readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
-        readonly HashSet<Form> gorulen = new HashSet<Form>();
-        readonly List<Form> acilan = new List<Form>();
-        Exception hata;
-
-        public DefinitionsTests()
+        public DefinitionsTests() : base("TANIM", "TANIM")
         {
-            Kultur();
-            Directory.CreateDirectory(dir);
-            timer.Tick += Cevapla;
-            timer.Start();
-            ANAMENUForm.server = dir;
-            ANAMENUForm.user = ANAMENUForm.userid = "TANIM";
-            using (var sirket = new firma_sirket())
-            {
-                sirket.Show();
-                sirket.kodtxt.Text = "TANIM";
-                sirket.usertxt.Text = "TANIM";
-                sirket.kaydetbtn_Click(null, EventArgs.Empty);
-            }
-            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=TANIM;Integrated Security=true");
-            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
-            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             // every permission these screens ask for (credits, banks, VAT: 6,1; workshops: 2,1; bank commissions: 1,3)
             foreach (var y in new[] { "6,1", "2,1", "1,3" })
                 Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('TANIM','" + y.Replace(",", "','") + "','1','1','1','1')");
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI) VALUES ('C1','ATOLYE A','SATICI'),('P1','AHMET','PERSONEL')");
             Exec("INSERT INTO KASATIP (KOD,ACIKLAMA) VALUES ('M1','KARGO')");
             Exec("INSERT INTO TUR (ACIKLAMA) VALUES ('YUZUK')");
-            mesajlar.Clear();
         }
 
-        public void Dispose()
-        {
-            timer.Stop();
-            foreach (Form f in acilan) f.Dispose();
-            ANAMENUForm.baglanti.Close();
-            try { Directory.Delete(dir, true); } catch { }
-        }
-
-        // Answers each message box Yes (its text is kept) and hands each other modal form to the
-        // next queued action, run after the tick so that the boxes it opens are answered too.
-        void Cevapla(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (!f.Modal || !f.Visible || !gorulen.Add(f)) continue;
-                acilan.Add(f);
-                if (f.GetType().Name == "MessageBoxForm")
-                {
-                    mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = DialogResult.Yes;
-                    continue;
-                }
-                Form form = f;
-                form.BeginInvoke((Action)(() =>
-                {
-                    try
-                    {
-                        if (dialoglar.Count == 0) throw new Exception("unexpected dialog " + form.GetType().Name);
-                        dialoglar.Dequeue()(form);
-                    }
-                    catch (Exception ex) { hata = hata ?? ex; }
-                    if (form.Visible) form.Close();
-                }));
-            }
-        }
-
-        void Dialog<T>(Action<T> a) where T : Form { dialoglar.Enqueue(f => a((T)f)); }
-
-        void Exec(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            new SqlCommand(sql, ANAMENUForm.baglanti).ExecuteNonQuery();
-            ANAMENUForm.baglanti.Close();
-        }
-
-        // Reads without disturbing the connection state the screen left.
+        // Reads without disturbing the connection state the screen left (its handlers rely on the
+        // connection their Load opened).
         object Deger(string sql)
         {
             var c = ANAMENUForm.baglanti;
@@ -113,37 +39,7 @@ namespace FENSAZO.Tests
             return v;
         }
 
-        int Say(string sql) { return Convert.ToInt32(Deger("SELECT COUNT(*) FROM " + sql)); }
-
-        // The main menu's culture: tr-TR with '.' decimals and '/' dates.
-        static void Kultur()
-        {
-            CultureInfo tr = new CultureInfo("tr-TR");
-            tr.NumberFormat.NumberDecimalSeparator = tr.NumberFormat.CurrencyDecimalSeparator = ".";
-            tr.NumberFormat.NumberGroupSeparator = tr.NumberFormat.CurrencyGroupSeparator = ",";
-            tr.DateTimeFormat.DateSeparator = "/";
-            System.Threading.Thread.CurrentThread.CurrentCulture = tr;
-        }
-
-        T Goster<T>(T form) where T : Form
-        {
-            Kultur();
-            acilan.Add(form);
-            form.Show();
-            form.Activate();
-            Application.DoEvents();
-            return form;
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new MissingFieldException(form.GetType().Name, ad);
-        }
+        int Adet(string tabloKosul) { return Convert.ToInt32(Deger("SELECT COUNT(*) FROM " + tabloKosul)); }
 
         // Types into a field: the focus moves there first, so the field left runs its Leave.
         static void Yaz(object form, string alan, string metin)
@@ -155,17 +51,17 @@ namespace FENSAZO.Tests
         }
 
         // Clicks a control ("button" runs button_Click, "button=handler" names the handler): focus
-        // moves to it (the field left runs its Leave), then its handler runs; a failure inside a
-        // dialog it opened is raised here.
-        void Tikla(object form, string kontrol, string handler = null, params object[] args)
+        // moves to it (the field left runs its Leave), then its handler runs.
+        void Bas(object form, string kontrol, string handler = null, params object[] args)
         {
             if (kontrol != null && kontrol.Contains("=")) { handler = kontrol.Split('=')[1]; kontrol = kontrol.Split('=')[0]; }
             if (kontrol != null) { Alan<Control>(form, kontrol).Focus(); Application.DoEvents(); }
-            MethodInfo m = form.GetType().GetMethod(handler ?? kontrol + "_Click", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            try { m.Invoke(form, args.Length > 0 ? args : new object[] { form, EventArgs.Empty }); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
-            if (hata != null) { var h = hata; hata = null; throw new Exception("in a dialog", h); }
+            Tikla(form, handler ?? kontrol + "_Click", args.Length > 0 ? args : new object[] { form, EventArgs.Empty });
         }
+
+        // The next modal form that opens is handed to a; a form a leaves open is closed, as its
+        // user would close it.
+        void Pencere<T>(Action<T> a) where T : Form { Dialog<T>(f => { a(f); if (f.Visible) f.Close(); }); }
 
         static bool Sec(DataGridView g, string kolon, string deger)
         {
@@ -184,13 +80,12 @@ namespace FENSAZO.Tests
         [Fact]
         public void MainMenuOpensTheDefinitionScreens()
         {
-            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
             var acilanlar = new List<string>();
             foreach (var h in new[] { "toolStripMenuItem4_Click", "kredilerToolStripMenuItem_Click", "masrafişçilikTanımlarıToolStripMenuItem_Click",
                                       "milyemTanımlarıToolStripMenuItem_Click", "ölçüTanımlarıToolStripMenuItem_Click", "modelÖzellikleriToolStripMenuItem_Click" })
             {
                 dialoglar.Enqueue(f => { acilanlar.Add(f.GetType().Name); f.Close(); });
-                Tikla(menu, null, h);
+                Bas(menu, null, h);
             }
             Assert.Equal(new[] { "maden", "kredi_tanimi", "iscilik_tanimlari", "gram_milyem", "boy_tanimlari", "model_ozellikleri" }, acilanlar);
         }
@@ -223,13 +118,13 @@ namespace FENSAZO.Tests
                 mesajlar.Clear();
                 var f = Goster((Form)Activator.CreateInstance(typeof(ANAMENUForm).Assembly.GetType("FENSAZO." + ekran)));
                 Yaz(f, kutu, "");
-                Tikla(f, ekle);
+                Bas(f, ekle);
                 Assert.True(mesajlar.Count == 1, ekran + ": an empty name is refused");
-                foreach (int i in new[] { 1, 2 }) { Yaz(f, kutu, "DENEME"); Tikla(f, ekle); }
-                Assert.True(Say(tablo + " WHERE ACIKLAMA='DENEME'") == 1, ekran + ": added once");
+                foreach (int i in new[] { 1, 2 }) { Yaz(f, kutu, "DENEME"); Bas(f, ekle); }
+                Assert.True(Adet(tablo + " WHERE ACIKLAMA='DENEME'") == 1, ekran + ": added once");
                 Assert.True(Sec(Alan<DataGridView>(f, grid), "ACIKLAMA", "DENEME"), ekran + ": listed");
-                Tikla(f, sil);
-                Assert.True(Say(tablo + " WHERE ACIKLAMA='DENEME'") == 0, ekran + ": deleted");
+                Bas(f, sil);
+                Assert.True(Adet(tablo + " WHERE ACIKLAMA='DENEME'") == 0, ekran + ": deleted");
                 f.Close();
             }
         }
@@ -240,30 +135,30 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO BANKA (KOD,BANKA,DOVIZ,TUR) VALUES ('KB1','ZIRAAT','TRL','KREDİ')");
             var f = Goster(new kredi_tanimi());
             Yaz(f, "kodtxt", "");
-            Tikla(f, "sakla");
+            Bas(f, "sakla");
             Assert.Equal("kod boş geçilemez, kontrol ediniz..", mesajlar.Single());
             Yaz(f, "kodtxt", "KR1");
-            Dialog<bankarehform>(b => { Assert.True(Sec(Alan<DataGridView>(b, "kasagrid"), "KOD", "KB1")); Tikla(b, "Sec"); });
-            Tikla(f, "button1");
+            Pencere<bankarehform>(b => { Assert.True(Sec(Alan<DataGridView>(b, "kasagrid"), "KOD", "KB1")); Bas(b, "Sec"); });
+            Bas(f, "button1");
             foreach (var (k, v) in new[] { ("aciklamatxt", "ARAC KREDISI"), ("tarihtxt", "01/02/2025"), ("tiptxt", "AYLIK"), ("orantxt", "1.5"),
                                            ("tutartxt", "100000"), ("taksittxt", "24"), ("kapanistarihitxt", "01/02/2027") })
                 Yaz(f, k, v);
-            Tikla(f, "sakla");
-            Assert.Equal(1, Say("KREDI WHERE KOD='KR1' AND BANKA='KB1' AND DOVIZ='TRL' AND TIP='AYLIK' AND ORAN=1.5 AND TUTAR=100000 AND TAKSIT=24"));
+            Bas(f, "sakla");
+            Assert.Equal(1, Adet("KREDI WHERE KOD='KR1' AND BANKA='KB1' AND DOVIZ='TRL' AND TIP='AYLIK' AND ORAN=1.5 AND TUTAR=100000 AND TAKSIT=24"));
             Assert.Equal(new DateTime(2025, 2, 1), Convert.ToDateTime(Deger("SELECT TARIH FROM KREDI")));
 
-            Tikla(f, "Yeni");
-            Dialog<kredi_reh>(r => { Yaz(r, "bul", "ARAC"); Assert.True(Sec(Alan<DataGridView>(r, "kredigrid"), "KOD", "KR1")); Tikla(r, "Sec"); });
-            Tikla(f, "button4");
+            Bas(f, "Yeni");
+            Pencere<kredi_reh>(r => { Yaz(r, "bul", "ARAC"); Assert.True(Sec(Alan<DataGridView>(r, "kredigrid"), "KOD", "KR1")); Bas(r, "Sec"); });
+            Bas(f, "button4");
             Yaz(f, "tutartxt", "90000");
             Assert.Equal("ARAC KREDISI", Alan<TextBox>(f, "aciklamatxt").Text);
             Assert.Equal("24", Alan<TextBox>(f, "taksittxt").Text);
             Yaz(f, "tarihtxt", "01/02/2025");
             Yaz(f, "kapanistarihitxt", "01/02/2027");
-            Tikla(f, "sakla");
-            Assert.Equal(1, Say("KREDI WHERE KOD='KR1' AND TUTAR=90000"));
-            Tikla(f, "sil");
-            Assert.Equal(0, Say("KREDI"));
+            Bas(f, "sakla");
+            Assert.Equal(1, Adet("KREDI WHERE KOD='KR1' AND TUTAR=90000"));
+            Bas(f, "sil");
+            Assert.Equal(0, Adet("KREDI"));
         }
 
         [Fact]
@@ -273,16 +168,16 @@ namespace FENSAZO.Tests
             Yaz(f, "kodtxt", "IS1");
             foreach (var (k, v) in new[] { ("aciklamatxt", "CILA"), ("doviztxt", "USD"), ("fiyattxt", "2.5"), ("takiptxt", "İŞÇİLİK"), ("kisaunvantxt", "ATOLYE A") })
                 Yaz(f, k, v);
-            Dialog<hesapreh>(h => { Assert.True(Sec(Alan<GridView>(h, "grd"), "KOD", "M1")); Tikla(h, "Sec"); });
-            Tikla(f, "button7");
-            Tikla(f, "sakla");
-            Assert.Equal(1, Say("ISCILIK WHERE KOD='IS1' AND ACIKLAMA='CILA' AND DOVIZ='USD' AND FIYAT=2.5 AND CARIKOD='C1' AND KISAUNVAN='ATOLYE A' AND HESAPKODU='M1'"));
+            Pencere<hesapreh>(h => { Assert.True(Sec(Alan<GridView>(h, "grd"), "KOD", "M1")); Bas(h, "Sec"); });
+            Bas(f, "button7");
+            Bas(f, "sakla");
+            Assert.Equal(1, Adet("ISCILIK WHERE KOD='IS1' AND ACIKLAMA='CILA' AND DOVIZ='USD' AND FIYAT=2.5 AND CARIKOD='C1' AND KISAUNVAN='ATOLYE A' AND HESAPKODU='M1'"));
 
-            Dialog<iscilikform>(l => { Yaz(l, "bul", "CIL"); Assert.True(Sec(Alan<DataGridView>(l, "iscilikgrid"), "KOD", "IS1")); Tikla(l, "Sec"); });
-            Tikla(f, "hesapsec");
+            Pencere<iscilikform>(l => { Yaz(l, "bul", "CIL"); Assert.True(Sec(Alan<DataGridView>(l, "iscilikgrid"), "KOD", "IS1")); Bas(l, "Sec"); });
+            Bas(f, "hesapsec");
             Assert.Equal("IS1", Alan<TextBox>(f, "kodtxt").Text);
-            Tikla(f, "sil");
-            Assert.Equal(0, Say("ISCILIK"));
+            Bas(f, "sil");
+            Assert.Equal(0, Adet("ISCILIK"));
         }
 
         [Fact]
@@ -291,44 +186,44 @@ namespace FENSAZO.Tests
             var b = Goster(new bankatanimiform());
             foreach (var (k, v) in new[] { ("kodtxt", "B2"), ("bankatxt", "HALKBANK"), ("subenotxt", "44"), ("doviztxt", "EUR"), ("turtxt", "MEVDUAT") }) Yaz(b, k, v);
             Alan<CalcEdit>(b, "eksibakiyetxt").Value = 500;
-            Tikla(b, "sakla");
-            Assert.Equal(1, Say("BANKA WHERE KOD='B2' AND BANKA='HALKBANK' AND SUBENO='44' AND DOVIZ='EUR' AND EKSIBAKIYE=500"));
-            Dialog<banka_komisyon>(k => k.Close());
-            Tikla(b, "button1");
-            Tikla(b, "sil");
-            Assert.Equal(0, Say("BANKA WHERE KOD='B2'"));
+            Bas(b, "sakla");
+            Assert.Equal(1, Adet("BANKA WHERE KOD='B2' AND BANKA='HALKBANK' AND SUBENO='44' AND DOVIZ='EUR' AND EKSIBAKIYE=500"));
+            Pencere<banka_komisyon>(k => k.Close());
+            Bas(b, "button1");
+            Bas(b, "sil");
+            Assert.Equal(0, Adet("BANKA WHERE KOD='B2'"));
 
             var a = Goster(new atolyetanimiform());
             foreach (var (k, v) in new[] { ("kodtxt", "AT1"), ("aciklamatxt", "DOKUM"), ("departmantxt", "FIRE") }) Yaz(a, k, v);
-            Tikla(a, "Kaydet");
+            Bas(a, "Kaydet");
             Assert.Contains("bağlı olduğu atölye seçilmemiş", mesajlar.Last());
             foreach (var (k, v) in new[] { ("departmantxt", "ATOLYE"), ("aciklamatxt", "DOKUM"), ("yetkilitxt", "AHMET"), ("hesapkodutxt", "M1"), ("gruptxt", "G1") }) Yaz(a, k, v);
-            Tikla(a, "Kaydet");
-            Assert.Equal(1, Say("ATOLYE_TANIMI WHERE KOD='AT1' AND DEPARTMAN='ATOLYE' AND YETKILI='AHMET' AND HESAPKODU='M1' AND GRUP='G1'"));
+            Bas(a, "Kaydet");
+            Assert.Equal(1, Adet("ATOLYE_TANIMI WHERE KOD='AT1' AND DEPARTMAN='ATOLYE' AND YETKILI='AHMET' AND HESAPKODU='M1' AND GRUP='G1'"));
 
             var d = Goster(new demirbas());
             foreach (var (k, v) in new[] { ("kodtxt", "D1"), ("aciklamatxt", "KASA DOLABI"), ("miktartxt", "2"), ("fiyattxt", "1500"), ("zimmettxt", "AHMET") }) Yaz(d, k, v);
-            Tikla(d, "sakla");
-            Assert.Equal(1, Say("DEMIRBAS WHERE KOD='D1' AND MIKTAR=2 AND FIYAT=1500 AND DOVIZ='TRL' AND ZIMMET='AHMET'"));
-            Dialog<demirbas_reh>(r => { Yaz(r, "bul", "D"); Assert.True(Sec(Alan<DataGridView>(r, "grid"), "KOD", "D1")); Tikla(r, "Sec"); });
-            Tikla(d, "Yeni");
-            Tikla(d, "hesapsec");
+            Bas(d, "sakla");
+            Assert.Equal(1, Adet("DEMIRBAS WHERE KOD='D1' AND MIKTAR=2 AND FIYAT=1500 AND DOVIZ='TRL' AND ZIMMET='AHMET'"));
+            Pencere<demirbas_reh>(r => { Yaz(r, "bul", "D"); Assert.True(Sec(Alan<DataGridView>(r, "grid"), "KOD", "D1")); Bas(r, "Sec"); });
+            Bas(d, "Yeni");
+            Bas(d, "hesapsec");
             Yaz(d, "miktartxt", "3");
             Assert.Equal("KASA DOLABI", Alan<TextBox>(d, "aciklamatxt").Text);
 
             var h = Goster(new hesapreh());
-            Dialog<kasa_tipiform>(k => { Yaz(k, "kodtxt", "M2"); Yaz(k, "aciklamatxt", ""); Tikla(k, "Kaydet"); Yaz(k, "aciklamatxt", "KIRA"); Tikla(k, "Kaydet"); });
-            Tikla(h, "button1");
+            Pencere<kasa_tipiform>(k => { Yaz(k, "kodtxt", "M2"); Yaz(k, "aciklamatxt", ""); Bas(k, "Kaydet"); Yaz(k, "aciklamatxt", "KIRA"); Bas(k, "Kaydet"); });
+            Bas(h, "button1");
             Assert.Contains("açıklama hanesi boş geçilemez, kontrol ediniz...!!", mesajlar);
             Assert.True(Sec(Alan<GridView>(h, "grd"), "KOD", "M2"));
 
             var k2 = Goster(new kdv_tanimi());
             Yaz(k2, "orantxt", "18");
             Yaz(k2, "aciklamatxt", "GENEL");
-            Tikla(k2, "sakla");
-            Assert.Equal(1, Say("KDVTANIMLARI WHERE ORAN=18 AND ACIKLAMA='GENEL'"));
-            Tikla(k2, "simpleButton1");
-            Assert.Equal(0, Say("KDVTANIMLARI"));
+            Bas(k2, "sakla");
+            Assert.Equal(1, Adet("KDVTANIMLARI WHERE ORAN=18 AND ACIKLAMA='GENEL'"));
+            Bas(k2, "simpleButton1");
+            Assert.Equal(0, Adet("KDVTANIMLARI"));
         }
 
         [Fact]
@@ -338,20 +233,20 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO GRAM_MILYEM (KOD,TUR,MILYEM,DOVIZ) VALUES ('18','ALTIN',0.75,'XAU')");
             var g = Goster(new gram_milyem());
             Assert.True(Sec(Alan<DataGridView>(g, "milyemgrid"), "KOD", "18"));
-            Dialog<maden_ozgul>(o =>
+            Pencere<maden_ozgul>(o =>
             {
                 Yaz(o, "turtxt", "");
-                Tikla(o, "ekle");
+                Bas(o, "ekle");
                 Yaz(o, "turtxt", "ALTIN");
                 Yaz(o, "orantxt", "0.75");
                 Assert.Equal(19.32m, Alan<CalcEdit>(o, "ozgultxt").Value);
-                Tikla(o, "ekle");
+                Bas(o, "ekle");
                 foreach (var (k, v) in new[] { ("turtxt", "BAKIR"), ("orantxt", "0.25"), ("ozgultxt", "8.96") }) Yaz(o, k, v);
-                Tikla(o, "ekle");
+                Bas(o, "ekle");
             });
-            Tikla(g, "maden_ozgul");
+            Bas(g, "maden_ozgul");
             Assert.Equal("tür boş geçilemez, kontrol ediniz..", mesajlar.First());
-            Assert.Equal(2, Say("MADEN_ALASIM WHERE ANATUR='18'"));
+            Assert.Equal(2, Adet("MADEN_ALASIM WHERE ANATUR='18'"));
             Assert.Equal(0.75 * 19.32 + 0.25 * 8.96, Convert.ToDouble(Deger("SELECT OZGUL FROM GRAM_MILYEM WHERE KOD='18'")), 2);
         }
 
@@ -360,29 +255,29 @@ namespace FENSAZO.Tests
         {
             var o = Goster(new boy_tanimlari());
             foreach (var (k, v) in new[] { ("turtxt", "YUZUK"), ("captxt", "16"), ("olcu1txt", "52") }) Yaz(o, k, v);
-            Tikla(o, "eklebtn");
-            Assert.Equal(1, Say("OLCU WHERE TUR='YUZUK' AND CAP=16 AND OLCU1='52'"));
+            Bas(o, "eklebtn");
+            Assert.Equal(1, Adet("OLCU WHERE TUR='YUZUK' AND CAP=16 AND OLCU1='52'"));
 
             var m = Goster(new model_ozellikleri());
             foreach (var (k, v) in new[] { ("turtxt", "YUZUK"), ("birimtxt", "GRAM"), ("islemtxt", "MIHLAMA") }) Yaz(m, k, v);
-            Tikla(m, "eklebtn");
-            Assert.Equal(1, Say("OZELLIK WHERE TUR='YUZUK' AND BIRIM='GRAM' AND ISLEM='MIHLAMA'"));
+            Bas(m, "eklebtn");
+            Assert.Equal(1, Adet("OZELLIK WHERE TUR='YUZUK' AND BIRIM='GRAM' AND ISLEM='MIHLAMA'"));
 
             indirimform.indirimhesapno = "C1";
             var i = Goster(new indirimform());
             foreach (var (k, v) in new[] { ("uruntxt", "UM"), ("turtxt", "YUZUK"), ("orantxt", "0.125") }) Yaz(i, k, v);
-            Tikla(i, "ekle");
+            Bas(i, "ekle");
             Assert.True(Sec(Alan<DataGridView>(i, "indirimgrid"), "TUR", "YUZUK"));
-            Tikla(i, "Sil");
-            Assert.Equal(0, Say("INDIRIM"));
+            Bas(i, "Sil");
+            Assert.Equal(0, Adet("INDIRIM"));
 
             var c = Goster(new kampanya());
             Alan<DateEdit>(c, "baslangistarihitxt").DateTime = new DateTime(2025, 6, 1);
             Alan<DateEdit>(c, "bitistarihitxt").DateTime = new DateTime(2025, 8, 31);
             foreach (var (k, v) in new[] { ("aciklamatxt", "YAZ"), ("turtxt", "ORAN"), ("doviztxt", "USD") }) Yaz(c, k, v);
             Alan<CalcEdit>(c, "tutartxt").Value = 10;
-            Tikla(c, "sakla");
-            Assert.Equal(1, Say("KAMPANYA WHERE ACIKLAMA='YAZ' AND TUR='ORAN' AND TUTAR=10"));
+            Bas(c, "sakla");
+            Assert.Equal(1, Adet("KAMPANYA WHERE ACIKLAMA='YAZ' AND TUR='ORAN' AND TUTAR=10"));
         }
 
         [Fact]
@@ -395,10 +290,10 @@ namespace FENSAZO.Tests
             Assert.True(Sec(v, "AYAR", "18"));
             var satir = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "anagrid").DataSource).Select("AYAR='18'")[0];
             satir["ISCILIK"] = 3.5;
-            Tikla(f, null, "grd_CellValueChanged", f, null);
-            Tikla(f, "eklebtn");
-            Assert.Equal(1, Say("FIYAT_GRUP WHERE GRUP='FIYAT1' AND AYAR='18' AND ISCILIK=3.5"));
-            Assert.Equal(2, Say("FIYAT_GRUP"));
+            Bas(f, null, "grd_CellValueChanged", f, null);
+            Bas(f, "eklebtn");
+            Assert.Equal(1, Adet("FIYAT_GRUP WHERE GRUP='FIYAT1' AND AYAR='18' AND ISCILIK=3.5"));
+            Assert.Equal(2, Adet("FIYAT_GRUP"));
         }
 
         [Fact]
@@ -407,26 +302,26 @@ namespace FENSAZO.Tests
             adres_yonetimi.adreshesapno = "C1";
             adres_yonetimi.adreskisaunvan = "ATOLYE A";
             var f = Goster(new adres_yonetimi());
-            Dialog<musadresform>(a =>
+            Pencere<musadresform>(a =>
             {
-                Tikla(a, "sakla");
+                Bas(a, "sakla");
                 var k = Alan<Dictionary<string, TextBox>>(a, "kutular");
                 k["ADR1"].Text = "CARSI CAD. 5";
                 k["SEHIR"].Text = "ISTANBUL";
-                Tikla(a, "sakla");
+                Bas(a, "sakla");
             });
-            Tikla(f, null, "toolStripMenuItem2_Click");
+            Bas(f, null, "toolStripMenuItem2_Click");
             Assert.Equal("adres boş geçilemez, kontrol ediniz..", mesajlar.Single());
-            Assert.Equal(1, Say("MUSTERIDETAY WHERE CARIKODU='C1' AND KISAUNVAN='ATOLYE A' AND ADR1='CARSI CAD. 5' AND SEHIR='ISTANBUL'"));
+            Assert.Equal(1, Adet("MUSTERIDETAY WHERE CARIKODU='C1' AND KISAUNVAN='ATOLYE A' AND ADR1='CARSI CAD. 5' AND SEHIR='ISTANBUL'"));
 
             var g = Alan<DataGridView>(f, "musdetaygrid");
             Assert.True(Sec(g, "ADR1", "CARSI CAD. 5"));
-            Dialog<musadresform>(a => { Alan<Dictionary<string, TextBox>>(a, "kutular")["TEL1"].Text = "216"; Tikla(a, "sakla"); });
-            Tikla(f, null, "musdetaygrid_KeyDown", g, new KeyEventArgs(Keys.Enter));
-            Assert.Equal(1, Say("MUSTERIDETAY WHERE TEL1='216' AND SEHIR='ISTANBUL'"));
+            Pencere<musadresform>(a => { Alan<Dictionary<string, TextBox>>(a, "kutular")["TEL1"].Text = "216"; Bas(a, "sakla"); });
+            Bas(f, null, "musdetaygrid_KeyDown", g, new KeyEventArgs(Keys.Enter));
+            Assert.Equal(1, Adet("MUSTERIDETAY WHERE TEL1='216' AND SEHIR='ISTANBUL'"));
             Assert.True(Sec(g, "ADR1", "CARSI CAD. 5"));
-            Tikla(f, null, "satırSilToolStripMenuItem_Click");
-            Assert.Equal(0, Say("MUSTERIDETAY"));
+            Bas(f, null, "satırSilToolStripMenuItem_Click");
+            Assert.Equal(0, Adet("MUSTERIDETAY"));
         }
 
         [Fact]
@@ -436,7 +331,7 @@ namespace FENSAZO.Tests
             var m = Goster(new modelreh());
             Yaz(m, "bul", "MD");
             Assert.Equal(1, Alan<DataGridView>(m, "kasatipgrid").Rows.Count);
-            Tikla(m, "Sec");
+            Bas(m, "Sec");
             Assert.Equal("ZINCIR", modelreh.aciklama);
 
             Exec("INSERT INTO URUNMAMUL (KOD,PARTI) VALUES ('U1',1)");
@@ -445,7 +340,7 @@ namespace FENSAZO.Tests
             var a = Goster(new ACENTE_REHBER());
             Assert.Equal(1, ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(a, "musterigrid").DataSource).Rows.Count);
             DevExpress.XtraPrinting.PrintingSystemBase.OutputFolder = dir;
-            try { Tikla(a, "simpleButton2"); }
+            try { Bas(a, "simpleButton2"); }
             finally { DevExpress.XtraPrinting.PrintingSystemBase.OutputFolder = null; }
             Assert.Contains("TUR ACENTA", File.ReadAllText(Path.Combine(dir, "ACENTE_REHBER_musterigrid.txt")));
         }

@@ -1,49 +1,24 @@
-// Tests of the point-of-sale screen (pos), each on a company database of its own that the program's
-// firma_sirket creates from its schema script and ANAMENUForm's eksik_tamamla completes as at start.
-// The screen is opened as the main menu opens it, filled as a cashier would fill it, its handlers
-// are run, and the rows it wrote and the slip it printed are read back. Message boxes and the
-// dialogs the screen opens are answered by a timer.
+// Tests of the point-of-sale screen (pos), each on a company database of its own. The screen is
+// opened as the main menu opens it, filled as a cashier would fill it, its handlers are run, and
+// the rows it wrote and the slip it printed are read back.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace FENSAZO.Tests
 {
-    public class PosTests : IDisposable
+    public class PosTests : ProgramTest
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "fensazo-pos-" + Guid.NewGuid().ToString("N"));
-        readonly Timer timer = new Timer { Interval = 100 };
-        readonly List<string> mesajlar = new List<string>();
-        readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
-        readonly List<string> hatalar = new List<string>();
-        Exception hata;
-
-        public PosTests()
+        public PosTests() : base("PS", "KASIYER")
         {
-            Kultur();
-            Directory.CreateDirectory(dir);
-            timer.Tick += Cevapla;
-            timer.Start();
-            Application.ThreadException += Hata;
             Ayarlar();
-            using (var sirket = new firma_sirket())
-            {
-                sirket.Show();
-                sirket.kodtxt.Text = "PS";
-                sirket.usertxt.Text = "KASIYER";
-                sirket.kaydetbtn_Click(null, EventArgs.Empty);
-            }
-            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=PS;Integrated Security=true");
-            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
-            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             Exec("UPDATE PARAMETRE SET DOVIZ='USD'");
-            Exec("INSERT INTO KASA (KOD,DOVIZ) VALUES ('USD','USD'),('EUR','EUR')");
+            Exec("DELETE FROM KASA; INSERT INTO KASA (KOD,DOVIZ) VALUES ('USD','USD'),('EUR','EUR')");
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','MUSTERI - hem ALINIR hem SATILIR-mal ve hizmet','Y'),('P01','AHMET USTA','PERSONEL','Y')");
             Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ACIKLAMA1,ETIKET,DOVIZ,BITMISGRAM,MILYEM,TUR,CINS,AILE,MARKA) VALUES ('YZ0001',1,'TEKTAŞ YÜZÜK',150,'USD',3.5,0.585,'YUZUK','ALTIN','TEKTAS','FZ')");
             Exec("INSERT INTO GRAMMAMUL (KOD,ACIKLAMA,SARRAFIYE,BARKODSUZ,HURDA,MILYEM,AVERAJGRAM,FIYAT,ISCILIK,ISDOVIZ,STKBRM,HAMMADDE,FIRE,TUR,CINS,AILE,MARKA,TAKIP) VALUES " +
@@ -54,17 +29,13 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO BANKAKOMISYON (BANKA,ORAN,TAKSIT,VADE) VALUES ('B1',2.5,3,30)");
             Exec("INSERT INTO BOLUM (KOD) VALUES ('ANA'),('VITRIN')");
             Exec("INSERT INTO BANKO (KOD) VALUES ('ANA'),('B2')");
-            mesajlar.Clear();
         }
 
+        // What the main menu sets at start (its constructor reads the server and data path anew).
         void Ayarlar()
         {
-            ANAMENUForm.server = dir;
-            ANAMENUForm.programpath = dir;
-            ANAMENUForm.resimpath = dir;
-            ANAMENUForm.user = "KASIYER";
+            ANAMENUForm.server = ANAMENUForm.programpath = dir;
             ANAMENUForm.musterisube = "ANA";
-            ANAMENUForm.database = "PS";
             ANAMENUForm.parametredoviz = "USD";
             ANAMENUForm.urunmamuluzunluk = 6;
             ANAMENUForm.USD = 30;
@@ -73,89 +44,9 @@ namespace FENSAZO.Tests
             ANAMENUForm.onsGOLD = 2050;
             ANAMENUForm.kurlarTARIH = DateTime.Now.ToString("yyyyMMdd");
             ANAMENUForm.eksikmesaji = "eksik bilgi var";
-            CrystalDecisions.Shared.ReportOutput.Folder = dir;
         }
 
-        public void Dispose()
-        {
-            timer.Stop();
-            Application.ThreadException -= Hata;
-            ANAMENUForm.baglanti.Close();
-            try { Directory.Delete(dir, true); } catch { }
-        }
-
-        // Answers each message box (its text is kept) and hands each other modal form to the next
-        // queued action.
-        void Cevapla(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (!f.Modal || !f.Visible) continue;
-                if (f.GetType().Name == "MessageBoxForm")
-                {
-                    mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = DialogResult.Yes;
-                }
-                else if (dialoglar.Count > 0 && !(f.Tag is string s && s == "görüldü"))
-                {
-                    f.Tag = "görüldü";
-                    try { dialoglar.Dequeue()(f); }
-                    catch (Exception ex) { hata = hata ?? ex; f.Close(); }
-                }
-            }
-        }
-
-        void Hata(object sender, System.Threading.ThreadExceptionEventArgs e) { hatalar.Add(e.Exception.ToString()); }
-
-        void Exec(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            new SqlCommand(sql, ANAMENUForm.baglanti).ExecuteNonQuery();
-        }
-
-        DataTable Sorgu(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            var dt = new DataTable();
-            new SqlDataAdapter(sql, ANAMENUForm.baglanti).Fill(dt);
-            return dt;
-        }
-
-        // The culture the main menu sets (tr-TR with '.' decimals and '/' dates).
-        static void Kultur()
-        {
-            CultureInfo tr = new CultureInfo("tr-TR");
-            tr.NumberFormat.NumberDecimalSeparator = tr.NumberFormat.CurrencyDecimalSeparator = ".";
-            tr.NumberFormat.NumberGroupSeparator = tr.NumberFormat.CurrencyGroupSeparator = ",";
-            tr.DateTimeFormat.DateSeparator = "/";
-            tr.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
-            System.Threading.Thread.CurrentThread.CurrentCulture = tr;
-        }
-
-        static pos Ac()
-        {
-            Kultur();
-            var f = new pos();
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        // Runs a handler of the form (private ones too) as its control would; a failure inside a
-        // dialog it opened is raised here.
-        void Tikla(object form, string handler)
-        {
-            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
-            if (hata != null) { var h = hata; hata = null; throw new Exception("in a dialog", h); }
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            return (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-        }
+        pos Ac() { return Goster(new pos()); }
 
         static void Yaz(object form, string ad, string text) { Alan<Control>(form, ad).Text = text; }
 
@@ -180,7 +71,7 @@ namespace FENSAZO.Tests
         {
             string kasa = null, doviz = null, tarih = null, sube = null;
             int musteri = 0, maden = 0;
-            dialoglar.Enqueue(f =>
+            Dialog<Form>(f =>
             {
                 kasa = Alan<TextBox>(f, "kasatxt").Text;
                 doviz = Alan<TextBox>(f, "doviztxt").Text;
@@ -258,7 +149,7 @@ namespace FENSAZO.Tests
             Assert.Equal(2, Sorgu("Select * From REFERANS").Rows.Count);
             Assert.Equal(1, Alan<DataGridView>(f, "kasagrid").RowCount);
 
-            dialoglar.Enqueue(p => p.Close());
+            Dialog<Form>(p => p.Close());
             Tikla(f, "fisyazir_Click");
             string fis = File.ReadAllText(Path.Combine(dir, "pos_print.txt"));
             Assert.Contains("(2 rows)", fis);
@@ -303,9 +194,9 @@ namespace FENSAZO.Tests
             Assert.Equal("0.00", Alan<TextBox>(f, "kalantoplamtxt").Text);
 
             // the section and counter look-ups
-            dialoglar.Enqueue(d => { Alan<TextBox>(d, "bul").Text = "VIT"; Tikla(d, "Sec_Click"); });
+            Dialog<Form>(d => { Alan<TextBox>(d, "bul").Text = "VIT"; Tikla(d, "Sec_Click"); });
             Tikla(f, "button8_Click");
-            dialoglar.Enqueue(d => { Alan<TextBox>(d, "bul").Text = "B2"; Tikla(d, "Sec_Click"); });
+            Dialog<Form>(d => { Alan<TextBox>(d, "bul").Text = "B2"; Tikla(d, "Sec_Click"); });
             Tikla(f, "button7_Click");
             Assert.Equal("VITRIN", Alan<TextBox>(f, "bolumtxt").Text);
             Assert.Equal("B2", Alan<TextBox>(f, "bankotxt").Text);
@@ -346,9 +237,9 @@ namespace FENSAZO.Tests
 
             // the day's coin report and the sales report list the sale
             DataTable z = null, r = null;
-            dialoglar.Enqueue(d => { z = (DataTable)Alan<DataGridView>(d, "grid").DataSource; d.Close(); });
+            Dialog<Form>(d => { z = (DataTable)Alan<DataGridView>(d, "grid").DataSource; d.Close(); });
             Tikla(f, "toolStripMenuItem1_Click");
-            dialoglar.Enqueue(d => { r = (DataTable)Alan<DataGridView>(d, "grid").DataSource; d.Close(); });
+            Dialog<Form>(d => { r = (DataTable)Alan<DataGridView>(d, "grid").DataSource; d.Close(); });
             Tikla(f, "firmasatisraporubtn_Click");
             Assert.Equal("CEYREK", z.Rows[0]["MADEN"]);
             Assert.Equal(1.0, Sayi(z.Rows[0]["SATILANADET"]));
@@ -425,7 +316,7 @@ namespace FENSAZO.Tests
             // F7: a cash sale of the coin, booked to the till whole
             Musteri(f);
             Okut(f, "CEYREK");
-            typeof(pos).GetMethod("pos_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, new KeyEventArgs(Keys.F7) });
+            Tikla(f, "pos_KeyDown", null, new KeyEventArgs(Keys.F7));
             Assert.Equal("120.00", "" + Sorgu("Select ALACAK From KASAHAR Where ACIKLAMA='PEŞİN SATIŞ'").Rows.Cast<DataRow>().Select(r => Sayi(r[0]).ToString("N2")).Single());
             DataRow st = Sorgu("Select * From CARIHAR Where HARTIP='S'").Rows[0];
             Assert.Equal("CEYREK", st["MADEN"]);
@@ -461,7 +352,7 @@ namespace FENSAZO.Tests
                 "button6_Click", "simpleButton10_Click", "kasabtn_Click", "exchangebtn_Click", "virmanbtn_Click", "iadebtn_Click",
                 "carikartbtn_Click", "firmasatisraporubtn_Click", "toolStripMenuItem1_Click", "button9_Click" })
             {
-                dialoglar.Enqueue(d => { acilan.Add(d.GetType().Name); d.Close(); });
+                Dialog<Form>(d => { acilan.Add(d.GetType().Name); d.Close(); });
                 try { Tikla(f, h); }
                 catch (Exception e) { hatalar.Add(h + ": " + (e.InnerException ?? e)); }
                 dialoglar.Clear();

@@ -18,7 +18,11 @@ namespace FENSAZO.Tests
         protected readonly string dir = Path.Combine(Path.GetTempPath(), "fensazo-" + Guid.NewGuid().ToString("N"));
         readonly Timer timer = new Timer { Interval = 60 };
         protected readonly List<string> mesajlar = new List<string>();
-        readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
+        protected readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
+        // Exceptions a handler run by Windows Forms let out (it would show them in its error dialog).
+        protected readonly List<string> hatalar = new List<string>();
+        // The main menu as eksik_tamamla runs on it; its handlers open the screens.
+        protected readonly ANAMENUForm menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
         readonly HashSet<Form> gorulen = new HashSet<Form>();
         readonly List<Form> acilan = new List<Form>();
         Exception hata;
@@ -31,10 +35,12 @@ namespace FENSAZO.Tests
             Directory.CreateDirectory(dir);
             timer.Tick += Cevapla;
             timer.Start();
+            Application.ThreadException += HataOldu;
             ANAMENUForm.server = dir;
             ANAMENUForm.database = sirket;
             ANAMENUForm.user = ANAMENUForm.userid = kullanici;
-            ANAMENUForm.programpath = ANAMENUForm.resimpath = ANAMENUForm.exportpath = dir;
+            ANAMENUForm.programpath = ANAMENUForm.resimpath = ANAMENUForm.exportpath = ANAMENUForm.raporpath = dir;
+            CrystalDecisions.Shared.ReportOutput.Folder = dir;
             using (var firma = new firma_sirket())
             {
                 firma.Show();
@@ -44,7 +50,6 @@ namespace FENSAZO.Tests
                 firma.kaydetbtn_Click(null, EventArgs.Empty);
             }
             ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=" + sirket + ";Integrated Security=true");
-            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
             typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             ANAMENUForm.baglanti.Close();
             mesajlar.Clear();
@@ -53,9 +58,18 @@ namespace FENSAZO.Tests
         public virtual void Dispose()
         {
             timer.Stop();
+            Application.ThreadException -= HataOldu;
             foreach (Form f in acilan) f.Dispose();
             ANAMENUForm.baglanti.Close();
             try { Directory.Delete(dir, true); } catch { }
+        }
+
+        // A wait window's thread that the screen ends is no failure.
+        void HataOldu(object sender, System.Threading.ThreadExceptionEventArgs e)
+        {
+            if (e.Exception is System.Threading.ThreadAbortException) return;
+            hatalar.Add(e.Exception.ToString());
+            hata = hata ?? e.Exception;
         }
 
         // Answers each message box (its text is kept) and hands each other modal form to the next
@@ -127,12 +141,15 @@ namespace FENSAZO.Tests
             return form;
         }
 
-        // Runs a handler of the form (private ones too) as its control would; a failure inside a
-        // dialog it opened is raised here.
-        protected void Tikla(object form, string handler)
+        // Runs a handler of the form or of a form it derives from (private ones too) as its control
+        // would, or with the arguments given; a failure inside a dialog it opened is raised here.
+        protected void Tikla(object form, string handler, params object[] args)
         {
-            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+            MethodInfo m = null;
+            for (Type t = form.GetType(); m == null && t != null; t = t.BaseType)
+                m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            if (m == null) throw new MissingMethodException(form.GetType().Name, handler);
+            m.Invoke(form, args.Length > 0 ? args : m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
             Hata();
         }
 

@@ -1,57 +1,24 @@
 // Tests of the orders, quotes and consignment screens (siparis, teklif, konsinye), each on a company
-// database of its own that the program's firma_sirket creates from its schema script and
-// ANAMENUForm's eksik_tamamla completes as at start. A screen is opened as the program opens it,
-// filled as a user would fill it, its handlers are run, and the rows it wrote are read back.
-// Message boxes and the dialogs the screens open are answered by a timer.
+// database of its own. A screen is opened as the program opens it, filled as a user would fill it,
+// its handlers are run, and the rows it wrote are read back.
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
 namespace FENSAZO.Tests
 {
-    public class SiparisTests : IDisposable
+    public class SiparisTests : ProgramTest
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "fensazo-sp-" + Guid.NewGuid().ToString("N"));
-        readonly Timer timer = new Timer { Interval = 100 };
-        readonly List<string> mesajlar = new List<string>();
-        readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
-        readonly ANAMENUForm menu;
-        readonly List<string> hatalar = new List<string>();
-
-        public SiparisTests()
+        public SiparisTests() : base("SP", "SATICI")
         {
-            Kultur();
-            Directory.CreateDirectory(dir);
-            timer.Tick += Cevapla;
-            timer.Start();
-            Application.ThreadException += Hata;
-            ANAMENUForm.server = dir;
-            ANAMENUForm.programpath = dir;
-            ANAMENUForm.resimpath = dir;
-            ANAMENUForm.raporpath = dir;
-            ANAMENUForm.user = "SATICI";
             ANAMENUForm.musterisube = "ANA";
             ANAMENUForm.parametredoviz = "TL";
             ANAMENUForm.kurtipi = "1";
             ANAMENUForm.parametrecinstur = "CINS";
             ANAMENUForm.bosgecilemezmesaji = "bu alan boş geçilemez, lütfen kontrol ediniz";
-            CrystalDecisions.Shared.ReportOutput.Folder = dir;
-            using (var sirket = new firma_sirket())
-            {
-                sirket.Show();
-                sirket.kodtxt.Text = "SP";
-                sirket.usertxt.Text = "SATICI";
-                sirket.kaydetbtn_Click(null, EventArgs.Empty);
-            }
-            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=SP;Integrated Security=true");
-            menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
-            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AS','MUSTERI - hem ALINIR hem SATILIR-mal ve hizmet','Y'),('P01','AHMET USTA','PERSONEL','Y')");
             Exec("INSERT INTO DOVCINS (KOD) VALUES ('TL'),('USD'),('EUR')");
             Exec("INSERT INTO CINS (ACIKLAMA,RENK) VALUES ('ALTIN','Yellow'),('GUMUS','White')");
@@ -59,97 +26,6 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO GRAM_MILYEM (KOD,MILYEM,DOVIZ,TUR) VALUES ('14K',0.585,'HAS','ALTIN'),('18K',0.75,'HAS','ALTIN')");
             Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ACIKLAMA1,ETIKET,DOVIZ,BITMISGRAM,TUR,CINS) VALUES ('YZ0001',1,'TEKTAŞ YÜZÜK',200,'USD',3.5,'YUZUK','ALTIN')");
             Exec("INSERT INTO KURLAR (TARIH,DS_USD,DS_EUR,ONS_GOLD,ONS_SILVER) VALUES ('" + DateTime.Now.ToString("yyyyMMdd") + "',30,33,2000,25)");
-            mesajlar.Clear();
-        }
-
-        public void Dispose()
-        {
-            timer.Stop();
-            Application.ThreadException -= Hata;
-            ANAMENUForm.baglanti.Close();
-            try { Directory.Delete(dir, true); } catch { }
-        }
-
-        // Answers each message box (its text is kept) and hands each other modal form to the next
-        // queued action.
-        void Cevapla(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (!f.Modal || !f.Visible) continue;
-                if (f.GetType().Name == "MessageBoxForm")
-                {
-                    mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = DialogResult.Yes;
-                }
-                else if (dialoglar.Count > 0 && !(f.Tag is string s && s == "görüldü"))
-                {
-                    f.Tag = "görüldü";
-                    // Run outside this tick, so message boxes and dialogs it opens are answered too.
-                    Action<Form> a = dialoglar.Dequeue();
-                    f.BeginInvoke(new Action(() =>
-                    {
-                        try { a(f); }
-                        catch (Exception ex) { hatalar.Add(f.Name + ": " + (ex.InnerException ?? ex)); f.Close(); }
-                    }));
-                }
-            }
-        }
-
-        // An exception in a handler, which Windows Forms would show in its error dialog.
-        void Hata(object sender, System.Threading.ThreadExceptionEventArgs e) { hatalar.Add(e.Exception.ToString()); }
-
-        void Exec(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            new SqlCommand(sql, ANAMENUForm.baglanti).ExecuteNonQuery();
-        }
-
-        DataTable Sorgu(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            var dt = new DataTable();
-            new SqlDataAdapter(sql, ANAMENUForm.baglanti).Fill(dt);
-            return dt;
-        }
-
-        // The culture the main menu sets (tr-TR with '.' decimals and '/' dates).
-        static void Kultur()
-        {
-            CultureInfo tr = new CultureInfo("tr-TR");
-            tr.NumberFormat.NumberDecimalSeparator = tr.NumberFormat.CurrencyDecimalSeparator = ".";
-            tr.NumberFormat.NumberGroupSeparator = tr.NumberFormat.CurrencyGroupSeparator = ",";
-            tr.DateTimeFormat.DateSeparator = "/";
-            tr.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
-            System.Threading.Thread.CurrentThread.CurrentCulture = tr;
-        }
-
-        static T Goster<T>(T form) where T : Form
-        {
-            Kultur();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        // Runs a handler of the form (private ones too) as its control would.
-        static void Tikla(object form, string handler)
-        {
-            MethodInfo m = null;
-            for (Type t = form.GetType(); m == null; t = t.BaseType) m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
-        }
-
-        static T Alan<T>(object form, string ad)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-                if (f != null) return (T)f.GetValue(form);
-            }
-            throw new MissingFieldException(form.GetType().Name, ad);
         }
 
         [Fact]
@@ -182,7 +58,7 @@ namespace FENSAZO.Tests
         {
             int satir = -1;
             string no = null;
-            dialoglar.Enqueue(f =>
+            Dialog<Form>(f =>
             {
                 // An order without a customer is refused.
                 Tikla(f, "yeni_urun_ekle");
@@ -194,7 +70,7 @@ namespace FENSAZO.Tests
                 Alan<TextBox>(f, "aciklamatxt").Text = "ACELE";
                 Tikla(f, "yeni_urun_ekle");   // the first press saves the header
                 no = Alan<TextBox>(f, "siparisnotxt").Text;
-                dialoglar.Enqueue(d =>
+                Dialog<Form>(d =>
                 {
                     var e = (siparis_ekle)d;
                     e.turtxt.Text = "UM-ÜRÜN MAMUL";
@@ -239,9 +115,9 @@ namespace FENSAZO.Tests
         {
             string teklif = null, toplam = null;
             int satir = -1;
-            dialoglar.Enqueue(t =>
+            Dialog<Form>(t =>
             {
-                dialoglar.Enqueue(n =>
+                Dialog<Form>(n =>
                 {
                     Tikla(n, "sakla_Click");    // no customer: refused
                     Alan<ComboBox>(n, "firmatxt").Text = "ALTIN AS";
@@ -254,9 +130,9 @@ namespace FENSAZO.Tests
                 Alan<TextBox>(t, "miktartxt").Text = "2";
                 Alan<TextBox>(t, "barkodtxt").Text = "YZ0001.1";
                 Tikla(t, "barcode_Leave");
-                dialoglar.Enqueue(n => { Alan<TextBox>(n, "notetxt").Text = "KUTU İLE"; Tikla(n, "sakla_Click"); });
+                Dialog<Form>(n => { Alan<TextBox>(n, "notetxt").Text = "KUTU İLE"; Tikla(n, "sakla_Click"); });
                 Tikla(t, "button6_Click");
-                dialoglar.Enqueue(b => { Alan<TextBox>(b, "tutartxt").Text = "50"; Alan<TextBox>(b, "aciklamatxt").Text = "KARGO"; Tikla(b, "sakla_Click"); });
+                Dialog<Form>(b => { Alan<TextBox>(b, "tutartxt").Text = "50"; Alan<TextBox>(b, "aciklamatxt").Text = "KARGO"; Tikla(b, "sakla_Click"); });
                 Tikla(t, "borçlandıralacaklandırToolStripMenuItem_Click");
                 DataGridView grid = Alan<DataGridView>(t, "teklifgrid");
                 satir = grid.Rows.Count;
@@ -301,7 +177,7 @@ namespace FENSAZO.Tests
             Alan<TextBox>(f, "siparispartitxt").Text = "0";
             Alan<DevExpress.XtraEditors.RadioGroup>(f, "raporsekli").SelectedIndex = 0;
             string sayfa = null;
-            dialoglar.Enqueue(p => { sayfa = ((previewform)p).ReportViewer.Controls[0].Text; p.Close(); });
+            Dialog<Form>(p => { sayfa = ((previewform)p).ReportViewer.Controls[0].Text; p.Close(); });
             Tikla(f, "yazicibtn_Click");
             f.Close();
             Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
@@ -315,7 +191,7 @@ namespace FENSAZO.Tests
         public void SiparisParametreleriKeepsTheDefaultsTheOrderScreensRead()
         {
             var f = Goster(new siparisler());
-            dialoglar.Enqueue(p =>
+            Dialog<Form>(p =>
             {
                 Alan<ComboBox>(p, "doviztxt").Text = "EUR";
                 Alan<ComboBox>(p, "departmantxt").Text = "MIHLAMA";
@@ -395,7 +271,7 @@ namespace FENSAZO.Tests
             Assert.Equal(1, Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd").RowCount);
             Alan<DevExpress.XtraEditors.RadioGroup>(f, "turtxt").EditValue = "FATURA";
             // The shipment number is asked for before the order is closed.
-            dialoglar.Enqueue(d =>
+            Dialog<Form>(d =>
             {
                 d.Controls.OfType<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.OfType<Control>())).OfType<TextBox>().First().Text = "GN-1";
                 d.DialogResult = DialogResult.OK;
@@ -421,12 +297,12 @@ namespace FENSAZO.Tests
             File.WriteAllText(Path.Combine(dir, "siparis_fatura_report.rpt"), "");
             ANAMENUForm.raporpath = dir + "/";
             var l = Goster(new siparis_fatura_listesi());
-            dialoglar.Enqueue(r => Tikla(r, "sec_Click"));
+            Dialog<Form>(r => Tikla(r, "sec_Click"));
             Tikla(l, "hesapsec_Click");
             Assert.Equal(no, Alan<TextBox>(l, "faturanotxt").Text);
             Assert.Equal("FATURA", Alan<DevExpress.XtraEditors.ComboBoxEdit>(l, "turtxt").Text);
             Alan<ComboBox>(l, "ulketxt").Text = "TURKIYE";
-            dialoglar.Enqueue(p => p.Close());
+            Dialog<Form>(p => p.Close());
             Tikla(l, "simpleButton5_Click");
             l.Close();
             Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
