@@ -44,9 +44,9 @@ namespace FENSAZO
                 try
                 {
                     ANAMENUForm.database_aktar = sirkettxt.Text;
-                    // SqlConnection refuses a new ConnectionString while the connection is open.
-                    // The empty catch then keeps the previous catalog, so the combo list may come
-                    // from the earlier company.
+                    // SqlConnection refuses a new ConnectionString while the connection is open,
+                    // so it is closed first.
+                    ANAMENUForm.baglanti_aktar.Close();
                     try
                     {
                         System.Data.SqlClient.SqlConnectionStringBuilder csb;

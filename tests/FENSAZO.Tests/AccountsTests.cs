@@ -272,5 +272,50 @@ namespace FENSAZO.Tests
             Assert.Equal(new DateTime(2024, 1, 15), Convert.ToDateTime(Sorgu("SELECT TARIH FROM CARIHAR WHERE BAGLANTI='F1'").Rows[0][0]));
             Assert.Equal(new DateTime(2024, 1, 15), Convert.ToDateTime(Sorgu("SELECT TARIH FROM SIPARIS_FATURA WHERE FATURANO='F1'").Rows[0][0]));
         }
+
+        [Fact]
+        public void CentralTransferRefusesNoCompanyThenCopiesTheSlipsStockCardFromAnotherCompany()
+        {
+            // a second company beside this one, completed as at start, with a buyer, a card and a sales slip
+            using (var firma = new firma_sirket())
+            {
+                firma.Show();
+                firma.kodtxt.Text = "MERKEZ";
+                firma.usertxt.Text = "MUHASEBE";
+                firma.kaydetbtn_Click(null, EventArgs.Empty);
+            }
+            SqlConnection cari = ANAMENUForm.baglanti;
+            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=MERKEZ;Integrated Security=true");
+            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI) VALUES ('B001','BAYI AS','ALICI - sadece SATILIR-mal ve hizmet')");
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,TUR,ACIKLAMA1,AYAR) VALUES ('YZK9',1,'YUZUK','TEK TASLI','14')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,HARTIP,EVRAKNO,MADEN,FIYAT,ADET,GRAM,URUNTUR,URUNCINS,URUNAILE,AYAR) VALUES ('B001','S','E1','YZK9',80,2,5.25,'YUZUK','ALTIN','KADIN','14')");
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti = cari;
+            ANAMENUForm.parametreurunmamulcarpan = 1.5;
+
+            var al = Goster(new merkez_cari_al());
+            Tikla(al, "simpleButton2_Click");
+            Assert.Equal(ANAMENUForm.bosgecilemezmesaji, mesajlar.Last());
+            var sirket = Alan<ComboBox>(al, "sirkettxt");
+            Assert.Contains("MERKEZ", sirket.Items.Cast<string>());
+            sirket.Text = "MERKEZ";
+            Tikla(al, "kisaunvantxt_Enter");
+            Assert.Contains("BAYI AS", al.kisaunvantxt.Items.Cast<string>());
+            al.kisaunvantxt.Text = "BAYI AS";
+            Tikla(al, "kisaunvantxt_Leave");
+            Assert.Equal("B001", al.carikodutxt.Text);
+            Alan<TextBox>(al, "evraknotxt").Text = "E1";
+            Tikla(al, "simpleButton2_Click");
+            ANAMENUForm.baglanti_aktar.Close();
+            Assert.Equal(ANAMENUForm.islembasarilimesaji, mesajlar.Last());
+            DataRow kart = Sorgu("SELECT ACIKLAMA1,MALIYET,ETIKET FROM URUNMAMUL WHERE KOD='YZK9' AND PARTI=1").Rows[0];
+            Assert.Equal("TEK TASLI", kart["ACIKLAMA1"]);
+            Assert.Equal(120.0, Convert.ToDouble(kart["ETIKET"]));
+            DataRow stok = Sorgu("SELECT AGIREN,GGIREN,URUNTUR FROM STOKDUR WHERE URUNKOD='YZK9' AND SUBE='ANA'").Rows[0];
+            Assert.Equal(2.0, Convert.ToDouble(stok["AGIREN"]));
+            Assert.Equal(5.25, Convert.ToDouble(stok["GGIREN"]));
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM REFERANS WHERE DEPARTMAN='URUNMAMUL'"));
+        }
     }
 }

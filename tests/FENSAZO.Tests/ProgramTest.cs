@@ -102,6 +102,18 @@ namespace FENSAZO.Tests
         // The next modal form that opens is handed to a.
         protected void Dialog<T>(Action<T> a) where T : Form { dialoglar.Enqueue(f => a((T)f)); }
 
+        // The next file dialog is answered with the file of the tests' Data folder named, as a user
+        // types its name and opens it.
+        protected void Dosya(string ad)
+        {
+            Dialog<Form>(f =>
+            {
+                var d = Alan<FileDialog>(f, "owner");
+                Alan<ComboBox>(d, "fileNameComboBox").Text = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", ad);
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { null, EventArgs.Empty });
+            });
+        }
+
         protected void Exec(string sql)
         {
             ANAMENUForm.baglanti.Close();

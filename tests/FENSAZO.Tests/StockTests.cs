@@ -172,5 +172,63 @@ namespace FENSAZO.Tests
             Assert.Equal(192.0, Sayi("Select ALACAKTUTAR From CARIHAR Where CARIKOD='S01' and MADEN='YZ500'"), 3);
             Assert.Equal(3.1, Sayi("Select GGIREN From STOKDUR Where URUNKOD='YZ500' and SUBE='ANA'"), 3);
         }
+
+        [Fact]
+        public void StockSheetIsImportedRepricedReturnedAndKeptFromDeletion()
+        {
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('T01','HALI TEDARIK','SATICI - sadece ALINIR-mal ve hizmet','Y')");
+            var aktar = Goster(new inport());
+            Tik(aktar, "yuklebtn_Click");
+            Assert.Contains("Satıcı, Tedarikçi firma boş geçilemez, kontrol ediniz..", mesajlar);
+            Dosya("stok.xlsx");
+            Tik(aktar, "button2_Click");
+            Assert.Equal(3, Alan<DataGridView>(aktar, "drgrid").RowCount);
+            Alan<ComboBox>(aktar, "kisaunvantxt").Text = "HALI TEDARIK";
+            Tik(aktar, "kisaunvantxt_Leave");
+            Tik(aktar, "yuklebtn_Click");
+            Assert.Equal("IPEK 1X2", Sorgu("Select ACIKLAMA2 From URUNMAMUL Where KOD='H002'").Rows[0][0]);
+            Assert.Equal(200.0, Sayi("Select ETIKET From URUNMAMUL Where KOD='H001'"), 3);
+            Assert.Equal("KA", Sorgu("Select HARTIP From CARIHAR Where MADEN='H002' and CARIKOD='T01'").Rows[0][0]);
+            Assert.Equal(2, Say("Select Count(*) From STOKDUR Where SUBE='ANA' and BOLUM='ANA' and AGIREN=1"));
+
+            Alan<DataGridView>(aktar, "drgrid").Rows[1].Cells["MALIYET"].Value = 70.0;
+            Tik(aktar, "button3_Click");
+            Assert.Equal(140.0, Sayi("Select ETIKET From URUNMAMUL Where KOD='H002'"), 3);
+            Tik(aktar, "iadebtn_Click");
+            Assert.Equal(120.0, Sayi("Select BORCTUTAR From CARIHAR Where MADEN='H001' and HARTIP='IE'"), 3);
+            Assert.Equal(0, Say("Select Count(*) From STOKDUR"));
+            Tik(aktar, "sil_Click");
+            Assert.Contains("işlem gören stok kartları var daha fazla devam edilemez", mesajlar);
+            Assert.Equal(2, Say("Select Count(*) From URUNMAMUL"));
+        }
+
+        [Fact]
+        public void AccountSheetRowsArePostedWithTheirGramStock()
+        {
+            carihareketfoyu.carifirmakod = "S01";
+            carihareketfoyu.carifirmaadi = "KUYUMCU TEDARIK";
+            carihareketfoyu.sube = "ANA";
+            var aktar = Goster(new excelinport());
+            Dosya("cari.xlsx");
+            Tik(aktar, "button1_Click");
+            Tik(aktar, "Sec_Click");
+            var cari = Sorgu("Select TARIH,GRAM,ALACAKTUTAR,ODEMETARIHI,ACIKLAMA From CARIHAR Where CARIKOD='S01' and HARTIP='HA'").Rows[0];
+            Assert.Equal(new DateTime(2026, 12, 1), Convert.ToDateTime(cari["TARIH"]));
+            Assert.Equal(630.0, Convert.ToDouble(cari["ALACAKTUTAR"]), 3);
+            Assert.Equal(new DateTime(2026, 12, 15), Convert.ToDateTime(cari["ODEMETARIHI"]));
+            Assert.Equal(10.5, Sayi("Select GGIREN From STOKDUR Where URUNKOD='ALTIN22' and SUBE='ANA'"), 3);
+        }
+
+        [Fact]
+        public void WebShopSheetBecomesProductsAndMainBranchStock()
+        {
+            var ent = Goster(new entegra_());
+            Dosya("entegra.xlsx");
+            Tik(ent, "button10_Click");
+            Tik(ent, "button25_Click");
+            Assert.Equal(50.0, Sayi("Select ETIKET From URUNMAMUL Where KOD='W001'"), 3);
+            Assert.Equal("8690001", Sorgu("Select BARCODE From URUNMAMUL Where KOD='W001'").Rows[0][0]);
+            Assert.Equal(3.0, Sayi("Select AGIREN From STOKDUR Where URUNKOD='W001' and SUBE='ANA'"), 3);
+        }
     }
 }
