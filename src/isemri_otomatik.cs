@@ -259,7 +259,6 @@ namespace FENSAZO
                 // order and column-3 value take the else branch instead of opening their own line.
                 m = drgrid.Rows[i].Cells[0].Value.ToString();
                 s = drgrid.Rows[i].Cells[3].Value.ToString();
-                x = "";
             }
             try
             {

@@ -51,9 +51,10 @@ namespace System.Data.SqlClient
         }
         public override void Close()
         {
-            if (Session == null) return;
+            var session = Session;
+            if (session == null) return;
             if (OpenReader != null) OpenReader.CloseQuiet();
-            Session.Dispose(); Session = null;
+            Session = null; session.Dispose();
             OnStateChange(new StateChangeEventArgs(ConnectionState.Open, ConnectionState.Closed));
         }
         public override void ChangeDatabase(string database)
@@ -125,10 +126,11 @@ namespace System.Data.SqlClient
             return c;
         }
 
+        static InvalidOperationException Closed(string method) => new InvalidOperationException(method + " requires an open and available Connection. The connection's current state is closed.");
         SqlBatchResult Run(string method)
         {
             if (conn == null) throw new InvalidOperationException(method + ": Connection property has not been initialized.");
-            if (conn.Session == null) throw new InvalidOperationException(method + " requires an open and available Connection. The connection's current state is closed.");
+            if (conn.Session == null) throw Closed(method);
             if (conn.OpenReader != null) throw new InvalidOperationException("There is already an open DataReader associated with this Command which must be closed first.");
             if (string.IsNullOrWhiteSpace(CommandText)) throw new InvalidOperationException(method + ": CommandText property has not been initialized");
             string text = CommandText;
@@ -139,7 +141,8 @@ namespace System.Data.SqlClient
                 foreach (SqlParameter p in pars) { sb.Append(first ? " " : ", ").Append(p.ParameterName); first = false; }
                 text = sb.ToString();
             }
-            return conn.Session.Execute(text, pars);
+            var session = conn.Session ?? throw Closed(method);
+            lock (session) return session.Lite != null ? session.Execute(text, pars) : throw Closed(method);
         }
         public override int ExecuteNonQuery() => Run("ExecuteNonQuery").RecordsAffected;
         public override object ExecuteScalar()

@@ -86,7 +86,9 @@ namespace System.Data.SqlClient
             Open(db, "Database '" + db + "' does not exist. Make sure that the name is entered correctly.", 911);
         }
 
-        public void Dispose() { Lite?.Dispose(); Lite = null; }
+        // The program shares one connection between its screens and their worker threads: a close on
+        // one thread waits for the batch another thread runs on it (Execute takes the same lock).
+        public void Dispose() { lock (this) { Lite?.Dispose(); Lite = null; } }
 
         public void Exec(string sql)
         {

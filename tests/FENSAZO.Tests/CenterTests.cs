@@ -383,5 +383,20 @@ namespace FENSAZO.Tests
             Assert.Equal(1, ((DataTable)Alan<GridControl>(liste, "musterigrid").DataSource).Rows.Count);
             liste.Close();
         }
+
+        [Fact]
+        public void ReservationSheetIsRefusedForAnUnknownAgencyThenImported()
+        {
+            var r = Goster(new center_rezervasyon());
+            Dosya("rezervasyon.xlsx");
+            Tikla(r, "simpleButton4_Click");
+            Assert.Equal("BILINMEZ TUR  Acenta tanımlı değil", mesajlar.Last());
+            Assert.Equal(0, Say("Select Count(*) From REZERVASYON"));
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE,GRUP4) VALUES ('A002','BILINMEZ TUR','MUSTERI','Y','ACENTA')");
+            Dosya("rezervasyon.xlsx");
+            Tikla(r, "simpleButton4_Click");
+            DataTable rez = Sorgu("Select KOD,ACENTECARIKODU,REHBERCARIKODU,SUBE From REZERVASYON Where ACIKLAMA='EXCELDEN YAPILAN YÜKLEME' order by KOD");
+            Assert.Equal(new[] { "1|A001|R001|ANA", "2|A002||ANA" }, rez.Rows.Cast<DataRow>().Select(d => string.Join("|", d.ItemArray)));
+        }
     }
 }

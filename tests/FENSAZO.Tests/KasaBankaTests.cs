@@ -503,7 +503,7 @@ namespace FENSAZO.Tests
         public void PosVirmanMovesGramsOfGoldBetweenTwoCodesOfTheSameFineness()
         {
             Exec("INSERT INTO GRAMMAMUL (KOD,MILYEM,BARKODSUZ,SARRAFIYE,AVERAJGRAM) VALUES ('G22',916,'Y','N',0),('G22B',916,'Y','N',0),('G14',585,'Y','N',0)");
-            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('G22',0,'ANA','ANA','ANA',100,0,0,0),('G22B',0,'ANA','ANA','ANA',0,0,0,0)");
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('G22',0,'ANA','ANA','ANA',100,0,0,0)");
             var f = Goster(new pos_virman());
             Assert.Equal(3, Alan<ComboBox>(f, "madentxt").Items.Count);
             Alan<ComboBox>(f, "madentxt").Text = "G22";

@@ -366,5 +366,37 @@ namespace FENSAZO.Tests
             Assert.Equal(1, l.Rows.Count);
             Assert.Equal(4, Convert.ToInt32(l.Rows[0]["ADET"]));
         }
+
+        [Fact]
+        public void IsemriOtomatikRefusesASheetWithAnUnknownModelThenMakesAWorkOrderOfEachModel()
+        {
+            Exec("INSERT INTO ATOLYE_TANIMI (KOD,DEPARTMAN,YETKILI) VALUES ('DOKUM','ATOLYE','AHMET USTA')");
+            Exec("INSERT INTO GRAMMAMUL (KOD) VALUES ('R10-G14')");
+            object eksik = null;
+            Dialog<Form>(o =>
+            {
+                Dosya("isemri.xlsx");                 // V100 R10 sizes 54 and 56, V200 X99 silver
+                Tikla(o, "button1_Click");
+                eksik = Alan<DataGridView>(o, "eksikgrid").Rows[0].Cells["KODx"].Value;
+                Tikla(o, "Sec_Click");                // refused while X99-S18 is no gram product
+                Exec("INSERT INTO GRAMMAMUL (KOD) VALUES ('X99-S18')");
+                Dosya("isemri.xlsx");
+                Tikla(o, "button1_Click");
+                Tikla(o, "Sec_Click");
+            });
+            Tikla(Goster(new isemriform()), "otomatikbtn_Click");
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            Assert.Equal("X99-S18", eksik);
+            string oku = "dataları okuma işlemi başarı ile tamamlandı";
+            Assert.Equal(new[] { oku, "eksik kodlar var öncelikle bu kodların açılması gerekiyor....!!!!", oku }, mesajlar);
+            DataTable h = Sorgu("Select FISNO,URUNKOD,AYAR,ACIL,ACIKLA1,DEPARTMAN,PERSONEL,KIME From HAVUZ order by MUSSIPARISNO");
+            Assert.Equal(new object[] { "R10-G14", "G14", "Y", "ACELE", "DOKUM", "AHMET USTA", "VELVORIO" }, h.Rows[0].ItemArray.Skip(1));
+            Assert.Equal(new object[] { "X99-S18", "S18", "N" }, h.Rows[1].ItemArray.Skip(1).Take(3));
+            Assert.Equal(2, h.Rows.Count);
+            string f = h.Rows[0]["FISNO"].ToString();
+            Assert.Equal(new[] { 54.0, 56.0 }, Sorgu("Select CAP From HAVUZOLCU Where FISNO=" + f + " order by CAP").Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r[0])));
+            Assert.Equal(new[] { "GENİŞLİK=4", "GENİŞLİK 2=5", "KALINLIK=1.50", "MAT 1=Parlak", "RENK 1=Sarı" },
+                Sorgu("Select ISLEM,ACIKLAMA From HAVUZOZELLIK_EKLE Where FISNO=" + f + " order by ISLEM").Rows.Cast<DataRow>().Select(r => r[0] + "=" + r[1]));
+        }
     }
 }

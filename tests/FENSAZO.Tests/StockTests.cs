@@ -2,6 +2,7 @@
 // goods card, branch transfers and the bought-in ready goods, each run as a user would on a
 // company database of its own.
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -229,6 +230,25 @@ namespace FENSAZO.Tests
             Assert.Equal(50.0, Sayi("Select ETIKET From URUNMAMUL Where KOD='W001'"), 3);
             Assert.Equal("8690001", Sorgu("Select BARCODE From URUNMAMUL Where KOD='W001'").Rows[0][0]);
             Assert.Equal(3.0, Sayi("Select AGIREN From STOKDUR Where URUNKOD='W001' and SUBE='ANA'"), 3);
+        }
+
+        [Fact]
+        public void TodaysLabelledItemsAreListedAndPrinted()
+        {
+            string bugun = DateTime.Now.ToString("yyyyMMdd");
+            Exec("INSERT INTO REFERANS (KOD,ACIKLAMA,ADET,GRAM,TARIH,SAAT,USERID,REFNO) VALUES ('YZ100','YUZUK',2,6.5,'" + bugun + "','10:00','USTA','R1'),('KP200','KUPE',1,3.25,'" + bugun + "','11:00','USTA','R2'),('','BOS',5,5,'" + bugun + "','12:00','USTA','R3')");
+            Directory.CreateDirectory(Path.Combine(dir, "MODEL"));
+            foreach (string kod in new[] { "YZ100", "KP200" })
+                using (var resim = new System.Drawing.Bitmap(8, 8)) resim.Save(Path.Combine(dir, "MODEL", kod + ".jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            var etiket = Goster(new gunluk_etiket());
+            Assert.Equal("3", Alan<Label>(etiket, "adetlbl").Text);
+            Assert.Equal("9.75", Alan<Label>(etiket, "gramlbl").Text);
+            string klasor = Environment.GetEnvironmentVariable("FENSAZO_PRINTS");
+            int once = Directory.GetFiles(klasor).Length;
+            Tik(etiket, "btnPrint_Click");
+            for (int i = 0; i < 50 && Directory.GetFiles(klasor).Length == once; i++) System.Threading.Thread.Sleep(100);
+            Assert.StartsWith("%!PS", File.ReadAllText(Directory.GetFiles(klasor).OrderBy(File.GetLastWriteTime).Last()));
+            Assert.Empty(hatalar);
         }
     }
 }
