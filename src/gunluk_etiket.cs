@@ -13,7 +13,7 @@ namespace FENSAZO
     /// Lists labelled REFERANS rows in a date range with their pictures, plus piece and gram
     /// totals.
     /// </summary>
-    public class gunluk_etiket : Form
+    public partial class gunluk_etiket : Form
     {
         private MaskedTextBox tarih2txt;
         private Label label29;

@@ -238,9 +238,8 @@ namespace FENSAZO.Tests
             string bugun = DateTime.Now.ToString("yyyyMMdd");
             Exec("INSERT INTO REFERANS (KOD,ACIKLAMA,ADET,GRAM,TARIH,SAAT,USERID,REFNO) VALUES ('YZ100','YUZUK',2,6.5,'" + bugun + "','10:00','USTA','R1'),('KP200','KUPE',1,3.25,'" + bugun + "','11:00','USTA','R2'),('','BOS',5,5,'" + bugun + "','12:00','USTA','R3')");
             Directory.CreateDirectory(Path.Combine(dir, "MODEL"));
-            foreach (string kod in new[] { "YZ100", "KP200" })
-                using (var resim = new System.Drawing.Bitmap(8, 8)) resim.Save(Path.Combine(dir, "MODEL", kod + ".jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
-            var etiket = Goster(new gunluk_etiket());
+            using (var resim = new System.Drawing.Bitmap(8, 8)) resim.Save(Path.Combine(dir, "MODEL", "YZ100.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            var etiket = Goster(new gunluk_etiket());     // KP200 has no picture
             Assert.Equal("3", Alan<Label>(etiket, "adetlbl").Text);
             Assert.Equal("9.75", Alan<Label>(etiket, "gramlbl").Text);
             string klasor = Environment.GetEnvironmentVariable("FENSAZO_PRINTS");
