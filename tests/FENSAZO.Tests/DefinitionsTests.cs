@@ -148,7 +148,7 @@ namespace FENSAZO.Tests
             Assert.Equal(new DateTime(2025, 2, 1), Convert.ToDateTime(Deger("SELECT TARIH FROM KREDI")));
 
             Bas(f, "Yeni");
-            Pencere<kredi_reh>(r => { Yaz(r, "bul", "ARAC"); Assert.True(Sec(Alan<DataGridView>(r, "kredigrid"), "KOD", "KR1")); Bas(r, "Sec"); });
+            Pencere<kredi_reh>(r => { Yaz(r, "bul", "ARAC"); Assert.True(Sec(Alan<DataGridView>(r, "grid"), "KOD", "KR1")); Bas(r, "Sec"); });
             Bas(f, "button4");
             Yaz(f, "tutartxt", "90000");
             Assert.Equal("ARAC KREDISI", Alan<TextBox>(f, "aciklamatxt").Text);
@@ -173,7 +173,7 @@ namespace FENSAZO.Tests
             Bas(f, "sakla");
             Assert.Equal(1, Adet("ISCILIK WHERE KOD='IS1' AND ACIKLAMA='CILA' AND DOVIZ='USD' AND FIYAT=2.5 AND CARIKOD='C1' AND KISAUNVAN='ATOLYE A' AND HESAPKODU='M1'"));
 
-            Pencere<iscilikform>(l => { Yaz(l, "bul", "CIL"); Assert.True(Sec(Alan<DataGridView>(l, "iscilikgrid"), "KOD", "IS1")); Bas(l, "Sec"); });
+            Pencere<iscilikform>(l => { Yaz(l, "bul", "CIL"); Assert.True(Sec(Alan<DataGridView>(l, "grid"), "KOD", "IS1")); Bas(l, "Sec"); });
             Bas(f, "hesapsec");
             Assert.Equal("IS1", Alan<TextBox>(f, "kodtxt").Text);
             Bas(f, "sil");

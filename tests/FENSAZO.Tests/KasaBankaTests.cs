@@ -30,7 +30,7 @@ namespace FENSAZO.Tests
         public void KasaRehberiSearchesAndHandsBackTheChosenCashBox()
         {
             var reh = Goster(new kasareh());
-            var grid = Alan<DataGridView>(reh, "kasagrid");
+            var grid = Alan<DataGridView>(reh, "grid");
             Assert.Equal(3, grid.Rows.Count);
             Alan<TextBox>(reh, "bul").Text = "USD";
             Assert.Equal(1, grid.Rows.Count);
@@ -351,7 +351,7 @@ namespace FENSAZO.Tests
             Assert.Contains("kasa seçilmemiş, kontrol ediniz...!", mesajlar);
             Dialog<Form>(d =>
             {
-                var grid = Alan<DataGridView>(d, "evrakgrid");
+                var grid = Alan<DataGridView>(d, "grid");
                 Assert.Equal(2, grid.Rows.Count);
                 Alan<TextBox>(d, "bul").Text = "CEKI";
                 Assert.Equal(1, grid.Rows.Count);
@@ -370,7 +370,7 @@ namespace FENSAZO.Tests
             Assert.Equal(new object[] { "N", 2000.0, "TAHSİL", "N", "B1", "C001" }, dt.Rows[2].ItemArray.Skip(1).Take(6).ToArray());
             // A collected cheque is no longer offered.
             var liste = Goster(new banka_evrak_listesi());
-            Assert.Equal(1, Alan<DataGridView>(liste, "evrakgrid").Rows.Count);
+            Assert.Equal(1, Alan<DataGridView>(liste, "grid").Rows.Count);
         }
 
         [Fact]
