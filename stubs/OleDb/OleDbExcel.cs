@@ -65,19 +65,13 @@ namespace System.Data.OleDb
             if (!m.Success) throw new InvalidOperationException("Only SELECT * FROM [Sheet$] is supported: " + selectText);
             List<object[]> rows = ReadSheet(m.Groups[1].Value);
             int width = rows.Count == 0 ? 0 : rows.Max(s => s.Length);
+            object[] head = connection.Header && rows.Count > 0 ? rows[0] : null;
+            if (head != null) rows.RemoveAt(0);
             string[] names = new string[width];
-            if (connection.Header && rows.Count > 0)
+            for (int i = 0; i < width; i++)
             {
-                for (int i = 0; i < width; i++)
-                {
-                    object title = i < rows[0].Length ? rows[0][i] : null;
-                    names[i] = title == null || title.ToString().Trim() == "" ? "F" + (i + 1) : title.ToString();
-                }
-                rows.RemoveAt(0);
-            }
-            else
-            {
-                for (int i = 0; i < width; i++) names[i] = "F" + (i + 1);
+                object title = head != null && i < head.Length ? head[i] : null;
+                names[i] = title == null || title.ToString().Trim() == "" ? "F" + (i + 1) : title.ToString();
             }
             // Rows after the last one that holds a value are not part of the sheet's data.
             while (rows.Count > 0 && rows[rows.Count - 1].All(d => d == null)) rows.RemoveAt(rows.Count - 1);

@@ -130,7 +130,7 @@ namespace System.Data.SqlClient
         SqlBatchResult Run(string method)
         {
             if (conn == null) throw new InvalidOperationException(method + ": Connection property has not been initialized.");
-            if (conn.Session == null) throw Closed(method);
+            var session = conn.Session ?? throw Closed(method);
             if (conn.OpenReader != null) throw new InvalidOperationException("There is already an open DataReader associated with this Command which must be closed first.");
             if (string.IsNullOrWhiteSpace(CommandText)) throw new InvalidOperationException(method + ": CommandText property has not been initialized");
             string text = CommandText;
@@ -141,7 +141,6 @@ namespace System.Data.SqlClient
                 foreach (SqlParameter p in pars) { sb.Append(first ? " " : ", ").Append(p.ParameterName); first = false; }
                 text = sb.ToString();
             }
-            var session = conn.Session ?? throw Closed(method);
             lock (session) return session.Lite != null ? session.Execute(text, pars) : throw Closed(method);
         }
         public override int ExecuteNonQuery() => Run("ExecuteNonQuery").RecordsAffected;

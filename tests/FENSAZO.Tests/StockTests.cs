@@ -4,7 +4,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,53 +24,39 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO GRAM_MILYEM (KOD,MILYEM,TUR,DOVIZ,KISAKOD) VALUES ('ALTIN22',916,'ALTIN','XAU','22')");
         }
 
-        // Runs a handler declared on the form's class or on a class it derives from.
-        void Tik(object form, string handler)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (m == null) continue;
-                m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
-                Hata();
-                return;
-            }
-            throw new MissingMethodException(form.GetType().Name, handler);
-        }
-
         double Sayi(string sql) => Convert.ToDouble(Sorgu(sql).Rows[0][0]);
 
         [Fact]
         public void StoneCardIsSavedProducedFromThePoolAndSentToAWorkshop()
         {
             var kart = Goster(new stokfrm());
-            Tik(kart, "sakla_Click");
+            Tikla(kart, "sakla_Click");
             Assert.Contains("aciklama  boş geçilemez, kontrol ediniz..", mesajlar);
             Alan<TextBox>(kart, "kodtxt").Text = "P001";
             Alan<TextBox>(kart, "aciklamatxt").Text = "PIRLANTA 0.10 CT";
             Alan<ComboBox>(kart, "doviztxt").Text = "USD";
             Alan<ComboBox>(kart, "takipseklitxt").Text = "CT";
             Alan<ComboBox>(kart, "turtxt").Text = "PIRLANTA";
-            Dialog<stokrehform>(d => { var g = Alan<DataGridView>(d, "stokgrid"); g.CurrentCell = g.Rows[0].Cells[0]; Tik(d, "Sec_Click"); });
-            Tik(kart, "button1_Click");
+            Dialog<stokrehform>(d => { var g = Alan<DataGridView>(d, "stokgrid"); g.CurrentCell = g.Rows[0].Cells[0]; Tikla(d, "Sec_Click"); });
+            Tikla(kart, "button1_Click");
             Assert.Equal("PIRLANTA", Alan<TextBox>(kart, "hammaddetxt").Text);
-            Tik(kart, "kasatxt_Leave");
-            Tik(kart, "sakla_Click");
+            Tikla(kart, "kasatxt_Leave");
+            Tikla(kart, "sakla_Click");
             Assert.Equal("STOK", Sorgu("Select AILE From TAS Where KOD='P001'").Rows[0][0]);
 
-            Dialog<stok_uret>(d => { Alan<TextBox>(d, "tedarikcikodutxt").Text = "P-HAVUZ"; Alan<TextBox>(d, "krattxt").Text = "2"; Alan<TextBox>(d, "adettxt").Text = "20"; Tik(d, "uretbtn_Click"); });
-            Tik(kart, "uretbtn_Click");
+            Dialog<stok_uret>(d => { Alan<TextBox>(d, "tedarikcikodutxt").Text = "P-HAVUZ"; Alan<TextBox>(d, "krattxt").Text = "2"; Alan<TextBox>(d, "adettxt").Text = "20"; Tikla(d, "uretbtn_Click"); });
+            Tikla(kart, "uretbtn_Click");
             Assert.Equal(8.0, Sayi("Select KRAT From HAVUZSTOK Where KOD='P-HAVUZ'"), 3);
             Assert.Equal(0.4, Sayi("Select GGIREN From STOKDUR Where URUNKOD='P001' and SUBE='ANA'"), 3);
 
             Dialog<tas_virman>(d =>
             {
-                Alan<TextBox>(d, "atolyetxt").Text = "ATL1"; Tik(d, "atolyetxt_Leave");
+                Alan<TextBox>(d, "atolyetxt").Text = "ATL1"; Tikla(d, "atolyetxt_Leave");
                 Alan<ComboBox>(d, "personeltxt").Text = "ALI USTA";
-                Alan<TextBox>(d, "TUTARTXT").Text = "1"; Tik(d, "TUTARTXT_Leave");
-                Tik(d, "button3_Click");
+                Alan<TextBox>(d, "TUTARTXT").Text = "1"; Tikla(d, "TUTARTXT_Leave");
+                Tikla(d, "button3_Click");
             });
-            Tik(kart, "simpleButton7_Click");
+            Tikla(kart, "simpleButton7_Click");
             Assert.Equal(0.2, Sayi("Select GCIKAN From STOKDUR Where URUNKOD='P001' and SUBE='ANA'"), 3);
             Assert.Equal(1.0, Sayi("Select GIRENCT From ATOLYE Where ATOLYE='ATL1' and KOD='P001'"), 3);
         }
@@ -80,28 +65,28 @@ namespace FENSAZO.Tests
         public void GramGoodsCardIsSavedAndItsGramsGoToAWorkshop()
         {
             var kart = Goster(new grammamul());
-            Tik(kart, "saklabtn_Click");
+            Tikla(kart, "saklabtn_Click");
             Assert.Contains("kod boş geçilemez, kontrol ediniz..", mesajlar);
             Alan<TextBox>(kart, "kodtxt").Text = "ALTIN22";
             Alan<TextBox>(kart, "aciklamatxt").Text = "22 AYAR HASIR BILEZIK";
             Alan<TextBox>(kart, "milyemtxt").Text = "916";
             Alan<TextBox>(kart, "isciliktxt").Text = "12.5";
-            Tik(kart, "saklabtn_Click");
+            Tikla(kart, "saklabtn_Click");
             Alan<TextBox>(kart, "isciliktxt").Text = "14";
-            Tik(kart, "saklabtn_Click");
+            Tikla(kart, "saklabtn_Click");
             Assert.Equal(1, Say("Select Count(*) From GRAMMAMUL"));
             Assert.Equal(14.0, Sayi("Select ISCILIK From GRAMMAMUL Where KOD='ALTIN22'"), 3);
 
             Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('ALTIN22',0,'ANA','ANA','ANA','GM',50,0,10,0)");
             Dialog<grammamul_virman>(d =>
             {
-                Tik(d, "kodtxt_Leave");
-                Alan<TextBox>(d, "atolyetxt").Text = "ATL1"; Tik(d, "atolyetxt_Leave");
+                Tikla(d, "kodtxt_Leave");
+                Alan<TextBox>(d, "atolyetxt").Text = "ATL1"; Tikla(d, "atolyetxt_Leave");
                 Alan<ComboBox>(d, "personeltxt").Text = "ALI USTA";
-                Alan<TextBox>(d, "gramtxt").Text = "7.5"; Tik(d, "TUTARTXT_Leave");
-                Tik(d, "button3_Click");
+                Alan<TextBox>(d, "gramtxt").Text = "7.5"; Tikla(d, "TUTARTXT_Leave");
+                Tikla(d, "button3_Click");
             });
-            Tik(kart, "virmanbtn_Click");
+            Tikla(kart, "virmanbtn_Click");
             Assert.Equal(7.5, Sayi("Select GCIKAN From STOKDUR Where URUNKOD='ALTIN22'"), 3);
             Assert.Equal(7.5, Sayi("Select GIREN From ATOLYE Where ATOLYE='ATL1' and KOD='ALTIN22'"), 3);
         }
@@ -114,9 +99,9 @@ namespace FENSAZO.Tests
             {
                 Alan<TextBox>(d, "kaynaktxt").Text = "ANA";
                 Alan<TextBox>(d, "hedeftxt").Text = "SUBE2";
-                Tik(d, "transferbtn_Click");
+                Tikla(d, "transferbtn_Click");
                 Alan<TextBox>(d, "kodtxt").Text = "YZ100.1";
-                Tik(d, "transferbtn_Click");
+                Tikla(d, "transferbtn_Click");
                 d.Close();
             });
             var liste = Goster(new transferFrom());
@@ -128,12 +113,12 @@ namespace FENSAZO.Tests
 
             Dialog<transfertopluform>(d =>
             {
-                Alan<TextBox>(d, "kaynaktxt").Text = "ANA"; Tik(d, "kaynaktxt_Leave");
-                Alan<TextBox>(d, "hedeftxt").Text = "SUBE2"; Tik(d, "hedeftxt_Leave");
-                Tik(d, "transferbtn_Click");
+                Alan<TextBox>(d, "kaynaktxt").Text = "ANA"; Tikla(d, "kaynaktxt_Leave");
+                Alan<TextBox>(d, "hedeftxt").Text = "SUBE2"; Tikla(d, "hedeftxt_Leave");
+                Tikla(d, "transferbtn_Click");
                 d.Close();
             });
-            Tik(liste, "button3_Click");
+            Tikla(liste, "button3_Click");
             Assert.Equal(0.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='ANA'"), 3);
             Assert.Equal(5.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='SUBE2'"), 3);
         }
@@ -146,28 +131,28 @@ namespace FENSAZO.Tests
             {
                 var g = Alan<DataGridView>(d, "musterigrid");
                 g.CurrentCell = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["CARIKODU"].Value.ToString() == "S01").Cells[0];
-                Tik(d, "sec_Click");
+                Tikla(d, "sec_Click");
             });
             var kart = Goster(new hazirmamul_cari());
             for (int i = 0; i < 20 && Alan<string>(kart, "carikod") == ""; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-            Tik(kart, "uretbtn_Click");
+            Tikla(kart, "uretbtn_Click");
             Assert.Contains("ürün kodu boş olamaz, kontrol ediniz..", mesajlar);
             Alan<TextBox>(kart, "kodtxt").Text = "YZ500";
-            Tik(kart, "kodtxt_Leave");
+            Tikla(kart, "kodtxt_Leave");
             Alan<TextBox>(kart, "aciklama1txt").Text = "TEKTAS YUZUK";
             Alan<ComboBox>(kart, "doviztxt").Text = "USD";
             Alan<ComboBox>(kart, "Uislemtiptxt").Text = "MADEN";
-            Alan<TextBox>(kart, "ukodtxt").Text = "ALTIN22"; Tik(kart, "ukodtxt_Leave");
+            Alan<TextBox>(kart, "ukodtxt").Text = "ALTIN22"; Tikla(kart, "ukodtxt_Leave");
             Alan<TextBox>(kart, "umiktartxt").Text = "3.2";
             Alan<TextBox>(kart, "ufiyattxt").Text = "60";
-            Tik(kart, "eklebtn_Click");
+            Tikla(kart, "eklebtn_Click");
             Alan<TextBox>(kart, "bitmisgramtxt").Text = "3.1";
-            Tik(kart, "uretbtn_Click");
+            Tikla(kart, "uretbtn_Click");
             Assert.Equal("N", Sorgu("Select ONAY From URUNMAMUL Where KOD='YZ500' and PARTI=1").Rows[0][0]);
             Assert.Equal(192.0, Sayi("Select TUTAR From HAZIRMAMULSTOK Where CARIKOD='S01' and URUNKOD='YZ500'"), 3);
 
             var liste = Goster(new hazirmamul_list());
-            Tik(liste, "button1_Click");
+            Tikla(liste, "button1_Click");
             Assert.Equal(0, Say("Select Count(*) From HAZIRMAMULSTOK"));
             Assert.Equal("Y", Sorgu("Select ONAY From URUNMAMUL Where KOD='YZ500' and PARTI=1").Rows[0][0]);
             Assert.Equal(192.0, Sayi("Select ALACAKTUTAR From CARIHAR Where CARIKOD='S01' and MADEN='YZ500'"), 3);
@@ -179,26 +164,26 @@ namespace FENSAZO.Tests
         {
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('T01','HALI TEDARIK','SATICI - sadece ALINIR-mal ve hizmet','Y')");
             var aktar = Goster(new inport());
-            Tik(aktar, "yuklebtn_Click");
+            Tikla(aktar, "yuklebtn_Click");
             Assert.Contains("Satıcı, Tedarikçi firma boş geçilemez, kontrol ediniz..", mesajlar);
             Dosya("stok.xlsx");
-            Tik(aktar, "button2_Click");
+            Tikla(aktar, "button2_Click");
             Assert.Equal(3, Alan<DataGridView>(aktar, "drgrid").RowCount);
             Alan<ComboBox>(aktar, "kisaunvantxt").Text = "HALI TEDARIK";
-            Tik(aktar, "kisaunvantxt_Leave");
-            Tik(aktar, "yuklebtn_Click");
+            Tikla(aktar, "kisaunvantxt_Leave");
+            Tikla(aktar, "yuklebtn_Click");
             Assert.Equal("IPEK 1X2", Sorgu("Select ACIKLAMA2 From URUNMAMUL Where KOD='H002'").Rows[0][0]);
             Assert.Equal(200.0, Sayi("Select ETIKET From URUNMAMUL Where KOD='H001'"), 3);
             Assert.Equal("KA", Sorgu("Select HARTIP From CARIHAR Where MADEN='H002' and CARIKOD='T01'").Rows[0][0]);
             Assert.Equal(2, Say("Select Count(*) From STOKDUR Where SUBE='ANA' and BOLUM='ANA' and AGIREN=1"));
 
             Alan<DataGridView>(aktar, "drgrid").Rows[1].Cells["MALIYET"].Value = 70.0;
-            Tik(aktar, "button3_Click");
+            Tikla(aktar, "button3_Click");
             Assert.Equal(140.0, Sayi("Select ETIKET From URUNMAMUL Where KOD='H002'"), 3);
-            Tik(aktar, "iadebtn_Click");
+            Tikla(aktar, "iadebtn_Click");
             Assert.Equal(120.0, Sayi("Select BORCTUTAR From CARIHAR Where MADEN='H001' and HARTIP='IE'"), 3);
             Assert.Equal(0, Say("Select Count(*) From STOKDUR"));
-            Tik(aktar, "sil_Click");
+            Tikla(aktar, "sil_Click");
             Assert.Contains("işlem gören stok kartları var daha fazla devam edilemez", mesajlar);
             Assert.Equal(2, Say("Select Count(*) From URUNMAMUL"));
         }
@@ -211,8 +196,8 @@ namespace FENSAZO.Tests
             carihareketfoyu.sube = "ANA";
             var aktar = Goster(new excelinport());
             Dosya("cari.xlsx");
-            Tik(aktar, "button1_Click");
-            Tik(aktar, "Sec_Click");
+            Tikla(aktar, "button1_Click");
+            Tikla(aktar, "Sec_Click");
             var cari = Sorgu("Select TARIH,GRAM,ALACAKTUTAR,ODEMETARIHI,ACIKLAMA From CARIHAR Where CARIKOD='S01' and HARTIP='HA'").Rows[0];
             Assert.Equal(new DateTime(2026, 12, 1), Convert.ToDateTime(cari["TARIH"]));
             Assert.Equal(630.0, Convert.ToDouble(cari["ALACAKTUTAR"]), 3);
@@ -225,8 +210,8 @@ namespace FENSAZO.Tests
         {
             var ent = Goster(new entegra_());
             Dosya("entegra.xlsx");
-            Tik(ent, "button10_Click");
-            Tik(ent, "button25_Click");
+            Tikla(ent, "button10_Click");
+            Tikla(ent, "button25_Click");
             Assert.Equal(50.0, Sayi("Select ETIKET From URUNMAMUL Where KOD='W001'"), 3);
             Assert.Equal("8690001", Sorgu("Select BARCODE From URUNMAMUL Where KOD='W001'").Rows[0][0]);
             Assert.Equal(3.0, Sayi("Select AGIREN From STOKDUR Where URUNKOD='W001' and SUBE='ANA'"), 3);
@@ -244,7 +229,7 @@ namespace FENSAZO.Tests
             Assert.Equal("9.75", Alan<Label>(etiket, "gramlbl").Text);
             string klasor = Environment.GetEnvironmentVariable("FENSAZO_PRINTS");
             int once = Directory.GetFiles(klasor).Length;
-            Tik(etiket, "btnPrint_Click");
+            Tikla(etiket, "btnPrint_Click");
             for (int i = 0; i < 50 && Directory.GetFiles(klasor).Length == once; i++) System.Threading.Thread.Sleep(100);
             Assert.StartsWith("%!PS", File.ReadAllText(Directory.GetFiles(klasor).OrderBy(File.GetLastWriteTime).Last()));
             Assert.Empty(hatalar);
