@@ -76,7 +76,7 @@ namespace System.Data.SqlClient
             using (var k = c.CreateCommand()) { k.CommandText = "PRAGMA busy_timeout = 10000"; k.ExecuteNonQuery(); }
             Lite?.Dispose();
             Lite = c;
-            Db = IsMaster(db) ? db.ToLowerInvariant() : path == null ? db : Path.GetFileNameWithoutExtension(path);
+            Db = IsMaster(db) ? db.ToLowerInvariant() : Path.GetFileNameWithoutExtension(path);
             attached.Clear(); cols.Clear();
         }
 
@@ -118,6 +118,10 @@ namespace System.Data.SqlClient
             Exec("ATTACH DATABASE " + TSqlParser.Lit(path) + " AS " + TSqlParser.Q(alias));
             attached[db] = alias;
             return alias;
+        }
+        void Detach(string db)
+        {
+            if (attached.TryGetValue(db, out var a)) { Exec("DETACH DATABASE " + TSqlParser.Q(a)); attached.Remove(db); }
         }
         // unqualified names are pinned to the current database: SQLite would also look in attached ones
         public string SchemaPrefix(string db) => string.IsNullOrEmpty(db) || TSqlParser.Same(db, Db) ? "`main`." : TSqlParser.Q(Attach(db)) + ".";
@@ -185,7 +189,7 @@ namespace System.Data.SqlClient
             if (TSqlParser.Same(name, Db)) throw new SqlException("Cannot drop database \"" + name + "\" because it is currently in use.", 3702);
             string f = SystemDbs.Any(s => TSqlParser.Same(s, name)) ? null : DbFile(name);
             if (f == null) throw new SqlException("Cannot drop the database '" + name + "', because it does not exist or you do not have permission.", 3701);
-            if (attached.TryGetValue(name, out var a)) { Exec("DETACH DATABASE " + TSqlParser.Q(a)); attached.Remove(name); }
+            Detach(name);
             File.Delete(f);
         }
         public void Backup(string db, string file)
@@ -200,7 +204,7 @@ namespace System.Data.SqlClient
         {
             if (!File.Exists(file)) throw new SqlException("Cannot open backup device '" + file + "'. Operating system error 2(The system cannot find the file specified.).", 3201);
             if (TSqlParser.Same(db, Db)) throw new SqlException("Exclusive access could not be obtained because the database is in use.", 3101);
-            if (attached.TryGetValue(db, out var a)) { Exec("DETACH DATABASE " + TSqlParser.Q(a)); attached.Remove(db); }
+            Detach(db);
             File.Copy(file, DbFile(db) ?? Path.Combine(Folder, db + ".db"), true);
         }
 
@@ -228,7 +232,6 @@ namespace System.Data.SqlClient
             if (Model(temp ? null : db, table) != null) throw new SqlException("There is already an object named '" + table + "' in the database.", 2714);
             x.RunSql(m.CreateSql((temp ? "" : SchemaPrefix(db)) + TSqlParser.Q(table), temp), ps, false, null);
             x.RunSql("INSERT INTO " + TableSql(db, table) + " SELECT * FROM (" + query + ")", ps, true, null);
-            cols.Clear();
         }
 
         public void AddConstraint(TableModel m, ConDef k, string table)
@@ -257,14 +260,7 @@ namespace System.Data.SqlClient
             cols.Clear();
             if (ops.Count == 0 && add.All(c => !c.Identity && !c.Pk && !c.Unique && !(c.NotNull && c.Default == null) && (c.Default == null || !c.Default.StartsWith("("))))
             {
-                var one = new TableModel();
-                foreach (var c in add)
-                {
-                    one.Cols.Clear(); one.Cols.Add(c);
-                    string def = one.CreateSql("x", false);
-                    def = def.Substring(def.IndexOf('(') + 1); def = def.Substring(0, def.Length - 1);
-                    Exec("ALTER TABLE " + TableSql(db, table) + " ADD COLUMN " + def);
-                }
+                foreach (var c in add) Exec("ALTER TABLE " + TableSql(db, table) + " ADD COLUMN " + TableModel.ColSql(c));
                 return;
             }
             var old = m.Cols.Select(c => c.Name).ToList();

@@ -33,14 +33,14 @@ namespace System.Data.SqlClient
         public string Sql()
         {
             if (Raw != null) return Raw;
-            var sb = new StringBuilder("SELECT ").Append(Distinct);
-            sb.Append(string.Join(", ", Items.Select(i => i.Alias != null ? i.Sql + " AS " + TSqlParser.Q(i.Alias) : i.Sql)));
+            var sb = new StringBuilder("SELECT ").Append(Distinct).Append(ItemsSql());
             if (From != null) sb.Append(" FROM ").Append(From);
             if (Where != null) sb.Append(" WHERE ").Append(Where);
             if (Group != null) sb.Append(" GROUP BY ").Append(Group);
             if (Having != null) sb.Append(" HAVING ").Append(Having);
             return sb.ToString();
         }
+        public string ItemsSql() => string.Join(", ", Items.Select(i => i.Alias != null ? i.Sql + " AS " + TSqlParser.Q(i.Alias) : i.Sql));
         public string Limit() => Percent
             ? " LIMIT (SELECT CAST((COUNT(*) * (" + Top + ") + 99) / 100 AS INTEGER) FROM (" + Sql() + "))"
             : " LIMIT " + Top;
@@ -60,22 +60,24 @@ namespace System.Data.SqlClient
         public List<ConDef> Cons = new List<ConDef>();
         public ColDef Col(string n) => Cols.FirstOrDefault(c => TSqlParser.Same(c.Name, n));
         public ColDef Identity => Cols.FirstOrDefault(c => c.Identity);
+        // a column that is not the table's identity, as SQLite declares it
+        public static string ColSql(ColDef c)
+        {
+            string s = TSqlParser.Q(c.Name) + (c.Type != null ? " " + TSqlTypes.LiteType(c.Type) + TSqlTypes.Collate(c.Type) : "");
+            if (c.NotNull || c.Pk) s += " NOT NULL";
+            if (c.Default != null) s += " DEFAULT " + c.Default;
+            if (c.Unique) s += " UNIQUE";
+            // SQL Server refuses a string longer than its column ("would be truncated"); trailing blanks don't count
+            int len = c.Type != null && TSqlTypes.Cat(c.Type) == 'S' && c.Type.IndexOf("max", StringComparison.OrdinalIgnoreCase) < 0 ? TSqlTypes.Length(c.Type) : -1;
+            if (len > 0) s += " CHECK (length(rtrim(" + TSqlParser.Q(c.Name) + ", ' ')) <= " + len + ")";
+            return s;
+        }
         public string CreateSql(string name, bool temp)
         {
             var id = Identity;
             var items = new List<string>();
             foreach (var c in Cols)
-            {
-                if (c.Identity && c == id) { items.Add(TSqlParser.Q(c.Name) + " INTEGER PRIMARY KEY AUTOINCREMENT"); continue; }
-                string s = TSqlParser.Q(c.Name) + (c.Type != null ? " " + TSqlTypes.LiteType(c.Type) + TSqlTypes.Collate(c.Type) : "");
-                if (c.NotNull || c.Pk) s += " NOT NULL";
-                if (c.Default != null) s += " DEFAULT " + c.Default;
-                if (c.Unique) s += " UNIQUE";
-                // SQL Server refuses a string longer than its column ("would be truncated"); trailing blanks don't count
-                int len = c.Type != null && TSqlTypes.Cat(c.Type) == 'S' && c.Type.IndexOf("max", StringComparison.OrdinalIgnoreCase) < 0 ? TSqlTypes.Length(c.Type) : -1;
-                if (len > 0) s += " CHECK (length(rtrim(" + TSqlParser.Q(c.Name) + ", ' ')) <= " + len + ")";
-                items.Add(s);
-            }
+                items.Add(c.Identity && c == id ? TSqlParser.Q(c.Name) + " INTEGER PRIMARY KEY AUTOINCREMENT" : ColSql(c));
             var pkCols = Cols.Where(c => c.Pk && !c.Identity).Select(c => c.Name).ToList();
             if (pkCols.Count > 0) items.Add((id != null ? "UNIQUE (" : "PRIMARY KEY (") + string.Join(", ", pkCols.Select(TSqlParser.Q)) + ")" + (id != null ? " ON CONFLICT ABORT" : ""));
             foreach (var k in Cons)
@@ -201,6 +203,8 @@ namespace System.Data.SqlClient
         // identifiers go to SQLite in backquotes: a double-quoted name that names no column would be taken for a string
         public static string Q(string n) => "`" + n.Replace("`", "``") + "`";
         public static string Lit(string s) => "'" + s.Replace("'", "''") + "'";
+        static string Unlit(string lit) => lit.Substring(1, lit.Length - 2).Replace("''", "'");
+        List<string> NamePartsOf(string name) => new TSqlParser(TLex.Lex(name), x).NameParts();
         internal static SqlException Err(string msg, int num) => new SqlException(msg, num);
         SqlException Syntax() => Err(Cur.K == TK.Eof ? "Incorrect syntax near the end of the command." : "Incorrect syntax near '" + Cur.S + "'.", 102);
         SqlException Unsupported(string what) => Err("The SQL Server stand-in does not support " + what + ".", 40000);
@@ -274,10 +278,15 @@ namespace System.Data.SqlClient
             var cols = r.Cols ?? x.Session.Columns(r.Db, r.Table);
             return cols.TryGetValue(col, out var ty) ? ty : null;
         }
-        void Virtual(string name, IEnumerable<KeyValuePair<string, string>> cols)
+        // a derived table, cte or APPLY: its columns (named by names when given) typed by its select list
+        void Virtual(string name, List<Item> items, List<string> names = null)
         {
             var d = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            foreach (var kv in cols) if (kv.Key != null && !d.ContainsKey(kv.Key)) d[kv.Key] = kv.Value;
+            for (int i = 0, n = names?.Count ?? items.Count; i < n; i++)
+            {
+                string c = names != null ? names[i] : items[i].Name;
+                if (c != null && !d.ContainsKey(c)) d[c] = i < items.Count ? items[i].Type : null;
+            }
             refs[name] = new TRef { Table = name, Cols = d };
         }
 
@@ -307,8 +316,8 @@ namespace System.Data.SqlClient
                 case "SELECT": return SelectStmt();
                 case "WITH":
                     {
-                        CteScan();
-                        if (cteTarget == null && IsSelectAfterWith()) return SelectStmt();
+                        bool select = CteScan();
+                        if (cteTarget == null && select) return SelectStmt();
                         string with = WithClause();
                         if (IsKw("INSERT")) return Insert(with);
                         if (IsKw("UPDATE")) return Update(with);
@@ -360,25 +369,9 @@ namespace System.Data.SqlClient
             throw Syntax();
         }
 
-        bool IsSelectAfterWith()
-        {
-            int save = p;
-            try
-            {
-                p++;
-                while (true)
-                {
-                    NameTok(); if (IsOp("(")) SkipParens(); Expect("AS"); SkipParens();
-                    if (!AcceptOp(",")) break;
-                }
-                return IsKw("SELECT");
-            }
-            catch (SqlException) { return true; }
-            finally { p = save; }
-        }
-
-        // WITH cte AS (...) UPDATE cte ... : finds the cte that the statement updates.
-        void CteScan()
+        // WITH cte AS (...) UPDATE cte ... : finds the cte that the statement updates; true when a SELECT
+        // follows the ctes (or they cannot be read here).
+        bool CteScan()
         {
             int save = p; var names = new List<string>();
             try
@@ -389,10 +382,12 @@ namespace System.Data.SqlClient
                     names.Add(NameTok()); if (IsOp("(")) SkipParens(); Expect("AS"); SkipParens();
                     if (!AcceptOp(",")) break;
                 }
+                if (IsKw("SELECT")) return true;
                 if ((Accept("UPDATE") || (Accept("DELETE") && (Accept("FROM") || true))) && (Cur.K == TK.Id || Cur.K == TK.QId))
                     if (names.Any(n => Same(n, Cur.S))) cteTarget = Cur.S;
+                return false;
             }
-            catch (SqlException) { }
+            catch (SqlException) { return true; }
             finally { p = save; }
         }
 
@@ -411,8 +406,7 @@ namespace System.Data.SqlClient
                 injectRowid = false;
                 if (inj) cteBase = firstTable;
                 ExpectOp(")");
-                Virtual(name, colNames != null ? colNames.Select((c, i) => new KeyValuePair<string, string>(c, i < items.Count ? items[i].Type : null))
-                                               : items.Select(i => new KeyValuePair<string, string>(i.Name, i.Type)));
+                Virtual(name, items, colNames);
                 parts.Add(Q(name) + (colNames != null ? "(" + string.Join(", ", colNames.Select(Q)) + ")" : "") + (inj ? " AS MATERIALIZED (" : " AS (") + q + ")");
             } while (AcceptOp(","));
             return "WITH " + string.Join(", ", parts) + " ";
@@ -603,10 +597,10 @@ namespace System.Data.SqlClient
                     string al = OptAlias();
                     List<string> cn = null;
                     if (al != null && IsOp("(")) { p++; cn = new List<string>(); do cn.Add(NameTok()); while (AcceptOp(",")); ExpectOp(")"); }
-                    if (al != null) Virtual(al, cn != null ? cn.Select((n, i) => new KeyValuePair<string, string>(n, i < items.Count ? items[i].Type : null)) : items.Select(i => new KeyValuePair<string, string>(i.Name, i.Type)));
+                    if (al != null) Virtual(al, items, cn);
                     if (first) { c.FirstAlias = al; }
                     if (al != null) seen.Add(al);
-                    return "(" + q + ")" + (al != null ? " AS " + Q(al) + (cn != null ? "" : "") : "");
+                    return "(" + q + ")" + (al != null ? " AS " + Q(al) : "");
                 }
                 p++; var sub = new Core(); string inner = FromList(sub, seen); ExpectOp(")");
                 if (first) { c.FirstAlias = sub.FirstAlias; c.FirstTable = sub.FirstTable; }
@@ -638,9 +632,9 @@ namespace System.Data.SqlClient
             if (c.Group != null || c.Distinct != "" || c.FirstAlias == null || c.From == null) throw Unsupported("this form of APPLY");
             int n = 0;
             foreach (var i in c.Items) if (i.Name == null && !i.Star) i.Alias = i.Name = "__c" + (++n);
-            Virtual(alias, c.Items.Select(i => new KeyValuePair<string, string>(i.Name, i.Type)));
+            Virtual(alias, c.Items);
             string fa = Q(c.FirstAlias);
-            string items = string.Join(", ", c.Items.Select(i => i.Alias != null ? i.Sql + " AS " + Q(i.Alias) : i.Sql));
+            string items = c.ItemsSql();
             string filter = "SELECT " + fa + "._rowid_ FROM " + c.From + (c.Where != null ? " WHERE " + c.Where : "") + order + (c.Top != null ? c.Limit() : "");
             return (outer ? " LEFT JOIN " : " JOIN ") + "(SELECT " + items + ", " + fa + "._rowid_ AS \"__r\" FROM " + c.From + ") AS " + Q(alias) +
                    " ON " + Q(alias) + ".\"__r\" IN (" + filter + ")";

@@ -441,8 +441,7 @@ namespace System.Data.SqlClient
                 case "OBJECT_ID":
                     {
                         if (a.Count < 1 || !a[0].S.StartsWith("'")) throw Unsupported("OBJECT_ID of an expression");
-                        var parts = TLex.Lex(a[0].S.Substring(1, a[0].S.Length - 2).Replace("''", "'"));
-                        var np = new TSqlParser(parts, x).NameParts();
+                        var np = NamePartsOf(Unlit(a[0].S));
                         string tn = np[np.Count - 1];
                         string master = tn.StartsWith("#") ? "sqlite_temp_master" : x.Session.SchemaPrefix(DbOf(np)) + "sqlite_master";
                         return new E("(SELECT rowid FROM " + master + " WHERE type IN ('table', 'view') AND name = " + Lit(tn) + " COLLATE NOCASE)", "int");
@@ -580,7 +579,7 @@ namespace System.Data.SqlClient
             string ta = OptAlias() ?? tbl;
             Expect("USING");
             string src, sa;
-            if (IsOp("(")) { p++; src = "(" + Query(out var items) + ")"; ExpectOp(")"); sa = OptAlias() ?? throw Syntax(); Virtual(sa, items.Select(i => new KeyValuePair<string, string>(i.Name, i.Type))); }
+            if (IsOp("(")) { p++; src = "(" + Query(out var items) + ")"; ExpectOp(")"); sa = OptAlias() ?? throw Syntax(); Virtual(sa, items); }
             else { var sp = NameParts(); src = TableSql(sp); sa = OptAlias() ?? sp[sp.Count - 1]; }
             Expect("ON");
             string on = Expr().S;
@@ -634,7 +633,7 @@ namespace System.Data.SqlClient
         }
 
         // ---- schema changes
-        void ParseTableItem(TableModel m, List<ColDef> added = null)
+        void ParseTableItem(TableModel m)
         {
             if (IsKw("CONSTRAINT") || IsKw("PRIMARY") || IsKw("UNIQUE") || IsKw("FOREIGN") || IsKw("CHECK") || IsKw("INDEX"))
             {
@@ -642,8 +641,7 @@ namespace System.Data.SqlClient
                 if (k != null) m.Cons.Add(k);
                 return;
             }
-            var c = ColumnDef();
-            (added ?? m.Cols).Add(c);
+            m.Cols.Add(ColumnDef());
         }
 
         ColDef ColumnDef()
@@ -667,7 +665,7 @@ namespace System.Data.SqlClient
                 if (Accept("COLLATE")) { NameTok(); continue; }
                 if (Accept("ROWGUIDCOL") || Accept("SPARSE") || Accept("FILESTREAM")) continue;
                 if (Accept("CHECK")) { SkipParens(); continue; }
-                if (Accept("REFERENCES")) { NameParts(); if (IsOp("(")) SkipParens(); while (IsKw("ON") && (PeekU(1) == "DELETE" || PeekU(1) == "UPDATE")) { p += 2; if (Accept("NO")) Expect("ACTION"); else if (!Accept("CASCADE")) { p++; if (IsKw("NULL") || IsKw("DEFAULT")) p++; } } continue; }
+                if (Accept("REFERENCES")) { SkipReferences(); continue; }
                 if (IsKw("WITH") && PeekU(1) == "VALUES") { p += 2; continue; }
                 if (IsKw("ON") && PeekU(1) == "CONFLICT") { p += 3; continue; }
                 break;
@@ -705,6 +703,14 @@ namespace System.Data.SqlClient
             return "(" + s + ")";
         }
 
+        // after REFERENCES: the table, its columns and ON DELETE/UPDATE actions (the stand-in keeps no foreign keys)
+        void SkipReferences()
+        {
+            NameParts(); if (IsOp("(")) SkipParens();
+            while (IsKw("ON") && (PeekU(1) == "DELETE" || PeekU(1) == "UPDATE")) { p += 2; if (Accept("NO")) Expect("ACTION"); else if (!Accept("CASCADE")) { p++; if (IsKw("NULL") || IsKw("DEFAULT")) p++; } }
+        }
+
+        // a table constraint; with no model (m null) it is only read past
         ConDef Constraint(TableModel m)
         {
             string name = Accept("CONSTRAINT") ? NameTok() : null;
@@ -725,14 +731,14 @@ namespace System.Data.SqlClient
             }
             if (Accept("FOREIGN"))
             {
-                Expect("KEY"); SkipParens(); Expect("REFERENCES"); NameParts(); if (IsOp("(")) SkipParens();
-                while (IsKw("ON") && (PeekU(1) == "DELETE" || PeekU(1) == "UPDATE")) { p += 2; if (Accept("NO")) Expect("ACTION"); else if (!Accept("CASCADE")) { p++; if (IsKw("NULL") || IsKw("DEFAULT")) p++; } }
+                Expect("KEY"); SkipParens(); Expect("REFERENCES"); SkipReferences();
                 return null;
             }
             if (Accept("CHECK")) { SkipParens(); return null; }
             if (Accept("DEFAULT"))
             {
                 var e = Primary(); Expect("FOR"); string col = NameTok();
+                if (m == null) return null;   // ALTER TABLE ADD reads the constraint again on the table's model
                 var c = m.Col(col) ?? throw Err("Invalid column name '" + col + "'.", 207);
                 c.Default = DefaultSql(e, c.Type);
                 return null;
@@ -744,6 +750,10 @@ namespace System.Data.SqlClient
         {
             Expect("CREATE"); if (!Accept("TEMP")) Accept("TEMPORARY"); Expect("TABLE");
             var parts = NameParts(); name = parts[parts.Count - 1];
+            return TableBody();
+        }
+        TableModel TableBody()
+        {
             var m = new TableModel();
             ExpectOp("(");
             do ParseTableItem(m); while (AcceptOp(","));
@@ -758,10 +768,7 @@ namespace System.Data.SqlClient
             {
                 var parts = NameParts();
                 string tbl = parts[parts.Count - 1], db = DbOf(parts);
-                var m = new TableModel();
-                ExpectOp("(");
-                do ParseTableItem(m); while (AcceptOp(","));
-                ExpectOp(")");
+                var m = TableBody();
                 // the columns of a PRIMARY KEY constraint are NOT NULL, as in SQL Server
                 foreach (var k in m.Cons) if (k.Kind == "PRIMARY KEY") foreach (var c in k.Cols) { var col = m.Col(c); if (col != null) col.NotNull = true; }
                 while (true)
@@ -848,8 +855,7 @@ namespace System.Data.SqlClient
                     {
                         int start = p;
                         ops.Add(m => { int save = p; p = start; try { var k = Constraint(m); if (k != null) x.Session.AddConstraint(m, k, tbl); } finally { p = save; } });
-                        var probe = new TableModel();
-                        ProbeConstraint();
+                        Constraint(null);
                     }
                     else add.Add(ColumnDef());
                 } while (AcceptOp(","));
@@ -895,28 +901,6 @@ namespace System.Data.SqlClient
             }
             else throw Unsupported("ALTER TABLE " + Cur.S);
             return Act(() => x.Session.AlterTable(db, tbl, add, ops));
-        }
-
-        void ProbeConstraint()
-        {
-            // walks over one table constraint (its meaning is applied later, on the table's model)
-            if (Accept("CONSTRAINT")) NameTok();
-            if (Accept("PRIMARY") || Accept("UNIQUE"))
-            {
-                Accept("KEY"); if (!Accept("CLUSTERED")) Accept("NONCLUSTERED"); SkipParens();
-                if (IsKw("ON") && PeekU(1) == "CONFLICT") p += 3;
-                SkipHints(); if (IsKw("ON") && (Peek(1).K == TK.QId || PeekU(1) == "PRIMARY")) p += 2;
-                return;
-            }
-            if (Accept("FOREIGN"))
-            {
-                Expect("KEY"); SkipParens(); Expect("REFERENCES"); NameParts(); if (IsOp("(")) SkipParens();
-                while (IsKw("ON") && (PeekU(1) == "DELETE" || PeekU(1) == "UPDATE")) { p += 2; if (Accept("NO")) Expect("ACTION"); else if (!Accept("CASCADE")) { p++; if (IsKw("NULL") || IsKw("DEFAULT")) p++; } }
-                return;
-            }
-            if (Accept("CHECK")) { SkipParens(); return; }
-            if (Accept("DEFAULT")) { Primary(); Expect("FOR"); NameTok(); return; }
-            throw Syntax();
         }
 
         Stmt SetStmt()
@@ -994,13 +978,13 @@ namespace System.Data.SqlClient
                 if (Cur.K == TK.Param && PeekOp(1, "=")) p += 2;
                 var e = Primary();
                 if (!e.S.StartsWith("'")) throw Unsupported("EXEC with non-literal arguments");
-                args.Add(e.S.Substring(1, e.S.Length - 2).Replace("''", "'"));
+                args.Add(Unlit(e.S));
                 if (!AcceptOp(",")) break;
             }
             if (Same(proc, "sp_rename"))
             {
                 if (args.Count < 2) throw Err("Procedure or function 'sp_rename' expects parameter '@newname', which was not supplied.", 201);
-                var obj = new TSqlParser(TLex.Lex(args[0]), x).NameParts();
+                var obj = NamePartsOf(args[0]);
                 bool column = args.Count > 2 && Same(args[2], "COLUMN");
                 if (column)
                 {
