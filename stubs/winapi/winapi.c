@@ -80,11 +80,7 @@ static int find_key(char **lines, int n, const char *section, const char *key, i
         *eq = 0;
         if (strcasecmp(trim(tmp), key) == 0) found = i;
     }
-    if (*start >= 0 && *end < 0) {
-        *end = n;
-        for (i = *start; i < n; i++)
-            if (header(lines[i], name, sizeof name)) { *end = i; break; }
-    }
+    if (*start >= 0 && *end < 0) *end = n;
     return found;
 }
 

@@ -7,6 +7,14 @@ namespace DevExpress.Data
 {
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
     public enum ColumnSortOrder { None, Ascending, Descending }
+
+    static class ListItems
+    {
+        /// <summary>The fields of a list's items: its typed properties, else those of its first item (none when empty).</summary>
+        internal static System.ComponentModel.PropertyDescriptorCollection Properties(System.Collections.IList list) =>
+            list is System.ComponentModel.ITypedList tl ? tl.GetItemProperties(null)
+            : list != null && list.Count > 0 ? System.ComponentModel.TypeDescriptor.GetProperties(list[0]) : System.ComponentModel.PropertyDescriptorCollection.Empty;
+    }
 }
 
 namespace DevExpress.Data.Filtering
@@ -94,15 +102,22 @@ namespace DevExpress.Data.Filtering
             end = Args(p, a);
             for (int k = 0; k < a.Count; k++) a[k] = new CriteriaOperator(a[k]).ToRowFilter();
             string Lit(string v) => v.StartsWith("'") && v.EndsWith("'") && v.Length >= 2 ? v.Substring(1, v.Length - 2) : v;
-            string Esc(string v) { var s = new StringBuilder(); foreach (char ch in v) s.Append(ch == '*' || ch == '%' || ch == '[' || ch == ']' ? "[" + ch + "]" : ch.ToString()); return s.ToString(); }
             switch (f)
             {
-                case "contains": sb.Append($"({a[0]} LIKE '%{Esc(Lit(a[1]))}%')"); break;
-                case "startswith": sb.Append($"({a[0]} LIKE '{Esc(Lit(a[1]))}%')"); break;
-                case "endswith": sb.Append($"({a[0]} LIKE '%{Esc(Lit(a[1]))}')"); break;
+                case "contains": sb.Append($"({a[0]} LIKE '%{EscapeLike(Lit(a[1]))}%')"); break;
+                case "startswith": sb.Append($"({a[0]} LIKE '{EscapeLike(Lit(a[1]))}%')"); break;
+                case "endswith": sb.Append($"({a[0]} LIKE '%{EscapeLike(Lit(a[1]))}')"); break;
                 default: sb.Append($"({a[0]} IS NULL)"); break;
             }
             return true;
+        }
+
+        /// <summary>The text with the RowFilter LIKE wildcards and brackets (* % [ ]) taken literally.</summary>
+        internal static string EscapeLike(string v)
+        {
+            var s = new StringBuilder();
+            foreach (char ch in v) s.Append(ch == '*' || ch == '%' || ch == '[' || ch == ']' ? "[" + ch + "]" : ch.ToString());
+            return s.ToString();
         }
     }
 }

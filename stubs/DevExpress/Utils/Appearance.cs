@@ -67,7 +67,6 @@ namespace DevExpress.Utils
             Options.Assign(src.Options); TextOptions.Assign(src.TextOptions); OnChanged();
         }
         public void Reset() { font = null; fore = back = back2 = border = Color.Empty; image = null; Options.Assign(new AppearanceOptions()); TextOptions.Assign(new TextOptions()); OnChanged(); }
-        public object Clone() => new AppearanceObject(this);
         public void BeginUpdate() { }
         public void EndUpdate() { OnChanged(); }
         public void Dispose() { }
@@ -96,7 +95,6 @@ namespace DevExpress.Utils
         public string FormatString { get; set; }
         public IFormatProvider Format { get; set; }
         public bool IsEmpty => FormatType == FormatType.None && string.IsNullOrEmpty(FormatString);
-        public void Assign(FormatInfo f) { FormatType = f.FormatType; FormatString = f.FormatString; Format = f.Format; }
         public void Reset() { FormatType = FormatType.None; FormatString = ""; Format = null; }
         public virtual string GetDisplayText(object val)
         {

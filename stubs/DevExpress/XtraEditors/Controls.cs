@@ -105,7 +105,6 @@ namespace DevExpress.XtraEditors.Controls
         public void Remove(EditorButton b) { List.Remove(b); }
         public int IndexOf(EditorButton b) => List.IndexOf(b);
         public bool Contains(EditorButton b) => List.Contains(b);
-        public void Assign(EditorButtonCollection src) { InnerList.Clear(); foreach (EditorButton b in src) { b.Collection = this; InnerList.Add(b); } RaiseChanged(); }
         protected override void OnInsertComplete(int index, object value) => RaiseChanged();
         protected override void OnRemoveComplete(int index, object value) => RaiseChanged();
         protected override void OnClearComplete() => RaiseChanged();
@@ -139,41 +138,33 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => Description;
     }
 
-    public class RadioGroupItemCollection : CollectionBase
+    /// <summary>An editor's item list; raises CollectionChanged when it changes.</summary>
+    public abstract class ItemCollection<T> : CollectionBase
     {
         public event EventHandler CollectionChanged;
-        void Raise() => CollectionChanged?.Invoke(this, EventArgs.Empty);
-        public RadioGroupItem this[int index] { get => (RadioGroupItem)List[index]; set => List[index] = value; }
-        public int Add(RadioGroupItem item) => List.Add(item);
-        public void AddRange(RadioGroupItem[] items) { foreach (var i in items) InnerList.Add(i); Raise(); }
-        public void Insert(int index, RadioGroupItem item) => List.Insert(index, item);
-        public void Remove(RadioGroupItem item) => List.Remove(item);
-        public int IndexOf(RadioGroupItem item) => List.IndexOf(item);
-        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value) || (this[i].Value != null && value != null && this[i].Value.ToString() == value.ToString())) return i; return -1; }
-        public void Assign(RadioGroupItemCollection src) { InnerList.Clear(); foreach (RadioGroupItem i in src) InnerList.Add(i); Raise(); }
+        protected void Raise() => CollectionChanged?.Invoke(this, EventArgs.Empty);
+        public T this[int index] { get => (T)List[index]; set => List[index] = value; }
+        public int Add(T item) => List.Add(item);
+        public void Insert(int index, T item) => List.Insert(index, item);
+        public void Remove(T item) => List.Remove(item);
+        public int IndexOf(T item) => List.IndexOf(item);
         protected override void OnInsertComplete(int index, object value) => Raise();
         protected override void OnRemoveComplete(int index, object value) => Raise();
         protected override void OnSetComplete(int index, object oldValue, object newValue) => Raise();
         protected override void OnClearComplete() => Raise();
     }
 
-    /// <summary>The item list of a ComboBoxEdit: plain objects.</summary>
-    public class ComboBoxItemCollection : CollectionBase
+    public class RadioGroupItemCollection : ItemCollection<RadioGroupItem>
     {
-        public event EventHandler CollectionChanged;
-        void Raise() => CollectionChanged?.Invoke(this, EventArgs.Empty);
-        public object this[int index] { get => List[index]; set => List[index] = value; }
-        public int Add(object item) => List.Add(item);
+        public void AddRange(RadioGroupItem[] items) { foreach (var i in items) InnerList.Add(i); Raise(); }
+        public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value) || (this[i].Value != null && value != null && this[i].Value.ToString() == value.ToString())) return i; return -1; }
+    }
+
+    /// <summary>The item list of a ComboBoxEdit: plain objects.</summary>
+    public class ComboBoxItemCollection : ItemCollection<object>
+    {
         public void AddRange(object[] items) { foreach (var i in items) InnerList.Add(i); Raise(); }
-        public void Insert(int index, object item) => List.Insert(index, item);
-        public void Remove(object item) => List.Remove(item);
-        public int IndexOf(object item) => List.IndexOf(item);
         public bool Contains(object item) => List.Contains(item);
-        public void Assign(ComboBoxItemCollection src) { InnerList.Clear(); foreach (var i in src) InnerList.Add(i); Raise(); }
-        protected override void OnInsertComplete(int index, object value) => Raise();
-        protected override void OnRemoveComplete(int index, object value) => Raise();
-        protected override void OnSetComplete(int index, object oldValue, object newValue) => Raise();
-        protected override void OnClearComplete() => Raise();
     }
 
     /// <summary>An item of a CheckedComboBoxEdit or CheckedListBoxControl.</summary>
@@ -191,21 +182,11 @@ namespace DevExpress.XtraEditors.Controls
         public override string ToString() => string.IsNullOrEmpty(Description) ? (Value?.ToString() ?? "") : Description;
     }
 
-    public class CheckedListBoxItemCollection : CollectionBase
+    public class CheckedListBoxItemCollection : ItemCollection<CheckedListBoxItem>
     {
-        public event EventHandler CollectionChanged;
-        internal void Raise() => CollectionChanged?.Invoke(this, EventArgs.Empty);
-        public CheckedListBoxItem this[int index] { get => (CheckedListBoxItem)List[index]; set => List[index] = value; }
-        public int Add(CheckedListBoxItem item) => List.Add(item);
         public int Add(object value) => List.Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value));
         public void AddRange(object[] items) { foreach (var i in items) InnerList.Add(i as CheckedListBoxItem ?? new CheckedListBoxItem(i)); Raise(); }
-        public void Insert(int index, CheckedListBoxItem item) => List.Insert(index, item);
-        public void Remove(CheckedListBoxItem item) => List.Remove(item);
-        public int IndexOf(CheckedListBoxItem item) => List.IndexOf(item);
         public IEnumerable<CheckedListBoxItem> GetCheckedItems() { foreach (CheckedListBoxItem i in List) if (i.Checked) yield return i; }
         public List<object> GetCheckedValues() { var r = new List<object>(); foreach (CheckedListBoxItem i in List) if (i.Checked) r.Add(i.Value); return r; }
-        protected override void OnInsertComplete(int index, object value) => Raise();
-        protected override void OnRemoveComplete(int index, object value) => Raise();
-        protected override void OnClearComplete() => Raise();
     }
 }

@@ -30,13 +30,12 @@ namespace DevExpress.XtraEditors
         public void SetProperties(RepositoryItem p)
         {
             if (properties != null) properties.PropertiesChanged -= PropertiesChangedHandler;
-            properties = p; p.OwnerEdit = this; p.PropertiesChanged += PropertiesChangedHandler;
+            properties = p; p.PropertiesChanged += PropertiesChangedHandler;
             OnPropertiesChanged();
         }
         void PropertiesChangedHandler(object s, EventArgs e) => OnPropertiesChanged();
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties => properties;
-        public virtual string EditorTypeName => GetType().Name;
         protected virtual void OnPropertiesChanged() { properties.Appearance.ApplyTo(this); RefreshDisplay(); }
 
         public object OldEditValue { get; private set; }
@@ -125,7 +124,6 @@ namespace DevExpress.XtraEditors
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
-        public TextBox MaskBox => Box;
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
@@ -588,7 +586,6 @@ namespace DevExpress.XtraEditors
         }
         protected override void RefreshDisplay() { if (Box != null) Box.Image = Image; }
         public override string Text { get => ""; set { } }
-        static byte[] ReadAll(System.IO.Stream s) { var m = new System.IO.MemoryStream(); s.CopyTo(m); return m.ToArray(); }
         protected override Size DefaultSize => new Size(100, 96);
     }
 

@@ -21,7 +21,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
         public AutoCompleteType AutoComplete { get; set; }
-        public void Assign(MaskProperties m) { MaskType = m.MaskType; EditMask = m.EditMask; UseMaskAsDisplayFormat = m.UseMaskAsDisplayFormat; AutoComplete = m.AutoComplete; }
     }
 }
 
@@ -49,9 +48,6 @@ namespace DevExpress.XtraEditors.Repository
         public virtual string NullText { get => nullText; set { nullText = value ?? ""; OnPropertiesChanged(); } }
         bool readOnly;
         public virtual bool ReadOnly { get => readOnly; set { readOnly = value; OnPropertiesChanged(); } }
-        public virtual string EditorTypeName => GetType().Name.Replace("RepositoryItem", "");
-        /// <summary>The editor that these settings belong to (the last one attached).</summary>
-        public BaseEdit OwnerEdit { get; internal set; }
 
         public event EventHandler EditValueChanged, Click, DoubleClick, Enter, Leave, PropertiesChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -85,18 +81,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         protected virtual string DefaultText(object v) => v == null || v is DBNull ? "" : Convert.ToString(v);
 
-        /// <summary>Makes an editor of the kind these settings describe that uses these settings (and so raises their events).</summary>
-        public virtual BaseEdit CreateEditor() { var e = CreateEditorInstance(); e.SetProperties(this); return e; }
-        protected virtual BaseEdit CreateEditorInstance() => new TextEdit();
-        public RepositoryItem Clone() { var r = (RepositoryItem)Activator.CreateInstance(GetType()); r.Assign(this); return r; }
-        public virtual void Assign(RepositoryItem item)
-        {
-            if (item == null) return;
-            AutoHeight = item.AutoHeight; Appearance.Assign(item.Appearance); DisplayFormat.Assign(item.DisplayFormat); EditFormat.Assign(item.EditFormat);
-            BorderStyle = item.BorderStyle; nullText = item.nullText; readOnly = item.readOnly; Tag = item.Tag;
-            EditValueChanged += item.EditValueChanged; Click += item.Click; DoubleClick += item.DoubleClick; Enter += item.Enter; Leave += item.Leave;
-            EditValueChanging += item.EditValueChanging; KeyDown += item.KeyDown; KeyUp += item.KeyUp; KeyPress += item.KeyPress; Validating += item.Validating;
-        }
         /// <summary>Turns what the user typed into a value; the base keeps the text.</summary>
         public virtual object ParseText(string text) => text;
     }
@@ -106,11 +90,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItem this[int index] => (RepositoryItem)List[index];
         public RepositoryItem this[string name] { get { foreach (RepositoryItem r in List) if (r.Name == name) return r; return null; } }
         public int Add(RepositoryItem item) => List.Contains(item) ? List.IndexOf(item) : List.Add(item);
-        public RepositoryItem Add(string editorTypeName)
-        {
-            var t = typeof(RepositoryItem).Assembly.GetType("DevExpress.XtraEditors.Repository.RepositoryItem" + editorTypeName);
-            var r = t == null ? new RepositoryItemTextEdit() : (RepositoryItem)Activator.CreateInstance(t); Add(r); return r;
-        }
         public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
         public void Remove(RepositoryItem item) => List.Remove(item);
         public bool Contains(RepositoryItem item) => List.Contains(item);
@@ -127,12 +106,6 @@ namespace DevExpress.XtraEditors.Repository
         public string NullValuePrompt { get; set; } = "";
         public bool HideSelection { get; set; } = true;
         public ContextMenuStrip ContextMenuStrip { get; set; }
-        public override void Assign(RepositoryItem item)
-        {
-            base.Assign(item);
-            if (item is RepositoryItemTextEdit t) { Mask.Assign(t.Mask); MaxLength = t.MaxLength; CharacterCasing = t.CharacterCasing; PasswordChar = t.PasswordChar; UseSystemPasswordChar = t.UseSystemPasswordChar; NullValuePrompt = t.NullValuePrompt; ContextMenuStrip = t.ContextMenuStrip; }
-        }
-        protected override BaseEdit CreateEditorInstance() => new TextEdit();
         public override string GetDisplayText(object editValue)
         {
             if (DisplayFormat.IsEmpty && Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Mask.EditMask) && (Mask.MaskType == MaskType.Numeric || Mask.MaskType == MaskType.DateTime))
@@ -143,9 +116,10 @@ namespace DevExpress.XtraEditors.Repository
         public override object ParseText(string text)
         {
             if (Mask.MaskType == MaskType.Numeric) return ParseNumber(text, null);
-            if (Mask.MaskType == MaskType.DateTime || Mask.MaskType == MaskType.DateTimeAdvancingCaret || Mask.MaskType == MaskType.DateOnly) return string.IsNullOrWhiteSpace(text) ? null : DateTime.TryParse(text, out var d) ? (object)d : null;
+            if (Mask.MaskType == MaskType.DateTime || Mask.MaskType == MaskType.DateTimeAdvancingCaret || Mask.MaskType == MaskType.DateOnly) return ParseDate(text);
             return text;
         }
+        internal static object ParseDate(string text) => string.IsNullOrWhiteSpace(text) ? null : DateTime.TryParse(text, out var d) ? (object)d : null;
         internal static object ParseNumber(string text, object empty)
         {
             if (string.IsNullOrWhiteSpace(text)) return empty;
@@ -157,7 +131,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        protected override BaseEdit CreateEditorInstance() => new MemoEdit();
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -169,12 +142,6 @@ namespace DevExpress.XtraEditors.Repository
         public event ButtonPressedEventHandler ButtonClick, ButtonPressed;
         public void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
         public void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
-        public override void Assign(RepositoryItem item)
-        {
-            base.Assign(item);
-            if (item is RepositoryItemButtonEdit b) { Buttons.Assign(b.Buttons); style = b.style; ButtonClick += b.ButtonClick; ButtonPressed += b.ButtonPressed; }
-        }
-        protected override BaseEdit CreateEditorInstance() => new ButtonEdit();
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
@@ -192,8 +159,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public event EventHandler SelectedIndexChanged;
         internal void DoSelectedIndexChanged(object s) => SelectedIndexChanged?.Invoke(s, EventArgs.Empty);
-        public override void Assign(RepositoryItem item) { base.Assign(item); if (item is RepositoryItemComboBox c) { Items.Assign(c.Items); DropDownRows = c.DropDownRows; } }
-        protected override BaseEdit CreateEditorInstance() => new ComboBoxEdit();
     }
 
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemPopupBase
@@ -203,8 +168,6 @@ namespace DevExpress.XtraEditors.Repository
         public char SeparatorChar { get; set; } = ',';
         public int DropDownRows { get; set; } = 7;
         public string GetCheckedItems() { var b = new System.Text.StringBuilder(); foreach (CheckedListBoxItem i in Items) if (i.Checked) { if (b.Length > 0) b.Append(SeparatorChar).Append(' '); b.Append(i.Value); } return b.ToString(); }
-        public override void Assign(RepositoryItem item) { base.Assign(item); if (item is RepositoryItemCheckedComboBoxEdit c) { foreach (CheckedListBoxItem i in c.Items) Items.Add(new CheckedListBoxItem(i.Value, i.Description, i.CheckState, i.Enabled)); SeparatorChar = c.SeparatorChar; } }
-        protected override BaseEdit CreateEditorInstance() => new CheckedComboBoxEdit();
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
@@ -212,15 +175,13 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemDateEdit() { Mask.MaskType = MaskType.DateTime; Mask.EditMask = "d"; DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "d"; EditFormat.FormatType = FormatType.DateTime; EditFormat.FormatString = "d"; }
         public RepositoryItemTimeEdit CalendarTimeProperties => calendarTime ?? (calendarTime = new RepositoryItemTimeEdit());
         RepositoryItemTimeEdit calendarTime;
-        public override object ParseText(string text) { if (string.IsNullOrWhiteSpace(text)) return null; return DateTime.TryParse(text, out var d) ? (object)d : null; }
-        protected override BaseEdit CreateEditorInstance() => new DateEdit();
+        public override object ParseText(string text) => ParseDate(text);
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemTimeEdit() { Mask.MaskType = MaskType.DateTime; Mask.EditMask = "T"; DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "T"; }
-        public override object ParseText(string text) => string.IsNullOrWhiteSpace(text) ? null : DateTime.TryParse(text, out var d) ? (object)d : null;
-        protected override BaseEdit CreateEditorInstance() => new TimeEdit();
+        public override object ParseText(string text) => ParseDate(text);
     }
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
@@ -229,7 +190,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Precision { get; set; } = 6;
         public bool ShowCloseButton { get; set; }
         public override object ParseText(string text) => ParseNumber(text, 0m);
-        protected override BaseEdit CreateEditorInstance() => new CalcEdit();
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -273,8 +233,6 @@ namespace DevExpress.XtraEditors.Repository
             string t = s == CheckState.Checked ? DisplayValueChecked : s == CheckState.Unchecked ? DisplayValueUnchecked : "";
             return string.IsNullOrEmpty(t) ? (s == CheckState.Checked ? "Checked" : s == CheckState.Unchecked ? "Unchecked" : "") : t;
         }
-        public override void Assign(RepositoryItem item) { base.Assign(item); if (item is RepositoryItemCheckEdit c) { caption = c.caption; ValueChecked = c.ValueChecked; ValueUnchecked = c.ValueUnchecked; ValueGrayed = c.ValueGrayed; AllowGrayed = c.AllowGrayed; CheckStyle = c.CheckStyle; NullStyle = c.NullStyle; CheckedChanged += c.CheckedChanged; } }
-        protected override BaseEdit CreateEditorInstance() => new CheckEdit();
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -289,7 +247,6 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler SelectedIndexChanged;
         internal void DoSelectedIndexChanged(object s) => SelectedIndexChanged?.Invoke(s, EventArgs.Empty);
         public override string GetDisplayText(object editValue) { int i = Items.GetItemIndexByValue(editValue); return i < 0 ? "" : Items[i].Description; }
-        protected override BaseEdit CreateEditorInstance() => new RadioGroup();
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
@@ -297,7 +254,6 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public ContextMenuStrip ContextMenuStrip { get; set; }
         public override string GetDisplayText(object editValue) => "";
-        protected override BaseEdit CreateEditorInstance() => new PictureEdit();
     }
 
     public class RepositoryItemBlobBaseEdit : RepositoryItemPopupBase
@@ -310,7 +266,6 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get; set; }
         public bool ShowIcon { get; set; } = true;
         public override string GetDisplayText(object editValue) => "";
-        protected override BaseEdit CreateEditorInstance() => new ImageEdit();
     }
 
     public class RepositoryItemColorEdit : RepositoryItemPopupBase
@@ -318,13 +273,11 @@ namespace DevExpress.XtraEditors.Repository
         public bool StoreColorAsInteger { get; set; }
         public override string GetDisplayText(object editValue) => editValue is Color c ? (c.IsNamedColor ? c.Name : c.R + ", " + c.G + ", " + c.B) : base.GetDisplayText(editValue);
         public override object ParseText(string text) { try { return ColorTranslator.FromHtml(text); } catch { return Color.Empty; } }
-        protected override BaseEdit CreateEditorInstance() => new ColorEdit();
     }
 
     public class RepositoryItemColorPickEdit : RepositoryItemColorEdit
     {
         public Color AutomaticColor { get; set; } = Color.Black;
-        protected override BaseEdit CreateEditorInstance() => new ColorPickEdit();
     }
 
     /// <summary>A path editor; kept as a plain text editor.</summary>

@@ -151,10 +151,10 @@ namespace DevExpress.XtraGrid
                 Grid.DataSource = null;
                 Grid.Columns.Clear();
                 var list = view.List;
-                var props = list is ITypedList tl ? tl.GetItemProperties(null) : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : null;
+                var props = DevExpress.Data.ListItems.Properties(list);
                 foreach (var c in view.VisibleColumns)
                 {
-                    var p = props?.Find(c.FieldName, true);
+                    var p = props.Find(c.FieldName, true);
                     var type = p?.PropertyType;
                     DataGridViewColumn dc = type == typeof(bool) ? new DataGridViewCheckBoxColumn()
                         : type == typeof(byte[]) || typeof(Image).IsAssignableFrom(type) ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom }

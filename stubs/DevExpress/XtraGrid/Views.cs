@@ -162,8 +162,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void PopulateColumns()
         {
             IEnumerable<string> names = dv != null ? table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
-                : list is ITypedList tl ? tl.GetItemProperties(null).Cast<PropertyDescriptor>().Select(p => p.Name)
-                : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]).Cast<PropertyDescriptor>().Select(p => p.Name) : new string[0];
+                : ListItems.Properties(list).Cast<PropertyDescriptor>().Select(p => p.Name);
             foreach (var n in names) Columns.AddVisible(n);
         }
 
@@ -209,8 +208,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var sb = new StringBuilder();
             foreach (var w in words)
             {
-                var esc = new StringBuilder();
-                foreach (char ch in w) esc.Append(ch == '*' || ch == '%' || ch == '[' || ch == ']' ? "[" + ch + "]" : ch == '\'' ? "''" : ch.ToString());
+                string esc = DevExpress.Data.Filtering.CriteriaOperator.EscapeLike(w.Replace("'", "''"));
                 if (sb.Length > 0) sb.Append(" AND ");
                 sb.Append("(" + string.Join(" OR ", cols.Select(c => $"Convert([{c.FieldName}], 'System.String') LIKE '%{esc}%'")) + ")");
             }

@@ -81,8 +81,7 @@ namespace DevExpress.XtraReports.Native.Data
             if (source is DataSet ds) source = !string.IsNullOrEmpty(member) && ds.Tables.Contains(member) ? ds.Tables[member] : ds.Tables.Count > 0 ? ds.Tables[0] : null;
             if (source is DataTable t) source = t.DefaultView;
             if (!(source is IList list)) return new string[0][];
-            var props = list is ITypedList tl ? tl.GetItemProperties(null) : list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : new PropertyDescriptorCollection(null);
-            var ps = props.Cast<PropertyDescriptor>().ToList();
+            var ps = DevExpress.Data.ListItems.Properties(list).Cast<PropertyDescriptor>().ToList();
             var lines = new List<string[]> { ps.Select(p => p.Name).ToArray() };
             foreach (var row in list) lines.Add(ps.Select(p => Convert.ToString(p.GetValue(row))).ToArray());
             return lines;
