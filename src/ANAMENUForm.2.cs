@@ -18,7 +18,7 @@ namespace FENSAZO
             try
             {
                 string url = "";
-                url = new RWIniFiles { IniFile = dosyaKonumu }.ReadIni("", "MADENADRES");
+                url = ayar_oku("MADENADRES");
                 string value = "";
 
                 System.Xml.XmlReader reader = System.Xml.XmlReader.Create(url);
@@ -66,7 +66,7 @@ namespace FENSAZO
             try
             {
                 string url = "";
-                url = new RWIniFiles { IniFile = dosyaKonumu }.ReadIni("", "KURADRES") + "today.xml";
+                url = ayar_oku("KURADRES") + "today.xml";
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.Load(url);
                 DateTime tarih = Convert.ToDateTime(doc.SelectSingleNode("//Tarih_Date").Attributes["Tarih"].Value);

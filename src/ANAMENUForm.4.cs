@@ -168,10 +168,10 @@ namespace FENSAZO {
             frm.ShowDialog();
         }
         private void label15_Click(object sender, EventArgs e) {
-            System.Diagnostics.Process.Start(new RWIniFiles { IniFile = dosyaKonumu }.ReadIni("", "KURADRES") + "today.xml");
+            System.Diagnostics.Process.Start(ayar_oku("KURADRES") + "today.xml");
         }
         private void label30_Click(object sender, EventArgs e) {
-            System.Diagnostics.Process.Start(new RWIniFiles { IniFile = dosyaKonumu }.ReadIni("", "MADENADRES"));
+            System.Diagnostics.Process.Start(ayar_oku("MADENADRES"));
         }
 
         private void button17_Click(object sender, EventArgs e) {

@@ -10,6 +10,9 @@ namespace FENSAZO
         // Same ini reader as the login form's.
         public class RWIniFiles : UserDlgForm.RWIniFiles { }
 
+        // A setting of the settings file, read as it is now (the web services' addresses).
+        public static string ayar_oku(string ad) { return new RWIniFiles { IniFile = dosyaKonumu }.ReadIni("", ad); }
+
         // Connections: the company database, a second company's, the one orders are passed to and
         // the centre's. The connection strings are set after the login.
         public static SqlConnection baglanti = new SqlConnection();

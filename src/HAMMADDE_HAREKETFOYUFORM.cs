@@ -168,9 +168,9 @@ namespace FENSAZO
 
         private void button5_Click(object sender, EventArgs e)
         {
-            var frm = new stokrehform();
+            var stokrehform = new stokrehform();
             stokrehform.Tagdegeri = 4;
-            if (frm.ShowDialog() == DialogResult.Yes)
+            if (stokrehform.ShowDialog() == DialogResult.Yes)
             {
                 madentxt.Text = stokrehform.stokkod;
                 aciklamatxt.Text = stokrehform.stokaciklama;

@@ -30,7 +30,7 @@ namespace FENSAZO
         }
 
         /// <summary>Shows a dialog and disposes it once it closes.</summary>
-        static DialogResult ac(Form f) { using (f) return f.ShowDialog(); }
+        protected static DialogResult ac(Form f) { using (f) return f.ShowDialog(); }
 
         static double sayi(string s)
         {

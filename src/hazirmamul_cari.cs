@@ -9,9 +9,6 @@ namespace FENSAZO
     /// </summary>
     public class hazirmamul_cari : hazirmamul
     {
-        /// <summary>Shows a dialog and disposes it once it closes.</summary>
-        static DialogResult ac(Form f) { using (f) return f.ShowDialog(); }
-
         protected override void OnLoad(EventArgs e)
         {
             if (ac(new musteri_reh()) != DialogResult.Yes || musteri_reh.musterihesapno == "")

@@ -1303,13 +1303,13 @@ public class kurlarform : Form
             // slashes, the same layout produced by ToString("dd/MM/yyyy").
             if (text2 == System.DateTime.Now.Date.ToString("dd/MM/yyyy"))
             {
-                tarih = new ANAMENUForm.RWIniFiles { IniFile = ANAMENUForm.dosyaKonumu }.ReadIni("", "KURADRES") + "today.xml";
+                tarih = ANAMENUForm.ayar_oku("KURADRES") + "today.xml";
             }
             else
             {
                 // Past days use the archive layout yyyyMM/ddMMyyyy.xml, built from the dd/MM/yyyy
                 // text by character position.
-                tarih = new ANAMENUForm.RWIniFiles { IniFile = ANAMENUForm.dosyaKonumu }.ReadIni("", "KURADRES") + tarihtxt.Substring(6, 4) + tarihtxt.Substring(3, 2) + "/" + tarihtxt.Substring(0, 2) + tarihtxt.Substring(3, 2) + tarihtxt.Substring(6, 4) + ".xml";
+                tarih = ANAMENUForm.ayar_oku("KURADRES") + tarihtxt.Substring(6, 4) + tarihtxt.Substring(3, 2) + "/" + tarihtxt.Substring(0, 2) + tarihtxt.Substring(3, 2) + tarihtxt.Substring(6, 4) + ".xml";
             }
 
             System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();

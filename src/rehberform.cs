@@ -8,9 +8,9 @@ namespace FENSAZO
 {
     /// <summary>
     /// The shape of the small look-ups (kasareh, iscilikform, kredi_reh, bolumrehform, bankorehform,
-    /// banka_evrak_listesi): lists the rows of the given query, run again with @bul as the search
-    /// box is typed in; Down in the box goes to the grid, Enter or a double click on the grid or Seç
-    /// hands the current row to Secildi and answers Yes, Vazgeç or Esc cancels.
+    /// banka_evrak_listesi, hammadderehform): lists the rows of the given query, run again with @bul
+    /// as the search box is typed in; Down in the box goes to the grid, Enter or a double click on
+    /// the grid or Seç hands the current row to Secildi and answers Yes, Vazgeç or Esc cancels.
     /// </summary>
     public partial class rehberform : Form
     {

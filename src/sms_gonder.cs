@@ -96,7 +96,7 @@ namespace FENSAZO
             string cevap;
             try
             {
-                string adres = new ANAMENUForm.RWIniFiles { IniFile = ANAMENUForm.dosyaKonumu }.ReadIni("", "SMSADRES");
+                string adres = ANAMENUForm.ayar_oku("SMSADRES");
                 using (WebClient web = new WebClient())
                 {
                     web.Headers.Add("Content-Type", "application/x-www-form-urlencoded");
