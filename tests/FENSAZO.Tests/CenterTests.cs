@@ -8,7 +8,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -18,7 +17,6 @@ namespace FENSAZO.Tests
 {
     public class CenterTests : ProgramTest
     {
-        readonly ANAMENUForm menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
         readonly string raporKlasoru = CrystalDecisions.Shared.ReportOutput.Folder;
         static string Bugun => DateTime.Now.ToString("yyyyMMdd");
 
@@ -53,17 +51,6 @@ namespace FENSAZO.Tests
             CrystalDecisions.Shared.ReportOutput.Folder = raporKlasoru;
             base.Dispose();
         }
-
-        // Runs a handler as its control would, with the event arguments its kind takes (a bar
-        // item's or a grid's handler gets none).
-        void Calistir(object form, string handler)
-        {
-            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
-            m.Invoke(form, new object[] { null, m.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null });
-            Hata();
-        }
-
-        static void Yaz(object form, string ad, string metin) => Alan<Control>(form, ad).Text = metin;
 
         static double Sayi(object o) => Convert.ToDouble(o, CultureInfo.InvariantCulture);
 
@@ -215,7 +202,7 @@ namespace FENSAZO.Tests
                 Assert.Equal("GEZI TUR", Alan<ComboBox>(r, "acentetxt").Text);
                 var grd = Alan<GridView>(r, "grd");
                 grd.GetDataRow(0)["ANAACENTE"] = 12.0;
-                Calistir(r, "grd_CellValueChanged");
+                Tikla(r, "grd_CellValueChanged", null, null);    // a grid's handler gets no event arguments
                 Tikla(r, "Sil_Click");
                 r.Close();
             });
@@ -271,7 +258,7 @@ namespace FENSAZO.Tests
                 g.gonderitxt.Text = "YANINDA";
                 Tikla(g, "tamam_Click");
             });
-            Calistir(rs, "barButtonItem6_ItemClick");
+            Tikla(rs, "barButtonItem6_ItemClick", null, null);  // nor does a bar item's
             Dialog<Form>(f =>
             {
                 var m = (rez_fiyat_degistir)f;
@@ -282,7 +269,7 @@ namespace FENSAZO.Tests
                 m.maliyet2txt.Value = 380;
                 Tikla(m, "kaydet_Click");
             });
-            Calistir(rs, "barButtonItem5_ItemClick");
+            Tikla(rs, "barButtonItem5_ItemClick", null, null);
             Hata();
             Assert.Contains("gönderi durumu seçilmemiş, kontrol ediniz...!", mesajlar);
             Assert.Contains("maliyet girilmemiş, kontrol ediniz...!", mesajlar);

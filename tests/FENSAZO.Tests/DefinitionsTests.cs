@@ -41,8 +41,9 @@ namespace FENSAZO.Tests
 
         int Adet(string tabloKosul) { return Convert.ToInt32(Deger("SELECT COUNT(*) FROM " + tabloKosul)); }
 
-        // Types into a field: the focus moves there first, so the field left runs its Leave.
-        static void Yaz(object form, string alan, string metin)
+        // Types into a field: the focus moves there first, so the field left runs its Leave (the
+        // ground's Yaz only sets the text; these screens' tests need the Leave handlers run).
+        new static void Yaz(object form, string alan, string metin)
         {
             var c = Alan<Control>(form, alan);
             c.Focus();
@@ -62,13 +63,6 @@ namespace FENSAZO.Tests
         // The next modal form that opens is handed to a; a form a leaves open is closed, as its
         // user would close it.
         void Pencere<T>(Action<T> a) where T : Form { Dialog<T>(f => { a(f); if (f.Visible) f.Close(); }); }
-
-        static bool Sec(DataGridView g, string kolon, string deger)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-                if (Convert.ToString(r.Cells[kolon].Value) == deger) { g.CurrentCell = r.Cells[kolon]; return true; }
-            return false;
-        }
 
         static bool Sec(GridView v, string alan, string deger)
         {

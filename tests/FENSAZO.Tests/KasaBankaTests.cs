@@ -214,11 +214,6 @@ namespace FENSAZO.Tests
             Assert.Contains("TL1\t500\t120\t380", rapor.Substring(rapor.IndexOf("subreport: kasa_toplam_liste")));
         }
 
-        static void Sec(DataGridView grid, string kolon, string deger)
-        {
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[kolon].Value.ToString() == deger).Cells[kolon];
-        }
-
         [Fact]
         public void GelenHavaleIsPostedChangedAndDeletedFromBankaHareketleri()
         {
@@ -229,7 +224,7 @@ namespace FENSAZO.Tests
             Assert.Contains("banak seçilmemiş, kontrol ediniz...!", mesajlar);
             Assert.Equal(0, Sorgu("Select * From BANKAHAR").Rows.Count);
 
-            Dialog<Form>(d => { Sec(Alan<DataGridView>(d, "kasagrid"), "KOD", "B1"); Tikla(d, "Sec_Click"); });
+            Dialog<Form>(d => { Assert.True(Sec(Alan<DataGridView>(d, "kasagrid"), "KOD", "B1")); Tikla(d, "Sec_Click"); });
             Tikla(f, "bankasec_Click");
             Assert.Equal("B1", f.bankatxt.Text);
             f.carikodutxt.Text = "C001";
@@ -254,7 +249,7 @@ namespace FENSAZO.Tests
             var hub = Goster(new banka_hareketleri());
             var grid = Alan<DataGridView>(hub, "hareketgrid");
             Assert.Equal(2, grid.Rows.Count);
-            Sec(grid, "FISNO", banka.Rows[1]["FISNO"].ToString());
+            Assert.True(Sec(grid, "FISNO", banka.Rows[1]["FISNO"].ToString()));
             // The fee row opens the transfer it belongs to.
             Dialog<Form>(d =>
             {
@@ -271,7 +266,7 @@ namespace FENSAZO.Tests
             Assert.Equal(1, cari.Rows.Count);
             Assert.Equal(1250.0, cari.Rows[0][0]);
 
-            Sec(grid, "ISLEMID", "0");
+            Assert.True(Sec(grid, "ISLEMID", "0"));
             Tikla(hub, "silbtn_Click");
             Assert.Equal(0, Sorgu("Select * From BANKAHAR").Rows.Count);
             Assert.Equal(0, Sorgu("Select * From CARIHAR").Rows.Count);
@@ -311,7 +306,7 @@ namespace FENSAZO.Tests
 
             // The cash row of a bank slip opens that slip from the cash movements too.
             var kasahub = Goster(new kasa_hareketleri_form());
-            Sec(Alan<DataGridView>(kasahub, "hareketgrid"), "BANKA", "B2");
+            Assert.True(Sec(Alan<DataGridView>(kasahub, "hareketgrid"), "BANKA", "B2"));
             Dialog<Form>(d =>
             {
                 var f = (kasa_banka_fisi)d;
@@ -323,7 +318,7 @@ namespace FENSAZO.Tests
             Assert.Equal(150.0, Sorgu("Select ALACAK From BANKAHAR Where ISLEMID='3'").Rows[0][0]);
             Assert.Equal(150.0, Sorgu("Select BORC From KASAHAR Where BANKA='B2'").Rows[0][0]);
 
-            Sec(grid, "ISLEMID", "2");
+            Assert.True(Sec(grid, "ISLEMID", "2"));
             Tikla(hub, "silbtn_Click");
             Assert.Equal(1, Sorgu("Select * From BANKAHAR").Rows.Count);
             Assert.Equal(1, Sorgu("Select * From KASAHAR").Rows.Count);
@@ -381,7 +376,7 @@ namespace FENSAZO.Tests
             var grid = Alan<DataGridView>(f, "virmangrid");
             Assert.Equal(2, grid.Rows.Count);
             grid.ClearSelection();
-            Sec(grid, "BAGLANTI", "78");
+            Assert.True(Sec(grid, "BAGLANTI", "78"));
             grid.CurrentRow.Selected = true;
             Tikla(f, "konsinyebtn_Click");
             Assert.Contains("seçilen evraklar bankadan kasaya alınacak, ONAYLIYORMUSUNUZ? ", mesajlar);
@@ -420,7 +415,7 @@ namespace FENSAZO.Tests
             Assert.Equal(1, cari.Rows.Count);
             Assert.Equal(800.0, cari.Rows[0]["BORCTUTAR"]);
 
-            Sec(Alan<DataGridView>(hub, "hareketgrid"), "ISLEMID", "1");
+            Assert.True(Sec(Alan<DataGridView>(hub, "hareketgrid"), "ISLEMID", "1"));
             Dialog<Form>(d =>
             {
                 var f = (banka_giden_havale)d;
@@ -561,7 +556,6 @@ namespace FENSAZO.Tests
         public void MainMenuOpensBankaHareketleriAndFromItKasaHareketleri()
         {
             Exec("INSERT INTO YETKILER (ANA,DETAY,USERID,ACIKLAMA,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('6','2','KASIYER','BANKA HAREKETLERİ','1','1','1','1')");
-            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
             bool acildi = false;
             Dialog<banka_hareketleri>(b =>
             {

@@ -48,8 +48,6 @@ namespace FENSAZO.Tests
 
         pos Ac() { return Goster(new pos()); }
 
-        static void Yaz(object form, string ad, string text) { Alan<Control>(form, ad).Text = text; }
-
         void Musteri(pos f)
         {
             f.kisaunvantxt.Text = "ALTIN AS";

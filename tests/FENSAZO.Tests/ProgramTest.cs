@@ -180,5 +180,16 @@ namespace FENSAZO.Tests
             }
             throw new MissingFieldException(form.GetType().Name, ad);
         }
+
+        // Sets the text of the form's control named.
+        protected static void Yaz(object form, string ad, string metin) { Alan<Control>(form, ad).Text = metin; }
+
+        // Makes the first row whose column holds the value the current one; false if none does.
+        protected static bool Sec(DataGridView g, string kolon, string deger)
+        {
+            foreach (DataGridViewRow r in g.Rows)
+                if (Convert.ToString(r.Cells[kolon].Value) == deger) { g.CurrentCell = r.Cells[kolon]; return true; }
+            return false;
+        }
     }
 }

@@ -3,14 +3,12 @@
 // its schema script and ANAMENUForm's eksik_tamamla completes as at start. A screen is opened as the
 // program opens it, filled as a user would fill it, its handlers are run, and the rows it wrote or
 // the report it printed are read back. Message boxes and the dialogs the screens open are answered
-// by two timers (one for each, so that a message box shown inside a dialog is answered too).
+// by a timer.
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -18,43 +16,17 @@ using Xunit;
 
 namespace FENSAZO.Tests
 {
-    public class SatisTests : IDisposable
+    public class SatisTests : ProgramTest
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "fensazo-satis-" + Guid.NewGuid().ToString("N"));
-        readonly Timer mesajTimer = new Timer { Interval = 100 }, dialogTimer = new Timer { Interval = 150 };
-        readonly List<string> mesajlar = new List<string>();
-        readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
-        readonly HashSet<Form> gorulen = new HashSet<Form>();
-        readonly List<string> acilan = new List<string>();
-        Exception hata;
         static string Bugun => DateTime.Now.ToString("yyyyMMdd");
 
-        public SatisTests()
+        public SatisTests() : base("ST", "SATICI")
         {
-            Kultur();
-            Directory.CreateDirectory(dir);
-            mesajTimer.Tick += Mesaj;
-            dialogTimer.Tick += Dialog;
-            mesajTimer.Start();
-            dialogTimer.Start();
-            ANAMENUForm.server = ANAMENUForm.programpath = ANAMENUForm.resimpath = dir;
-            ANAMENUForm.user = ANAMENUForm.userid = "SATICI";
             ANAMENUForm.musterisube = "ANA";
             ANAMENUForm.carisiralama = "SIRANO,TARIH";
             ANAMENUForm.parametredoviz = "TRL";
             ANAMENUForm.kurlarTARIH = Bugun;
             ANAMENUForm.urunmamuluzunluk = 5;
-            CrystalDecisions.Shared.ReportOutput.Folder = dir;
-            using (var sirket = new firma_sirket())
-            {
-                sirket.Show();
-                sirket.kodtxt.Text = "ST";
-                sirket.usertxt.Text = "SATICI";
-                sirket.kaydetbtn_Click(null, EventArgs.Empty);
-            }
-            ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=ST;Integrated Security=true");
-            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
-            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             foreach (string y in new[] { "8,1", "8,2", "8,3", "8,4", "8,8", "11,1" })
                 Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('SATICI','" + y.Replace(",", "','") + "','1','1','1','1')");
             Exec("DELETE FROM KASA; INSERT INTO KASA (KOD,DOVIZ) VALUES ('TL1','TRL'),('USD1','USD')");
@@ -70,87 +42,6 @@ namespace FENSAZO.Tests
             mesajlar.Clear();
         }
 
-        public void Dispose()
-        {
-            mesajTimer.Stop();
-            dialogTimer.Stop();
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-            // The dialogs the screens showed are disposed here, not left to the finalizer.
-            foreach (Form f in gorulen) f.Dispose();
-            ANAMENUForm.baglanti.Close();
-            try { Directory.Delete(dir, true); } catch { }
-        }
-
-        void Mesaj(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                if (f.Modal && f.Visible && f.GetType().Name == "MessageBoxForm")
-                {
-                    mesajlar.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = DialogResult.Yes;
-                }
-        }
-
-        // Hands each new modal form to the next queued action (or closes it), and closes it after.
-        void Dialog(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (!f.Modal || !f.Visible || f.GetType().Name == "MessageBoxForm" || !gorulen.Add(f)) continue;
-                acilan.Add(f.GetType().Name);
-                try { if (dialoglar.Count > 0) dialoglar.Dequeue()(f); }
-                catch (Exception ex) { hata = hata ?? ex; }
-                if (f.Visible) f.Close();
-            }
-        }
-
-        void Exec(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            new SqlCommand(sql, ANAMENUForm.baglanti).ExecuteNonQuery();
-        }
-
-        DataTable Sorgu(string sql)
-        {
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
-            var dt = new DataTable();
-            new SqlDataAdapter(sql, ANAMENUForm.baglanti).Fill(dt);
-            return dt;
-        }
-
-        // The main menu's culture (tr-TR with '.' decimals and '/' dates) on the test's thread.
-        static void Kultur()
-        {
-            CultureInfo tr = new CultureInfo("tr-TR");
-            tr.NumberFormat.NumberDecimalSeparator = tr.NumberFormat.CurrencyDecimalSeparator = ".";
-            tr.NumberFormat.NumberGroupSeparator = tr.NumberFormat.CurrencyGroupSeparator = ",";
-            tr.DateTimeFormat.DateSeparator = "/";
-            tr.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
-            System.Threading.Thread.CurrentThread.CurrentCulture = tr;
-        }
-
-        static T Goster<T>(T form) where T : Form
-        {
-            Kultur();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        void Tikla(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-                .Invoke(form, new object[] { null, EventArgs.Empty });
-            if (hata != null) { var h = hata; hata = null; throw new Exception("in a dialog", h); }
-        }
-
-        static T Alan<T>(object form, string ad) =>
-            (T)form.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
-
-        static void Yaz(object form, string ad, string deger) => Alan<Control>(form, ad).Text = deger;
-
         [Fact]
         public void SatisSellsByBarcodeRefusesAnEmptyCodeAndDeletesALine()
         {
@@ -160,6 +51,8 @@ namespace FENSAZO.Tests
             cari.carifirmaaditxt.Text = "ALTIN AS";
             cari.carifirmakodutxt.Text = "C001";
             cari.subetxt.Text = "ANA";
+            var acilan = new List<string>();
+            Dialog<Form>(d => { acilan.Add(d.GetType().Name); d.Close(); });
             Tikla(cari, "satisbtn_Click");
             Assert.Equal(new[] { "satis" }, acilan);
             Assert.Equal("C001", carihareketfoyu.carifirmakod);
@@ -213,8 +106,10 @@ namespace FENSAZO.Tests
         public void SatisFoyuAddsASaleLineFromTheSaleScreen()
         {
             var f = Goster(new satis());
+            var acilan = new List<string>();
             dialoglar.Enqueue(d =>
             {
+                acilan.Add(d.GetType().Name);
                 Tikla(d, "button3_Click");
                 Yaz(d, "urunturtxt", "UM-ÜRÜN MAMUL");
                 Yaz(d, "hartiptxt", "VS");
@@ -315,8 +210,10 @@ namespace FENSAZO.Tests
 
             // The purchase screen's return button takes a piece back onto the account.
             var f = Goster(new alis());
+            var acilan = new List<string>();
             dialoglar.Enqueue(d =>
             {
+                acilan.Add(d.GetType().Name);
                 Yaz(d, "urunturtxt", "UM-ÜRÜN MAMUL");
                 Yaz(d, "hartiptxt", "IA");
                 Yaz(d, "madentxt", "YZ001");
@@ -346,9 +243,12 @@ namespace FENSAZO.Tests
                  "('DEVİR','TL1','','TRL',400,'NAKİT','N','20250101','20250101','ANA','','','N')");
 
             // The main menu's report items open their screens.
-            var menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
+            var acilan = new List<string>();
             foreach (string item in new[] { "cİRORAPORUToolStripMenuItem_Click", "sATIŞRAPORUToolStripMenuItem_Click", "iŞLEMRAPORUToolStripMenuItem_Click", "hesapRaporuToolStripMenuItem_Click" })
+            {
+                Dialog<Form>(d => { acilan.Add(d.GetType().Name); d.Close(); });
                 Tikla(menu, item);
+            }
             Assert.Equal(new[] { "gunlukciro", "satis_raporu_new", "gunlukislem_raporu", "gun_sonu" }, acilan);
 
             // Day-end account report: a missing date is refused; the cash box carries 400 in and
@@ -387,14 +287,18 @@ namespace FENSAZO.Tests
             Assert.Equal(2, Alan<DataGridView>(x, "gramlog_grid").Rows.Count);
             x.Close();
 
-            // The turnover list and the best-seller statistics print through the report engine.
+            // The turnover list and the best-seller statistics print through the report engine
+            // (each to a preview, closed as its user would close it).
             var c = Goster(new gunlukciro());
+            Dialog<Form>(p => p.Close());
             Tikla(c, "yazicibtn_Click");
             Assert.True(File.Exists(Path.Combine(dir, "ciro_listesi.txt")));
             c.Close();
             var s = Goster(new satis_istatislik());
+            Dialog<Form>(p => p.Close());
             Tikla(s, "button1_Click");
             Assert.Contains("YZ001", File.ReadAllText(Path.Combine(dir, "satis_grafigi.txt")));
+            Dialog<Form>(p => p.Close());
             Tikla(s, "yazicibtn_Click");
             Assert.Contains("YZ001", File.ReadAllText(Path.Combine(dir, "satisistatislik.txt")));
             s.Close();
