@@ -366,7 +366,7 @@ namespace FENSAZO
             selectCommand3.CommandText = "Select DURUM From DIZDUR ";
             new SqlDataAdapter(selectCommand3).Fill(dataSet1);
             foreach (DataRow row in dataSet1.Tables[0].Rows)
-                this.tanimtxt.Items.Add((object)row[0].ToString());
+                this.tanimtxt.Items.Add((object)row["DURUM"].ToString());
             dataSet1.Clear();
             ANAMENUForm.baglanti.Close();
         }

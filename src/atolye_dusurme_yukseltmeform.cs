@@ -63,7 +63,7 @@ namespace FENSAZO
             foreach (DataRow row6 in ds.Tables[0].Rows)
             {
                 
-                tanimtxt.Items.Add(row6[0].ToString());
+                tanimtxt.Items.Add(row6["DURUM"].ToString());
             }
             ds.Clear();
             ANAMENUForm.baglanti.Close();

@@ -262,8 +262,8 @@ namespace FENSAZO
             new SqlDataAdapter(sqlCommand).Fill(dataSet);
             foreach (DataRow row in dataSet.Tables[0].Rows)
                 this.personeltxt.Items.Add(row[0].ToString());
-            // Clear empties the rows so the next Fill starts from an empty Tables[0] and the lists
-            // do not repeat.
+            // Clear empties the rows so the lists do not repeat; the columns stay, so the DIZDUR
+            // fill below adds DURUM beside KISAUNVAN.
             dataSet.Clear();
             sqlCommand.CommandText = "Select KISAUNVAN From MUSTERI Where KATAGORI ='PERSONEL' ";
             new SqlDataAdapter(sqlCommand).Fill(dataSet);
@@ -273,7 +273,7 @@ namespace FENSAZO
             sqlCommand.CommandText = "Select DURUM From DIZDUR ";
             new SqlDataAdapter(sqlCommand).Fill(dataSet);
             foreach (DataRow row in dataSet.Tables[0].Rows)
-                this.tanimtxt.Items.Add(row[0].ToString());
+                this.tanimtxt.Items.Add(row["DURUM"].ToString());
             dataSet.Clear();
             ANAMENUForm.baglanti.Close();
         }

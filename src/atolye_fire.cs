@@ -44,7 +44,7 @@ namespace FENSAZO
             adaptor3.Fill(ds);
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                tanimtxt.Items.Add(dr[0].ToString());
+                tanimtxt.Items.Add(dr["DURUM"].ToString());
             }
             ds.Clear();
             ANAMENUForm.baglanti.Close();

@@ -91,6 +91,27 @@ namespace FENSAZO.Tests
             Assert.Equal(7.5, Sayi("Select GIREN From ATOLYE Where ATOLYE='ATL1' and KOD='ALTIN22'"), 3);
         }
 
+        // The workshop screens list the states the schema seeds; melting 10 g of 22 carat into 14
+        // carat, weighed at 15.6 g, books the out, in and loss movements with the state MADEN.
+        [Fact]
+        public void MeltingBooksTheOutInAndLossMovements()
+        {
+            foreach (Form s in new Form[] { new atolye_alasimlama(), new atolye_dusurme_yukseltmeform(), new atolye_fire() })
+                Assert.Equal(new object[] { "MADEN", "STOK" }, Alan<ComboBox>(Goster(s), "tanimtxt").Items.Cast<object>());
+            Exec("INSERT INTO ATOLYE_TANIMI (KOD,ACIKLAMA,DEPARTMAN,YETKILI) VALUES ('FIRE1','FIRE','FIRE','USTA')");
+            Exec("INSERT INTO GRAMMAMUL (KOD,MILYEM,BARKODSUZ,SARRAFIYE) VALUES ('HAM22',916,'Y','N'),('HAM14',585,'Y','N')");
+            var f = Goster(new atolye_eritmeform());
+            Alan<ComboBox>(f, "hpersoneltxt").Text = "ALI USTA";
+            foreach (var (k, v) in new[] { ("atolyetxt", "ATL1"), ("hammaddetxt", "HAM22"), ("gramtxt", "10"), ("hhammaddetxt", "HAM14"), ("tgramtxt", "15.6"), ("fatolyetxt", "FIRE1") })
+            {
+                Yaz(f, k, v);
+                Tikla(f, k + "_Leave");
+            }
+            Tikla(f, "button2_Click");
+            Assert.Equal(new[] { "ATL1 HAM22 0 10 MADEN ", "ATL1 HAM14 15.6 0 MADEN ", "FIRE1 HAM14 0.06 0 MADEN FIRE" },
+                Sorgu("Select ATOLYE,KOD,GIREN,CIKAN,DURUM,FIRE From ATOLYE").Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray)));
+        }
+
         [Fact]
         public void ItemsMoveBetweenBranchesOneByOneAndInBulk()
         {
