@@ -1502,10 +1502,7 @@ public class kurlarform : Form
         ANAMENUForm.baglanti.Close();
         ANAMENUForm.baglanti.Open();
         kurtarihi = tarihtxt.Text;
-        // Builds MM/dd/yyyy by swapping the day and month blocks, slash included. Save, load and
-        // delete use yyyyMMdd instead. SQL Server reads yyyyMMdd the same under any date-format
-        // setting, but reads this form according to that setting.
-        kurtarihi = kurtarihi.Substring(3, 3) + kurtarihi.Substring(0, 3) + kurtarihi.Substring(6, 4);
+        kurtarihi = kurtarihi.Substring(6, 4) + kurtarihi.Substring(3, 2) + kurtarihi.Substring(0, 2);
         // Fill appends to existing rows, so clearing stops repeated prints from stacking rows. The
         // columns are kept.
         this.tablo.Clear();

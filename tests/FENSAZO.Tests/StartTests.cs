@@ -250,6 +250,19 @@ namespace FENSAZO.Tests
             Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), ANAMENUForm.kurlarTARIH);
         }
 
+        // YAZDIR prints the KURLAR row of the screen's date.
+        [Fact]
+        public void RatesScreenPrintsTheDaysRates()
+        {
+            Exec("INSERT INTO KURLAR (TARIH,DS_USD,DS_EUR) VALUES ('" + DateTime.Today.ToString("yyyyMMdd") + "',34.6,37.2)");
+            var k = Goster(new kurlarform());
+            Dialog<kurlaryaziciform>(d => d.Close());
+            Tikla(k, "yazdır_Click");
+            string rapor = File.ReadAllText(Path.Combine(dir, "kurlar_yazici.txt"));
+            Assert.Contains("table  (1 rows)", rapor);
+            Assert.Contains("34.6", rapor);
+        }
+
         // The main menu's items and keys open their screens.
         [Fact]
         public void MenuItemsAndKeysOpenTheirScreens()
