@@ -1,15 +1,20 @@
 // Stand-in for the outside web services that the program calls by address (the settings
-// KURADRES, MADENADRES and SMSADRES in FENSAZO.ini point at it):
+// KURADRES, MADENADRES, SMSADRES and EARSIVADRES in FENSAZO.ini point at it):
 //  - the central bank's daily exchange rates: GET <prefix>kurlar/today.xml and
 //    <prefix>kurlar/yyyyMM/ddMMyyyy.xml, in the bank's layout (Tarih_Date/Currency[@Kod]/ForexBuying ...);
 //  - the exchange's precious-metal prices: GET <prefix>kmtpkpnsxml, buying, selling and mean
 //    prices in USD per ounce, written with Turkish number formatting (2.050,10);
 //  - the SMS gateway: POST <prefix>sms with data=<sms><kno/><kulad/><sifre/><gonderen/><mesaj/>
-//    <numaralar/></sms>; answers "1:<id>" when the message is taken, "0:<reason>" otherwise.
+//    <numaralar/></sms>; answers "1:<id>" when the message is taken, "0:<reason>" otherwise;
+//  - the e-archive invoice service: POST <prefix>earsiv with the form fields carikodu, unvan,
+//    tutar (invariant, 150.00) and evrakno; an invoice with an account and an amount is numbered
+//    on in its year (EAR + year + 9 digits), given an ID and an EAN-13 barcode made from that
+//    number, and answered as form fields sonuc=1&id=&no=&barkod=; otherwise sonuc=0&hata=<reason>.
 // Rates and prices come from kurlar.txt in the data folder, a line each:
 //    yyyyMMdd CODE forex-buying forex-selling [banknote-buying banknote-selling]
 // (XAU, XAG, XPT, XPD are gold, silver, platinum and palladium in USD per ounce); a date is
-// answered with the newest day on or before it. Messages taken are appended to sms.txt there.
+// answered with the newest day on or before it. Messages taken are appended to sms.txt there,
+// invoices to earsiv.txt (a line each: number, ID, barcode, time, account, title, amount, slip).
 // Usage: mono WebServices.exe [prefix, default http://127.0.0.1:8089/] [data folder, default the exe's]
 using System;
 using System.Collections.Generic;
@@ -17,8 +22,10 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Web;
 using System.Xml;
 
 static class WebServices
@@ -47,6 +54,11 @@ static class WebServices
                 {
                     tip = "text/plain; charset=utf-8";
                     using (StreamReader r = new StreamReader(c.Request.InputStream, Encoding.UTF8)) cevap = Sms(r.ReadToEnd());
+                }
+                else if (yol.EndsWith("/earsiv"))
+                {
+                    tip = "application/x-www-form-urlencoded; charset=utf-8";
+                    using (StreamReader r = new StreamReader(c.Request.InputStream, Encoding.UTF8)) cevap = EArsiv(r.ReadToEnd());
                 }
                 else if (yol.EndsWith("/kmtpkpnsxml")) cevap = Madenler(DateTime.Today);
                 else if (yol.EndsWith("/kurlar/today.xml")) cevap = Kurlar(DateTime.Today);
@@ -146,5 +158,25 @@ static class WebServices
         File.AppendAllLines(dosya, numaralar.Select(n => string.Join("\t", no.ToString(), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", Inv),
             al("kno"), al("gonderen"), n, al("mesaj").Replace('\n', ' '))));
         return "1:" + no;
+    }
+
+    static string EArsiv(string govde)
+    {
+        var f = HttpUtility.ParseQueryString(govde);
+        string cari = (f["carikodu"] ?? "").Trim(), yil = DateTime.Today.Year.ToString(Inv);
+        decimal tutar;
+        if (cari == "") return "sonuc=0&hata=" + HttpUtility.UrlEncode("cari yok");
+        if (!decimal.TryParse(f["tutar"], NumberStyles.Number, Inv, out tutar) || tutar <= 0) return "sonuc=0&hata=" + HttpUtility.UrlEncode("tutar yok");
+        string dosya = Path.Combine(veri, "earsiv.txt");
+        int sira = (File.Exists(dosya) ? File.ReadAllLines(dosya).Count(l => l.StartsWith("EAR" + yil)) : 0) + 1;
+        string no = "EAR" + yil + sira.ToString("D9", Inv), kod = yil + sira.ToString("D8", Inv);
+        int t = 0;
+        for (int i = 0; i < 12; i++) t += (kod[i] - '0') * (i % 2 == 0 ? 1 : 3);
+        string barkod = kod + (10 - t % 10) % 10;
+        string id;
+        using (MD5 md5 = MD5.Create()) id = new Guid(md5.ComputeHash(Encoding.UTF8.GetBytes(no))).ToString().ToUpperInvariant();
+        File.AppendAllLines(dosya, new[] { string.Join("\t", no, id, barkod, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", Inv), cari,
+            (f["unvan"] ?? "").Trim(), tutar.ToString("0.00", Inv), (f["evrakno"] ?? "").Trim()) });
+        return "sonuc=1&id=" + id + "&no=" + no + "&barkod=" + barkod;
     }
 }
