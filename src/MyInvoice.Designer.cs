@@ -9,6 +9,7 @@ namespace FENSAZO
         private System.Windows.Forms.Label carilbl;
         private System.Windows.Forms.Label tutarlbl;
         private System.Windows.Forms.Label durumlbl;
+        private System.Windows.Forms.Button gonderbtn;
         private System.Windows.Forms.Button kapatbtn;
         private System.ComponentModel.IContainer components = null;
 
@@ -30,6 +31,7 @@ namespace FENSAZO
             this.tutarlbl = new System.Windows.Forms.Label();
             this.durumlbl = new System.Windows.Forms.Label();
             this.txtEArchiveWebAddress = new System.Windows.Forms.TextBox();
+            this.gonderbtn = new System.Windows.Forms.Button();
             this.kapatbtn = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
@@ -78,14 +80,22 @@ namespace FENSAZO
             this.durumlbl.AutoSize = true;
             this.durumlbl.Location = new System.Drawing.Point(12, 95);
             this.durumlbl.Name = "durumlbl";
-            this.durumlbl.Text = "E-Arşiv servisi tanımlı değil; fatura gönderilmedi.";
+            // 
+            // gonderbtn
+            // 
+            this.gonderbtn.Location = new System.Drawing.Point(214, 120);
+            this.gonderbtn.Name = "gonderbtn";
+            this.gonderbtn.Size = new System.Drawing.Size(75, 23);
+            this.gonderbtn.TabIndex = 1;
+            this.gonderbtn.Text = "Gönder";
+            this.gonderbtn.Click += new System.EventHandler(this.gonderbtn_Click);
             // 
             // kapatbtn
             // 
             this.kapatbtn.Location = new System.Drawing.Point(295, 120);
             this.kapatbtn.Name = "kapatbtn";
             this.kapatbtn.Size = new System.Drawing.Size(75, 23);
-            this.kapatbtn.TabIndex = 1;
+            this.kapatbtn.TabIndex = 2;
             this.kapatbtn.Text = "Kapat";
             this.kapatbtn.Click += new System.EventHandler(this.kapatbtn_Click);
             // 
@@ -101,6 +111,7 @@ namespace FENSAZO
             this.Controls.Add(this.label3);
             this.Controls.Add(this.txtEArchiveWebAddress);
             this.Controls.Add(this.durumlbl);
+            this.Controls.Add(this.gonderbtn);
             this.Controls.Add(this.kapatbtn);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;

@@ -25,11 +25,12 @@ namespace FENSAZO
         int vadegunu, iadeadet, kayitsatir, Row, Col, kapat;
         double adettoplam, gramtoplam, tutartoplam, odemetoplam;
         double newadet, newgram, newfiyat, newtutar, newmilyem, oldadet, oldgram, oldfiyat, oldtutar, oldmilyem;
-        string E_FATURA_ID = "", E_FATURA_NO = "", E_FATURA_BARCODE = "";
+        internal string E_FATURA_ID = "", E_FATURA_NO = "", E_FATURA_BARCODE = "";
 
         public ComboBox kisaunvantxt;
+        public TextBox evraknotxt;
         ComboBox komisyon1txt, barcodetxt, amadentxt, hurdamadentxt, tmadentxt, ohurdamadentxt, emadentxt, bankatxt;
-        TextBox hesapnotxt, komisyon1carikodutxt, evraknotxt, belgenotxt, siparisnotxt, kasatxt, doviztxt, subetxt, bolumtxt, bankotxt, kalantoplamtxt,
+        TextBox hesapnotxt, komisyon1carikodutxt, belgenotxt, siparisnotxt, kasatxt, doviztxt, subetxt, bolumtxt, bankotxt, kalantoplamtxt,
             tahsiltutartxt, tahsildoviztxt, kurtxt, tahsilhesaptutartxt, tahsilaciklamatxt,
             aadettxt, agramtxt, afiyattxt, amilyemtxt, ahastxt, atutartxt, aaciklamatxt,
             hurdaadettxt, hurdagramtxt, hurdafiyattxt, hurdamilyemtxt, hurdahastxt, hurdatutartxt, hurdaaciklamatxt,

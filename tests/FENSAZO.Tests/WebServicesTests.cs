@@ -1,8 +1,9 @@
 // Tests of the outside web services through the program's own classes: the day's exchange rates
 // (the rates screen's fetch button and the main menu's anlik_kurlar), the metal prices
-// (anlik_madenler) and the SMS gateway (sms_gonder). Each test starts the web services stand-in
-// (stubs/WebServices) on 127.0.0.1 on a free port with a data folder of its own, points the
-// settings KURADRES, MADENADRES and SMSADRES at it and stops it at the end.
+// (anlik_madenler), the SMS gateway (sms_gonder) and the e-archive invoice service (the POS's
+// E-ARŞİV FATURA through MyInvoice). Each test starts the web services stand-in (stubs/WebServices)
+// on 127.0.0.1 on a free port with a data folder of its own, points the settings KURADRES,
+// MADENADRES, SMSADRES and EARSIVADRES at it and stops it at the end.
 using System;
 using System.Data;
 using System.Diagnostics;
@@ -46,7 +47,7 @@ namespace FENSAZO.Tests
                 throw new Exception("the web services stand-in did not start");
             }
             string ini = Path.Combine(dir, "FENSAZO.ini");
-            File.WriteAllText(ini, "KURADRES=" + adres + "kurlar/\nMADENADRES=" + adres + "kmtpkpnsxml\nSMSADRES=" + adres + "sms\n");
+            File.WriteAllText(ini, "KURADRES=" + adres + "kurlar/\nMADENADRES=" + adres + "kmtpkpnsxml\nSMSADRES=" + adres + "sms\nEARSIVADRES=" + adres + "earsiv\n");
             ANAMENUForm.dosyaKonumu = ini;
         }
 
@@ -154,6 +155,50 @@ namespace FENSAZO.Tests
             Assert.Equal(new[] { "5321112233", "5441234567" }, t.Rows.Cast<DataRow>().Select(r => r["TEL"].ToString()));
             Assert.All(t.Rows.Cast<DataRow>(), r => Assert.Equal("YONETICI", r["USERID"]));
             Assert.Equal(98, Say("SELECT SMS FROM PARAMETRE"));
+        }
+
+        // Two POS sales, each saved and then sent with E-ARŞİV FATURA: the service numbers them on
+        // in the year and each slip's CARIHAR rows carry the ID, number and barcode it answered.
+        // A slip not yet saved has no amount: it is refused and stamps nothing.
+        [Fact]
+        public void PosSalesSentToTheEArchiveStampTheirSlips()
+        {
+            ANAMENUForm.musterisube = "ANA";
+            ANAMENUForm.urunmamuluzunluk = 6;
+            Exec("UPDATE PARAMETRE SET DOVIZ='USD'");
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('C001','ALTIN AŞ','MUSTERI','Y'),('P01','AHMET USTA','PERSONEL','Y')");
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ETIKET,DOVIZ,BITMISGRAM,MILYEM) VALUES ('YZ0001',1,150,'USD',3.5,0.585),('YZ0001',2,210,'USD',4.2,0.585)");
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,TUR,AGIREN,ACIKAN) VALUES ('YZ0001',1,'ANA','UM',1,0),('YZ0001',2,'ANA','UM',1,0)");
+            for (int i = 1; i <= 2; i++)
+            {
+                var f = Goster(new pos());
+                f.kisaunvantxt.Text = "ALTIN AŞ";
+                Tikla(f, "carifirmaaditxt_Leave");
+                Yaz(f, "komisyon1txt", "AHMET USTA");
+                Tikla(f, "kom1txt_Leave");
+                Yaz(f, "barcodetxt", "YZ0001." + i);
+                Tikla(f, "barcodetxt_Leave");
+                if (i == 1)
+                {
+                    Dialog<MyInvoice>(d => { Tikla(d, "gonderbtn_Click"); d.Close(); });
+                    Tikla(f, "button9_Click");
+                    Assert.Contains("fatura gönderilmedi : tutar yok", mesajlar);
+                    Assert.False(File.Exists(Path.Combine(veri, "earsiv.txt")));
+                }
+                Tikla(f, "sakla_Click");
+                Dialog<MyInvoice>(d => Tikla(d, "gonderbtn_Click"));
+                Tikla(f, "button9_Click");
+                f.Close();
+            }
+            string yil = DateTime.Today.Year.ToString();
+            var e = File.ReadAllLines(Path.Combine(veri, "earsiv.txt")).Select(l => l.Split('\t')).ToList();
+            Assert.Equal(new[] { "EAR" + yil + "000000001", "EAR" + yil + "000000002" }, e.Select(l => l[0]));
+            Assert.Equal(new[] { "C001 ALTIN AŞ 150.00 1", "C001 ALTIN AŞ 210.00 2" }, e.Select(l => string.Join(" ", l[4], l[5], l[6], l[7])));
+            DataTable c = Sorgu("SELECT EVRAKNO,E_FATURA_ID,E_FATURA_NO,E_FATURA_BARCODE FROM CARIHAR");
+            Assert.Equal(2, c.Rows.Count);
+            Assert.All(c.Rows.Cast<DataRow>(), r => Assert.Equal(new[] { e[Convert.ToInt32(r["EVRAKNO"]) - 1][1], e[Convert.ToInt32(r["EVRAKNO"]) - 1][0], e[Convert.ToInt32(r["EVRAKNO"]) - 1][2] },
+                new[] { r["E_FATURA_ID"].ToString(), r["E_FATURA_NO"].ToString(), r["E_FATURA_BARCODE"].ToString() }));
+            Assert.Empty(hatalar);
         }
     }
 }
