@@ -4326,6 +4326,12 @@ namespace FENSAZO
             catch { }
             try
             {
+                SqlCommand komut3 = new SqlCommand(@" ALTER TABLE TRANSFER ADD SIRANO int IDENTITY(1,1) PRIMARY KEY ", baglanti);
+                komut3.ExecuteNonQuery();
+            }
+            catch { }
+            try
+            {
                 SqlCommand komut3 = new SqlCommand(@" ALTER TABLE URUNMAMUL ALTER COLUMN MODEL VARCHAR(13) ", baglanti);
                 komut3.ExecuteNonQuery();
             }

@@ -121,6 +121,9 @@ namespace FENSAZO.Tests
             Tikla(liste, "button3_Click");
             Assert.Equal(0.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='ANA'"), 3);
             Assert.Equal(5.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='SUBE2'"), 3);
+            Yaz(liste, "kaynaktxt", "ANA");
+            Tikla(liste, "tarihtxt_Leave");
+            Assert.Equal(3, ((System.Data.DataTable)Alan<DataGridView>(liste, "transfergrid").DataSource).Rows.Count);
         }
 
         [Fact]
