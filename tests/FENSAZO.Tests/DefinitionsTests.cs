@@ -196,7 +196,7 @@ namespace FENSAZO.Tests
             Assert.Equal(1, Adet("ATOLYE_TANIMI WHERE KOD='AT1' AND DEPARTMAN='ATOLYE' AND YETKILI='AHMET' AND HESAPKODU='M1' AND GRUP='G1'"));
 
             var d = Goster(new demirbas());
-            foreach (var (k, v) in new[] { ("kodtxt", "D1"), ("aciklamatxt", "KASA DOLABI"), ("miktartxt", "2"), ("fiyattxt", "1500"), ("zimmettxt", "AHMET") }) Yaz(d, k, v);
+            foreach (var (k, v) in new[] { ("kodtxt", "D1"), ("aciklamatxt", "KASA DOLABI"), ("miktartxt", "2"), ("fiyattxt", "1500"), ("zimmettxt", "AHMET"), ("amortismantxt", "Normal amortisman") }) Yaz(d, k, v);
             Bas(d, "sakla");
             Assert.Equal(1, Adet("DEMIRBAS WHERE KOD='D1' AND MIKTAR=2 AND FIYAT=1500 AND DOVIZ='TRL' AND ZIMMET='AHMET'"));
             Pencere<demirbas_reh>(r => { Yaz(r, "bul", "D"); Assert.True(Sec(Alan<DataGridView>(r, "grid"), "KOD", "D1")); Bas(r, "Sec"); });
@@ -204,6 +204,7 @@ namespace FENSAZO.Tests
             Bas(d, "hesapsec");
             Yaz(d, "miktartxt", "3");
             Assert.Equal("KASA DOLABI", Alan<TextBox>(d, "aciklamatxt").Text);
+            Assert.Equal("Normal amortisman", Alan<ComboBox>(d, "amortismantxt").Text);
 
             var h = Goster(new hesapreh());
             Pencere<kasa_tipiform>(k => { Yaz(k, "kodtxt", "M2"); Yaz(k, "aciklamatxt", ""); Bas(k, "Kaydet"); Yaz(k, "aciklamatxt", "KIRA"); Bas(k, "Kaydet"); });
