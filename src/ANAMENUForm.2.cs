@@ -374,7 +374,7 @@ namespace FENSAZO
 
                 toolStripStatusLabel3.Text = "aktif şirket ( " + database + " )   aktif server ( " + server + " )   aktif kullanıcı ( " + userid +
                  " )  resim konumu(" + resimpath + ")";
-                eksik_tamamla();
+                eksik_tamamla(baglanti);
                 string tarih = DateTime.Today.ToShortDateString();
 
                 SqlCommand son_kur = new SqlCommand("select TOP 1 * from KURLAR Where TARIH <= @tarih order by TARIH desc ", baglanti);
@@ -585,7 +585,7 @@ namespace FENSAZO
             }
             if (e.Control && e.Alt && e.KeyCode == Keys.Q)
             {
-                eksik_tamamla();
+                eksik_tamamla(baglanti);
             }
             if (e.KeyCode == Keys.F10)
             {

@@ -15,11 +15,13 @@ namespace FENSAZO
 {
     public partial class ANAMENUForm : Form
     {
-        void eksik_tamamla()
+        internal static void eksik_tamamla(SqlConnection baglanti)
         {
-            // Open throws on a connection that is already open, while Close on a closed connection
-            // does nothing. Closing first lets Open succeed whatever state the shared connection
-            // was left in. The connection is still open when the method returns.
+            // Completes the company that baglanti (the main menu's connection, or firma_sirket's to
+            // a company it has just made) points at. Open throws on a connection that is already
+            // open, while Close on a closed connection does nothing. Closing first lets Open
+            // succeed whatever state the connection was left in. It is still open when the method
+            // returns.
             baglanti.Close();
             baglanti.Open();
             int sayac = 0;

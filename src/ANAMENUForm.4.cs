@@ -257,7 +257,7 @@ namespace FENSAZO {
                 // 1.10. A non-numeric box throws and ends the refresh. A USD rate of 0 throws
                 // nothing and gives Infinity.
                 parite = Convert.ToDouble(eur_alistxt.Text) / Convert.ToDouble(usd_alistxt.Text);
-                eksik_tamamla();
+                eksik_tamamla(baglanti);
             } catch {
             }
         }

@@ -9,8 +9,8 @@ namespace FENSAZO
 {
     // Company definitions: lists the companies of the gsirket database and, for a new code, writes
     // its SIRKET row (creating gsirket first when it is absent), creates the company's database of
-    // that name from the schema script Sql\sirket.sql and gives it its first PERSONEL user and its
-    // PARAMETRE row.
+    // that name from the schema script Sql\sirket.sql, gives it its first PERSONEL user and its
+    // PARAMETRE row and completes it as the start does (ANAMENUForm.eksik_tamamla).
     public class firma_sirket : Form
     {
         public TextBox kodtxt = new TextBox();
@@ -112,6 +112,7 @@ namespace FENSAZO
                     ilk.Parameters.AddWithValue("@sifre", sifretxt.Text);
                     ilk.Parameters.AddWithValue("@kod", kod);
                     ilk.ExecuteNonQuery();
+                    ANAMENUForm.eksik_tamamla(baglanti);
                 }
                 listele();
                 MessageBox.Show(ANAMENUForm.islembasarilimesaji);

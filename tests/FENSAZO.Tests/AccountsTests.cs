@@ -9,7 +9,6 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -276,7 +275,7 @@ namespace FENSAZO.Tests
         [Fact]
         public void CentralTransferRefusesNoCompanyThenCopiesTheSlipsStockCardFromAnotherCompany()
         {
-            // a second company beside this one, completed as at start, with a buyer, a card and a sales slip
+            // a second company made beside this one and never logged into, with a buyer, a card and a sales slip
             using (var firma = new firma_sirket())
             {
                 firma.Show();
@@ -286,10 +285,9 @@ namespace FENSAZO.Tests
             }
             SqlConnection cari = ANAMENUForm.baglanti;
             ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=MERKEZ;Integrated Security=true");
-            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI) VALUES ('B001','BAYI AS','ALICI - sadece SATILIR-mal ve hizmet')");
-            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,TUR,ACIKLAMA1,AYAR) VALUES ('YZK9',1,'YUZUK','TEK TASLI','14')");
-            Exec("INSERT INTO CARIHAR (CARIKOD,HARTIP,EVRAKNO,MADEN,FIYAT,ADET,GRAM,URUNTUR,URUNCINS,URUNAILE,AYAR) VALUES ('B001','S','E1','YZK9',80,2,5.25,'YUZUK','ALTIN','KADIN','14')");
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,TUR,ACIKLAMA1) VALUES ('YZK9',1,'YUZUK','TEK TASLI')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,HARTIP,EVRAKNO,MADEN,FIYAT,ADET,GRAM,URUNTUR,URUNCINS,URUNAILE) VALUES ('B001','S','E1','YZK9',80,2,5.25,'YUZUK','ALTIN','KADIN')");
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti = cari;
             ANAMENUForm.parametreurunmamulcarpan = 1.5;

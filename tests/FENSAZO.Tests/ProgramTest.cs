@@ -1,7 +1,7 @@
 // The ground the program's tests stand on: each test class gets a company database of its own,
-// which firma_sirket creates from the schema script and ANAMENUForm's eksik_tamamla completes as
-// at start. Screens are shown and filled as a user would, their handlers are run, and the rows
-// they wrote are read back. Message boxes and the dialogs a screen opens are answered by a timer.
+// which firma_sirket creates from the schema script and completes as at start. Screens are shown
+// and filled as a user would, their handlers are run, and the rows they wrote are read back.
+// Message boxes and the dialogs a screen opens are answered by a timer.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -21,7 +21,7 @@ namespace FENSAZO.Tests
         protected readonly Queue<Action<Form>> dialoglar = new Queue<Action<Form>>();
         // Exceptions a handler run by Windows Forms let out (it would show them in its error dialog).
         protected readonly List<string> hatalar = new List<string>();
-        // The main menu as eksik_tamamla runs on it; its handlers open the screens.
+        // The main menu; its handlers open the screens.
         protected readonly ANAMENUForm menu = (ANAMENUForm)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ANAMENUForm));
         readonly HashSet<Form> gorulen = new HashSet<Form>();
         readonly List<Form> acilan = new List<Form>();
@@ -50,8 +50,6 @@ namespace FENSAZO.Tests
                 firma.kaydetbtn_Click(null, EventArgs.Empty);
             }
             ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=" + sirket + ";Integrated Security=true");
-            typeof(ANAMENUForm).GetMethod("eksik_tamamla", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
-            ANAMENUForm.baglanti.Close();
             mesajlar.Clear();
         }
 
