@@ -138,7 +138,7 @@ namespace FENSAZO
                         // The database delete runs first, so a failed delete leaves the grid row
                         // in place.
                         sorgu1.ExecuteNonQuery();
-                        milyemgrid.Rows.Remove(milyemgrid.CurrentRow);
+                        ((System.Data.DataRowView)milyemgrid.CurrentRow.DataBoundItem).Delete();
 
                     }
                     catch

@@ -587,7 +587,11 @@ public class teklifform : Form
 			sqlCommand.ExecuteNonQuery();
 			teklifgrid.Focus();
 			ANAMENUForm.baglanti.Close();
-			teklifgrid.Rows.Remove(teklifgrid.CurrentRow);
+			// The bound row is deleted through its DataRowView; the current cell is let go first, as
+			// Mono would otherwise move it onto a row it has not yet shifted and CellEnter reads that row.
+			DataRowView satir = (DataRowView)teklifgrid.CurrentRow.DataBoundItem;
+			teklifgrid.CurrentCell = null;
+			satir.Delete();
 		}
 		else
 		{

@@ -134,7 +134,7 @@ namespace FENSAZO
                         // delete leaves it visible.
                         cmd.ExecuteNonQuery();
 
-                        madengrid.Rows.Remove(madengrid.CurrentRow);
+                        ((DataRowView)madengrid.CurrentRow.DataBoundItem).Delete();
                     }
                     catch
                     {

@@ -1149,7 +1149,8 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// Removes the current feature row only after Yes. No and Cancel keep it.
+        /// Removes the current feature row only after Yes. No and Cancel keep it. A grid bound to the
+        /// saved or the model's features loses the row through its DataRowView.
         /// </summary>
         private void button20_Click(object sender, EventArgs e)
         {
@@ -1157,7 +1158,7 @@ namespace FENSAZO
             {
                 if (MessageBox.Show("Seçili satır silinecek, ONAYLIYORMUSUNUZ?", "Onay Mesajı", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    model_grid.Rows.Remove(model_grid.CurrentRow);
+                    if (model_grid.CurrentRow.DataBoundItem is DataRowView satir) satir.Delete(); else model_grid.Rows.Remove(model_grid.CurrentRow);
                 }
                 model_grid.Focus();
             }
@@ -1172,7 +1173,7 @@ namespace FENSAZO
             {
                 if (MessageBox.Show("Seçili satır silinecek, ONAYLIYORMUSUNUZ?", "Onay Mesajı", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    olcugrid.Rows.Remove(olcugrid.CurrentRow);
+                    if (olcugrid.CurrentRow.DataBoundItem is DataRowView satir) satir.Delete(); else olcugrid.Rows.Remove(olcugrid.CurrentRow);
                 }
                 olcugrid.Focus();
             }

@@ -244,6 +244,25 @@ namespace FENSAZO.Tests
             Assert.Equal(0.75 * 19.32 + 0.25 * 8.96, Convert.ToDouble(Deger("SELECT OZGUL FROM GRAM_MILYEM WHERE KOD='18'")), 2);
         }
 
+        // Sil takes the chosen metal or carat off the table and the grid, so SAKLA does not write it back.
+        [Fact]
+        public void MetalAndCaratDeletedWithSilStayDeleted()
+        {
+            Exec("INSERT INTO MADEN (KOD,ACIKLAMA,AGIRLIK,ERIME) VALUES ('ALTIN','ALTIN',19.32,1064),('BAKIR','BAKIR',8.96,1085)");
+            Exec("INSERT INTO GRAM_MILYEM (KOD,TUR,MILYEM,DOVIZ) VALUES ('14','ALTIN',0.585,'XAU'),('18','ALTIN',0.75,'XAU')");
+            foreach (var (f, grid, tablo, sil, sakla) in new (Form, string, string, string, string)[] {
+                (new maden(), "madengrid", "MADEN", "sil", "sakla"), (new gram_milyem(), "milyemgrid", "GRAM_MILYEM", "sil=simpleButton1_Click", "sakla=simpleButton2_Click") })
+            {
+                var g = Alan<DataGridView>(Goster(f), grid);
+                string kod = Convert.ToString(g.Rows[0].Cells["KOD"].Value);
+                Assert.True(Sec(g, "KOD", kod));
+                Bas(f, sil);
+                Assert.False(Sec(g, "KOD", kod), tablo + ": off the grid");
+                Bas(f, sakla);
+                Assert.True(Adet(tablo + " WHERE KOD='" + kod + "'") == 0 && Adet(tablo) == 1, tablo + ": stays deleted");
+            }
+        }
+
         [Fact]
         public void SizesPropertiesDiscountsAndCampaignsAreKept()
         {

@@ -114,6 +114,7 @@ namespace FENSAZO.Tests
         public void TeklifFromTheMainMenuDefinesAQuoteAddsScannedNoteAndDebitLinesAndDeletesOne()
         {
             string teklif = null, toplam = null;
+            string[] kalan = null;
             int satir = -1;
             Dialog<Form>(t =>
             {
@@ -137,8 +138,10 @@ namespace FENSAZO.Tests
                 DataGridView grid = Alan<DataGridView>(t, "teklifgrid");
                 satir = grid.Rows.Count;
                 toplam = Alan<TextBox>(t, "toplamtxt").Text;
+                grid.Focus();                     // the line is clicked
                 grid.CurrentCell = grid.Rows[1].Cells["TARIHH"];
                 Tikla(t, "button1_Click");        // deletes the focused line
+                kalan = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["SIRANOO"].Value)).ToArray();
                 t.Close();
             });
             ANAMENUForm.database = "TAKIKA";
@@ -159,6 +162,44 @@ namespace FENSAZO.Tests
             Assert.Equal(160.0, Convert.ToDouble(s.Rows[0]["FIYAT"]));   // label 200 × 80 %
             Assert.Equal("B", s.Rows[1]["TUR"]);
             Assert.Equal(50.0, Convert.ToDouble(s.Rows[1]["TUTAR"]));
+            Assert.Equal(Sorgu("Select SIRANO From SIPARIS order by SIRANO").Rows.Cast<DataRow>().Select(r => r[0].ToString()), kalan);   // the grid lists what is left
+        }
+
+        // Editing a quote line whose features and measurements were saved: the one of each deleted
+        // from the line's lists is gone from the saved line, the other stays.
+        [Fact]
+        public void TeklifLineEditDropsTheDeletedFeatureAndMeasurement()
+        {
+            Exec("INSERT INTO ONS (SIPARISNO,FIRMAKOD,FIRMAADI,DOVIZ,ONSALTIN,ONSGUMUS,PARITA,ALTORAN,MAMORAN,TARIH) VALUES (1,'C001','ALTIN AS','USD',2000,25,1,80,80,'" + DateTime.Now.ToString("yyyyMMdd") + "')");
+            Exec("INSERT INTO SIPARIS (SIPARISNO,TUR,KOD,PARTI,ACIKLA1,ADET,GRAM,FIYAT,TUTAR,DOVIZ,ORAN,ONSALTIN,ONSGUMUS,TARIH,CARIKOD,CARIADI) VALUES (1,'UM','YZ0001',1,'TEKTAŞ YÜZÜK',1,3.5,160,160,'USD',80,2000,25,'" + DateTime.Now.ToString("yyyyMMdd") + "','C001','ALTIN AS')");
+            Exec("INSERT INTO SIPARISOZELLIK_EKLE (FISNO,ISLEM,BIRIM,ACIKLAMA) VALUES (1,'MIHLAMA','ADET','TAS'),(1,'CILA','GRAM','PARLAK')");
+            Exec("INSERT INTO SIPARISOLCU (FISNO,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA) VALUES (1,16,'52','','',1,'A'),(1,17,'54','','',1,'B')");
+            Dialog<Form>(t =>
+            {
+                Alan<ComboBox>(t, "siparisnotxt").Text = "ALTIN AS;1";
+                DataGridView grid = Alan<DataGridView>(t, "teklifgrid");
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[0].Cells["TARIHH"];
+                Dialog<Form>(l =>
+                {
+                    foreach (var (liste, sil) in new[] { ("model_grid", "button20_Click"), ("olcugrid", "button2_Click") })
+                    {
+                        DataGridView g = Alan<DataGridView>(l, liste);
+                        g.Focus();
+                        g.CurrentCell = g.Rows[0].Cells[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+                        Tikla(l, sil);
+                    }
+                    Tikla(l, "button1_Click");
+                });
+                Tikla(t, "değiştirToolStripMenuItem_Click");
+                t.Close();
+            });
+            ANAMENUForm.database = "TAKIKA";
+            Tikla(menu, "button7_Click");
+
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            Assert.Equal("CILA", Sorgu("Select ISLEM From SIPARISOZELLIK_EKLE").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(17.0, Convert.ToDouble(Sorgu("Select CAP From SIPARISOLCU").Rows.Cast<DataRow>().Single()[0]));
         }
 
         // An order of customer C001: order 7, part 0, one ring line.
