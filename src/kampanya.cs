@@ -85,13 +85,13 @@ namespace FENSAZO
         /// </summary>
         private void sakla_Click(object sender, EventArgs e)
         {
-            if (baslangistarihitxt.EditValue == (object)"")
+            if (baslangistarihitxt.EditValue == null)
             {
                 System.Windows.Forms.MessageBox.Show(" tarih girilmemiş, kontrol ediniz...!", "fensazo hata mesajı", MessageBoxButtons.OK);
                 baslangistarihitxt.Focus();
                 return;
             }
-            if (bitistarihitxt.EditValue == (object)"")
+            if (bitistarihitxt.EditValue == null)
             {
                 System.Windows.Forms.MessageBox.Show("tarih girilmemiş, kontrol ediniz...!", "fensazo hata mesajı", MessageBoxButtons.OK);
                 bitistarihitxt.Focus();

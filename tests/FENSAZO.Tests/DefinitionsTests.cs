@@ -285,10 +285,15 @@ namespace FENSAZO.Tests
             Assert.Equal(0, Adet("INDIRIM"));
 
             var c = Goster(new kampanya());
-            Alan<DateEdit>(c, "baslangistarihitxt").DateTime = new DateTime(2025, 6, 1);
-            Alan<DateEdit>(c, "bitistarihitxt").DateTime = new DateTime(2025, 8, 31);
             foreach (var (k, v) in new[] { ("aciklamatxt", "YAZ"), ("turtxt", "ORAN"), ("doviztxt", "USD") }) Yaz(c, k, v);
             Alan<CalcEdit>(c, "tutartxt").Value = 10;
+            Bas(c, "sakla");
+            Assert.Equal(" tarih girilmemiş, kontrol ediniz...!", mesajlar.Last());
+            Assert.Equal(0, Adet("KAMPANYA"));
+            Alan<DateEdit>(c, "baslangistarihitxt").DateTime = new DateTime(2025, 6, 1);
+            Bas(c, "sakla");
+            Assert.Equal("tarih girilmemiş, kontrol ediniz...!", mesajlar.Last());
+            Alan<DateEdit>(c, "bitistarihitxt").DateTime = new DateTime(2025, 8, 31);
             Bas(c, "sakla");
             Assert.Equal(1, Adet("KAMPANYA WHERE ACIKLAMA='YAZ' AND TUR='ORAN' AND TUTAR=10"));
         }
