@@ -342,6 +342,30 @@ namespace FENSAZO.Tests
             Hata();
         }
 
+        // The stock summary and the supplier report list the ring, which has no photo (RESIM is NULL);
+        // their grids paint it with no picture.
+        [Fact]
+        public void StockSummaryAndSupplierReportShowAnItemWithoutAPhoto()
+        {
+            Exec("UPDATE STOKDUR SET TARIH='" + Bugun + "'; UPDATE URUNMAMUL SET FIRSTDATE='" + Bugun + "',ONAY='Y'");
+            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,HARTIP,MADEN,PARTI,ADET,GRAM,FIYAT,TARIH,URUNTUR) VALUES ('A001','GEZI TUR','HA','YZ01',1,1,5,400,'" + Bugun + "','YUZUK')");
+            var ozet = Goster(new Center_stok_ozet());
+            Alan<DevExpress.XtraEditors.CheckEdit>(ozet, "satilantxt").Checked = false;     // the stock, not the sold items
+            Tikla(ozet, "gosterbtn_Click");
+            var rapor = Goster(new center_cari_raporu());
+            Yaz(rapor, "kisaunvantxt", "GEZI TUR");
+            Tikla(rapor, "kisaunvantxt_Leave");
+            Tikla(rapor, "gosterbtn_Click");
+            foreach (Form f in new Form[] { ozet, rapor })
+            {
+                var g = Alan<GridControl>(f, "musterigrid");
+                Assert.Equal("YZ01", ((DataTable)g.DataSource).Rows.Cast<DataRow>().Single()["KOD"]);
+                var tablo = g.Controls.OfType<DataGridView>().Single();
+                using (var resim = new System.Drawing.Bitmap(tablo.Width, tablo.Height)) tablo.DrawToBitmap(resim, tablo.ClientRectangle);
+            }
+            Hata();
+        }
+
         [Fact]
         public void ReturnOfASaleReversesTheCommissionsAndPutsTheItemBackInStock()
         {

@@ -211,6 +211,8 @@ namespace DevExpress.XtraGrid
 
         void FormatCell(object sender, DataGridViewCellFormattingEventArgs e)
         {
+            // A NULL picture shows as no picture (Mono's image cell cannot convert a DBNull).
+            if (e.Value is DBNull && Grid.Columns[e.ColumnIndex] is DataGridViewImageColumn) { e.Value = null; e.FormattingApplied = true; return; }
             var view = View;
             if (view == null || e.RowIndex < 0 || !(Column(e.ColumnIndex) is GridColumn c)) return;
             if (!c.DisplayFormat.IsEmpty && !(e.Value is bool)) { e.Value = c.DisplayFormat.GetDisplayText(e.Value); e.FormattingApplied = true; }
