@@ -326,12 +326,12 @@ namespace FENSAZO
 
             this.şİRKETTANIMLARIToolStripMenuItem = MenuItem("Şirket Tanımları", this.şİRKETTANIMLARIToolStripMenuItem_Click);
             this.sistemToolStripMenuItem = Menu("SİSTEM", this.şİRKETTANIMLARIToolStripMenuItem,
-                MenuItem("Şirket Grupları", (s, e) => new sirket_tanimi_grup().ShowDialog()),
-                MenuItem("Parametreler", (s, e) => new parametreform().ShowDialog()),
-                MenuItem("Şubeler", (s, e) => new subeform().ShowDialog()),
-                MenuItem("Döviz Kurları", (s, e) => new kurlarform().ShowDialog()),
-                MenuItem("Kullanıcı Ekle", (s, e) => new useraddForm().ShowDialog()),
-                MenuItem("RFID Okuyucu", (s, e) => new SwingU_Demo.FormMain().ShowDialog()),
+                Ekran("Şirket Grupları", () => new sirket_tanimi_grup()),
+                Ekran("Parametreler", () => new parametreform()),
+                Ekran("Şubeler", () => new subeform()),
+                Ekran("Döviz Kurları", () => new kurlarform()),
+                Ekran("Kullanıcı Ekle", () => new useraddForm()),
+                Ekran("RFID Okuyucu", () => new SwingU_Demo.FormMain()),
                 MenuItem("Program Ayarları", (s, e) => new BILGIForm().ShowDialog()));
 
             // shows the active company, set by ANAMENUForm_Shown

@@ -250,6 +250,30 @@ namespace FENSAZO.Tests
             Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), ANAMENUForm.kurlarTARIH);
         }
 
+        // SİSTEM > Şirket Grupları leaves the shared connection on gsirket; Parametreler opened next
+        // from the menu still reads and saves the company's parameters.
+        [Fact]
+        public void ParametersFromTheMenuAfterCompanyGroupsSaveTheCompanysParameters()
+        {
+            string eski = ANAMENUForm.dosyaKonumu;
+            var menu = new ANAMENUForm();
+            ANAMENUForm.dosyaKonumu = eski;
+            Kultur();
+            var sistem = Alan<ToolStripMenuItem>(menu, "sistemToolStripMenuItem");
+            string adi = null;
+            Dialog<Form>(f => f.Close());
+            Dialog<Form>(f => { adi = Alan<TextBox>(f, "ADI").Text; Yaz(f, "SEHIR", "IZMIR"); Tikla(f, "sakla_Click"); f.Close(); });
+            foreach (string y in new[] { "Şirket Grupları", "Parametreler" })
+            {
+                sistem.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == y).PerformClick();
+                Hata();
+            }
+            menu.Dispose();
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            Assert.Equal("MERKEZ", adi);
+            Assert.Equal("IZMIR", Sorgu("SELECT SEHIR FROM PARAMETRE").Rows[0][0]);
+        }
+
         // The main menu's items and keys open their screens.
         [Fact]
         public void MenuItemsAndKeysOpenTheirScreens()
