@@ -4,7 +4,7 @@ namespace FENSAZO
 {
     /// <summary>
     /// Product search of the main menu: the product look-up, where choosing a lot opens its product
-    /// card on it.
+    /// card on it and YENİ opens an empty card for a new product.
     /// </summary>
     public class urunara : urunmamul_reh
     {
@@ -12,6 +12,9 @@ namespace FENSAZO
         {
             Text = "ÜRÜN MAMUL VE KATALOG";
             secbtn.Text = "AÇ";
+            Button yenibtn = new Button { Text = "YENİ", Dock = DockStyle.Bottom };
+            yenibtn.Click += (s, e) => { new urunmamul().ShowDialog(); listele(); };
+            Controls.Add(yenibtn);
             FormClosed += (s, e) =>
             {
                 if (DialogResult != DialogResult.Yes) return;

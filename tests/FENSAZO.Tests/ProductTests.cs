@@ -41,6 +41,31 @@ namespace FENSAZO.Tests
             Assert.Equal("YUZUK", Alan<TextBox>(kart, "modeltxt").Text);
         }
 
+        // ÜRÜN/STOK > Ürün Mamul ve Katalog on a company without products: YENİ opens an empty card,
+        // the first product is saved on it and the catalogue then lists it.
+        [Fact]
+        public void CatalogueOpensAnEmptyCardForTheFirstProduct()
+        {
+            int satir = -1;
+            Dialog<urunara>(k =>
+            {
+                Dialog<Form>(kart =>
+                {
+                    Yaz(kart, "kodtxt", "T200");
+                    Yaz(kart, "partitxt", "1");
+                    Yaz(kart, "aciklama1txt", "ilk ürün");
+                    Tikla(kart, "sakla_Click");
+                    kart.Close();
+                });
+                k.Controls.OfType<Button>().Single(b => b.Text == "YENİ").PerformClick();
+                satir = k.grid.Rows.Count;
+                k.Close();
+            });
+            Tikla(menu, "ürünMamulVeKatalogToolStripMenuItem_Click");
+            Assert.Equal(1, satir);
+            Assert.Equal("ilk ürün", (string)Sorgu("Select ACIKLAMA1 From URUNMAMUL Where KOD='T200' and PARTI=1").Rows[0][0]);
+        }
+
         [Fact]
         public void LookUpHandsBackTheChosenLot()
         {
