@@ -778,6 +778,7 @@ namespace FENSAZO
 			// The lot is passed separately.
 			urunmamul.urunmamulkod=grd.GetFocusedRowCellValue("MADENKOD").ToString();
 			urunmamul.urunmamulparti=grd.GetFocusedRowCellValue("PARTI").ToString();
+			ANAMENUForm.anatur=urunmamul.anatur_getir(urunmamul.urunmamulkod,urunmamul.urunmamulparti);
 			urunmamul urunform1=new urunmamul();
 			urunform1.ShowDialog();
 			}

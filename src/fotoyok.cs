@@ -31,6 +31,7 @@ namespace FENSAZO
                 urunmamul.urunmamulkod = Convert.ToString(grid.Rows[e.RowIndex].Cells["KOD"].Value);
                 urunmamul.urunmamulparti = Convert.ToString(grid.Rows[e.RowIndex].Cells["PARTI"].Value);
                 urunmamul.urunmamul_Tagdegeri = 2;
+                ANAMENUForm.anatur = urunmamul.anatur_getir(urunmamul.urunmamulkod, urunmamul.urunmamulparti);
                 new urunmamul().ShowDialog();
                 listele();
             };

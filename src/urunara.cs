@@ -13,7 +13,7 @@ namespace FENSAZO
             Text = "ÜRÜN MAMUL VE KATALOG";
             secbtn.Text = "AÇ";
             Button yenibtn = new Button { Text = "YENİ", Dock = DockStyle.Bottom };
-            yenibtn.Click += (s, e) => { new urunmamul().ShowDialog(); listele(); };
+            yenibtn.Click += (s, e) => { ANAMENUForm.anatur = "0"; new urunmamul().ShowDialog(); listele(); };
             Controls.Add(yenibtn);
             FormClosed += (s, e) =>
             {
@@ -21,6 +21,7 @@ namespace FENSAZO
                 urunmamul.urunmamul_Tagdegeri = 2;
                 urunmamul.urunmamulkod = mamulkod;
                 urunmamul.urunmamulparti = mamulparti;
+                ANAMENUForm.anatur = urunmamul.anatur_getir(mamulkod, mamulparti);
                 new urunmamul().ShowDialog();
             };
         }

@@ -106,6 +106,12 @@ namespace FENSAZO
             return cmd;
         }
 
+        /// <summary>The product kind (ANATUR) of a lot: the card opened on the lot reads it from ANAMENUForm.anatur.</summary>
+        public static string anatur_getir(string kod, string parti)
+        {
+            return Convert.ToString(sorgu("Select ANATUR From URUNMAMUL Where KOD=@p0 and PARTI=@p1", kod, parti).ExecuteScalar());
+        }
+
         #region saving and a new card
         /// <summary>
         /// Saves the card: a new code and lot is inserted through urunmamul_insert, then every field

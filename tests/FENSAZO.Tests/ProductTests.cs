@@ -1,6 +1,7 @@
 // Tests of the product card and its look-ups, each on a company database of its own.
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -42,10 +43,12 @@ namespace FENSAZO.Tests
         }
 
         // ÜRÜN/STOK > Ürün Mamul ve Katalog on a company without products: YENİ opens an empty card,
-        // the first product is saved on it and the catalogue then lists it.
+        // the first product is saved on it, of the kind "0" the card is opened with, and the
+        // catalogue then lists it.
         [Fact]
         public void CatalogueOpensAnEmptyCardForTheFirstProduct()
         {
+            ANAMENUForm.anatur = "";
             int satir = -1;
             Dialog<urunara>(k =>
             {
@@ -64,6 +67,25 @@ namespace FENSAZO.Tests
             Tikla(menu, "ürünMamulVeKatalogToolStripMenuItem_Click");
             Assert.Equal(1, satir);
             Assert.Equal("ilk ürün", (string)Sorgu("Select ACIKLAMA1 From URUNMAMUL Where KOD='T200' and PARTI=1").Rows[0][0]);
+            Assert.Equal("0", (string)Sorgu("Select ANATUR From URUNMAMUL Where KOD='T200'").Rows[0][0]);
+        }
+
+        // A lot chosen in the catalogue opens the card with the lot's product kind: a carpet lot as
+        // Dosyadan Aktar writes it (ANATUR '1') is found by the card and, having stock, gets the
+        // carpet leaf label.
+        [Fact]
+        public void CatalogueOpensALotWithItsKindAndPrintsItsLeafLabel()
+        {
+            ANAMENUForm.anatur = "";
+            Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('TEST','5','5','1','1','1','1')");
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ACIKLAMA1,AILE,ETIKET,ONAY,ANATUR) VALUES ('H001',1,'KILIM','HALI',200,'Y','1')");
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,TUR,SUBE,BOLUM,AGIREN,ACIKAN) VALUES ('H001',1,'UM','ANA','ANA',1,0)");
+            string aciklama = null;
+            Dialog<urunara>(k => { k.grid.CurrentCell = k.grid.Rows[0].Cells[0]; k.sec(); });
+            Dialog<Form>(kart => { aciklama = Alan<TextBox>(kart, "aciklama1txt").Text; Tikla(kart, "barkodToolStripMenuItem_Click"); kart.Close(); });
+            Tikla(menu, "ürünMamulVeKatalogToolStripMenuItem_Click");
+            Assert.Equal("KILIM", aciklama);
+            Assert.Contains("H001.1", File.ReadAllText(Path.Combine(dir, "hali_rapor.txt")));
         }
 
         [Fact]
