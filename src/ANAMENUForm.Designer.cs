@@ -290,7 +290,6 @@ namespace FENSAZO
                 Ekran("Sipariş Fatura", () => new siparis_fatura()),
                 Ekran("Bayi Siparişleri", () => new siparis_bayi()),
                 Ekran("Sipariş Stok", () => new siparis_stok()),
-                Ekran("Sipariş Kıyaslama/Aktarma", () => new siparis_kiyaslama_aktarma()),
                 Ekran("Satış Siparişleri", () => new satis_siparis()),
                 Ekran("Sipariş Hareket Raporu", () => new siparis_hareket_raporu()),
                 Ekran("Konsinye Listesi", () => new konsinye_listesiform()));

@@ -157,7 +157,15 @@ namespace FENSAZO
             this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick_1);
             this.yenibtn = new DevExpress.XtraBars.BarButtonItem { Caption = "PARAMETRELER", Name = "yenibtn" };
             this.yenibtn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.yenibtn_Click);
-            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.barButtonItem7, this.barButtonItem18, this.barButtonItem4, this.yenibtn });
+            // the order on the screen is handed to the stock comparison and transfer
+            DevExpress.XtraBars.BarButtonItem kiyaslabtn = new DevExpress.XtraBars.BarButtonItem { Caption = "KIYASLAMA/AKTARMA", Name = "kiyaslabtn" };
+            kiyaslabtn.ItemClick += (s, e) =>
+            {
+                siparis_kiyaslama_aktarma.siparisno = siparisnotxt.Text;
+                siparis_kiyaslama_aktarma.siparisparti = siparispartitxt.Text;
+                new siparis_kiyaslama_aktarma().ShowDialog();
+            };
+            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] { this.barButtonItem7, this.barButtonItem18, this.barButtonItem4, this.yenibtn, kiyaslabtn });
             this.bar1.BarName = "Tools";
             foreach (DevExpress.XtraBars.BarItem i in this.barManager1.Items) this.bar1.LinksPersistInfo.Add(new DevExpress.XtraBars.LinkPersistInfo(i));
 

@@ -53,6 +53,19 @@ namespace FENSAZO.Tests
             Assert.True(hatalar.Count == 0, string.Join("\n\n", hatalar));
         }
 
+        // The order line dialog filled with a ring line: adet rings YZ0001.1 at 180.
+        void Yuzuk(siparis_ekle e, int adet)
+        {
+            e.turtxt.Text = "UM-ÜRÜN MAMUL";
+            e.kodtxt.Text = "YZ0001";
+            e.partitxt.Text = "1";
+            e.cinstxt.Text = "ALTIN";
+            e.adettxt.Value = adet;
+            e.fiyattxt.Value = 180;
+            e.tutartxt.Value = 180 * adet;
+            Tikla(e, "sakla_Click");
+        }
+
         [Fact]
         public void SiparisFromTheMainMenuSavesTheHeaderALineAndItsOrderCurrencyTotal()
         {
@@ -70,18 +83,7 @@ namespace FENSAZO.Tests
                 Alan<TextBox>(f, "aciklamatxt").Text = "ACELE";
                 Tikla(f, "yeni_urun_ekle");   // the first press saves the header
                 no = Alan<TextBox>(f, "siparisnotxt").Text;
-                Dialog<Form>(d =>
-                {
-                    var e = (siparis_ekle)d;
-                    e.turtxt.Text = "UM-ÜRÜN MAMUL";
-                    e.kodtxt.Text = "YZ0001";
-                    e.partitxt.Text = "1";
-                    e.cinstxt.Text = "ALTIN";
-                    e.adettxt.Value = 2;
-                    e.fiyattxt.Value = 180;
-                    e.tutartxt.Value = 360;
-                    Tikla(e, "sakla_Click");
-                });
+                Dialog<siparis_ekle>(e => Yuzuk(e, 2));
                 Tikla(f, "yeni_urun_ekle");   // the next opens the line dialog
                 satir = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd").RowCount;
                 Exec("UPDATE SIPARIS SET DOVIZ='EUR'");
@@ -108,6 +110,33 @@ namespace FENSAZO.Tests
             Assert.Equal(360.0, Convert.ToDouble(s.Rows[0]["TUTAR"]));
             Assert.Equal("USD", s.Rows[0]["ORIJINALDOVIZ"]);
             Assert.Equal(396.0, Convert.ToDouble(s.Rows[0]["ORIJINALTUTAR"]));   // 360 EUR × 33 / 30
+        }
+
+        // The order entered on the order screen goes from its tool bar to Sipariş Kıyaslama/Aktarma,
+        // which writes each line's gap to the stock: 5 ordered, 2 in stock, 3 to make.
+        [Fact]
+        public void OrderScreenHandsItsOrderToTheStockComparison()
+        {
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,TUR,SUBE,BOLUM,AGIREN,ACIKAN) VALUES ('YZ0001',1,'UM','ANA','ANA',2,0)");
+            int satir = -1;
+            Dialog<Form>(f =>
+            {
+                Alan<ComboBox>(f, "kisaunvantxt").Text = "ALTIN AS";
+                Tikla(f, "cariaditxt_Leave");
+                Alan<ComboBox>(f, "doviztxt").Text = "USD";
+                Alan<ComboBox>(f, "yenidepartmantxt").Text = "CILA";
+                Tikla(f, "yeni_urun_ekle");
+                Dialog<siparis_ekle>(e => Yuzuk(e, 5));
+                Tikla(f, "yeni_urun_ekle");
+                Dialog<siparis_kiyaslama_aktarma>(k => { satir = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(k, "grd").RowCount; k.Close(); });
+                Alan<DevExpress.XtraBars.BarManager>(f, "barManager1").Items.Single(i => i.Caption == "KIYASLAMA/AKTARMA").PerformClick();
+                Hata();
+                f.Close();
+            });
+            ANAMENUForm.database = "SP";
+            Tikla(menu, "button7_Click");
+            Assert.Equal(1, satir);
+            Assert.Equal(3, Convert.ToInt32(Sorgu("Select SIPARISSTOK From SIPARIS Where SIPARISNO=1 and KOD='YZ0001'").Rows[0][0]));
         }
 
         [Fact]
