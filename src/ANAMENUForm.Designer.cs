@@ -280,7 +280,6 @@ namespace FENSAZO
                 Ekran("Atölye Fire", () => new atolye_fire()),
                 Ekran("Takoz", () => new atolye_takoz()),
                 Ekran("Takoz Çevir", () => new atolye_takoz_cevir()),
-                Ekran("Atölye Onay", () => new atolye_onay()),
                 Ekran("İşçilik Rehberi", () => new iscilik_reh()),
                 Ekran("Üretim Performansı", () => new uretim_penformans()),
                 Ekran("Performans Özeti", () => new penformans_ozet2()));

@@ -274,6 +274,16 @@ namespace FENSAZO
         {
         }
 
+        /// <summary>
+        /// The workshop slip of the double-clicked work order line goes to the approval, which asks
+        /// the user's password and stamps the slip.
+        /// </summary>
+        private void isemridetaygrid_DoubleClick(object sender, EventArgs e)
+        {
+            atolye_onay.fisno = isemridetaygrid.CurrentRow.Cells["ATOLYEFISNO"].Value.ToString();
+            new atolye_onay().ShowDialog();
+        }
+
         private void is_atolye_hizli_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Setting the reader to null makes a repeated close skip this block.
@@ -920,6 +930,7 @@ namespace FENSAZO
             this.isemridetaygrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.isemridetaygrid.Size = new System.Drawing.Size(756, 157);
             this.isemridetaygrid.TabIndex = 145;
+            this.isemridetaygrid.DoubleClick += new System.EventHandler(this.isemridetaygrid_DoubleClick);
             // 
             // DFISNO
             // 

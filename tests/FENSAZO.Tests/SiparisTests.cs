@@ -396,6 +396,35 @@ namespace FENSAZO.Tests
             Assert.Equal(4, Convert.ToInt32(l.Rows[0]["ADET"]));
         }
 
+        // Gold put into a work order from workshop CILA (İş Emirleri > hızlı atölye > maden stok ekle)
+        // writes a workshop slip; double-clicking its line hands the slip to Atölye Onay, which
+        // stamps it with the user once the password is right.
+        [Fact]
+        public void QuickWorkshopHandsAWorkOrdersSlipToTheApproval()
+        {
+            Exec("INSERT INTO GRAMMAMUL (KOD,ACIKLAMA,MILYEM,BARKODSUZ) VALUES ('ALTIN22','22 AYAR',916,'Y')");
+            Exec("INSERT INTO HAVUZ (TARIH,KIME,TUR,URUNKOD,PARTI,ADET,KAPALI,ACIL) VALUES ('20240115','ALTIN AS','UM','YZ0001','1',3,'N','N')");
+            Dialog<Form>(h =>
+            {
+                Dialog<Form>(u =>
+                {
+                    Yaz(u, "atolyetxt", "CILA");
+                    Yaz(u, "hammaddetxt", "ALTIN22");
+                    Tikla(u, "hammaddetxt_Leave");
+                    Yaz(u, "gramtxt", "2.5");
+                    Tikla(u, "Kaydet_Click");
+                });
+                Tikla(h, "button8_Click");
+                Dialog<Form>(o => { Yaz(o, "sifretxt", "1234"); Tikla(o, "girisbtn_Click"); });
+                Tikla(h, "isemridetaygrid_DoubleClick");
+                h.Close();
+            });
+            Tikla(Goster(new isemriform()), "hizlibtn_Click");
+            DataTable a = Sorgu("Select ONAYID,ONAYZAMAN From ATOLYE Where ATOLYE='CILA' and ISEMRINO='1'");
+            Assert.Equal("SATICI", a.Rows[0]["ONAYID"]);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(a.Rows[0]["ONAYZAMAN"]).Date);
+        }
+
         [Fact]
         public void IsemriOtomatikRefusesASheetWithAnUnknownModelThenMakesAWorkOrderOfEachModel()
         {
