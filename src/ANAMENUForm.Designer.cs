@@ -280,7 +280,6 @@ namespace FENSAZO
                 Ekran("Atölye Fire", () => new atolye_fire()),
                 Ekran("Takoz", () => new atolye_takoz()),
                 Ekran("Takoz Çevir", () => new atolye_takoz_cevir()),
-                Ekran("Atölye Onay", () => new atolye_onay()),
                 Ekran("İşçilik Rehberi", () => new iscilik_reh()),
                 Ekran("Üretim Performansı", () => new uretim_penformans()),
                 Ekran("Performans Özeti", () => new penformans_ozet2()));
@@ -290,7 +289,6 @@ namespace FENSAZO
                 Ekran("Sipariş Fatura", () => new siparis_fatura()),
                 Ekran("Bayi Siparişleri", () => new siparis_bayi()),
                 Ekran("Sipariş Stok", () => new siparis_stok()),
-                Ekran("Sipariş Kıyaslama/Aktarma", () => new siparis_kiyaslama_aktarma()),
                 Ekran("Satış Siparişleri", () => new satis_siparis()),
                 Ekran("Sipariş Hareket Raporu", () => new siparis_hareket_raporu()),
                 Ekran("Konsinye Listesi", () => new konsinye_listesiform()));
@@ -326,12 +324,12 @@ namespace FENSAZO
 
             this.şİRKETTANIMLARIToolStripMenuItem = MenuItem("Şirket Tanımları", this.şİRKETTANIMLARIToolStripMenuItem_Click);
             this.sistemToolStripMenuItem = Menu("SİSTEM", this.şİRKETTANIMLARIToolStripMenuItem,
-                MenuItem("Şirket Grupları", (s, e) => new sirket_tanimi_grup().ShowDialog()),
-                MenuItem("Parametreler", (s, e) => new parametreform().ShowDialog()),
-                MenuItem("Şubeler", (s, e) => new subeform().ShowDialog()),
-                MenuItem("Döviz Kurları", (s, e) => new kurlarform().ShowDialog()),
-                MenuItem("Kullanıcı Ekle", (s, e) => new useraddForm().ShowDialog()),
-                MenuItem("RFID Okuyucu", (s, e) => new SwingU_Demo.FormMain().ShowDialog()),
+                Ekran("Şirket Grupları", () => new sirket_tanimi_grup()),
+                Ekran("Parametreler", () => new parametreform()),
+                Ekran("Şubeler", () => new subeform()),
+                Ekran("Döviz Kurları", () => new kurlarform()),
+                Ekran("Kullanıcı Ekle", () => new useraddForm()),
+                Ekran("RFID Okuyucu", () => new SwingU_Demo.FormMain()),
                 MenuItem("Program Ayarları", (s, e) => new BILGIForm().ShowDialog()));
 
             // shows the active company, set by ANAMENUForm_Shown
