@@ -21,9 +21,9 @@ namespace FENSAZO
                 url = ayar_oku("MADENADRES");
                 string value = "";
 
-                System.Xml.XmlReader reader = System.Xml.XmlReader.Create(url);
                 int x = 0;
                 int y = 0;
+                using (System.Xml.XmlReader reader = System.Xml.XmlReader.Create(url))
                 while (reader.Read())
                 {
                     value = reader.Value.ToString();

@@ -128,6 +128,26 @@ namespace FENSAZO.Tests
             Assert.Equal("1.032,75 $", Alan<Control>(menu, "paladyumons").Text);
         }
 
+        // YENİLE and then F11 on the main menu each read the metal prices and the day's rates
+        // again: the metal service's answer is closed once read, so F11 does not wait for a
+        // connection to the services' host. A watchdog ends the wait if it hangs.
+        [Fact]
+        public void MainMenuRefreshesTheRatesOnYenileThenF11()
+        {
+            Dialog<UserDlgForm>(d => d.Close());
+            cevap = DialogResult.No;
+            var menu = Menu();
+            Tikla(menu, "button20_Click");
+            Alan<Control>(menu, "usd_alistxt").Text = Alan<Control>(menu, "altinons").Text = "";
+            var test = System.Threading.Thread.CurrentThread;
+            bool asildi = false;
+            using (new System.Threading.Timer(_ => { asildi = true; test.Abort(); }, null, 20000, System.Threading.Timeout.Infinite))
+                try { Tikla(menu, "ANAMENUForm_KeyDown", menu, new KeyEventArgs(Keys.F11)); }
+                catch (System.Threading.ThreadAbortException) { System.Threading.Thread.ResetAbort(); }
+            Assert.False(asildi, "F11 after YENİLE did not return");
+            Assert.Equal(new[] { "34.1250", "2.040,75 $" }, new[] { "usd_alistxt", "altinons" }.Select(a => Alan<Control>(menu, a).Text));
+        }
+
         // A message refused by the gateway (no account) is logged as not sent and costs nothing;
         // with the account it reaches the gateway, each number is logged as sent and the credit
         // goes down by one a number.
