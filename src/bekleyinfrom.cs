@@ -20,15 +20,22 @@ namespace FENSAZO
         }
 
         // Runs the window's own message loop on the calling thread, as ShowDialog does there, and
-        // takes the window away when the loop ends, also when the thread is aborted.
+        // takes the window away when the loop ends. The loop runs in a finally block, where an
+        // abort waits, so that it never lands inside one of the window's messages (Mono hands such
+        // an abort to Application.ThreadException); the timer ends the loop as soon as the abort
+        // is asked for, and the abort then ends the thread quietly.
         public new DialogResult ShowDialog()
         {
             try
             {
-                Application.Run(this);
             }
             finally
             {
+                System.Windows.Forms.Timer bak = new System.Windows.Forms.Timer { Interval = 15 };
+                bak.Tick += (s, e) => { if ((Thread.CurrentThread.ThreadState & ThreadState.AbortRequested) != 0) Application.ExitThread(); };
+                Load += (s, e) => bak.Start();
+                Application.Run(this);
+                bak.Dispose();
                 if (!IsDisposed) Dispose();
             }
             return DialogResult;

@@ -64,10 +64,8 @@ namespace FENSAZO.Tests
             try { Directory.Delete(dir, true); } catch { }
         }
 
-        // A wait window's thread that the screen ends is no failure.
         void HataOldu(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
-            if (e.Exception is System.Threading.ThreadAbortException) return;
             hatalar.Add(e.Exception.ToString());
             hata = hata ?? e.Exception;
         }

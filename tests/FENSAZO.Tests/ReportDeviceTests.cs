@@ -2,6 +2,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,6 +26,26 @@ namespace FENSAZO.Tests
             Assert.Contains("parameter raporbaslik = KASIYER", rapor);
             Assert.Contains("TAHSILAT", rapor);
             Assert.DoesNotContain("ESKI", rapor);
+        }
+
+        // Üretim Performansı (as the other printouts that show the wait window) runs the window on
+        // a thread of its own (islem) and ends that thread with Abort when its queries are done,
+        // at whatever point the window has reached: the thread ends quietly, without the abort
+        // reaching Application.ThreadException, and leaves no window open.
+        [Fact]
+        public void WaitWindowEndsQuietlyWhereverItsThreadIsAborted()
+        {
+            var f = Goster(new uretim_penformans());
+            for (int i = 0; i < 60; i++)
+            {
+                var t = new System.Threading.Thread(() => Tikla(f, "islem"));
+                t.Start();
+                System.Threading.Thread.Sleep(i % 10);
+                t.Abort();
+                Assert.True(t.Join(5000));
+            }
+            Assert.Empty(Application.OpenForms.OfType<bekleyinfrom>());
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
         }
 
         [Fact]
