@@ -263,15 +263,22 @@ namespace FENSAZO.Tests
             Assert.Contains("34.6", rapor);
         }
 
-        // SİSTEM > Şirket Grupları leaves the shared connection on gsirket; Parametreler opened next
-        // from the menu still reads and saves the company's parameters.
-        [Fact]
-        public void ParametersFromTheMenuAfterCompanyGroupsSaveTheCompanysParameters()
+        // The main menu as the start makes it, on the tests' settings file and culture.
+        static ANAMENUForm AnaMenu()
         {
             string eski = ANAMENUForm.dosyaKonumu;
             var menu = new ANAMENUForm();
             ANAMENUForm.dosyaKonumu = eski;
             Kultur();
+            return menu;
+        }
+
+        // SİSTEM > Şirket Grupları leaves the shared connection on gsirket; Parametreler opened next
+        // from the menu still reads and saves the company's parameters.
+        [Fact]
+        public void ParametersFromTheMenuAfterCompanyGroupsSaveTheCompanysParameters()
+        {
+            var menu = AnaMenu();
             var sistem = Alan<ToolStripMenuItem>(menu, "sistemToolStripMenuItem");
             string adi = null;
             Dialog<Form>(f => f.Close());
@@ -291,10 +298,7 @@ namespace FENSAZO.Tests
         [Fact]
         public void MenuItemsAndKeysOpenTheirScreens()
         {
-            string eski = ANAMENUForm.dosyaKonumu;
-            var menu = new ANAMENUForm();
-            ANAMENUForm.dosyaKonumu = eski;
-            Kultur();
+            var menu = AnaMenu();
             var acilan = new System.Collections.Generic.List<string>();
             var sistem = Alan<ToolStripMenuItem>(menu, "sistemToolStripMenuItem");
             var ogeler = new[] { Alan<ToolStripMenuItem>(menu, "şİRKETTANIMLARIToolStripMenuItem"), Alan<ToolStripMenuItem>(menu, "toolStripMenuItem4"),
