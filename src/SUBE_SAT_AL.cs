@@ -216,9 +216,9 @@ namespace FENSAZO
                             dr16.Close();
                             data_yaz();
                             stokguncelle();
-							this.Close();
                         }
                         MessageBox.Show("işlem başarıyla gerçekleşti");
+                        if (ds.Rows.Count > 0) this.Close();
                     }
 
                 }
