@@ -146,7 +146,7 @@ namespace FENSAZO
             {
                 DataTable dd = new DataTable();
                 //burası liste halinde getirme
-                SqlCommand cmd = new SqlCommand(" Select * From TAS order by KOD ", ANAMENUForm.baglanti);
+                SqlCommand cmd = new SqlCommand(" Select  SUM(GGIREN-GCIKAN)*5 as CRAT,KOD,TAS.ACIKLAMA,KESIM,RENK,SAFLIK,ALISFIYAT ,SATISFIYAT ,DOVIZ,SERTIFIKANO,LABRATUVAR,TEDARIKCIKODU,ELEKBOYU ,TAS.TUR,CINS,AILE,TAKIPSEKLI,KISAKOD,PACKING1,ATAFIYAT,HAMMADDE,GRUP1,GRUP2,GRUP3, GRUP4, TAS.BIRIM2, CARPAN, AZAMI, ASGARI, SIRANO, DEPARTMAN, KISAUNVAN, CARIKOD, MAMULCARPAN, BOY, SERTIFIKA, UZUNLUK, GENISLIK, YUKSEKLIK, MIKTAR, PARLAMA, SIMETRI, ORANLAR, FLORASAN  From TAS LEFT OUTER JOIN STOKDUR on KOD = URUNKOD  group by  KOD,KESIM,TAS.ACIKLAMA, RENK, SAFLIK, ALISFIYAT, SATISFIYAT, DOVIZ, SERTIFIKANO, LABRATUVAR, TEDARIKCIKODU, ELEKBOYU, TAS.TUR, CINS, AILE, TAKIPSEKLI, KISAKOD, PACKING1, ATAFIYAT, HAMMADDE, GRUP1, GRUP2,GRUP3, GRUP4, TAS.BIRIM2, CARPAN, AZAMI, ASGARI, SIRANO, DEPARTMAN, KISAUNVAN, CARIKOD, MAMULCARPAN, BOY, SERTIFIKA, UZUNLUK, GENISLIK, YUKSEKLIK, MIKTAR, PARLAMA, SIMETRI, ORANLAR, FLORASAN order by KOD ", ANAMENUForm.baglanti);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 da.Fill(dd);
                 tasgrd.DataSource = dd;
@@ -194,6 +194,8 @@ namespace FENSAZO
         {
             // The static kod must be set before the statement form is created, because that form
             // reads it.
+            if (grd.GetFocusedRowCellValue("KOD") == null)
+                return;
             grammamul_extreform.kod = grd.GetFocusedRowCellValue("KOD").ToString();
             grammamul_extreform fdfsdf = new grammamul_extreform();
             fdfsdf.ShowDialog();
@@ -211,13 +213,13 @@ namespace FENSAZO
             // With no matching row, the default printer is left unchanged.
             SqlCommand cmd2 = new SqlCommand("Select ETIKETYAZICISI from MUSTERI Where CARIKODU = @carikodu", ANAMENUForm.baglanti);
             cmd2.Parameters.AddWithValue("@carikodu", Convert.ToString(ANAMENUForm.userid) ?? "");
+            defaultprinter = new PrintDocument().PrinterSettings.PrinterName;
             SqlDataReader oku = cmd2.ExecuteReader();
             if (oku.Read())
             {
                 SetDefaultPrinter(oku["ETIKETYAZICISI"].ToString());
             }
             oku.Close();
-            string oldprinter = "";
             // Only data rows are printed. Handles 0 to DataRowCount - 1 follow the current view
             // order, so rows hidden by the find filter get no label.
             if (grd.RowCount > 0)
@@ -238,8 +240,6 @@ namespace FENSAZO
                     rdoc.Load(rapor1);
                     previewform preview55 = new previewform();
                     rdoc.SetDataSource(rt);
-                    PrintDocument pdoc = new PrintDocument();
-                    oldprinter = pdoc.PrinterSettings.PrinterName;
                     preview55.ReportViewer.ReportSource = rdoc;
                     preview55.ReportViewer.PrintReport();
                     preview55.ReportViewer.Dispose();
@@ -248,7 +248,7 @@ namespace FENSAZO
                     rdoc.Dispose();
                 }
             }
-            SetDefaultPrinter(oldprinter);
+            SetDefaultPrinter(defaultprinter);
         }
 
         private void simpleButton5_Click(object sender, EventArgs e)
@@ -260,6 +260,8 @@ namespace FENSAZO
         {
             // The result is set before Close, so the caller reads Yes and then the static fields
             // below.
+            if (grd.GetFocusedRowCellValue("KOD") == null)
+                return;
             DialogResult = System.Windows.Forms.DialogResult.Yes;
             DataTable ddd = new DataTable();
             SqlCommand cmdd = new SqlCommand("Select * From TAS", ANAMENUForm.baglanti);
@@ -268,7 +270,7 @@ namespace FENSAZO
             // The whole TAS table is loaded and then narrowed to the focused KOD. If several rows
             // match, the last one's values remain. If none match, the static fields keep whatever
             // they held before.
-            DataRow[] chos = ddd.Select("KOD='" + grd.GetFocusedRowCellValue("KOD").ToString() + "'");
+            DataRow[] chos = ddd.Select("KOD='" + grd.GetFocusedRowCellValue("KOD").ToString().Replace("'", "''") + "'");
             foreach (DataRow item in chos)
             {
                 kod = item["KOD"].ToString();
