@@ -20,6 +20,8 @@ namespace FENSAZO
         /// </summary>
         DataTable tablo = new DataTable();
 
+        bool departman_bulundu = false;
+
 
         /// <summary>
         /// These fields are static, so they outlive the form and are shared by all its instances.
@@ -76,12 +78,17 @@ namespace FENSAZO
                 temp_olustur_detay();
                 temp_olustur_ozellik();
             }
+            else
+            {
+                return;
+            }
 
             String m="";
             String p = "";
             String r = "";
             String s = "";
             String x = "";
+            bool hata = false;
             progressBar1.Value = 0;
             progressBar1.Visible = true;
             // Value runs only up to RowCount - 1, so the bar stops one step short of full.
@@ -253,6 +260,7 @@ namespace FENSAZO
                 }
                 catch
                 {
+                    hata = true;
                 }
 
                 // These are updated even when the row above threw, so the next rows with the same
@@ -279,7 +287,10 @@ namespace FENSAZO
             catch
             {
             }
-            MessageBox.Show("dataları okuma işlemi başarı ile tamamlandı");
+            if (hata)
+                MessageBox.Show("bazı satırlar okunamadı, dosyayı kontrol ediniz...!!");
+            else
+                MessageBox.Show("dataları okuma işlemi başarı ile tamamlandı");
             progressBar1.Visible = false;
        }
 
@@ -510,6 +521,11 @@ namespace FENSAZO
             if (departmantxt.Text == "")
             {
                 MessageBox.Show("deparman boş geçilemez, kontrol ediniz...!!");
+                departmantxt.Focus();
+                return;
+            }
+            if (!departman_bulundu)
+            {
                 departmantxt.Focus();
                 return;
             }
@@ -750,6 +766,7 @@ namespace FENSAZO
                 SqlCommand komut5 = new SqlCommand("Select Count(*) From ATOLYE_TANIMI Where KOD = @kod", ANAMENUForm.baglanti);
                 komut5.Parameters.AddWithValue("@kod", departmantxt.Text);
                 int bul = (int)komut5.ExecuteScalar();
+                departman_bulundu = bul > 0;
                 if (bul <= 0)
                 {
                     MessageBox.Show("'" + departmantxt.Text + "' kodlu departman bulunamadı, kontrol ediniz");
