@@ -84,8 +84,8 @@ namespace FENSAZO
             anagrid.DataSource = dti;
 
             // Quantity and weight totals per product type use the same filter as the main list.
-            daa = new SqlDataAdapter("Select URUNMAMUL.TUR,SUM(SIPARIS.ADET) as ADET,SUM(SIPARISBASLIK.BITMISGRAM) as GRAM from SIPARIS LEFT JOIN SIPARISBASLIK on SIPARIS.SIPARISNO = SIPARISBASLIK.SIPARISNO " +
-                                     "  LEFT JOIN URUNMAMUL on SIPARIS.KOD = URUNMAMUL.KOD  " + kapalicom + " group by URUNMAMUL.TUR", ANAMENUForm.baglanti);
+            daa = new SqlDataAdapter("Select T.TUR,SUM(T.ADET) as ADET,SUM(T.GRAM) as GRAM from (Select URUNMAMUL.TUR,SIPARISBASLIK.ID,SUM(SIPARIS.ADET) as ADET,MAX(SIPARISBASLIK.BITMISGRAM) as GRAM from SIPARIS LEFT JOIN SIPARISBASLIK on SIPARIS.SIPARISNO = SIPARISBASLIK.SIPARISNO and SIPARIS.SIPARISPARTI = SIPARISBASLIK.SIPARISPARTI " +
+                                     "  LEFT JOIN URUNMAMUL on SIPARIS.KOD = URUNMAMUL.KOD  " + kapalicom + " group by URUNMAMUL.TUR, SIPARISBASLIK.ID) T group by T.TUR", ANAMENUForm.baglanti);
             parametre_ekle(daa.SelectCommand, tarih1, tarih2);
             daa.Fill(dtts);
             turgrid.DataSource = dtts;
