@@ -71,7 +71,7 @@ namespace FENSAZO
             kmt.CommandText = "select KOD,ADI,SUM(AGIREN-ACIKAN)as MEVCUT,SUM(GGIREN-GCIKAN)as GRAM" + " from SUBE LEFT OUTER JOIN STOKDUR on (KOD = SUBE) group by KOD,ADI";
             SqlDataAdapter kmtyaz = new SqlDataAdapter(kmt);
             kmtyaz.Fill(komdiyalog);
-            DataRow[] cariadi = komdiyalog.Tables[0].Select("KOD='" + suberehgrid.CurrentRow.Cells["KOD"].Value.ToString() + "'");
+            DataRow[] cariadi = komdiyalog.Tables[0].Select("KOD='" + suberehgrid.CurrentRow.Cells["KOD"].Value.ToString().Replace("'", "''") + "'");
             foreach (DataRow dr in cariadi)
             {
                 subekod = dr[0].ToString();
