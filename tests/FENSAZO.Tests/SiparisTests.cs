@@ -257,6 +257,27 @@ namespace FENSAZO.Tests
             Assert.Contains("YZ0001", sayfa);
         }
 
+        // Paket Ayır with both date boxes left blank lists only the transferred and packed orders,
+        // each order's package value once however many lines it has, and sends them to the package.
+        [Fact]
+        public void PaketAyirListsThePackedOrdersOnceAndSendsThemToThePackage()
+        {
+            Siparis();
+            Exec("INSERT INTO SIPARIS (SIPARISNO,SIPARISPARTI,KOD,ADET,AYAR) VALUES (7,0,'YZ0001',2,'14K')");
+            Exec("UPDATE SIPARISBASLIK SET KAPALI='T',PAKET='Y',PAKETTUTAR=100,HAS=2,BITMISGRAM=5");
+            Exec("INSERT INTO SIPARISBASLIK (SIPARISNO,SIPARISPARTI,KISAUNVAN,KAPALI,PAKET) VALUES (8,0,'ALTIN AS','N','Y')");
+            var f = Goster(new paketle_ayir());
+            Yaz(f, "tarih1txt", "");
+            Yaz(f, "tarih2txt", "");
+            Tikla(f, "tarih1txt_Leave");
+            DataRow s = ((DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "anagrid").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 7.0, 5, 100, 2 }, new[] { "SIPARISNO", "ADET", "PAKETTUTAR", "HAS" }.Select(k => Convert.ToDouble(s[k])));
+            DataRow t = ((DataTable)Alan<DataGridView>(f, "turgrid").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "YUZUK", 5.0, 5.0 }, new object[] { t["TUR"], Convert.ToDouble(t["ADET"]), Convert.ToDouble(t["GRAM"]) });
+            Tikla(f, "simpleButton1_Click");
+            Assert.Equal("T,Y", string.Join(",", Sorgu("Select PAKET From SIPARISBASLIK order by SIPARISNO").Rows.Cast<DataRow>().Select(r => r[0])));
+        }
+
         [Fact]
         public void SiparisParametreleriKeepsTheDefaultsTheOrderScreensRead()
         {
