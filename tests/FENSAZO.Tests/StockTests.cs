@@ -59,6 +59,18 @@ namespace FENSAZO.Tests
             Tikla(kart, "simpleButton7_Click");
             Assert.Equal(0.2, Sayi("Select GCIKAN From STOKDUR Where URUNKOD='P001' and SUBE='ANA'"), 3);
             Assert.Equal(1.0, Sayi("Select GIRENCT From ATOLYE Where ATOLYE='ATL1' and KOD='P001'"), 3);
+
+            // The stone picker keeps the stones' balance when its search box is cleared again.
+            object crat = null;
+            Dialog<tasreh>(d =>
+            {
+                d.bultxt.Text = "P0";
+                d.bultxt.Text = "";
+                crat = ((System.Data.DataTable)Alan<DevExpress.XtraGrid.GridControl>(d, "tasgrd").DataSource).Rows[0]["CRAT"];
+                d.Close();
+            });
+            Tikla(kart, "hesapsec_Click");
+            Assert.Equal(1.0, Convert.ToDouble(crat), 3);
         }
 
         [Fact]
