@@ -502,13 +502,16 @@ namespace FENSAZO.Tests
                 Exec("INSERT INTO GRAMMAMUL (KOD) VALUES ('X99-S18')");
                 Dosya("isemri.xlsx");
                 Tikla(o, "button1_Click");
+                Yaz(o, "departmantxt", "YOK");
+                Tikla(o, "Sec_Click");                // refused: no department YOK
+                Yaz(o, "departmantxt", "DOKUM");
                 Tikla(o, "Sec_Click");
             });
             Tikla(Goster(new isemriform()), "otomatikbtn_Click");
             Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
             Assert.Equal("X99-S18", eksik);
             string oku = "dataları okuma işlemi başarı ile tamamlandı";
-            Assert.Equal(new[] { oku, "eksik kodlar var öncelikle bu kodların açılması gerekiyor....!!!!", oku }, mesajlar);
+            Assert.Equal(new[] { oku, "eksik kodlar var öncelikle bu kodların açılması gerekiyor....!!!!", oku, "'YOK' kodlu departman bulunamadı, kontrol ediniz" }, mesajlar);
             DataTable h = Sorgu("Select FISNO,URUNKOD,AYAR,ACIL,ACIKLA1,DEPARTMAN,PERSONEL,KIME From HAVUZ order by MUSSIPARISNO");
             Assert.Equal(new object[] { "R10-G14", "G14", "Y", "ACELE", "DOKUM", "AHMET USTA", "VELVORIO" }, h.Rows[0].ItemArray.Skip(1));
             Assert.Equal(new object[] { "X99-S18", "S18", "N" }, h.Rows[1].ItemArray.Skip(1).Take(3));
