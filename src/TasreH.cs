@@ -126,7 +126,7 @@ namespace FENSAZO
         }
         private void bul_TextChanged(object sender, EventArgs e) //arama kutucuğuna bir şey yazıldığında 
         {
-            if (((System.Windows.Forms.Control)bultxt).Text != "")
+            if (bultxt.Text != "")
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
@@ -137,7 +137,7 @@ namespace FENSAZO
                 // The typed text goes in as a parameter, so it is matched as data and not as SQL.
                 // LIKE with % on both sides matches it anywhere in KOD or the description, and a
                 // typed % or _ still acts as a wildcard.
-                cmd.Parameters.AddWithValue("@bul", ((System.Windows.Forms.Control)bultxt).Text);
+                cmd.Parameters.AddWithValue("@bul", bultxt.Text);
                 SqlDataAdapter da = new SqlDataAdapter(cmd);
                 da.Fill(dd);
                 tasgrd.DataSource = dd;
@@ -197,8 +197,8 @@ namespace FENSAZO
             if (grd.GetFocusedRowCellValue("KOD") == null)
                 return;
             grammamul_extreform.kod = grd.GetFocusedRowCellValue("KOD").ToString();
-            grammamul_extreform fdfsdf = new grammamul_extreform();
-            fdfsdf.ShowDialog();
+            grammamul_extreform extre = new grammamul_extreform();
+            extre.ShowDialog();
         }
 
         private void tOPLUETİKETToolStripMenuItem_Click(object sender, EventArgs e)
