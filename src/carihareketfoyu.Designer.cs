@@ -289,6 +289,6 @@ namespace FENSAZO
     }
 }
 
-// carihareketfoyu.3.cs imports these report namespaces; none of their types is used.
+// carihareketfoyu.BarcodeSale.cs imports these report namespaces; none of their types is used.
 namespace FENSAZO.raporindex.stokstraceraporu { }
 namespace FENSAZO.raporindex.alisratraporu { }

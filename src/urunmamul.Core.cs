@@ -7,7 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-// urunmamul.11.cs imports these two namespaces; nothing of them is used, so they are only declared.
+// urunmamul.AccountPostingAndDelete.cs imports these two namespaces; nothing of them is used, so they are only declared.
 namespace ANAMENU { }
 namespace FensaZo { }
 
