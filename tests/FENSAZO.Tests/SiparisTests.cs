@@ -274,6 +274,13 @@ namespace FENSAZO.Tests
             Assert.Equal(new[] { 7.0, 5, 100, 2 }, new[] { "SIPARISNO", "ADET", "PAKETTUTAR", "HAS" }.Select(k => Convert.ToDouble(s[k])));
             DataRow t = ((DataTable)Alan<DataGridView>(f, "turgrid").DataSource).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "YUZUK", 5.0, 5.0 }, new object[] { t["TUR"], Convert.ToDouble(t["ADET"]), Convert.ToDouble(t["GRAM"]) });
+            // Paketleme's totals per product type count the finished grams once too.
+            var p = Goster(new paketleme());
+            Yaz(p, "tarih1txt", "");
+            Yaz(p, "tarih2txt", "");
+            Tikla(p, "tarih1txt_Leave");
+            DataRow pt = ((DataTable)Alan<DataGridView>(p, "turgrid").DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "YUZUK", 5.0, 5.0 }, new object[] { pt["TUR"], Convert.ToDouble(pt["ADET"]), Convert.ToDouble(pt["GRAM"]) });
             Tikla(f, "simpleButton1_Click");
             Assert.Equal("T,Y", string.Join(",", Sorgu("Select PAKET From SIPARISBASLIK order by SIPARISNO").Rows.Cast<DataRow>().Select(r => r[0])));
         }
