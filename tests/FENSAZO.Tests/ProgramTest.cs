@@ -138,7 +138,14 @@ namespace FENSAZO.Tests
             tr.DateTimeFormat.DateSeparator = "/";
             tr.DateTimeFormat.ShortDatePattern = "dd.MM.yyyy";
             System.Threading.Thread.CurrentThread.CurrentCulture = tr;
+            CultureInfo.DefaultThreadCurrentCulture = tr;
         }
+
+        // Under Mono, a thread that is aborted while it starts (screens abort their wait dialog's
+        // thread) ends the runtime when a culture set on the thread that started it flows to it.
+        // So the culture does not flow, and Kultur makes it every new thread's default instead.
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void KulturAkmasin() => AppContext.SetSwitch("Switch.System.Globalization.NoAsyncCurrentCulture", true);
 
         protected T Goster<T>(T form) where T : Form
         {
@@ -188,4 +195,11 @@ namespace FENSAZO.Tests
             return false;
         }
     }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    // net48 lacks the attribute; the compiler needs only its name.
+    [AttributeUsage(AttributeTargets.Method)]
+    sealed class ModuleInitializerAttribute : Attribute { }
 }
