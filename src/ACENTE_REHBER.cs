@@ -90,7 +90,7 @@ namespace FENSAZO
                 adtr1.Fill(b);
                 musterigrid.DataSource = b;
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void simpleButton2_Click(object sender, EventArgs e)
