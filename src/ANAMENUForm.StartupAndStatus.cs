@@ -201,11 +201,6 @@ namespace FENSAZO
         }
         public static void yetkiler(int ana, int detay, int durum)
         {
-            if (UserDlgForm.SIFRE == "<MASTER_PASSWORD>")
-            {
-                ANAMENUForm.sonuc = "1";
-            }
-            else
             {
                 string modul = "";
                 if (durum == 1)
@@ -257,11 +252,6 @@ namespace FENSAZO
         }
         public static void yetkiler2(int ana, int detay, int durum)
         {
-            if (UserDlgForm.SIFRE == "<MASTER_PASSWORD>")
-            {
-                ANAMENUForm.sonuc = "1";
-            }
-            else
             {
                 string modul = "";
                 if (durum == 1)
