@@ -1382,7 +1382,6 @@ namespace FENSAZO
             {
                 SqlCommand komut3 = new SqlCommand(@"
                     ALTER TABLE SIPARISBASLIK ADD STATUS int NULL
-            }
                     ALTER TABLE SIPARISBASLIK ADD KARGOFIRMAID int NULL 
                     ALTER TABLE SIPARISBASLIK ADD KARGOFIRMAADI nvarchar(60) NULL 
                     ALTER TABLE SIPARISBASLIK ADD KARGOFIRMAVERGINO nvarchar(60) NULL
@@ -2571,7 +2570,7 @@ namespace FENSAZO
 
             try
             {
-                SqlCommand komut3 = new SqlCommand("CREATE TABLE [dbo].[KUPON]([ID][int] IDENTITY(1, 1) NOT NULL,[CARIKODU][nvarchar](50) NULL,[ACIKLAMA][nvarchar](150) NULL,[TUR][nvarchar](10) NULL[TUTAR][float] NULL) ON[PRIMARY]", baglanti);
+                SqlCommand komut3 = new SqlCommand("CREATE TABLE [dbo].[KUPON]([ID][int] IDENTITY(1, 1) NOT NULL,[CARIKODU][nvarchar](50) NULL,[ACIKLAMA][nvarchar](150) NULL,[TUR][nvarchar](10) NULL,[TUTAR][float] NULL) ON[PRIMARY]", baglanti);
                 komut3.ExecuteNonQuery();
             }
             catch
@@ -2739,7 +2738,7 @@ namespace FENSAZO
             try
             {
 
-                SqlCommand komut3 = new SqlCommand(@"CREATE FIYAT_GRUP ID int IDENTITY(1,1) NOT NULL, URUNTUR varchar(50) NULL CONSTRAINT[DF_FIYAT_GRUP_URUNTUR]  DEFAULT(''), MARKA varchar(50) NULL CONSTRAINT[DF_FIYAT_GRUP_MARKA]  DEFAULT(''),[AILE] [varchar](50) NULL CONSTRAINT[DF_FIYAT_GRUP_AILE]  DEFAULT(''),	[TUR] [varchar](50) NULL CONSTRAINT[DF_FIYAT_GRUP_TUR]  DEFAULT(''),[CINS][varchar](50) NULL CONSTRAINT[DF_FIYAT_GRUP_CINS]  DEFAULT(''),[ISCILIK][float] NULL CONSTRAINT[DF_FIYAT_GRUP_ISCILIK]  DEFAULT((0)),[ISCILIKTUR] [varchar](10) NULL CONSTRAINT[DF_FIYAT_GRUP_ISCILIKTUR]  DEFAULT(''),[DOVIZ] [varchar](3) NULL CONSTRAINT[DF_FIYAT_GRUP_DOVIZ]  DEFAULT(''),[AYAR] [varchar](10) NULL CONSTRAINT[DF_FIYAT_GRUP_AYAR]  DEFAULT('')) ON[PRIMARY]", baglanti);
+                SqlCommand komut3 = new SqlCommand(@"CREATE TABLE FIYAT_GRUP (ID int IDENTITY(1,1) NOT NULL, URUNTUR varchar(50) NULL CONSTRAINT[DF_FIYAT_GRUP_URUNTUR]  DEFAULT(''), MARKA varchar(50) NULL CONSTRAINT[DF_FIYAT_GRUP_MARKA]  DEFAULT(''),[AILE] [varchar](50) NULL CONSTRAINT[DF_FIYAT_GRUP_AILE]  DEFAULT(''),	[TUR] [varchar](50) NULL CONSTRAINT[DF_FIYAT_GRUP_TUR]  DEFAULT(''),[CINS][varchar](50) NULL CONSTRAINT[DF_FIYAT_GRUP_CINS]  DEFAULT(''),[ISCILIK][float] NULL CONSTRAINT[DF_FIYAT_GRUP_ISCILIK]  DEFAULT((0)),[ISCILIKTUR] [varchar](10) NULL CONSTRAINT[DF_FIYAT_GRUP_ISCILIKTUR]  DEFAULT(''),[DOVIZ] [varchar](3) NULL CONSTRAINT[DF_FIYAT_GRUP_DOVIZ]  DEFAULT(''),[AYAR] [varchar](10) NULL CONSTRAINT[DF_FIYAT_GRUP_AYAR]  DEFAULT('')) ON[PRIMARY]", baglanti);
                 komut3.ExecuteNonQuery();
             }
             catch
@@ -2749,7 +2748,7 @@ namespace FENSAZO
             try
             {
 
-                SqlCommand komut3 = new SqlCommand(@" CREATE TABLE[dbo].[HATALAR]([ID] [int] IDENTITY(1,1) NOT NULL,[OLUSTUGUYER] [nvarchar](50) NULL,[HATAMESAJI] [nvarchar](100) NULL,[HATAAYRINTI] [nvarchar](max) NULL,KISAUNVAN][nvarchar](50) NULL,	[TARIH]        [nvarchar](50) NULL, CONSTRAINT[PK_HATALAR] PRIMARY KEY CLUSTERED([ID] ASC)WITH(PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]) ON[PRIMARY] TEXTIMAGE_ON[PRIMARY] GO", baglanti);
+                SqlCommand komut3 = new SqlCommand(@" CREATE TABLE[dbo].[HATALAR]([ID] [int] IDENTITY(1,1) NOT NULL,[OLUSTUGUYER] [nvarchar](50) NULL,[HATAMESAJI] [nvarchar](100) NULL,[HATAAYRINTI] [nvarchar](max) NULL,[KISAUNVAN][nvarchar](50) NULL,	[TARIH]        [nvarchar](50) NULL, CONSTRAINT[PK_HATALAR] PRIMARY KEY CLUSTERED([ID] ASC)WITH(PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]) ON[PRIMARY] TEXTIMAGE_ON[PRIMARY]", baglanti);
                 komut3.ExecuteNonQuery();
             }
             catch
@@ -3541,7 +3540,7 @@ namespace FENSAZO
             catch { }
             try
             {
-                SqlCommand komut3 = new SqlCommand(@" UPDATE CARIHAR SET TARIHSAAT = '0' ALTER TABLE CARIHAR ALTER COLUMN TARIHSAAT int; ", baglanti);
+                SqlCommand komut3 = new SqlCommand(@" UPDATE CARIHAR SET TARIHSAAT = '0' Where TARIHSAAT is NULL ALTER TABLE CARIHAR ALTER COLUMN TARIHSAAT int; ", baglanti);
                 komut3.ExecuteNonQuery();
             }
             catch { }
@@ -5313,7 +5312,7 @@ namespace FENSAZO
 
             try
             {
-                SqlCommand komut3 = new SqlCommand(" CREATE TABLE[dbo].[REZERVASYON]([KOD] IDENTITY(1,1) NOT NULL, [ACIKLAMA] [varchar](300) NULL,[ACIKLAMA2] [varchar](300) NULL, [ACENTA] [varchar](20) NULL, [REHBER] [varchar](20) NULL,  [TARIH] [datetime] NULL, [SAAT] [varchar](5) NULL,[FIYAT] [varchar](50) NULL,[ULKE] [varchar](50) NULL, [SERVIS] [varchar](50) NULL,[ALTACENTA] [varchar](100) NULL, [PAX] [int] NULL,[PAXUCRET] [float] NULL, [PAXTUTAR] [float] NULL, [AYAKBASTI][float] NULL,  [AYAKBASTITUTAR] [float] NULL, CONSTRAINT[PK_ACENTA] PRIMARY KEY CLUSTERED ([KOD] ASC )WITH(PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]) ON[PRIMARY] ", baglanti);
+                SqlCommand komut3 = new SqlCommand(" CREATE TABLE[dbo].[REZERVASYON]([SAYAC] [int] IDENTITY(1,1) NOT NULL, [KOD] [varchar](50) NULL, [ACIKLAMA] [varchar](300) NULL,[ACIKLAMA2] [varchar](300) NULL, [ACENTA] [varchar](20) NULL, [REHBER] [varchar](20) NULL,  [TARIH] [datetime] NULL, [SAAT] [varchar](5) NULL,[FIYAT] [varchar](50) NULL,[ULKE] [varchar](50) NULL, [SERVIS] [varchar](50) NULL,[ALTACENTA] [varchar](100) NULL, [PAX] [int] NULL,[PAXUCRET] [float] NULL, [PAXTUTAR] [float] NULL, [AYAKBASTI][float] NULL,  [AYAKBASTITUTAR] [float] NULL, CONSTRAINT[PK_ACENTA] PRIMARY KEY CLUSTERED ([SAYAC] ASC )WITH(PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]) ON[PRIMARY] ", baglanti);
                 komut3.ExecuteNonQuery();
             }
             catch { }
