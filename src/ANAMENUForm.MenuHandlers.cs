@@ -102,17 +102,22 @@ namespace FENSAZO {
         private void guncellbl_DoubleClick(object sender, EventArgs e) {
             if (MessageBox.Show("güncelleme yapılacak onaylıyormusunuz", "ONAY", MessageBoxButtons.YesNo)==DialogResult.Yes) {
                 try {
-                    // The form is hidden and closed before the new exe is copied over the one in
-                    // programpath. The copy overwrites an existing file.
+                    // The form is hidden while the new exe is copied beside the one in programpath.
+                    // The running exe is locked, so the existing file is then renamed aside.
                     Hide();
-                    Close();
+                    string hedefexe = programpath + @"\fensazo.exe";
+                    string eskiexe = programpath + @"\fensazo.old";
+                    File.Copy(resimpath + @"\GUNCEL\fensazo.exe", programpath + @"\fensazo.new", true);
+                    if (File.Exists(eskiexe)) { File.Delete(eskiexe); }
+                    if (File.Exists(hedefexe)) { File.Move(hedefexe, eskiexe); }
                     
-                    File.Copy(resimpath + @"\GUNCEL\fensazo.exe", programpath + @"\fensazo.exe", true);
+                    File.Move(programpath + @"\fensazo.new", hedefexe);
 
                     Show();
 
                 } catch (Exception ex) {
                     // Shows the whole exception text, not just its message.
+                    Show();
                     MessageBox.Show(" HATA : " + ex);
 
                 }
