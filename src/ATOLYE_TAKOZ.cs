@@ -293,6 +293,7 @@ namespace FENSAZO
                     // delete that follows empties it. The connection must stay open from here
                     // until #TAKOZ is read below.
                     temp_olustur();
+                    new SqlCommand("BEGIN TRANSACTION", ANAMENUForm.baglanti).ExecuteNonQuery();
                     SqlCommand baglan = new SqlCommand();
                     baglan.CommandType = CommandType.Text;
                     baglan.Connection = ANAMENUForm.baglanti;
@@ -429,15 +430,17 @@ namespace FENSAZO
                         }
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    new SqlCommand("IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION", ANAMENUForm.baglanti).ExecuteNonQuery();
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
 
 
 
-                // This block runs even when the loop above threw. In that case it books whatever
-                // the buckets collected before the failure.
+                // This block runs only when the loop above completed. Both blocks share one
+                // transaction, which is committed after the last inflow.
                 try
                 {
                     DataTable takoz = new DataTable();
@@ -485,15 +488,17 @@ namespace FENSAZO
                     }
 
                     // The message and Close are reached only if every inflow insert succeeded. Any
-                    // exception is swallowed and the form stays open.
+                    // exception rolls back the whole run, is shown, and the form stays open.
+                    new SqlCommand("COMMIT TRANSACTION", ANAMENUForm.baglanti).ExecuteNonQuery();
                     MessageBox.Show("işlem başarıyla gerçekleştirildi.");
                     Close();
 
 
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    new SqlCommand("IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION", ANAMENUForm.baglanti).ExecuteNonQuery();
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
