@@ -164,7 +164,7 @@ namespace FENSAZO
 
             // Letters are swallowed, so fields using this handler accept only non-letter input
             // such as digits.
-            e.Handled = char.IsLetter(e.KeyChar);
+            e.Handled = e.Handled || char.IsLetter(e.KeyChar);
         }
 
         public void ana_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
