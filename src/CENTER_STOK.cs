@@ -151,17 +151,17 @@ namespace FENSAZO
                 // SQL, so 05/03/2024 becomes '20240305'. The text "  /  /" means the box was left
                 // empty, and that bound is skipped.
                 if (tarih1txt.Text != "  /  /") { Filter = (Filter == "" ? " Where " : Filter + " and ") + "REZHAREKET.TARIH >= '" + tarih1txt.Text.Substring(6, 4) + tarih1txt.Text.Substring(3, 2) + tarih1txt.Text.Substring(0, 2) + "'"; }
-                // The upper date bound is added only when Filter already holds a branch or
-                // start-date condition. With neither set, the end date is not applied.
+                // The upper date bound is joined to any branch or start-date condition, or starts
+                // the Where clause when neither is set.
                 if (tarih2txt.Text != "  /  /")
-                { if (Filter == "") { } else { Filter = Filter + " and REZHAREKET.TARIH <= '" + tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2) + "'"; } }
+                { Filter = (Filter == "" ? " Where " : Filter + " and ") + "REZHAREKET.TARIH <= '" + tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2) + "'"; }
 
 
                 // The stock query filters on URUNMAMUL.FIRSTDATE instead of the movement date. Its
-                // end date is likewise applied only after a start date.
+                // end date applies with or without a start date.
                 if (tarih1txt.Text != "  /  /") { Filter2 = " Where URUNMAMUL.FIRSTDATE >= '" + tarih1txt.Text.Substring(6, 4) + tarih1txt.Text.Substring(3, 2) + tarih1txt.Text.Substring(0, 2) + "'"; }
                 if (tarih2txt.Text != "  /  /")
-                { if (Filter2 == "") { } else { Filter2 = Filter2 + " and URUNMAMUL.FIRSTDATE <= '" + tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2) + "'"; } }
+                { Filter2 = (Filter2 == "" ? " Where " : Filter2 + " and ") + "URUNMAMUL.FIRSTDATE <= '" + tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2) + "'"; }
 
                 DataTable dttt = new DataTable();
 
