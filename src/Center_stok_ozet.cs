@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
@@ -35,8 +36,13 @@ namespace FENSAZO
             }
             string filtre = "";
             List<SqlParameter> parametreler = new List<SqlParameter>();
+            if (!TarihGecerli(tarih1txt.Text) || !TarihGecerli(tarih2txt.Text) || !TarihGecerli(atarih1txt.Text) || !TarihGecerli(atarih2txt.Text))
+            {
+                MessageBox.Show("hatalı tarih");
+                return;
+            }
             // "  /  /" is the text of an empty box with the 00/00/0000 mask. An empty box adds no
-            // condition. A filled box must hold all ten characters, or Substring throws.
+            // condition. A filled box must hold a whole date; the check above refuses any other.
             if (tarih1txt.Text != "  /  /")
             {
                 // Every condition starts with " and" because each query already has a Where
@@ -92,6 +98,13 @@ namespace FENSAZO
                 }
             }
             musterigrid.DataSource = tablo;
+        }
+
+        private static bool TarihGecerli(string metin)
+        {
+            if (metin == "  /  /") return true;
+            DateTime tarih;
+            return metin.Length >= 10 && DateTime.TryParseExact(metin.Substring(6, 4) + metin.Substring(3, 2) + metin.Substring(0, 2), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih);
         }
 
         private void grd_PrintInitialize(object sender, DevExpress.XtraGrid.Views.Base.PrintInitializeEventArgs e)
