@@ -94,7 +94,7 @@ namespace FENSAZO
                 for (int i = 0; i < milyemgrid.RowCount; i++)
                 {
                     // Rows with an empty KOD are not saved.
-                    if (milyemgrid.Rows[i].Cells["KOD"].Value.ToString() != "")
+                    if (!milyemgrid.Rows[i].IsNewRow && milyemgrid.Rows[i].Cells["KOD"].Value.ToString() != "")
                     {
                         SqlCommand sorgu4 = new SqlCommand("select Count(*) from GRAM_MILYEM Where KOD = @KOD", ANAMENUForm.baglanti);
                         sorgu4.Parameters.AddWithValue("@KOD", milyemgrid.Rows[i].Cells["KOD"].Value.ToString());
@@ -118,7 +118,11 @@ namespace FENSAZO
 
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             this.Close();
         }
