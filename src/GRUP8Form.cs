@@ -77,6 +77,7 @@ namespace FENSAZO
 
         private void Sil_Click(object sender, EventArgs e)
         {
+            if (grup1grid.CurrentRow == null) return;
             // Only Yes deletes; No and Cancel both leave the table unchanged.
             if (MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
