@@ -49,6 +49,7 @@ namespace FENSAZO
         private Label label5;
         private TextBox madentxt;
         private System.ComponentModel.IContainer components = null;
+        private SqlTransaction islem;
 
         public hammadde_hareketfoyuform() {
             InitializeComponent();
@@ -61,8 +62,12 @@ namespace FENSAZO
             sqlCommand.Connection = ANAMENUForm.baglanti;
             // Close then Open on the shared connection makes it open whatever state earlier code
             // left it in. Calling Open on an already open connection throws.
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
+            if (islem == null)
+            {
+                ANAMENUForm.baglanti.Close();
+                ANAMENUForm.baglanti.Open();
+            }
+            sqlCommand.Transaction = islem;
             sqlCommand.CommandText = "Update HAMMADDE SET AGIREN = AGIREN + @adet, GGIREN = GGIREN + @gram Where KOD=@kod";
             // Count and gram are parsed with the invariant culture, so they must use '.' as the
             // decimal separator. KeyPress replaces ',' for this reason.
@@ -76,20 +81,24 @@ namespace FENSAZO
         {
             hammaddeuruntur = "H";
             // Reorders a DD?MM?YYYY string into YYYYMMDD by character position, so the value needs
-            // at least 10 characters. The result overwrites the static field, and a second call
-            // would slice the already reordered text.
-            hammaddetarih = hammaddetarih.Substring(6, 4) + hammaddetarih.Substring(3, 2) + hammaddetarih.Substring(0, 2);
+            // at least 10 characters. The result goes to a local, so the static field keeps its
+            // original text.
+            string tarih = hammaddetarih.Substring(6, 4) + hammaddetarih.Substring(3, 2) + hammaddetarih.Substring(0, 2);
             var sqlCommand = new SqlCommand();
             sqlCommand.CommandType = System.Data.CommandType.Text;
             sqlCommand.Connection = ANAMENUForm.baglanti;
-            ANAMENUForm.baglanti.Close();
-            ANAMENUForm.baglanti.Open();
+            if (islem == null)
+            {
+                ANAMENUForm.baglanti.Close();
+                ANAMENUForm.baglanti.Open();
+            }
+            sqlCommand.Transaction = islem;
             // Only the @pN placeholders are filled from degerler. HARTIP 'H' and DEPARTMAN are
             // literals, so the array order must match the column list with those two left out.
             sqlCommand.CommandText = "INSERT INTO CARIHAR(" + "CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,HARTIP,TUR,MADEN,ADET,GRAM,ACIKLAMA,ACIKLAMA2,FIYAT,BORCTUTAR,MILYEM,KURTARIHI,SAAT,URUNTUR,URUNCINS,URUNAILE,DEPARTMAN,FIRSTUSER,FIRSTTIME)" + "values ( " + "@p0,@p1,@p2,@p3,@p4,@p5,@p6,'H',@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,'GUNLUK_ISLEMLER',@p21,@p22)";
             object[] degerler =
             {
-                hammaddecarikodu, hammaddecariadi, hammaddesube, hammaddetarih, hammaddeevrakno, hammaddebelgeno, doviztxt.Text,
+                hammaddecarikodu, hammaddecariadi, hammaddesube, tarih, hammaddeevrakno, hammaddebelgeno, doviztxt.Text,
                 hammaddecikisgiris, madentxt.Text, adettxt.Text, gramtxt.Text, aciklamatxt.Text, aciklama2txt.Text,
                 string.Format("{0:F}", Convert.ToDouble(fiyattxt.Text)), Convert.ToDouble(tutartxt.Text).ToString(), hammaddemilyem,
                 ANAMENUForm.kurlarTARIH, DateTime.Now.ToString("HH:mm:ss"), hammaddetur, hammaddecins, hammaddeaile,
@@ -131,11 +140,26 @@ namespace FENSAZO
             }
             else
             {
-                // The movement row is written before the stock totals are changed, with no
-                // transaction. If stokguncelle throws, the CARIHAR row stays without a stock
-                // change.
-                data_yaz();
-                stokguncelle();
+                // The movement row is written before the stock totals are changed, in one
+                // transaction. If stokguncelle throws, the CARIHAR row is rolled back.
+                ANAMENUForm.baglanti.Close();
+                ANAMENUForm.baglanti.Open();
+                islem = ANAMENUForm.baglanti.BeginTransaction();
+                try
+                {
+                    data_yaz();
+                    stokguncelle();
+                    islem.Commit();
+                }
+                catch
+                {
+                    islem.Rollback();
+                    throw;
+                }
+                finally
+                {
+                    islem = null;
+                }
                 Close();
             }
         }
@@ -232,6 +256,7 @@ namespace FENSAZO
             {
                 e.Handled = true;
                 SendKeys.Send(".");
+                return;
             }
             // Letters are blocked only in amount, price and gram.
             if (this.ActiveControl == tutartxt || this.ActiveControl == fiyattxt || this.ActiveControl == gramtxt)
@@ -246,7 +271,7 @@ namespace FENSAZO
             }
             // Amount is price times gram, and count is not used. For example, 12.5 × 3.000 gives
             // "37.50".
-            tutartxt.Text = string.Format("{0:0.00}", (Convert.ToDouble(fiyattxt.Text) * Convert.ToDouble(gramtxt.Text)));
+            tutartxt.Text = string.Format("{0:0.00}", (Convert.ToDouble(fiyattxt.Text) * Convert.ToDouble(gramtxt.Text == "" ? "0" : gramtxt.Text)));
             fiyattxt.Text = string.Format("{0:0.00}", Convert.ToDouble(fiyattxt.Text));
         }
 
