@@ -188,15 +188,29 @@ namespace FENSAZO
             else
             {
                 if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open();
+                SqlTransaction tr = ANAMENUForm.baglanti.BeginTransaction();
+                try
+                {
                 string fisnumarasi;
                 fisnumarasi = DateTime.Now.Date.ToString("yyMMdd");
                 // The voucher number is the date as yyMMdd followed by today's REFERANS row count
                 // plus one. With two rows already dated today, refno is 3 and the six date digits
                 // get "3" appended. With twelve rows, refno is 13 and the number is eight
                 // characters long.
-                SqlCommand komut = new SqlCommand("Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
+                SqlCommand komut = new SqlCommand("Select Count(*)+1 From REFERANS WITH (UPDLOCK, HOLDLOCK) Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti, tr);
                 int refno = (int)komut.ExecuteScalar();
                 fisnumarasi = fisnumarasi + refno;
+                SqlCommand sck = new SqlCommand("SELECT SUM(ALACAK-BORC) AS BAKIYE FROM KASAHAR Where HARTIP ='N' and SENETGONDERILDI = 'N' and DURUM='K' and KASA = @kasa and SUBE=@sube", ANAMENUForm.baglanti, tr);
+                sck.Parameters.AddWithValue("@kasa", kasatxt.Text);
+                sck.Parameters.AddWithValue("@sube", kaynaksubetxt.Text);
+                object bakiye = sck.ExecuteScalar();
+                if (bakiye == null || bakiye == DBNull.Value || Convert.ToDecimal(bakiye) < tutartxt.Value)
+                {
+                    tr.Rollback();
+                    MessageBox.Show(" kasa bakiyesi işlem için yeterli değil, kontrol ediniz..!!", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    tutartxt.Focus();
+                    return;
+                }
                 // These parameters are added once and reused by all three inserts below. Only
                 // CommandText changes between them, so the parameter collection carries over.
                 komut.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
@@ -220,7 +234,13 @@ namespace FENSAZO
 //hedef şubenin kasa hareketi
                 komut.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,CARIADI,DOVIZ,BORC,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,MASRAF)values ( 'KASA VİRMAN GİRİŞİ',@kasa,'','',@doviz," + 0 + ",@tutar,'TAHSİL','N','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "',@hedefsube,'" + fisnumarasi + "','N')";
                 komut.ExecuteNonQuery();
-
+                tr.Commit();
+                }
+                catch
+                {
+                    tr.Rollback();
+                    throw;
+                }
 
                 this.Close();
             }

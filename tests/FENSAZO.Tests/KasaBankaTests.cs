@@ -173,6 +173,7 @@ namespace FENSAZO.Tests
         [Fact]
         public void BranchTransferTakesCashOutOfOneBranchAndIntoTheOther()
         {
+            Exec("INSERT INTO KASAHAR (KASA,DOVIZ,ALACAK,BORC,HARTIP,SUBE) VALUES ('TL1','TRL',100,0,'N','ANA')");
             var f = Goster(new KASA_SUBE_VIRMAN());
             Alan<TextBox>(f, "kasatxt").Text = "TL1";
             Tikla(f, "kasatxt_Leave");
@@ -184,7 +185,7 @@ namespace FENSAZO.Tests
             Tikla(f, "hedefsubebtn_Click");
             Assert.Equal("SUBE2", f.hedefsubetxt.Text);
             Tikla(f, "saklabtn_Click");
-            DataTable dt = Sorgu("Select SUBE,KASA,DOVIZ,ALACAK,BORC,TIP From KASAHAR order by FISNO");
+            DataTable dt = Sorgu("Select SUBE,KASA,DOVIZ,ALACAK,BORC,TIP From KASAHAR Where FISNO > 1 order by FISNO");
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal(new object[] { "ANA", "TL1", "TRL", 0.0, 75.0, "TEDİYE" }, dt.Rows[0].ItemArray);
             Assert.Equal(new object[] { "SUBE2", "TL1", "TRL", 75.0, 0.0, "TAHSİL" }, dt.Rows[1].ItemArray);
