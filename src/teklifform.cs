@@ -369,10 +369,9 @@ public class teklifform : Form
 				SqlCommand sqlCommand = new SqlCommand();
 				sqlCommand.Connection = ANAMENUForm.baglanti;
 				sqlCommand.CommandType = CommandType.Text;
-				// LIKE with '%' on both sides matches partial numbers, and an empty siparisno
-				// matches every ONS row.
-				sqlCommand.CommandText = "Select SIPARISNO,ONSALTIN,TARIH,PARITA,ALTORAN,MAMORAN,DETAY,FIRMAADI,ONSGUMUS,FIRMAKOD,DOVIZ,TEKLIFNOTE From ONS where SIPARISNO LIKE(@SIPARISNO)";
-				sqlCommand.Parameters.AddWithValue("@SIPARISNO", "%" + siparisno + "%");
+				// Only the ONS row whose number equals siparisno matches.
+				sqlCommand.CommandText = "Select SIPARISNO,ONSALTIN,TARIH,PARITA,ALTORAN,MAMORAN,DETAY,FIRMAADI,ONSGUMUS,FIRMAKOD,DOVIZ,TEKLIFNOTE From ONS where SIPARISNO = @SIPARISNO";
+				sqlCommand.Parameters.AddWithValue("@SIPARISNO", siparisno);
 				SqlDataAdapter selectCommand = new SqlDataAdapter(sqlCommand);
 				selectCommand.Fill(dataTable);
 			}
@@ -552,6 +551,7 @@ public class teklifform : Form
 			SqlCommand sqlCommand = new SqlCommand();
 			sqlCommand.CommandType = CommandType.Text;
 			sqlCommand.Connection = ANAMENUForm.baglanti;
+			ANAMENUForm.baglanti.Close();
 			ANAMENUForm.baglanti.Open();
 			// Deletes the whole quote of the current row: first its ONS header, then all of its
 			// SIPARIS lines.
@@ -951,12 +951,8 @@ public class teklifform : Form
 			isemriquickform isemriquickform = new isemriquickform();
 			if (isemriquickform.ShowDialog() == DialogResult.Yes && teklifgrid.SelectedRows.Count > 0)
 			{
-				// When every cell is selected, only the message is shown and nothing is inserted.
-				if (teklifgrid.AreAllCellsSelected(includeInvisibleCells: true))
-				{
-					MessageBox.Show("iş emri/ emirleri başarıyla açıldı..", "fensazo bilgi mesajı");
-				}
-				else
+				// When every cell is selected, the message is shown after the rows are inserted.
+				bool flag = teklifgrid.AreAllCellsSelected(includeInvisibleCells: true);
 				{
 					for (int i = 0; i < teklifgrid.SelectedRows.Count; i++)
 					{
@@ -1006,6 +1002,10 @@ public class teklifform : Form
 						sqlCommand3.Parameters.AddWithValue("@SIRANO", teklifgrid.SelectedRows[i].Cells["SIRANOO"].Value.ToString());
 						sqlCommand3.ExecuteNonQuery();
 					}
+				}
+				if (flag)
+				{
+					MessageBox.Show("iş emri/ emirleri başarıyla açıldı..", "fensazo bilgi mesajı");
 				}
 			}
 		}
@@ -1209,6 +1209,8 @@ public class teklifform : Form
 			{
 				if (row["TUR"].ToString() == "GM")
 				{
+					ANAMENUForm.baglanti.Close();
+					ANAMENUForm.baglanti.Open();
 					SqlCommand sqlCommand = new SqlCommand("Select * from GRAMMAMUL Where KOD = @KOD", ANAMENUForm.baglanti);
 					sqlCommand.Parameters.AddWithValue("@KOD", row["KOD"].ToString());
 					SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
@@ -1226,8 +1228,8 @@ public class teklifform : Form
 						wishgenislik = sqlDataReader["GENISLIK"].ToString();
 						wishkalinlik = sqlDataReader["KALINLIK"].ToString();
 					}
-					// In this path the material value "GÜMÜŞ" selects the silver ounce price.
-					if (wishhammadde == "GÜMÜŞ")
+					// As in the barcode path, HAMMADDE "AG" selects the silver ounce price.
+					if (wishhammadde == "AG")
 					{
 						wishlisthasfiyat = wishlistonsgumus / 31.1;
 					}
@@ -1236,6 +1238,7 @@ public class teklifform : Form
 						wishlisthasfiyat = wishlistonsaltin / 31.1;
 					}
 					// The labour share here is scaled by (100 − ratio), not by the ratio itself.
+					wishlistgram = Convert.ToDouble(row["GRAM"].ToString());
 					wishlisthasfiyat *= wishlistgram * (wishlistmilyem + wishiscilik / 100.0 * (100.0 - wishlistaltoran));
 					ANAMENUForm.baglanti.Close();
 					ANAMENUForm.baglanti.Open();
@@ -1323,9 +1326,9 @@ public class teklifform : Form
 					wishgenislik = sqlDataReader2["GENISLIK"].ToString();
 					wishkalinlik = sqlDataReader2["KALINLIK"].ToString();
 				}
-				// In this path the label price is multiplied by the multiplier directly, with no
-				// division by 100 and no currency conversion.
-				wishetiket *= wishlistmamoran;
+				// In this path the label price is scaled by the multiplier taken as a percentage,
+				// with no currency conversion.
+				wishetiket = wishetiket / 100.0 * wishlistmamoran;
 				ANAMENUForm.baglanti.Close();
 				ANAMENUForm.baglanti.Open();
 				string text2 = "";
