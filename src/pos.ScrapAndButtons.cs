@@ -217,7 +217,17 @@ namespace FENSAZO
         {
             // Back-solves the fineness from the amount: amount / (price × gram), for example 1000
             // / (500 × 2.5) = 0.800, shown with three decimals.
-            ohurdamilyemtxt.Text = string.Format("{0:N3}", Convert.ToDouble(ohurdatutartxt.Text) / (Convert.ToDouble(ohurdafiyattxt.Text) * Convert.ToDouble(ohurdagramtxt.Text)));
+            try
+            {
+                double num = Convert.ToDouble(ohurdafiyattxt.Text) * Convert.ToDouble(ohurdagramtxt.Text);
+                if (num != 0.0)
+                {
+                    ohurdamilyemtxt.Text = string.Format("{0:N3}", Convert.ToDouble(ohurdatutartxt.Text) / num);
+                }
+            }
+            catch
+            {
+            }
         }
 
         /// <summary>
@@ -521,7 +531,7 @@ namespace FENSAZO
             {
                 // Books the whole remaining balance as a discount at rate 1 in the register's
                 // currency. This happens only when something is still owed.
-                if (Convert.ToDouble(kalantoplamtxt.Text) > 0.0)
+                if (checkBox1.Checked && Convert.ToDouble(kalantoplamtxt.Text) > 0.0)
                 {
                     if (indirimkurtxt.Text == "")
                     {
