@@ -255,9 +255,6 @@ namespace FENSAZO
                         iscilikmilyemtxt = sqlDataReader["ISCILIK"].ToString();
                         kaynakdoviz = sqlDataReader["STKBRM"].ToString();
                         milyemtxt = sqlDataReader["MILYEM"].ToString();
-                        // When the code is found in GRAMMAMUL, the weight parsed from the barcode
-                        // is replaced with AVERAJGRAM.
-                        gramtxt = sqlDataReader["AVERAJGRAM"].ToString();
                         satfiyat = Convert.ToDouble(sqlDataReader["FIYAT"].ToString());
                         takip = sqlDataReader["TAKIP"].ToString();
                         SATISHAMMADDE = "ALTIN";
