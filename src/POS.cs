@@ -52,6 +52,7 @@ namespace FENSAZO
             // Both branches below are identical. rowsayisi is the row count before the add, and
             // the new row's cells are written at that index.
             int rowsayisi = odemegrid.RowCount;
+            string agram = string.Format("{0:N2}", Convert.ToDouble(agramtxt.Text));
             if (rowsayisi > 0)
             {
                 odemegrid.Rows.Add();
@@ -65,9 +66,9 @@ namespace FENSAZO
                 odemegrid.Rows[rowsayisi].Cells[URUNKOD.Name].Value = amadentxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[HARTIP.Name].Value = "HA";
                 odemegrid.Rows[rowsayisi].Cells[TUR.Name].Value = "GM";
-                // If the gram text is empty or not a number in the current culture, this throws.
-                // By then the row is already added and the earlier cells are set.
-                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = string.Format("{0:N2}", Convert.ToDouble(agramtxt.Text));
+                // The gram text is converted before the row is added, so an empty or non-numeric
+                // value throws without leaving a row behind.
+                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = agram;
                 odemegrid.Rows[rowsayisi].Cells[SATACIKLAMA.Name].Value = aaciklamatxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[SATISADET.Name].Value = aadettxt.Text;
                 // An empty string here marks the line as not on credit. The wholesale line uses
@@ -85,7 +86,7 @@ namespace FENSAZO
                 odemegrid.Rows[rowsayisi].Cells[URUNKOD.Name].Value = amadentxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[HARTIP.Name].Value = "HA";
                 odemegrid.Rows[rowsayisi].Cells[TUR.Name].Value = "GM";
-                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = string.Format("{0:N2}", Convert.ToDouble(agramtxt.Text));
+                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = agram;
                 odemegrid.Rows[rowsayisi].Cells[SATACIKLAMA.Name].Value = aaciklamatxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[SATISADET.Name].Value = aadettxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[VERESIYE.Name].Value = "";
