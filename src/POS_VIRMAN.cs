@@ -112,15 +112,21 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             command.CommandText = "Select Count(*) From STOKDUR  Where URUNKOD = @kod and SUBE ='ANA'";
             command.Parameters.AddWithValue("@kod", this.madentxt.Text);
-            // Without an 'ANA' row for the source, nothing is booked out. The UPDATE reuses the
-            // @kod parameter already on this command.
+            // Without an 'ANA' row for the source, nothing is booked out and the transfer stops.
+            // The UPDATE reuses the @kod parameter already on this command.
             if (((int)command.ExecuteScalar()) > 0)
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                command.CommandText = "UPDATE STOKDUR SET GCIKAN =GCIKAN +@gram  Where URUNKOD = @kod and SUBE ='ANA'";
-                command.Parameters.AddWithValue("@gram", string.Format("{0:F}", this.gramtxt.Text));
+                command.CommandText = "UPDATE STOKDUR SET GCIKAN =GCIKAN +@gram, ACIKAN =ACIKAN +@adet  Where URUNKOD = @kod and SUBE ='ANA'";
+                command.Parameters.AddWithValue("@gram", Convert.ToDouble(this.gramtxt.Text));
+                command.Parameters.AddWithValue("@adet", this.adettxt.Text);
                 command.ExecuteNonQuery();
+            }
+            else
+            {
+                ANAMENUForm.baglanti.Close();
+                throw new InvalidOperationException();
             }
             ANAMENUForm.baglanti.Close();
         }
@@ -134,15 +140,17 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             command.CommandText = "Select Count(*) From STOKDUR  Where URUNKOD = @kod and SUBE ='ANA'";
             command.Parameters.AddWithValue("@kod", this.hedefmadentxt.Text);
-            // An existing target row gets the grams added to GGIREN. Otherwise a new 'ANA' row is
+            // An existing target row gets the grams added to GGIREN and the piece count to AGIREN.
+            // Otherwise a new 'ANA' row is
             // created holding the grams and the piece count. Columns not listed are left to the
             // table.
             if (((int)command.ExecuteScalar()) > 0)
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                command.CommandText = "UPDATE STOKDUR SET GGIREN =GGIREN +@gram  Where URUNKOD = @kod and SUBE ='ANA'";
-                command.Parameters.AddWithValue("@gram", string.Format("{0:F}", this.gramtxt.Text));
+                command.CommandText = "UPDATE STOKDUR SET GGIREN =GGIREN +@gram, AGIREN =AGIREN +@adet  Where URUNKOD = @kod and SUBE ='ANA'";
+                command.Parameters.AddWithValue("@gram", Convert.ToDouble(this.gramtxt.Text));
+                command.Parameters.AddWithValue("@adet", this.adettxt.Text);
                 command.ExecuteNonQuery();
             }
             else
@@ -150,7 +158,7 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 command.CommandText = "INSERT INTO STOKDUR (URUNKOD,GGIREN,AGIREN,SUBE) values(@kod,@gram,@adet,'ANA')";
-                command.Parameters.AddWithValue("@gram", string.Format("{0:F}", this.gramtxt.Text));
+                command.Parameters.AddWithValue("@gram", Convert.ToDouble(this.gramtxt.Text));
                 command.Parameters.AddWithValue("@adet", this.adettxt.Text);
                 command.ExecuteNonQuery();
             }
@@ -207,7 +215,7 @@ namespace FENSAZO
                     SqlCommand command2 = new SqlCommand("Select SUM(AGIREN-ACIKAN) from STOKDUR Where URUNKOD = @kod and SUBE= 'ANA' group by URUNKOD", ANAMENUForm.baglanti);
                     command2.Parameters.AddWithValue("@kod", this.madentxt.Text);
                     int num2 = (int)command2.ExecuteScalar();
-                    if (num2 < Convert.ToDouble(this.gramtxt.Text))
+                    if (num2 < Convert.ToDouble(this.adettxt.Text))
                     {
                         MessageBox.Show("stokta olmayan miktarda adet virman yapamamazsınız");
                         this.gramtxt.Focus();
@@ -450,8 +458,8 @@ namespace FENSAZO
                         // An empty AVERAJGRAM throws here after milyem and ziynet are already set.
                         // The catch swallows it.
                         averajgram = Convert.ToDouble(reader["AVERAJGRAM"].ToString());
-                        // One piece is prefilled at its average weight.
-                        if (ziynet == "Y")
+                        // One piece is prefilled at its average weight when the source box is left.
+                        if (ziynet == "Y" && sender == this.madentxt)
                         {
                             this.gramtxt.Text = string.Format("{0:N3}", averajgram);
                             this.adettxt.Text = "1";
