@@ -123,7 +123,7 @@ namespace FENSAZO
             {
                 odemegrid.Rows.Add();
                 odemegrid.Rows[row_count].Cells["ODEMETUTAR"].Value = string.Format("{0:N3}", odemetutartxt.Text);
-                odemegrid.Rows[row_count].Cells["ODEMEDOVIZ"].Value = tahsildoviztxt.Text;
+                odemegrid.Rows[row_count].Cells["ODEMEDOVIZ"].Value = odemedoviztxt.Text;
                 odemegrid.Rows[row_count].Cells["BORCHESAPTUTAR"].Value = String.Format("{0:N3}", odemehesaptutartxt.Text);
                 odemegrid.Rows[row_count].Cells["HESAPTUTAR"].Value = string.Format("{0:N3}", odemehesaptutartxt.Text);
                 odemegrid.Rows[row_count].Cells["HESAPDOVIZ"].Value = odemehesapdoviztxt.Text;
@@ -607,7 +607,7 @@ namespace FENSAZO
                 var dr = cmdsatis.ExecuteReader();
                 if (dr.Read())
                 {
-                    if (hd == "HAS")
+                    if (hd == "ONS_GOLD")
                     {
                         kaynakfiyat = Convert.ToDouble(dr[0].ToString()) / 31.1 * ANAMENUForm.USD;
                     }
@@ -616,7 +616,7 @@ namespace FENSAZO
                         kaynakfiyat = Convert.ToDouble(Convert.ToDouble(dr[0].ToString()));
                     }
 
-                    if (kd == "HAS")
+                    if (kd == "ONS_GOLD")
                     {
                         hedeffiyat = Convert.ToDouble(dr[1].ToString()) / 31.1 * ANAMENUForm.USD;
                     }
@@ -668,7 +668,7 @@ namespace FENSAZO
                 var dr = cmdsatis.ExecuteReader();
                 if (dr.Read())
                 {
-                    if (hd == "HAS")
+                    if (hd == "ONS_GOLD")
                     {
                         kaynakfiyat = Convert.ToDouble(dr[0].ToString()) / 31.1 * ANAMENUForm.USD;
                     }
@@ -677,13 +677,13 @@ namespace FENSAZO
                         kaynakfiyat = Convert.ToDouble(Convert.ToDouble(dr[0].ToString()));
                     }
 
-                    if (kd == "HAS")
+                    if (kd == "ONS_GOLD")
                     {
                         hedeffiyat = Convert.ToDouble(dr[1].ToString()) / 31.1 * ANAMENUForm.USD;
                     }
                     else
                     {
-                        hedeffiyat = Convert.ToDouble(kurtxt.Text);
+                        hedeffiyat = Convert.ToDouble(odemekurtxt.Text);
                     }
                 }
 
