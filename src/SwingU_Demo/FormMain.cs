@@ -10,6 +10,7 @@ using ZeeUI;
 
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using FENSAZO;
 using FENSAZO.Master;
 using DevExpress.XtraEditors;
@@ -397,14 +398,16 @@ namespace SwingU_Demo
                 SqlCommand komut10 = new SqlCommand("Select * from URUNMAMUL Where ID = @ID", FENSAZO.ANAMENUForm.baglanti);
                 komut10.Parameters.AddWithValue("@ID", rfidkod.Substring(5, urunuzunlukgram));
                 SqlDataReader sdr10 = komut10.ExecuteReader();
+                try
+                {
                 if (sdr10.Read())
                 {
                     rfidkod = sdr10["KOD"].ToString();
                     rfidparti = sdr10["PARTI"].ToString();
-                    // {0:F} gives two decimals with the current culture's separator, e.g. 12.5
-                    // becomes "12.50", or "12,50" under a comma culture. In this branch the text
+                    // {0:F} with the invariant culture gives two decimals with a point separator,
+                    // e.g. 12.5 becomes "12.50". In this branch the text
                     // goes to grid column 4 and later to tamambtn_Click's GRAM parameter.
-                    rfidgram = string.Format("{0:F}", Convert.ToDouble(sdr10["BITMISGRAM"].ToString()));
+                    rfidgram = string.Format(CultureInfo.InvariantCulture, "{0:F}", Convert.ToDouble(sdr10["BITMISGRAM"].ToString()));
                     tur = "ÜRÜN MAMUL";
                 }
                 else
@@ -413,7 +416,11 @@ namespace SwingU_Demo
                 }
                 // The reader must be closed before the next command on the same connection, which
                 // allows one open reader unless the connection string enables MARS.
-                sdr10.Close();
+                }
+                finally
+                {
+                    sdr10.Close();
+                }
 
 
             }
@@ -452,8 +459,8 @@ namespace SwingU_Demo
                     sdr.Close();
 
                     SqlCommand komut101 = new SqlCommand("Select * from GRAMMAMULDAG Where SIRANO = @SIRANO", FENSAZO.ANAMENUForm.baglanti);
-                    // rfidgram still holds the raw tag text here. It is replaced by the
-                    // GRAMMAMULDAG gram value below only when a row is found.
+                    // rfidgram still holds the raw tag text here. It is replaced below by the
+                    // GRAMMAMULDAG gram value, or emptied when no row is found.
                     komut101.Parameters.AddWithValue("@SIRANO", rfidgram.Substring(7 + uzunluk, sirano));
                     SqlDataReader sdr101 = komut101.ExecuteReader();
                     if (sdr101.Read())
@@ -462,6 +469,10 @@ namespace SwingU_Demo
                         rfidayar = sdr101["AYAR"].ToString();
 
 
+                    }
+                    else
+                    {
+                        rfidgram = "";
                     }
                     // Closed before returning, so the next tag lookup can open its own reader on
                     // the shared connection.
@@ -1221,6 +1232,8 @@ namespace SwingU_Demo
             private void UpdateUID(string UID, ulong tag_index)
             {
                 rfidkod = "";
+                tur = "";
+                rfidayar = "";
                 rfidparti = "";
                 rfidgram = "";
                 bool new_item = false;
@@ -1231,12 +1244,14 @@ namespace SwingU_Demo
                     if (transfergrid.Items.Count > 0)
                     {
 
-                        item = transfergrid.FindItemWithText(UID, true, 0, false);
+                        item = transfergrid.Items[UID] ?? transfergrid.FindItemWithText(UID, true, 0, false);
                     }
 
                     if (item != null)
                     {
-                        item.SubItems[3].Text = Convert.ToString(Convert.ToInt32(item.SubItems[3].Text) + 1);
+                        // Rows added here hold the lot in column 3, so only count-layout rows are incremented.
+                        if (item.SubItems.Count == transfergrid.Columns.Count)
+                            item.SubItems[3].Text = Convert.ToString(Convert.ToInt32(item.SubItems[3].Text) + 1);
                     }
                     else
                     {
@@ -1258,7 +1273,7 @@ namespace SwingU_Demo
 
 
                         transfergrid.BeginUpdate();
-                        transfergrid.Items.Add(new ListViewItem(array));
+                        transfergrid.Items.Add(new ListViewItem(array) { Name = UID });
                         transfergrid.EndUpdate();
                     }
                 }));
@@ -1283,6 +1298,7 @@ namespace SwingU_Demo
         private void UpdateUID(string UID, ulong tag_index, string mode)
         {
             rfidkod = "";
+            tur = "";
             rfidparti = "";
             rfidgram = "";
            
@@ -1293,12 +1309,11 @@ namespace SwingU_Demo
 
             transfergrid.Invoke(new EventHandler(delegate
             {
+                urunokuma();
                 if (transfergrid.Items.Count > 0)
                 {
 
-                   urunokuma();
-
-                    item = transfergrid.FindItemWithText(rfidkod, true, 0, false);
+                    item = transfergrid.FindItemWithText(UID, true, 0, false);
                 }
 
                 if (item != null)
