@@ -257,6 +257,15 @@ namespace FENSAZO
                     }
                 }
 
+                // An empty price or total is stored as 0.
+                if (ufiyattxt.Text == "")
+                {
+                    ufiyattxt.Text = "0";
+                }
+                if (uttutartxt.Text == "")
+                {
+                    uttutartxt.Text = "0";
+                }
                 // An empty labour price falls back to the unit price text.
                 if (uisciliktxt.Text == "")
                 {
@@ -405,22 +414,31 @@ namespace FENSAZO
                     cmd_dipnot.CommandText = "select TOP 1 ID FROM URUNMAMULDETAY order by ID desc";
                     urunmamuldetayid = (int)cmd_dipnot.ExecuteScalar();
                     // When no ATOLYE_TANIMI row matches the department code, the workshop account
-                    // code and title keep their earlier values.
+                    // code and title are cleared and no workshop entry is written.
                     if (udepartmantxt.Text.Trim() != "")
                     {
                         SqlCommand cmd_dipnot3 = new SqlCommand("select CARIKOD,KISAUNVAN from ATOLYE_TANIMI Where KOD=@kod", ANAMENUForm.baglanti);
                         cmd_dipnot3.Parameters.AddWithValue("@kod", udepartmantxt.Text);
                         SqlDataReader dr_dipnot3 = cmd_dipnot3.ExecuteReader();
-                        if (dr_dipnot3.Read())
+                        bool atolyebulundu = dr_dipnot3.Read();
+                        if (atolyebulundu)
                         {
                             iscilikcarikodu = dr_dipnot3["CARIKOD"].ToString();
                             iscilikkisaunvan = dr_dipnot3["KISAUNVAN"].ToString();
                         }
+                        else
+                        {
+                            iscilikcarikodu = "";
+                            iscilikkisaunvan = "";
+                        }
                         dr_dipnot3.Close();
                         // The header must come first: baslik_kayit sets iscilikevrakno, and
                         // data_yaz stores it as EVRAKNO.
-                        baslik_kayit();
-                        data_yaz();
+                        if (atolyebulundu)
+                        {
+                            baslik_kayit();
+                            data_yaz();
+                        }
                     }
                     // When no MUSTERI row matches the supplier title, utedarikcicarikodu keeps its
                     // earlier value. It is only reset after a successful save.
