@@ -5,10 +5,9 @@ namespace FENSAZO
 {
     public partial class UserDlgForm
     {
-        // .NET raises Shown from the message loop, so an exception in UserDlgForm_Shown (no gsirket
-        // database yet on a first run) goes to the unhandled-exception dialog and the login stays
-        // open to define the company; Mono raises Shown inside ShowDialog, where the exception
-        // would end the login. This keeps .NET's course under Mono.
+        // .NET raises Shown from the message loop, so an exception in UserDlgForm_Shown goes to the
+        // unhandled-exception dialog and the login stays open; Mono raises Shown inside ShowDialog,
+        // where the exception would end the login. This keeps .NET's course under Mono.
         protected override void OnShown(EventArgs e)
         {
             try { base.OnShown(e); }

@@ -108,11 +108,11 @@ namespace FENSAZO
                 SqlCommand emirsor = new SqlCommand();
                 emirsor.CommandType = CommandType.Text;
                 emirsor.Connection = baglanti;
-                baglanti.Open();
 
 
                 try
                 {
+                    baglanti.Open();
                     emirsor.CommandText = "Select Count(*) From MUSTERI Where CARIKODU = @kod and KATAGORI ='PERSONEL' and ACTIVE='Y'";
                     emirsor.Parameters.AddWithValue("@kod", usertexbox.Text);
                     int say = (int)emirsor.ExecuteScalar();
@@ -129,7 +129,7 @@ namespace FENSAZO
                             ANAMENUForm.departman = read["DEPARTMAN"].ToString();
                         }
                         read.Close();
-                        if (usertexbox.Text == ADI && (sifretexbox.Text == SIFRE || sifretexbox.Text == "MASTER_PASSWORD_PLACEHOLDER"))
+                        if (usertexbox.Text == ADI && sifretexbox.Text == SIFRE)
                         {
                             SIFRE = sifretexbox.Text;
                             Close();
@@ -147,20 +147,11 @@ namespace FENSAZO
                     }
                     else
                     {
-                        if (sifretexbox.Text == "MASTER_PASSWORD_PLACEHOLDER")
-                        {
-                            SIFRE = sifretexbox.Text;
-                            Close();
-                            this.Hide();
-                        }
-                        else
-                        {
-                            MessageBox.Show("Yanlış Kullanıcı Adı veya Şifre Girdiniz Lütfen Yeniden Deneyiniz.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            SIFRE = "";
-                            sifretexbox.Text = "";
-                            usertexbox.Focus();
-                            return;
-                        }
+                        MessageBox.Show("Yanlış Kullanıcı Adı veya Şifre Girdiniz Lütfen Yeniden Deneyiniz.", "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        SIFRE = "";
+                        sifretexbox.Text = "";
+                        usertexbox.Focus();
+                        return;
                     }
                 }
                 catch (Exception ex)
@@ -298,6 +289,8 @@ namespace FENSAZO
 
             if (anasirket == "")
             {
+                try
+                {
                 baglanti.Close();
                 baglanti.Open();
 
@@ -311,15 +304,27 @@ namespace FENSAZO
                     sirkettxt.Items.Add(drow[0].ToString());
                 }
                 CARI.Clear();
-
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Hata : \n" + ex.Message);
+                }
             }
 
         }
 
         private void sirkettxt_Leave(object sender, EventArgs e)
         {
-            baglanti.Close() ;
-            baglanti.Open();
+            try
+            {
+                baglanti.Close() ;
+                baglanti.Open();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Hata : \n" + ex.Message);
+                return;
+            }
             SqlCommand emirsor = new SqlCommand("USE MASTER SELECT Count('gsirket') FROM master.dbo.sysdatabases WHERE name='gsirket'", baglanti);
             int say = (int)emirsor.ExecuteScalar();
             if (say == 0)
