@@ -337,7 +337,7 @@ namespace FENSAZO
             // REFNO and BAGLANTI both take refno, so the cash row shares its key with the CARIHAR
             // line. Deleting a line whose HARTIP label starts with "S" removes KASAHAR rows by
             // that REFNO.
-            sqlCommand.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,DOVIZ,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BAGLANTI,ODENDI)values ( 'PEŞİN SATIŞ',@kasa,@carikod,@doviz," + string.Format("{0:F}", alis.etiket) + ",'NAKİT','N','" + bugun + "','" + bugun + "',@sube,@refno,@refno,'N')";
+            sqlCommand.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,DOVIZ,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BAGLANTI,ODENDI)values ( 'PEŞİN SATIŞ',@kasa,@carikod,@doviz," + string.Format("{0:F}", alis.tur == "UM" ? alis.etiket * (double)Convert.ToInt16(alis.adeti) : alis.etiket) + ",'NAKİT','N','" + bugun + "','" + bugun + "',@sube,@refno,@refno,'N')";
             parametre(sqlCommand, "@kasa", this.kasatxt.Text);
             parametre(sqlCommand, "@carikod", this.hesapnotxt.Text);
             parametre(sqlCommand, "@doviz", this.doviztxt.Text);
@@ -570,14 +570,15 @@ namespace FENSAZO
                 SqlCommand sqlCommand7 = new SqlCommand("Select * from INDIRIM Where KOD = @kod and URUN =@urun", ANAMENUForm.baglanti);
                 parametre(sqlCommand7, "@kod", this.hesapnotxt.Text);
                 parametre(sqlCommand7, "@urun", alis.tur);
+                alis.mamoran = 100.0;
                 SqlDataReader sqlDataReader4 = sqlCommand7.ExecuteReader();
                 if (sqlDataReader4.Read())
                 {
                     alis.mamoran = Convert.ToDouble(sqlDataReader4["ORAN"].ToString());
                 }
                 // mamoran is applied as a percentage of the label price. Example: ETIKET 250 with
-                // ORAN 80 gives 200.00. With no INDIRIM row, mamoran keeps its earlier value,
-                // which is 0 on first use and makes the price 0.
+                // ORAN 80 gives 200.00. With no INDIRIM row, mamoran is 100 and the label price
+                // is kept.
                 alis.etiket *= alis.mamoran / 100.0;
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
@@ -841,6 +842,8 @@ namespace FENSAZO
             this.datalari_getir();
             if (this.satisgrid.RowCount == 0 && this.evraknotxt.Text != "")
             {
+                ANAMENUForm.baglanti.Close();
+                ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand3 = new SqlCommand("delete from CARIBASLIK Where EVRAKNO=@evrakno", ANAMENUForm.baglanti);
                 parametre(sqlCommand3, "@evrakno", this.evraknotxt.Text);
                 sqlCommand3.ExecuteNonQuery();
@@ -898,6 +901,8 @@ namespace FENSAZO
             this.datalari_getir();
             if (this.satisgrid.RowCount == 0 && this.evraknotxt.Text != "")
             {
+                ANAMENUForm.baglanti.Close();
+                ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand3 = new SqlCommand("delete from CARIBASLIK Where EVRAKNO=@evrakno", ANAMENUForm.baglanti);
                 parametre(sqlCommand3, "@evrakno", this.evraknotxt.Text);
                 sqlCommand3.ExecuteNonQuery();
@@ -1654,7 +1659,7 @@ namespace FENSAZO
                 // Both column names are concatenated into the query, so each currency code must
                 // match an existing KURLAR column. The query reads the latest row dated on or
                 // before the document date. Without such a row, val and val2 stay 0.
-                SqlCommand sqlCommand = new SqlCommand("Select TOP 1 " + text2 + "," + text3 + " From KURLAR  Where TARIH<=@tarih  order by TARIH desc ", ANAMENUForm.baglanti);
+                SqlCommand sqlCommand = new SqlCommand("Select TOP 1 " + text3 + "," + text2 + " From KURLAR  Where TARIH<=@tarih  order by TARIH desc ", ANAMENUForm.baglanti);
                 parametre(sqlCommand, "@tarih", text);
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (sqlDataReader.Read())
@@ -1880,6 +1885,10 @@ namespace FENSAZO
         private void button6_Click_1(object sender, EventArgs e)
         {
             string text = "";
+            if (this.satisgrid.CurrentRow == null)
+            {
+                return;
+            }
             text = this.satisgrid.CurrentRow.Cells["HARTIP"].Value.ToString();
             // The grid shows the translated label, so "ALIŞ" is the HA code.
             if (text == "ALIŞ")
@@ -2067,8 +2076,8 @@ namespace FENSAZO
                         this.baslik_kayit();
                     }
                     // The order is fixed: barkod() sets refno and etiket, and kasa_guncelle() uses
-                    // both. An exception stops the remaining rows silently. Rows already written
-                    // stay written.
+                    // both. An exception stops the remaining rows and shows a message. Rows already
+                    // written stay written.
                     this.barkod();
                     this.stokguncelle_toplu();
                     if (this.hartiptxt.Text == "S")
@@ -2077,8 +2086,9 @@ namespace FENSAZO
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "fensazo hata mesajı", MessageBoxButtons.OK);
             }
             this.datalari_getir();
             this.satisgrid.Focus();
