@@ -321,10 +321,17 @@ namespace FENSAZO {
             } catch {
                 num1 = 0.0;
             }
-            this.hgramtxt.Text = string.Format("{0:N2}", (object)(Convert.ToDecimal(num1) * this.adettxt.Value));
-            double num2 = (double)komut(" Select MALIYET From URUNMAMUL Where KOD=@p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
-            this.fiyattxt.Value = Convert.ToDecimal(num2);
-            this.tutartxt.Value = Convert.ToDecimal(num2) * this.adettxt.Value;
+            double num3;
+            double.TryParse(this.hadettxt.Text, out num3);
+            this.hgramtxt.Text = string.Format("{0:N2}", (object)(num1 * num3));
+            double num2;
+            try {
+                num2 = (double)komut(" Select MALIYET From URUNMAMUL Where KOD=@p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
+            } catch {
+                num2 = 0.0;
+            }
+            this.hfiyattxt.Text = string.Format("{0:N2}", (object)num2);
+            this.htutartxt.Text = string.Format("{0:N2}", (object)(num2 * num3));
         }
 
         private void hfiyattxt_Leave(object sender, EventArgs e) {
@@ -362,12 +369,16 @@ namespace FENSAZO {
         }
 
         private void button6_Click(object sender, EventArgs e) {
+            double num0;
             if (this.skasatxt.Text == "") {
                 int num1 = (int)MessageBox.Show(" kasa dövizseçilmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.skasatxt.Focus();
-            } else if (this.sadettxt.Text == "" && this.sadettxt.Text == "0") {
+            } else if (this.sadettxt.Text == "" || this.sadettxt.Text == "0") {
                 int num2 = (int)MessageBox.Show(" adet girişmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.skasatxt.Focus();
+            } else if (!double.TryParse(this.setikettxt.Text, out num0) || !double.TryParse(this.stutartxt.Text, out num0)) {
+                int num6 = (int)MessageBox.Show(" etiket fiyatı yada tutar girilmemiş, kontrol ediniz..!!", "uyarı mesajı");
+                this.stutartxt.Focus();
             } else {
                 if (MessageBox.Show("bu işlemi ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     return;
@@ -508,12 +519,14 @@ namespace FENSAZO {
         }
 
         private void firegramtxt_Leave(object sender, EventArgs e) {
-            if (this.firegramtxt.Value > 0M)
-                this.tutartxt.Value += this.milyemtxt.Value * this.firegramtxt.Value;
-            else {
+            if (this.firegramtxt.Value > 0M) {
+                this.tutartxt.Value += this.milyemtxt.Value * (this.firegramtxt.Value - this.eskifire);
+                this.eskifire = this.firegramtxt.Value;
+            } else {
                 if (!(this.eskifire != this.firegramtxt.Value))
                     return;
                 this.altin_fiyat();
+                this.eskifire = this.firegramtxt.Value;
             }
         }
 
@@ -665,6 +678,7 @@ namespace FENSAZO {
                 this.fiyattxt.Value = this.hedeffiyat / this.kaynakfiyat * this.milyemtxt.Value;
             // The total is always refreshed, even when the price was kept. 29.25 × 10 g = 292.50.
             this.tutartxt.Value = this.fiyattxt.Value * this.gramtxt.Value;
+            this.eskifire = 0M;
         }
 
         private void altin_iscilik() {
@@ -1335,7 +1349,7 @@ namespace FENSAZO {
             if (this.hkasatxt.Text == "") {
                 int num1 = (int)MessageBox.Show(" kasa dövizseçilmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.hkasatxt.Focus();
-            } else if (this.hadettxt.Text == "" && this.hadettxt.Text == "0") {
+            } else if (this.hadettxt.Text == "" || this.hadettxt.Text == "0") {
                 int num2 = (int)MessageBox.Show(" adet girilmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.hkasatxt.Focus();
             } else {
