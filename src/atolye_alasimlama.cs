@@ -417,6 +417,7 @@ namespace FENSAZO
                     this.tanimtxt.Text = "MADEN";
                     this.kmilyem = sqlDataReader["MILYEM"].ToString();
                     this.hammadde = sqlDataReader["TUR"].ToString();
+                    sqlDataReader.Close();
                     return;
                 }
             }
@@ -430,6 +431,7 @@ namespace FENSAZO
                     this.tanimtxt.Text = "MADEN";
                     this.kmilyem = "1";
                     this.hammadde = sqlDataReader["TUR"].ToString();
+                    sqlDataReader.Close();
                     return;
                 }
             }
@@ -479,6 +481,7 @@ namespace FENSAZO
                     // unless its TUR is also empty.
                     if (this.hammadde != sqlDataReader["TUR"].ToString())
                     {
+                        sqlDataReader.Close();
                         num = (int)MessageBox.Show("maden cinsi aynı olmalıdır, kontrol ediniz..");
                         this.hhammaddetxt.Focus();
                         return;
