@@ -310,6 +310,7 @@ namespace FENSAZO
             SqlCommand rr = new SqlCommand("Select Count(*)+1 From ATOLYE Where ATOLYE = @atolye", ANAMENUForm.baglanti);
             rr.Parameters.AddWithValue("@atolye", atolyetxt.Text);
             int atolka = (int)rr.ExecuteScalar();
+            double miktar;
 
 
             // The designer starts with giris checked, and the two radio buttons share one
@@ -348,6 +349,11 @@ namespace FENSAZO
                 else if (gramtxt.Text == "")
                 {
                     MessageBox.Show("miktar girilmemiş, kontrol ediniz");
+                    gramtxt.Focus();
+                }
+                else if (!double.TryParse(gramtxt.Text, out miktar) || !double.TryParse(krattxt.Text, out miktar))
+                {
+                    MessageBox.Show("miktar hatalı, kontrol ediniz");
                     gramtxt.Focus();
                 }
                 else if (personeltxt.Text == "")
