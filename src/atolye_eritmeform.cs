@@ -37,9 +37,9 @@ namespace FENSAZO
         {
             // Every typed character is upper-cased first.
             e.KeyChar = e.KeyChar.ToString().ToUpper().ToCharArray()[0];
-            // The quantity boxes accept only digits and control keys.
+            // The quantity boxes accept only digits, decimal separators and control keys.
             if (this.ActiveControl == this.krattxt || this.ActiveControl == this.gramtxt || this.ActiveControl == this.tgramtxt)
-                e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar);
+                e.Handled = !Char.IsDigit(e.KeyChar) && !Char.IsControl(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != ',';
             // A typed comma is swallowed and a period is sent in its place.
             if (e.KeyChar == (','))
             {
@@ -103,6 +103,11 @@ namespace FENSAZO
             {
                 MessageBox.Show("durum seçilmemiş, kontrol ediniz");
                 this.hhammaddetxt.Focus();
+            }
+            else if (this.fatolyetxt.Text == "" && Convert.ToDouble(this.fgramtxt.Text) > 0.0)
+            {
+                MessageBox.Show("fire atölye seçilmemiş, kontrol ediniz");
+                this.fatolyetxt.Focus();
             }
             else
             {
@@ -185,9 +190,8 @@ namespace FENSAZO
                 sqlCommand.Parameters.AddWithValue("@milyem", this.hmilyem ?? "");
                 sqlCommand.Parameters.AddWithValue("@giren", string.Format("{0:F}", Convert.ToDouble(this.tgramtxt.Text)));
                 sqlCommand.Parameters.AddWithValue("@cikan", 0.ToString());
-                // hkrat is set only by tgramtxt_Leave. Until a positive weighed weight has been
-                // entered and left, it keeps its field default of 0.
-                sqlCommand.Parameters.AddWithValue("@girenct", string.Format("{0:F}", this.hkrat));
+                // Output carats follow the weighed grams at 5 carats per gram.
+                sqlCommand.Parameters.AddWithValue("@girenct", string.Format("{0:F}", Convert.ToDouble(this.tgramtxt.Text) * 5.0));
                 sqlCommand.Parameters.AddWithValue("@cikanct", 0.ToString());
                 sqlCommand.Parameters.AddWithValue("@durum", this.tanimtxt.Text);
                 sqlCommand.Parameters.AddWithValue("@aciklama", this.aciklamatxt.Text);
@@ -396,7 +400,7 @@ namespace FENSAZO
                     this.hmilyem = sqlDataReader["MILYEM"].ToString();
                     // Melting must lower purity. A target milyem equal to or above the source is
                     // rejected, and the output weight is not computed.
-                    if (Convert.ToDouble(this.kmilyem) <= Convert.ToDouble(this.hmilyem))
+                    if (this.kmilyem != "" && Convert.ToDouble(this.kmilyem) <= Convert.ToDouble(this.hmilyem))
                     {
                         MessageBox.Show("hedef hammadde milyemi kaynak hammadde milyeminden düşük olmalı, kontrol ediniz..!!!");
                         this.hhammaddetxt.Focus();
