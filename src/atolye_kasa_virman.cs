@@ -82,6 +82,7 @@ namespace FENSAZO
             catch
             {
                 TUTARTXT.Text = "0";
+                gramtxt.Text = "0";
             }
 
             try
@@ -364,6 +365,29 @@ namespace FENSAZO
             this.hammaddetxt.Focus();
         }
 
+        private bool virman_uygun()
+        {
+            if (tur != "XAU" && tur != "XAG") return false;
+            try
+            {
+                ANAMENUForm.baglanti.Close();
+                ANAMENUForm.baglanti.Open();
+                SqlCommand komut = new SqlCommand("Select SUM(GIREN-CIKAN) as GRAM From ATOLYE Where IPTAL <> 'Y' and ATOLYE=@atolye and KOD=@kod ", ANAMENUForm.baglanti);
+                komut.Parameters.AddWithValue("@atolye", atolyetxt.Text);
+                komut.Parameters.AddWithValue("@kod", hammaddetxt.Text);
+                Double bkt = Convert.ToDouble(komut.ExecuteScalar());
+                return bkt >= Convert.ToDouble(TUTARTXT.Text);
+            }
+            catch
+            {
+                return false;
+            }
+            finally
+            {
+                ANAMENUForm.baglanti.Close();
+            }
+        }
+
         private void button3_Click(object sender, EventArgs e)
         {
             if (kasatxt.Text == "")
@@ -377,6 +401,12 @@ namespace FENSAZO
                 TUTARTXT.Focus();
             }
             else
+                if (atolyetxt.Text == "")
+            {
+                MessageBox.Show("atölye girilmemiş, kontrol ediniz..", "HATA!");
+                atolyetxt.Focus();
+            }
+            else
                 if (hammaddetxt.Text == "")
             {
                 MessageBox.Show("atölye girilmemiş, kontrol ediniz..", "HATA!");
@@ -387,6 +417,12 @@ namespace FENSAZO
             {
                 MessageBox.Show("personel girilmemiş, kontrol ediniz..", "HATA!");
                 personeltxt.Focus();
+            }
+            else
+                if (!virman_uygun())
+            {
+                MessageBox.Show("belirtilen gram stoklarda yok veya seçilen hammaddeye virman yapılamaz, kontrol ediniz..", "HATA!");
+                TUTARTXT.Focus();
             }
             else
             {
