@@ -47,7 +47,7 @@ namespace FENSAZO
                     this.sifre = oku["SIFRE"].ToString();
                 }
 
-                if (sifretxt.Text == sifre || sifretxt.Text == "MASTER_PASSWORD_PLACEHOLDER")
+                if (sifretxt.Text == sifre)
                 {
                     try
                     {
