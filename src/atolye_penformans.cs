@@ -34,8 +34,8 @@ namespace FENSAZO
             // Setting and polishing totals are keyed by the MIHLAMA and CILA person columns, so
             // one person can come back as up to three rows.
             SqlDataAdapter da = new SqlDataAdapter("Select PERSONEL,SUM(PSADE)as GRAM From HAVUZDETAY Where PSADE > 0 Group by PERSONEL " +
-                                                    "union Select MIHLAMA,SUM(PMIHLAMA) as GRAM From HAVUZDETAY Where PMIHLAMA > 0 Group by MIHLAMA " +
-                                                    "union Select CILA,SUM(PCILA) as GRAM From HAVUZDETAY Where PCILA > 0 Group by CILA", ANAMENUForm.baglanti);
+                                                    "union all Select MIHLAMA,SUM(PMIHLAMA) as GRAM From HAVUZDETAY Where PMIHLAMA > 0 Group by MIHLAMA " +
+                                                    "union all Select CILA,SUM(PCILA) as GRAM From HAVUZDETAY Where PCILA > 0 Group by CILA", ANAMENUForm.baglanti);
             uretimpenformans _up = new uretimpenformans();
             da.Fill(dt);
             // #URETIM is a session temp table. It must be created, filled and read on this same
