@@ -208,8 +208,8 @@ namespace FENSAZO
             _d.Parameters.Clear();
             _d.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KOD,SAAT)values (@USERID,'" + refno + "','" + rf.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','GRAMMAMUL',@ACIKLAMA,@KOD,'" + DateTime.Now.ToLongTimeString() + "')";
             _d.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
-            _d.Parameters.AddWithValue("@ACIKLAMA", "<GRAM MAMUL VİRMAN><" + grammamul.grammamulkod + "><ADET:1><GRAM:" + gramtxt.Text + "><TARIH:" + DateTime.Now.Date.ToString("yyyyMMdd") + "><SAAT:" + DateTime.Now.ToLongTimeString() + "><DURUM:VİRMAN><İŞLEMİ ATÖLYE YAPAN:"+ ANAMENUForm.user + ">");
-            _d.Parameters.AddWithValue("@KOD", grammamul.grammamulkod ?? "");
+            _d.Parameters.AddWithValue("@ACIKLAMA", "<GRAM MAMUL VİRMAN><" + kodtxt.Text + "><ADET:1><GRAM:" + gramtxt.Text + "><TARIH:" + DateTime.Now.Date.ToString("yyyyMMdd") + "><SAAT:" + DateTime.Now.ToLongTimeString() + "><DURUM:VİRMAN><İŞLEMİ ATÖLYE YAPAN:"+ ANAMENUForm.user + ">");
+            _d.Parameters.AddWithValue("@KOD", kodtxt.Text ?? "");
             _d.ExecuteNonQuery();
             _d.Parameters.Clear();
             // Grams and carats go to CIKAN and CIKANCT. GIREN and GIRENCT are written as 0.
@@ -238,7 +238,7 @@ namespace FENSAZO
             if (kayit > 0)
             {
                 _c1.CommandText = "UPDATE STOKDUR SET GGIREN = GGIREN + @GGIREN  Where URUNKOD = @URUNKOD and SUBE ='ANA'";
-                _c1.Parameters.AddWithValue("@GGIREN", string.Format("{0:F}", Convert.ToDouble(gramtxt.Text)));
+                _c1.Parameters.AddWithValue("@GGIREN", string.Format("{0:F3}", Convert.ToDouble(gramtxt.Text)));
                 _c1.ExecuteNonQuery();
             }
             else
