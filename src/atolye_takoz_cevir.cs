@@ -71,7 +71,8 @@ namespace FENSAZO
                 {
                     MessageBox.Show("Gramdan büyük takoz gramı girilemez, kontrol edniz");
                     // Index 3 is TGRAM in the designer's column order.
-                    havuzgrid.CurrentCell = havuzgrid.Rows[Row].Cells[3];
+                    int r = Row;
+                    havuzgrid.BeginInvoke(new MethodInvoker(() => havuzgrid.CurrentCell = havuzgrid.Rows[r].Cells[3]));
                     havuzgrid.Rows[Row].Cells["TGRAM"].Value = havuzgrid.Rows[Row].Cells["GRAM"].Value;
                     return;
                 }
@@ -114,7 +115,7 @@ namespace FENSAZO
                 }
                 else if (MessageBox.Show("işlemi onaylıyormusunuz?", "ONAY", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    // Any exception ends the loop with no message. Inserts already executed stay,
+                    // Any exception ends the loop and its message is shown. Inserts already executed stay,
                     // because no transaction wraps them.
                     try
                     {
@@ -162,13 +163,14 @@ namespace FENSAZO
                                 SQLCOMUT2.Parameters.AddWithValue("@USERID", (object)ANAMENUForm.user ?? "");
                                 SQLCOMUT2.Parameters.AddWithValue("@ATOLYE", atolyetxt.Text);
                                 SQLCOMUT2.Parameters.AddWithValue("@KOD", havuzgrid.Rows[x].Cells["KOD"].Value.ToString());
-                                SQLCOMUT2.Parameters.AddWithValue("@MILYEM", havuzgrid.Rows[x].Cells["MILYEM"].Value.ToString());
+                                SQLCOMUT2.Parameters.AddWithValue("@MILYEM", "1");
                                 SQLCOMUT2.ExecuteNonQuery();
                             }
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                 }
             }
