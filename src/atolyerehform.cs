@@ -26,6 +26,7 @@ namespace FENSAZO
 
         private void Sec_Click(object sender, EventArgs e)
         {
+            if (atolyerehgrid.CurrentRow == null) return;
             atolyerehgrid.AutoGenerateColumns = false;
             DialogResult = DialogResult.Yes;
             DataSet ds = new DataSet();
@@ -85,7 +86,8 @@ namespace FENSAZO
             {
 
                 DataSet ds = new DataSet();
-                SqlCommand sorgu = new SqlCommand("select ATOLYE_TANIMI.KOD,ATOLYE_TANIMI.ACIKLAMA,ATOLYE_TANIMI.DEPARTMAN,YETKILI,SUM(GIREN-CIKAN)as GRAM,SUM(GIRENCT-CIKANCT)as KRAT,GRUP from ATOLYE_TANIMI LEFT OUTER JOIN ATOLYE on (ATOLYE_TANIMI.KOD = ATOLYE.ATOLYE) Where ATOLYE_TANIMI.KOD LIKE('%' + @bul + '%') group by ATOLYE_TANIMI.KOD,GRUP,ATOLYE_TANIMI.ACIKLAMA,ATOLYE_TANIMI.DEPARTMAN,YETKILI", ANAMENUForm.baglanti);
+                SqlCommand sorgu = new SqlCommand("select ATOLYE_TANIMI.KOD,ATOLYE_TANIMI.ACIKLAMA,ATOLYE_TANIMI.DEPARTMAN,YETKILI,SUM(GIREN-CIKAN)as GRAM,SUM(GIRENCT-CIKANCT)as KRAT,GRUP from ATOLYE_TANIMI LEFT OUTER JOIN ATOLYE on (ATOLYE_TANIMI.KOD = ATOLYE.ATOLYE) Where ATOLYE_TANIMI.KOD LIKE('%' + @bul + '%') AND (@tag = 1 OR (@tag = 2 AND ATOLYE_TANIMI.DEPARTMAN='ATOLYE') OR (@tag = 3 AND ATOLYE_TANIMI.DEPARTMAN='FIRE')) group by ATOLYE_TANIMI.KOD,GRUP,ATOLYE_TANIMI.ACIKLAMA,ATOLYE_TANIMI.DEPARTMAN,YETKILI", ANAMENUForm.baglanti);
+                sorgu.Parameters.AddWithValue("@tag", Tagdegeri);
                 // The text is bound as a parameter, but % and _ typed into it still act as LIKE
                 // wildcards.
                 sorgu.Parameters.AddWithValue("@bul", bul.Text);
