@@ -205,6 +205,7 @@ namespace FENSAZO
                     SqlCommand cmd = new SqlCommand();
                     cmd.CommandType = CommandType.Text;
                     cmd.Connection = ANAMENUForm.baglanti;
+                    ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
                     cmd.CommandText = "Delete From ATOLYE_TANIMI Where KOD = @KOD";
                     cmd.Parameters.AddWithValue("@KOD", kodtxt.Text);
@@ -275,6 +276,7 @@ namespace FENSAZO
                     aciklamatxt.Text = da2["ACIKLAMA"].ToString();
                     yetkilitxt.Text = da2["YETKILI"].ToString();
                     departmantxt.Text = da2["DEPARTMAN"].ToString();
+                    atolyetxt.Text = da2["ATOLYE"].ToString();
                     renktxt.Text = da2["RENK"].ToString();
                     carikodtxt.Text = da2["CARIKOD"].ToString();
                     kisaunvantxt.Text = da2["KISAUNVAN"].ToString();
@@ -299,6 +301,7 @@ namespace FENSAZO
                 kisaunvantxt.Text = "";
                 hesapkodutxt.Text = "";
                 siranotxt.Text = "0";
+                atolyetxt.Text = "";
                 gruptxt.Text = "";
 
             }
