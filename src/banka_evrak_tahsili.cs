@@ -62,8 +62,8 @@ namespace FENSAZO
         /// <summary>
         /// Finds the staff account tied to the customer through CARIPERSONEL and reads its short
         /// title and commission rate. With a nonzero rate it writes a reference, a CARIBASLIK
-        /// header and a CARIHAR credit. Every exception here is caught, so button3_Click still
-        /// closes the form.
+        /// header and a CARIHAR credit. Every exception here is caught and its message shown, so
+        /// button3_Click still closes the form.
         /// </summary>
         private void data_yaz_personel()
         {
@@ -71,9 +71,8 @@ namespace FENSAZO
             {
                 SqlCommand personelguncelle = new SqlCommand("SELECT CARIPERSONEL FROM MUSTERI  Where CARIKODU=@carikodu ", ANAMENUForm.baglanti);
                 personelguncelle.Parameters.AddWithValue("@carikodu", carikodutxt.Text);
-                // If CARIPERSONEL holds DBNull, this cast throws and the outer catch ends the
-                // method.
-                personelcarikodu = (string)personelguncelle.ExecuteScalar();
+                // An empty or NULL CARIPERSONEL means no commission.
+                personelcarikodu = Convert.ToString(personelguncelle.ExecuteScalar());
                 if (personelcarikodu != "")
                 {
                     personelguncelle = new SqlCommand("SELECT * FROM MUSTERI  Where CARIKODU=@carikodu ", ANAMENUForm.baglanti);
@@ -104,7 +103,7 @@ namespace FENSAZO
                         SqlCommand insertReferansTable;
                         insertReferansTable = new SqlCommand(sql + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
                         int sayac = (int)insertReferansTable.ExecuteScalar();
-                        refno += sayac.ToString();
+                        refno = DateTime.Now.Date.ToString("yyMMdd") + sayac.ToString();
                         insertReferansTable = new SqlCommand("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@userid,@refno,@fisno,@tarih,'BANKA HAREKETLERİ','BANKA HAREKET FİŞİ')", ANAMENUForm.baglanti);
                         insertReferansTable.Parameters.AddWithValue("@userid", ANAMENUForm.user);
                         insertReferansTable.Parameters.AddWithValue("@refno", refno);
@@ -139,7 +138,7 @@ namespace FENSAZO
                         gun.Close();
 
                         double nettutar = 0;
-                        double oran = 0;
+                        double oran = 1;
                         try
                         {
                             SqlCommand fatura = new SqlCommand("Select NETTUTAR,TOPLAM FROM SIPARIS_FATURA  Where FATURANO=@faturano ", ANAMENUForm.baglanti);
@@ -165,7 +164,7 @@ namespace FENSAZO
                         sql = "Select Count(*)+1 From REFERANS Where TARIH = '";
                         insertReferansTable = new SqlCommand(sql + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
                         sayac = (int)insertReferansTable.ExecuteScalar();
-                        refno += sayac.ToString();
+                        refno = DateTime.Now.Date.ToString("yyMMdd") + sayac.ToString();
                         insertReferansTable = new SqlCommand("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@userid,@refno,@fisno,@tarih,'BANKA HAREKETLERİ','BANKA HAREKET FİŞİ')", ANAMENUForm.baglanti);
                         insertReferansTable.Parameters.AddWithValue("@userid", ANAMENUForm.user);
                         insertReferansTable.Parameters.AddWithValue("@refno", refno);
@@ -196,8 +195,9 @@ namespace FENSAZO
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "fensazo hata mesajı", MessageBoxButtons.OK);
             }
         }
         private void data_yaz()
