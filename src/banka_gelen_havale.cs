@@ -37,8 +37,8 @@ namespace FENSAZO
         
 
         /// <summary>
-        /// Writes a CARIBASLIK header for the customer and stores the highest EVRAKNO plus one in
-        /// evraknotxt, which cari_data_yaz saves in EVRAKNO.
+        /// Writes a CARIBASLIK header for the customer and stores its EVRAKNO in evraknotxt, which
+        /// cari_data_yaz saves in EVRAKNO.
         /// </summary>
         private void baslik_kayit()
         {
@@ -75,10 +75,10 @@ namespace FENSAZO
                 if (dr3.Read())
                 {
 
-                    // Convert.ToInt16 accepts values up to 32767. Any exception in this method,
-                    // including a larger value, sets evraknotxt to 1. With an empty table,
-                    // evraknotxt keeps its previous value.
-                    evraknotxt = Convert.ToInt16(dr3["EVRAKNO"].ToString()) + 1;
+                    // The highest EVRAKNO is the header just inserted. Convert.ToInt16 accepts
+                    // values up to 32767. Any exception in this method, including a larger value,
+                    // sets evraknotxt to 1.
+                    evraknotxt = Convert.ToInt16(dr3["EVRAKNO"].ToString());
                 }
                 dr3.Close();
             }
@@ -240,7 +240,7 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Open();
 
                     string kurdoviztxt = doviztxt.Text;
-                    string kurdovizistenen = ANAMENUForm.parametredoviz;
+                    string kurdovizistenen = exdoviztxt.Text.Trim();
 
                     // The rate setting picks the KURLAR column prefix: "0" gives DA_, "1" gives
                     // DS_, "2" gives EA_ and "3" gives ES_. Any other value falls back to DS_.
@@ -307,7 +307,7 @@ namespace FENSAZO
                             satis = Convert.ToDouble(oku[0].ToString());
                         }
 
-                        if (ANAMENUForm.parametredoviz == "HAS")
+                        if (exdoviztxt.Text.Trim() == "HAS")
                         {
                             alis = Convert.ToDouble(oku[1].ToString()) / 31.1 * ANAMENUForm.USD;
                         }
@@ -320,7 +320,7 @@ namespace FENSAZO
                     double tutar = Convert.ToDouble(tutartxt.Text);
 
                     // The amount is scaled from the account currency's rate to the rate of
-                    // ANAMENUForm.parametredoviz. For example, tutar 100, satis 30 and alis 10
+                    // the selected exchange currency. For example, tutar 100, satis 30 and alis 10
                     // give 100 × 30 / 10 = 300.
                     extutartxt.EditValue = (tutar * satis) / alis;
                 }
@@ -557,6 +557,7 @@ namespace FENSAZO
                         if (carikodutxt.Text != "")
                         {
 
+                            baslik_kayit();
                             cari_data_yaz();
                         }
 
@@ -638,7 +639,7 @@ namespace FENSAZO
                         int refnotxt = (int)command.ExecuteScalar();
 
 
-                        refno = refno + refnotxt;
+                        refno = System.DateTime.Now.Date.ToString("yyMMdd") + refnotxt;
                         command.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@userid,@refno,@fisno,@tarih," +
                         "'BANKA HAREKETLERİ','BANKA HAREKET FİŞİ')";
                         command.Parameters.AddWithValue("@userid", ANAMENUForm.user);
@@ -685,7 +686,7 @@ namespace FENSAZO
                         refnotxt = (int)command.ExecuteScalar();
 
 
-                        refno = refno + refnotxt;
+                        refno = System.DateTime.Now.Date.ToString("yyMMdd") + refnotxt;
                         command.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@userid,@refno,@fisno,@tarih," +
                         "'BANKA HAREKETLERİ','BANKA HAREKET FİŞİ')";
                         command.Parameters.AddWithValue("@userid", ANAMENUForm.user);
