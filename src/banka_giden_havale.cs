@@ -220,6 +220,8 @@ namespace FENSAZO
                          ",MASRAF=@masraf" +
                          ",EXDOVIZ=@exdoviz" +
                          ",EXTUTAR='" + extutartxt.Value.ToString("F2") +
+                         "',MASRAF2=@masraf2" +
+                         ",TUTARMASRAF='" + tutarmasraftxt.Value.ToString("F2") +
                          "',LASTDATE='" + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss") +
                          "',LASTUSER=@lastuser" +
                          " Where FISNO='" + bankaid.ToString() + "'", ANAMENUForm.baglanti);
@@ -232,9 +234,14 @@ namespace FENSAZO
             KOMUT.Parameters.AddWithValue("@banka", bankatxt.Text);
             KOMUT.Parameters.AddWithValue("@masraf", masraftxt.Text);
             KOMUT.Parameters.AddWithValue("@exdoviz", exdoviztxt.Text);
+            KOMUT.Parameters.AddWithValue("@masraf2", masraf2txt.Text);
             KOMUT.Parameters.AddWithValue("@lastuser", ANAMENUForm.user ?? "");
             KOMUT.ExecuteNonQuery();
 
+
+            SqlCommand refbak = new SqlCommand("Select REFNO from BANKAHAR Where FISNO=@fisno", ANAMENUForm.baglanti);
+            refbak.Parameters.AddWithValue("@fisno", bankaid);
+            kasarefno = Convert.ToString(refbak.ExecuteScalar());
 
             // Counts existing fee rows linked to this movement. The branches below cover: no row
             // and a positive fee inserts, a row and a positive fee updates, a row and zero fee
@@ -386,7 +393,8 @@ namespace FENSAZO
         private void banka_giden_havale_Load(object sender, EventArgs e)
         {
             // Eight digits fill the "00/00/0000" mask, which shows as dd/MM/yyyy.
-            this.tarihtxt.Text = System.DateTime.Now.Date.ToString("ddMMyyyy");
+            if (this.Tag.ToString() != "1")
+                this.tarihtxt.Text = System.DateTime.Now.Date.ToString("ddMMyyyy");
 
             if (this.Tag == "1")
             {
@@ -677,7 +685,7 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
                     string doviz = doviztxt.Text;
-                    string dov = ANAMENUForm.parametredoviz;
+                    string dov = exdoviztxt.Text.Trim();
                     // ANAMENUForm.kurtipi picks the column prefix. "0" gives DA_, "2" gives EA_,
                     // "3" gives ES_, and "1" or anything else gives DS_.
                     string kurtipi = "DS_";
@@ -737,7 +745,7 @@ namespace FENSAZO
                             fiyat = Convert.ToDouble(kurlar[0].ToString());
                         }
 
-                        if (ANAMENUForm.parametredoviz == "HAS")
+                        if (exdoviztxt.Text.Trim() == "HAS")
                         {
                             param = Convert.ToDouble(kurlar[1].ToString()) / 31.1 * ANAMENUForm.USD;
 
