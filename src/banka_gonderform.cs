@@ -28,11 +28,12 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// Yes is returned even when no bank is chosen, and bankasecildi is then left unchanged. If
+        /// Yes is returned only when a bank code was read; otherwise the form stays open. If
         /// several accounts share a bank name, the first KOD read is taken.
         /// </summary>
         private void Sec_Click(object sender, EventArgs e)
         {
+            bankasecildi = null;
             if (bankatxt.Text != "")
             {
                 ANAMENUForm.baglanti.Close();
@@ -48,6 +49,10 @@ namespace FENSAZO
                 }
                 oku.Close();
                 ANAMENUForm.baglanti.Close();
+            }
+            if (bankasecildi == null)
+            {
+                return;
             }
             DialogResult = System.Windows.Forms.DialogResult.Yes;
             Close();
