@@ -99,7 +99,11 @@ namespace FENSAZO
                 adtr.Fill(dt);
                 komisyongrid.DataSource = dt;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                sakla.Enabled = false;
+                MessageBox.Show(ex.Message);
+            }
         }
         /// <summary>
         /// Saving replaces the whole set: every row of the bank is deleted, then one row is
@@ -110,9 +114,10 @@ namespace FENSAZO
         {
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
+            SqlTransaction tr = ANAMENUForm.baglanti.BeginTransaction();
             try
             {
-                SqlCommand sil = new SqlCommand("delete from BANKAKOMISYON Where BANKA = @BANKA", ANAMENUForm.baglanti);
+                SqlCommand sil = new SqlCommand("delete from BANKAKOMISYON Where BANKA = @BANKA", ANAMENUForm.baglanti, tr);
                 sil.Parameters.AddWithValue("@BANKA", banka);
                 sil.ExecuteNonQuery();
                 i = 0;
@@ -121,16 +126,23 @@ namespace FENSAZO
                 for (; i < komisyongrid.RowCount; i++)
                 {
                     SqlCommand ekle = new SqlCommand("INSERT INTO BANKAKOMISYON(BANKA,TAKSIT,ORAN,VADE)values ( @BANKA"
-                    + ",@TAKSIT,@ORAN,@VADE)", ANAMENUForm.baglanti);
+                    + ",@TAKSIT,@ORAN,@VADE)", ANAMENUForm.baglanti, tr);
                     ekle.Parameters.AddWithValue("@BANKA", banka);
                     ekle.Parameters.AddWithValue("@TAKSIT", komisyongrid.Rows[i].Cells["TAKSIT"].Value);
                     ekle.Parameters.AddWithValue("@ORAN", komisyongrid.Rows[i].Cells["ORAN"].Value);
                     ekle.Parameters.AddWithValue("@VADE", komisyongrid.Rows[i].Cells["VADE"].Value);
                     ekle.ExecuteNonQuery();
                 }
+                tr.Commit();
             }
-            catch { }
-            // The form closes whether or not the statements above succeeded.
+            catch (Exception ex)
+            {
+                try { tr.Rollback(); }
+                catch { }
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            // The form closes once the statements above have been committed.
             Close();
         }
         #endregion
