@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
@@ -134,13 +135,13 @@ namespace FENSAZO
             {
                 if (tablo2 == "")
                 {
-                    // Rearranges the typed dd/MM/yyyy into yyyyMMdd text by slicing: positions 6-9
-                    // give the year, 3-4 the month, 0-1 the day.
-                    tablo2 = " Where TARIH >= '" + tarih1.Substring(6, 4) + tarih1.Substring(3, 2) + tarih1.Substring(0, 2) + "'";
+                    // Parses the typed date the same way the leave check does and writes it as
+                    // yyyyMMdd text.
+                    tablo2 = " Where TARIH >= '" + Convert.ToDateTime(tarih1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
                 }
                 else
                 {
-                    tablo2 = tablo2 + " and TARIH >= '" + tarih1.Substring(6, 4) + tarih1.Substring(3, 2) + tarih1.Substring(0, 2) + "'";
+                    tablo2 = tablo2 + " and TARIH >= '" + Convert.ToDateTime(tarih1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
                 }
             }
 
@@ -148,11 +149,11 @@ namespace FENSAZO
             {
                 if (tablo2 == "")
                 {
-                    tablo2 = " Where TARIH <= '" + tarih2.Substring(6, 4) + tarih2.Substring(3, 2) + tarih2.Substring(0, 2) + "'";
+                    tablo2 = " Where TARIH <= '" + Convert.ToDateTime(tarih2).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
                 }
                 else
                 {
-                    tablo2 = tablo2 + " and TARIH <= '" + tarih2.Substring(6, 4) + tarih2.Substring(3, 2) + tarih2.Substring(0, 2) + "'";
+                    tablo2 = tablo2 + " and TARIH <= '" + Convert.ToDateTime(tarih2).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
                 }
             }
 
