@@ -82,6 +82,10 @@ namespace FENSAZO
                     {
                         // doviztxt keeps the source currency. The target check and the balance
                         // query both read it.
+                        if (doviztxt.Text != dr["DOVIZ"].ToString())
+                        {
+                            hedeftxt.Text = "";
+                        }
                         doviztxt.Text = dr["DOVIZ"].ToString();
                     }
                     dr.Close();
