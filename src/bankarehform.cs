@@ -65,8 +65,9 @@ namespace FENSAZO
                 komut.Connection = ANAMENUForm.baglanti;
                 komut.CommandType = CommandType.Text;
                 komut.CommandText = " Select KOD,BANKA,HESAP,SUBE,YETKILI,IBAN,SUBENO,MUSTERINO,DOVIZ,TUR From BANKA " +
-                                    " Where TUR=@TUR ";
+                                    " Where TUR=@TUR And (KOD like @BUL Or BANKA like @BUL) ";
                 komut.Parameters.AddWithValue("@TUR", bankatur);
+                komut.Parameters.AddWithValue("@BUL", "%" + bul.Text + "%");
                 SqlDataAdapter da = new SqlDataAdapter(komut);
                 da.Fill(dt);
                 kasagrid.DataSource = dt.Tables[0];
@@ -93,6 +94,7 @@ namespace FENSAZO
         private void Sec_Click(object sender, EventArgs e)
         {
             kasagrid.AutoGenerateColumns = false;
+            if (kasagrid.CurrentRow == null) return;
             // The caller looks for Yes, not OK, to take the picked values.
             DialogResult = DialogResult.Yes;
 
