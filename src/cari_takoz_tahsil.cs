@@ -87,6 +87,7 @@ namespace FENSAZO
         }
         private void karsikisaunvantxt_Leave(object sender, EventArgs e)
         {
+            this.karsicarikodutxt.Text = "";
             if (this.karsikisaunvantxt.Text != "")
             {
                 // Closing first resets the shared connection, whatever state an earlier step left
@@ -98,9 +99,8 @@ namespace FENSAZO
                     SqlCommand komutsa = new SqlCommand("Select * From MUSTERI Where KISAUNVAN = @kisaunvan", ANAMENUForm.baglanti);
                     komutsa.Parameters.AddWithValue("@kisaunvan", this.karsikisaunvantxt.Text);
                     SqlDataReader okusa = komutsa.ExecuteReader();
-                    // Only the first matching short name is used. If none matches,
-                    // karsicarikodutxt keeps any earlier code; it is cleared only when the query
-                    // throws.
+                    // Only the first matching short name is used. If none matches, or the query
+                    // throws, karsicarikodutxt stays empty.
                     if (okusa.Read())
                     {
                        this.karsicarikodutxt.Text = okusa["CARIKODU"].ToString();
@@ -302,6 +302,7 @@ namespace FENSAZO
             // An entry that was ALACAKLANDIR had no cash row, so switching it to cash inserts one.
             if (oldhartip == "A" && odemeislemtipi != "A")
             {
+                refno = oldrefno;
                 kasa_guncelle();
             }
         }
@@ -544,10 +545,10 @@ namespace FENSAZO
             odemetarih = bugun.ToString("dd.MM.yyyy");
             if (exdoviztxt.Text.Trim() != "" && extutartxt.Value>0)//dövizli
             {
-                // On re-edit the counter row is written with HARTIP A and ALACAKTUTAR. Branch,
+                // On re-edit the counter row is written with HARTIP B and BORCTUTAR. Branch,
                 // section, banko and document numbers come from the loaded record, not the odeme*
                 // values.
-                SqlCommand komut = new SqlCommand("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,BOLUM,BANKO,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,ALACAKTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME)values (@carikod,@cariadi,@sube,@bolum,@banko,@doviz,'A',@tarih,'T',@aciklama,'',@fiyat,@alacaktutar,'GUNLUK_ISLEMLER',@kasa,'N',@evrakno,@belgeno,'',@refno,@odemetarihi,@firstuser,@firsttime)", ANAMENUForm.baglanti);
+                SqlCommand komut = new SqlCommand("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,BOLUM,BANKO,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME)values (@carikod,@cariadi,@sube,@bolum,@banko,@doviz,'B',@tarih,'T',@aciklama,'',@fiyat,@alacaktutar,'GUNLUK_ISLEMLER',@kasa,'N',@evrakno,@belgeno,'',@refno,@odemetarihi,@firstuser,@firsttime)", ANAMENUForm.baglanti);
                 komut.Parameters.AddWithValue("@carikod", karsicarikodutxt.Text);
                 komut.Parameters.AddWithValue("@cariadi", karsikisaunvantxt.Text);
                 komut.Parameters.AddWithValue("@sube", oldsube ?? "");
@@ -569,7 +570,7 @@ namespace FENSAZO
             }
             else
             {
-                SqlCommand komut = new SqlCommand("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,BOLUM,BANKO,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,ALACAKTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME)values (@carikod,@cariadi,@sube,@bolum,@banko,@doviz,'A',@tarih,'T',@aciklama,'',@fiyat,@alacaktutar,'GUNLUK_ISLEMLER',@kasa,'N',@evrakno,@belgeno,'',@refno,@odemetarihi,@firstuser,@firsttime)", ANAMENUForm.baglanti);
+                SqlCommand komut = new SqlCommand("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,BOLUM,BANKO,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME)values (@carikod,@cariadi,@sube,@bolum,@banko,@doviz,'B',@tarih,'T',@aciklama,'',@fiyat,@alacaktutar,'GUNLUK_ISLEMLER',@kasa,'N',@evrakno,@belgeno,'',@refno,@odemetarihi,@firstuser,@firsttime)", ANAMENUForm.baglanti);
                 komut.Parameters.AddWithValue("@carikod", karsicarikodutxt.Text);
                 komut.Parameters.AddWithValue("@cariadi", karsikisaunvantxt.Text);
                 komut.Parameters.AddWithValue("@sube", oldsube ?? "");
@@ -705,6 +706,8 @@ namespace FENSAZO
                     }
                     oldhartip = okutr["HARTIP"].ToString();
                     tutartxt.Text = oldtutar = okutr["ALACAKTUTAR"].ToString();
+                    gramtxt.Text = okutr["GRAM"].ToString();
+                    milyemtxt.Text = okutr["MILYEM"].ToString();
                     doviztxt.Text = olddoviz = okutr["DOVIZ"].ToString();
                     kasabankatxt.Text = oldkasa = okutr["KASA"].ToString();
                     aciklamatxt.Text = okutr["ACIKLAMA"].ToString();
