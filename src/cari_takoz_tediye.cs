@@ -231,8 +231,8 @@ namespace FENSAZO
             if (islemtipitxt.Text == "NAKİT") { odemeislemtipi = "NO"; }
             else if (islemtipitxt.Text == "BORÇLANDIR") { odemeislemtipi = "B"; }
             // Register handling by old and new code. Not B to not B updates the register row in
-            // place. Not B to B deletes it. Old A to anything but A inserts a new one. Old B to
-            // NAKİT adds none here.
+            // place. Not B to B deletes it. Old B to NAKİT inserts a new one under the original
+            // REFNO.
             if (oldhartip != "B")
             {
                 if (odemeislemtipi != "B")
@@ -268,8 +268,9 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Close();
                 }
             }
-            if (oldhartip == "A" && odemeislemtipi != "A")
+            if (oldhartip == "B" && odemeislemtipi != "B")
             {
+                refno = oldrefno;
                 kasa_guncelle();
             }
         }
