@@ -52,7 +52,7 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
                     komut2.CommandText =
-                        "insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@kod,'',@sube,'ANA','ANA',@tur,@gram,0,1,0,@uruntur,@uruncins,@urunaile)";
+                        "insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@kod,'',@sube,'ANA','ANA',@tur,0,@gram,0,1,@uruntur,@uruncins,@urunaile)";
                     komut2.ExecuteNonQuery();
                 }
             }
@@ -75,7 +75,7 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
                     komut2.CommandText =
-                        "insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@kod,@parti,@sube,'ANA','ANA',@tur,@gram,0,1,0,@uruntur,@uruncins,@urunaile)";
+                        "insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@kod,@parti,@sube,'ANA','ANA',@tur,0,@gram,0,1,@uruntur,@uruncins,@urunaile)";
                     komut2.ExecuteNonQuery();
                 }
             }
