@@ -69,6 +69,8 @@ namespace FENSAZO
                     bargram = 0;
                     bartur = "";
                     barparti = "";
+                    barmilyem = 0;
+                    barisdoviz = "";
                     int barboyu = barkodtxt.Text.Length;
                     // The text is known to be non-empty here, so reading its first character
                     // cannot throw. A leading "." or "Ç" marks a GRAMMAMULDAG SIRANO given by the
@@ -87,6 +89,7 @@ namespace FENSAZO
                             // Weight per piece is GRAM over ADET, so GRAM 10 with ADET 4 gives
                             // 2.5. An ADET of zero throws and ends in the outer catch. If no row
                             // is found, barkodu stays the SIRANO and bargram stays 0.
+                            gramdag111.Close();
                             bargram = bargram / adetsay;
                         }
                         gramdag111.Close();
@@ -204,11 +207,14 @@ namespace FENSAZO
                             komut111.CommandText = "Select * from URUNMAMUL Where KOD = @p0 and PARTI=@p1";
                             sorgu_parametreleri(komut111, barkodu, barparti);
                             SqlDataReader urunmamuldag111 = komut111.ExecuteReader();
+                            try
+                            {
                             if (urunmamuldag111.Read())
                             {
                                 bardoviz = urunmamuldag111["DOVIZ"].ToString(); baretiket = Convert.ToDecimal(string.Format("{0:N2}", urunmamuldag111["ETIKET"].ToString())); baretiketfiy = Convert.ToDecimal(string.Format("{0:N2}", urunmamuldag111["ETIKET"].ToString())); baraciklama = urunmamuldag111["ACIKLAMA1"].ToString(); baraciklama2 = urunmamuldag111["ACIKLAMA2"].ToString(); bargram = Convert.ToDecimal(string.Format("{0:N2}", urunmamuldag111["BITMISGRAM"].ToString())); baruruntur = urunmamuldag111["TUR"].ToString(); baruruncins = urunmamuldag111["CINS"].ToString(); barurunaile = urunmamuldag111["AILE"].ToString();
                             }
-                            urunmamuldag111.Close();
+                            }
+                            finally { urunmamuldag111.Close(); }
                             // A ticked quotation with a chosen list takes precedence, and the
                             // customer discount below is then not applied.
                             if (kotasyontxt.Checked == true && kotasyonlisttxt.Text != "")
