@@ -692,7 +692,7 @@ namespace FENSAZO
 
 		private void button2_Click(object sender, System.EventArgs e)
 		{
-		if (grd.GetFocusedRowCellValue("TUR").ToString()=="ÜRÜN MAMUL")
+		if (Convert.ToString(grd.GetFocusedRowCellValue("TUR"))=="ÜRÜN MAMUL")
 			{
 			isemirekleform isemrekl=new isemirekleform();
             // ÜRÜN MAMUL passes both code and lot, GRAM MAMUL only the code. Any other row opens
@@ -702,7 +702,7 @@ namespace FENSAZO
 			isemrekl.turtxt.Text="UM.URUN_MAMUL";
             isemrekl.ShowDialog();
 			}
-		else if (grd.GetFocusedRowCellValue("TUR").ToString()=="GRAM MAMUL")
+		else if (Convert.ToString(grd.GetFocusedRowCellValue("TUR"))=="GRAM MAMUL")
 			{
 			isemirekleform isemrekl=new isemirekleform();
             isemrekl.urunkodtxt.Text=grd.GetFocusedRowCellValue("MADENKOD").ToString();
@@ -764,14 +764,14 @@ namespace FENSAZO
 
 		private void hareketgrid_DoubleClick(object sender, System.EventArgs e)
 		{
-		if(grd.GetFocusedRowCellValue("TUR").ToString()=="GRAM MAMUL")
+		if(Convert.ToString(grd.GetFocusedRowCellValue("TUR"))=="GRAM MAMUL")
 			{
 			grammamul.grammamul_Tagdegeri=2;
 			grammamul.grammamulkod=grd.GetFocusedRowCellValue("MADEN").ToString();
 			grammamul grammaml=new grammamul();
 			grammaml.ShowDialog();
 			}
-		else if (grd.GetFocusedRowCellValue("TUR").ToString()=="ÜRÜN MAMUL")
+		else if (Convert.ToString(grd.GetFocusedRowCellValue("TUR"))=="ÜRÜN MAMUL")
 			{
 			urunmamul.urunmamul_Tagdegeri=2;
 			// MADENKOD is used here because MADEN on ÜRÜN MAMUL rows carries the ".PARTI" suffix.
@@ -782,7 +782,7 @@ namespace FENSAZO
 			urunmamul urunform1=new urunmamul();
 			urunform1.ShowDialog();
 			}
-		else if (grd.GetFocusedRowCellValue("TUR").ToString()=="STOK")
+		else if (Convert.ToString(grd.GetFocusedRowCellValue("TUR"))=="STOK")
 			{
 			stokfrm stfrm=new stokfrm();
 			stfrm.kodtxt.Text=grd.GetFocusedRowCellValue("MADEN").ToString();
