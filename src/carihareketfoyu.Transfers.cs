@@ -278,9 +278,9 @@ namespace FENSAZO
                                             dtrow["FIRSTDATE"].ToString().Substring(0, 2) +
                                             "','0','0','USD','USD','" + hartip +
                                             "','UM',@MADEN,'1','0'," +
-                                            Convert.ToDouble(String.Format("{0:F}", dtrow["MALIYET2"])).ToString() +
+                                            Convert.ToDouble(String.Format("{0:F}", dtrow["MALIYET2"])).ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                             "," +
-                                            Convert.ToDouble(String.Format("{0:F}", dtrow["MALIYET2"])).ToString() +
+                                            Convert.ToDouble(String.Format("{0:F}", dtrow["MALIYET2"])).ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                             ",@KURTARIHI,'" +
                                             DateTime.Now.ToShortTimeString() + "','" +
                                             0.ToString() +
@@ -342,9 +342,9 @@ namespace FENSAZO
                                             dtrow["TARIH"].ToString().Substring(3, 2) +
                                             dtrow["TARIH"].ToString().Substring(0, 2) +
                                             "','0','0','USD','USD',@HARTIP,'UM',@MADEN,'1','0'," +
-                                            Convert.ToDouble(String.Format("{0:F}", maliyet)).ToString() +
+                                            Convert.ToDouble(String.Format("{0:F}", maliyet)).ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                             "," +
-                                            Convert.ToDouble(String.Format("{0:F}", maliyet)).ToString() +
+                                            Convert.ToDouble(String.Format("{0:F}", maliyet)).ToString(System.Globalization.CultureInfo.InvariantCulture) +
                                             ",@KURTARIHI,'" +
                                             DateTime.Now.ToShortTimeString() + "','" +
                                             0.ToString() +
