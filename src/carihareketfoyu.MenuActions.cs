@@ -148,7 +148,7 @@ namespace FENSAZO
                                 cmd.Parameters.AddWithValue("@tutar", Convert.ToDouble(row["BORC"]));
                                 cmd.Parameters.AddWithValue("@kasa", row["DOVIZ"].ToString());
                                 cmd.Parameters.AddWithValue("@evrakno", evrakno);
-                                cmd.Parameters.AddWithValue("@refno", refno ?? "");
+                                cmd.Parameters.AddWithValue("@refno", row["REFNO"].ToString());
                                 cmd.Parameters.AddWithValue("@odemetarihi", row["VADETARIH"].ToString().Substring(6, 4) + row["VADETARIH"].ToString().Substring(3, 2) + row["VADETARIH"].ToString().Substring(0, 2));
                                 cmd.Parameters.AddWithValue("@firstuser", ANAMENUForm.user ?? "");
                                 cmd.Parameters.AddWithValue("@masraf", row["MASRAF"].ToString());
