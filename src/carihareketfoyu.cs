@@ -276,7 +276,7 @@ namespace FENSAZO
       string str1 = "";
       string tarih1 = "";
       string tarih2 = "";
-      if (this.tarih1txt.Text != "  /  /")
+      if (this.tarih1txt.Text != "  /  /" && this.tarih1txt.Text.Length >= 10)
       {
         // The mask text is in dd/MM/yyyy order. It is rearranged to yyyyMMdd so the string
         // comparison on TARIH follows calendar order. "  /  /" means the box is empty and that
@@ -303,7 +303,7 @@ namespace FENSAZO
           // The balance is cumulative up to the focused row: SIRANO or TARIHSAAT less than or
           // equal to that row's value, picked by ANAMENUForm.carisiralama. The date, branch and
           // consignment filters in str1 narrow it further.
-          SqlCommand selectCommand = new SqlCommand(";with cte as (SELECT DOVIZ,SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE FROM CARIHAR Where CARIKOD =@kod and SIRANO<=@sirano" + str1 + "   and HARTIP <>'S'   Group By DOVIZ UNION ALL SELECT DOVIZ=ISCILIKDOVIZ,SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR   Where CARIKOD =@kod and SIRANO<=@sirano and HARTIP <>'S' and ISCILIKDOVIZ <>'' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL) Group By ISCILIKDOVIZ) select DOVIZ,SUM(BAKIYE) BAKIYE from cte group by DOVIZ ", ANAMENUForm.baglanti);
+          SqlCommand selectCommand = new SqlCommand(";with cte as (SELECT DOVIZ,SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE FROM CARIHAR Where CARIKOD =@kod and SIRANO<=@sirano" + str1 + "   and HARTIP <>'S'   Group By DOVIZ UNION ALL SELECT DOVIZ=ISCILIKDOVIZ,SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR   Where CARIKOD =@kod and SIRANO<=@sirano" + str1 + " and HARTIP <>'S' and ISCILIKDOVIZ <>'' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL) Group By ISCILIKDOVIZ) select DOVIZ,SUM(BAKIYE) BAKIYE from cte group by DOVIZ ", ANAMENUForm.baglanti);
           selectCommand.Parameters.AddWithValue("@kod", this.carifirmakodutxt.Text);
           // With no focused row, GetFocusedRowCellValue gives null and ToString throws. The catch
           // below then clears the balance grid.
@@ -324,7 +324,7 @@ namespace FENSAZO
           if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
             ANAMENUForm.baglanti.Open();
           DataTable dataTable = new DataTable();
-          SqlCommand selectCommand = new SqlCommand(";with cte as (SELECT DOVIZ,SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE FROM CARIHAR Where CARIKOD =@kod and TARIHSAAT<= @tarihsaat" + str1 + " and HARTIP <>'S'   Group By DOVIZ UNION ALL SELECT DOVIZ=ISCILIKDOVIZ,SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR   Where CARIKOD =@kod and TARIHSAAT<=@tarihsaat and HARTIP <>'S' and ISCILIKDOVIZ <>'' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL)   Group By ISCILIKDOVIZ) select DOVIZ,SUM(BAKIYE) BAKIYE from cte group by DOVIZ ", ANAMENUForm.baglanti);
+          SqlCommand selectCommand = new SqlCommand(";with cte as (SELECT DOVIZ,SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE FROM CARIHAR Where CARIKOD =@kod and TARIHSAAT<= @tarihsaat" + str1 + " and HARTIP <>'S'   Group By DOVIZ UNION ALL SELECT DOVIZ=ISCILIKDOVIZ,SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR   Where CARIKOD =@kod and TARIHSAAT<=@tarihsaat" + str1 + " and HARTIP <>'S' and ISCILIKDOVIZ <>'' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL)   Group By ISCILIKDOVIZ) select DOVIZ,SUM(BAKIYE) BAKIYE from cte group by DOVIZ ", ANAMENUForm.baglanti);
           selectCommand.Parameters.AddWithValue("@kod", this.carifirmakodutxt.Text);
           selectCommand.Parameters.AddWithValue("@tarihsaat", this.grd.GetFocusedRowCellValue("TARIHSAAT"));
           selectCommand.Parameters.AddWithValue("@tarih1", tarih1);
@@ -404,7 +404,7 @@ namespace FENSAZO
       if (str1 == "GM")
       {
         sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @urunkod and SUBE=@sube";
-        sqlCommand.Parameters.AddWithValue("@urunkod", this.grd.GetFocusedRowCellValue("MADEN").ToString());
+        sqlCommand.Parameters.AddWithValue("@urunkod", this.grd.GetFocusedRowCellValue("MADENKOD").ToString());
         sqlCommand.Parameters.AddWithValue("@sube", this.grd.GetFocusedRowCellValue("SUBE").ToString());
         // Stock is changed only when a matching STOKDUR row exists. No stock row is ever created
         // here.
