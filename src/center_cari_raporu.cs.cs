@@ -169,9 +169,10 @@ namespace FENSAZO
                         if (oku2.Read())
                         {
                             tur2 = oku2["TUR"].ToString();
-                            BITMISGRAM2 = Convert.ToDouble(oku2["BITMISGRAM"].ToString());
+                            string bitmisgramyazi = oku2["BITMISGRAM"].ToString();
 
                             oku2.Close();
+                            BITMISGRAM2 = Convert.ToDouble(bitmisgramyazi);
                         }
                         oku2.Close();
                     }
@@ -203,9 +204,11 @@ namespace FENSAZO
                             if (oku11.Read())
                             {
                                 dr["AYAR"] = oku11["KOD"].ToString();
-                                milyem = Convert.ToDouble(oku11["MILYEM"].ToString());
-                                hmilyem = Convert.ToDouble(oku11["HMILYEM"].ToString());
+                                string milyemyazi = oku11["MILYEM"].ToString();
+                                string hmilyemyazi = oku11["HMILYEM"].ToString();
                                 oku11.Close();
+                                milyem = Convert.ToDouble(milyemyazi);
+                                hmilyem = Convert.ToDouble(hmilyemyazi);
                             }
                             else
                             {
@@ -228,6 +231,8 @@ namespace FENSAZO
                     }
                     catch
                     {
+                        milyem = 0;
+                        hmilyem = 0;
                     }
 
                     // The first row of an item decides how it enters the table. Inbound types (HA,
@@ -272,7 +277,7 @@ namespace FENSAZO
                         dkayit12.Parameters.AddWithValue("@uruntur", tur2);
                         dkayit12.Parameters.AddWithValue("@ayar", dr["AYAR"].ToString());
                         dkayit12.Parameters.AddWithValue("@milyem", String.Format("{0:F3}", milyem));
-                        dkayit12.Parameters.AddWithValue("@hmilyem", String.Format("{0:F3}", milyem));
+                        dkayit12.Parameters.AddWithValue("@hmilyem", String.Format("{0:F3}", hmilyem));
                         dkayit12.ExecuteNonQuery();
                     }
                     try
@@ -312,7 +317,7 @@ namespace FENSAZO
                                 dkayit12.Parameters.AddWithValue("@uruntur", tur2);
                                 dkayit12.Parameters.AddWithValue("@ayar", dr["AYAR"].ToString());
                                 dkayit12.Parameters.AddWithValue("@milyem", String.Format("{0:F3}", milyem));
-                                dkayit12.Parameters.AddWithValue("@hmilyem", String.Format("{0:F3}", milyem));
+                                dkayit12.Parameters.AddWithValue("@hmilyem", String.Format("{0:F3}", hmilyem));
                                 dkayit12.ExecuteNonQuery();
                             }
                             else
@@ -371,8 +376,7 @@ namespace FENSAZO
 
                         if (bulunan11 > 0)
                         {
-                            SqlCommand dkayit13 = new SqlCommand("UPDATE  tempdb.." + ANAMENUForm.userid + " SET ACIKAN=ACIKAN+@acikan,CIKISTUR=@cikistur,SATISTARIHI=@satistarihi    Where MADEN=@maden and PARTI=@parti", ANAMENUForm.baglanti);
-                            dkayit13.Parameters.AddWithValue("@acikan", bulunan11.ToString());
+                            SqlCommand dkayit13 = new SqlCommand("UPDATE  tempdb.." + ANAMENUForm.userid + " SET CIKISTUR=@cikistur,SATISTARIHI=@satistarihi    Where MADEN=@maden and PARTI=@parti", ANAMENUForm.baglanti);
                             dkayit13.Parameters.AddWithValue("@cikistur", dr["HARTIP"].ToString());
                             dkayit13.Parameters.AddWithValue("@satistarihi", dr["TARIH"].ToString().Substring(6, 4) + dr["TARIH"].ToString().Substring(3, 2) + dr["TARIH"].ToString().Substring(0, 2));
                             dkayit13.Parameters.AddWithValue("@maden", dr["MADEN"].ToString());
