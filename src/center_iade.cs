@@ -41,6 +41,7 @@ namespace FENSAZO
                         parametreler[adlar[i]] = subeler[i];
                     }
                     sorgu = "Where   REZERVASYON.SUBE  IN(" + string.Join(",", adlar) + ")";
+                    sorgu2 = " Where STOKDUR.SUBE IN(" + string.Join(",", adlar) + ")";
                 }
 
                 // "  /  /" is what the 00/00/0000 mask shows when nothing is typed, so that text
@@ -59,16 +60,13 @@ namespace FENSAZO
                 if (tarih2txt.Text != "  /  /")
                 {
                     parametreler["@tarih2"] = tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2);
-                    if (sorgu != "")
-                    {
-                        sorgu = sorgu + " and REZHAREKET.TARIH <= @tarih2";
-                    }
+                    sorgu = (sorgu != "" ? sorgu + " and" : " Where") + " REZHAREKET.TARIH <= @tarih2";
                 }
                 // The in-stock query filters on URUNMAMUL.FIRSTDATE instead of REZHAREKET.TARIH,
                 // but it reuses the same @tarih1 and @tarih2 values.
                 if (tarih1txt.Text != "  /  /")
                 {
-                    sorgu2 = " Where URUNMAMUL.FIRSTDATE >= @tarih1";
+                    sorgu2 = (sorgu2 != "" ? sorgu2 + " and" : " Where") + " URUNMAMUL.FIRSTDATE >= @tarih1";
                 }
 
                 if (tarih2txt.Text != "  /  /")
