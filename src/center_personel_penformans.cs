@@ -139,6 +139,15 @@ namespace FENSAZO
             }
         }
 
+        string yarisi(object deger)
+        {
+            if (deger == DBNull.Value)
+            {
+                return "";
+            }
+            return string.Format("{0:F3}", Convert.ToDouble(deger) / 2);
+        }
+
         private void gosterbtn_Click(object sender, EventArgs e)
         {
             string sube = "";
@@ -235,7 +244,7 @@ namespace FENSAZO
                 adtr.SelectCommand.Parameters.AddWithValue("@tarih2", tarih2);
                 for (int k = 0; k < subeler.Length; k++)
                 {
-                    adtr.SelectCommand.Parameters.AddWithValue("@sube" + k, subeler[k]);
+                    adtr.SelectCommand.Parameters.AddWithValue("@sube" + k, subeler[k].Trim());
                 }
                 adtr.Fill(dt1);
                 // The per-user tempdb table is dropped and recreated here, so each run starts from
@@ -263,11 +272,11 @@ namespace FENSAZO
                         // amounts, cost, count, commission and remainder halved. The ratios are
                         // not halved because both halves keep the same proportion: 1000 sales over
                         // 400 cost gives 500 over 200, still 2.5.
-                        degerleri_ekle(com, new string[] { dr["SATICI"].ToString(), dr["KUYUM"].ToString(), dr["HALI"].ToString(), string.Format("{0:F3}", Convert.ToDouble(dr["ORIJINALTUTAR"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["MALIYET"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["MALIYET2"]) / 2), (Convert.ToDouble(dr["ADET"]) / 2).ToString(), string.Format("{0:F3}", Convert.ToDouble(dr["KOMISYON"]) / 2), string.Format("{0:F3}", dr["KATLAMAORAN"]), string.Format("{0:F3}", dr["KATLAMAORAN2"]), string.Format("{0:F3}", Convert.ToDouble(dr["KALAN"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["KALAN2"]) / 2), dr["IADE"].ToString(), dr["SUBE"].ToString() });
+                        degerleri_ekle(com, new string[] { dr["SATICI"].ToString(), yarisi(dr["KUYUM"]), yarisi(dr["HALI"]), string.Format("{0:F3}", Convert.ToDouble(dr["ORIJINALTUTAR"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["MALIYET"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["MALIYET2"]) / 2), (Convert.ToDouble(dr["ADET"]) / 2).ToString(), string.Format("{0:F3}", Convert.ToDouble(dr["KOMISYON"]) / 2), string.Format("{0:F3}", dr["KATLAMAORAN"]), string.Format("{0:F3}", dr["KATLAMAORAN2"]), string.Format("{0:F3}", Convert.ToDouble(dr["KALAN"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["KALAN2"]) / 2), dr["IADE"].ToString(), dr["SUBE"].ToString() });
                         com.ExecuteNonQuery();
 
                         com = new SqlCommand("INSERT INTO  tempdb.." + ANAMENUForm.userid + "(SATICI,KUYUM,HALI,ORIJINALTUTAR,MALIYET,MALIYET2,ADET,KOMISYON,KATLAMAORAN,KATLAMAORAN2,KALAN,KALAN2,IADE,SUBE) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13) ", ANAMENUForm.baglanti);
-                        degerleri_ekle(com, new string[] { dr["SATICI2"].ToString(), dr["KUYUM"].ToString(), dr["HALI"].ToString(), string.Format("{0:F3}", Convert.ToDouble(dr["ORIJINALTUTAR"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["MALIYET"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["MALIYET2"]) / 2), (Convert.ToDouble(dr["ADET"]) / 2).ToString(), string.Format("{0:F3}", Convert.ToDouble(dr["KOMISYON"]) / 2), string.Format("{0:F3}", dr["KATLAMAORAN"]), string.Format("{0:F3}", dr["KATLAMAORAN2"]), string.Format("{0:F3}", Convert.ToDouble(dr["KALAN"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["KALAN2"]) / 2), dr["IADE"].ToString(), dr["SUBE"].ToString() });
+                        degerleri_ekle(com, new string[] { dr["SATICI2"].ToString(), yarisi(dr["KUYUM"]), yarisi(dr["HALI"]), string.Format("{0:F3}", Convert.ToDouble(dr["ORIJINALTUTAR"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["MALIYET"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["MALIYET2"]) / 2), (Convert.ToDouble(dr["ADET"]) / 2).ToString(), string.Format("{0:F3}", Convert.ToDouble(dr["KOMISYON"]) / 2), string.Format("{0:F3}", dr["KATLAMAORAN"]), string.Format("{0:F3}", dr["KATLAMAORAN2"]), string.Format("{0:F3}", Convert.ToDouble(dr["KALAN"]) / 2), string.Format("{0:F3}", Convert.ToDouble(dr["KALAN2"]) / 2), dr["IADE"].ToString(), dr["SUBE"].ToString() });
                         com.ExecuteNonQuery();
 
                     }
@@ -277,14 +286,13 @@ namespace FENSAZO
                 {
                     // Regrouping by seller merges a person's own sales with the halves received as
                     // second seller. The ratios are recomputed from the summed columns rather than
-                    // added up. A seller whose summed cost is zero makes the division fail, and
-                    // the empty catch then leaves the grid unchanged.
-                    adtr = new SqlDataAdapter("Select SATICI,SUM(KUYUM) as KUYUM,SUM(HALI) as HALI,SUM(ORIJINALTUTAR) as ORIJINALTUTAR ,SUM(MALIYET) as MALIYET,SUM(MALIYET2) as MALIYET2,SUM(ADET) as ADET,SUM(KOMISYON) as KOMISYON ,SUM(KALAN)as KALAN,SUM(KALAN2) as KALAN2, KATLAMAORAN=SUM(ORIJINALTUTAR) / SUM(MALIYET),KATLAMAORAN2=SUM(ORIJINALTUTAR) / SUM(MALIYET2) From tempdb.." + ANAMENUForm.userid + " GROUP by SATICI",ANAMENUForm.baglanti);
+                    // added up. A seller whose summed cost is zero gets an empty ratio.
+                    adtr = new SqlDataAdapter("Select SATICI,SUM(KUYUM) as KUYUM,SUM(HALI) as HALI,SUM(ORIJINALTUTAR) as ORIJINALTUTAR ,SUM(MALIYET) as MALIYET,SUM(MALIYET2) as MALIYET2,SUM(ADET) as ADET,SUM(KOMISYON) as KOMISYON ,SUM(KALAN)as KALAN,SUM(KALAN2) as KALAN2, KATLAMAORAN=SUM(ORIJINALTUTAR) / NULLIF(SUM(MALIYET), 0),KATLAMAORAN2=SUM(ORIJINALTUTAR) / NULLIF(SUM(MALIYET2), 0) From tempdb.." + ANAMENUForm.userid + " GROUP by SATICI",ANAMENUForm.baglanti);
                     adtr.Fill(dt11);
                 }
                 else
                 {
-                    adtr = new SqlDataAdapter("Select SATICI,SUBE,SUM(KUYUM) as KUYUM,SUM(HALI) as HALI,SUM(ORIJINALTUTAR) as ORIJINALTUTAR ,SUM(MALIYET) as MALIYET,SUM(MALIYET2) as MALIYET2,SUM(ADET) as ADET,SUM(KOMISYON) as KOMISYON ,SUM(KALAN)as KALAN,SUM(KALAN2) as KALAN2, KATLAMAORAN=SUM(ORIJINALTUTAR) / SUM(MALIYET),KATLAMAORAN2=SUM(ORIJINALTUTAR) / SUM(MALIYET2) From tempdb.." + ANAMENUForm.userid + " GROUP by SATICI,SUBE", ANAMENUForm.baglanti);
+                    adtr = new SqlDataAdapter("Select SATICI,SUBE,SUM(KUYUM) as KUYUM,SUM(HALI) as HALI,SUM(ORIJINALTUTAR) as ORIJINALTUTAR ,SUM(MALIYET) as MALIYET,SUM(MALIYET2) as MALIYET2,SUM(ADET) as ADET,SUM(KOMISYON) as KOMISYON ,SUM(KALAN)as KALAN,SUM(KALAN2) as KALAN2, KATLAMAORAN=SUM(ORIJINALTUTAR) / NULLIF(SUM(MALIYET), 0),KATLAMAORAN2=SUM(ORIJINALTUTAR) / NULLIF(SUM(MALIYET2), 0) From tempdb.." + ANAMENUForm.userid + " GROUP by SATICI,SUBE", ANAMENUForm.baglanti);
                     adtr.Fill(dt11);
                 }
                 musterigrid.DataSource = dt11;
