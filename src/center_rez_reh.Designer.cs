@@ -322,10 +322,10 @@ namespace FENSAZO
             // 
             this.AYAKBASTITUTARI.Caption = "Ayak bastı tutarı";
             this.AYAKBASTITUTARI.ColumnEdit = this.repositoryItemCalcEdit5;
-            this.AYAKBASTITUTARI.DisplayFormat.FormatString = "{N2}";
+            this.AYAKBASTITUTARI.DisplayFormat.FormatString = "{0:N2}";
             this.AYAKBASTITUTARI.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.AYAKBASTITUTARI.FieldName = "AYAKBASTITUTAR";
-            this.AYAKBASTITUTARI.GroupFormat.FormatString = "{N2}";
+            this.AYAKBASTITUTARI.GroupFormat.FormatString = "{0:N2}";
             this.AYAKBASTITUTARI.GroupFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.AYAKBASTITUTARI.Name = "AYAKBASTITUTARI";
             this.AYAKBASTITUTARI.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
