@@ -95,6 +95,7 @@ namespace FENSAZO
 
         private void Sec_Click(object sender, EventArgs e)
         {
+            if (grd.GetFocusedRowCellValue("KOD") == null) return;
             this.DialogResult = DialogResult.Yes;
             DataSet ds = new DataSet();
             SqlCommand cmd = new SqlCommand();
@@ -246,6 +247,7 @@ namespace FENSAZO
 
         private void stokİstesiToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (grd.GetFocusedRowCellValue("KOD") == null) return;
             stok_listesiform stk = new stok_listesiform();
             // The stock list opens for the focused booking's KOD.
             stk.subetxt.Text = grd.GetFocusedRowCellValue("KOD").ToString();
