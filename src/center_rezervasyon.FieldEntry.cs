@@ -47,7 +47,7 @@ namespace FENSAZO
                         // The entry date is built from tarihtxt by taking characters 6–9, 3–4 and
                         // 0–1, so the text must be in dd.MM.yyyy layout to give yyyyMMdd. FIYAT
                         // and ALACAKTUTAR both receive the pax total with two decimals.
-                        kayitsayisi.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,BOLUM,BANKO,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,ALACAKTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,BELGENO,EVRAKNO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,KARSICARIKODU,KARSIKISAUNVAN,MASRAF,REZERVASYONPAXID)values ( @carikod,@cariadi,@sube,'ANA','ANA',@doviz,'A','" + tarihtxt.Text.Substring(6, 4) + tarihtxt.Text.Substring(3, 2) + tarihtxt.Text.Substring(0, 2) + "','T',@aciklama,@aciklama2,'" + String.Format("{0:F2}", paxtutartxt.EditValue) + "','" + String.Format("{0:F2}", paxtutartxt.EditValue) + "','REZERVASYON PAX ',@kasa,'N',@belgeno,@evrakno,'',@refno,'" + DateTime.Now.Date.ToString("yyyMMdd") + "',@firstuser,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','','','',@kod)";
+                        kayitsayisi.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,BOLUM,BANKO,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,ALACAKTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,BELGENO,EVRAKNO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,KARSICARIKODU,KARSIKISAUNVAN,MASRAF,REZERVASYONPAXID)values ( @carikod,@cariadi,@sube,'ANA','ANA',@doviz,'A','" + tarihtxt.Text.Substring(6, 4) + tarihtxt.Text.Substring(3, 2) + tarihtxt.Text.Substring(0, 2) + "','T',@aciklama,@aciklama2,'" + String.Format("{0:F2}", Convert.ToDouble(paxtutartxt.EditValue)) + "','" + String.Format("{0:F2}", Convert.ToDouble(paxtutartxt.EditValue)) + "','REZERVASYON PAX ',@kasa,'N',@belgeno,@evrakno,'',@refno,'" + DateTime.Now.Date.ToString("yyyMMdd") + "',@firstuser,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','','','',@kod)";
                         // A fresh command is built from the same text so the @userid and @refno
                         // added for the REFERANS insert are not carried into this insert's
                         // parameter list.
@@ -71,7 +71,7 @@ namespace FENSAZO
                         // The update rewrites only the account, name, branch and amounts and
                         // clears MASRAF. Currency, descriptions, reference and document numbers
                         // keep the values from the first insert.
-                        kayitsayisi = new SqlCommand("UPDATE CARIHAR  SET CARIKOD =@carikod,CARIADI=@cariadi,SUBE=@sube,FIYAT='" + String.Format("{0:F2}", paxtutartxt.EditValue) + "',ALACAKTUTAR='" + String.Format("{0:F2}", paxtutartxt.EditValue) + "',MASRAF=''  Where REZERVASYONPAXID=@kod", ANAMENUForm.baglanti);
+                        kayitsayisi = new SqlCommand("UPDATE CARIHAR  SET CARIKOD =@carikod,CARIADI=@cariadi,SUBE=@sube,FIYAT='" + String.Format("{0:F2}", Convert.ToDouble(paxtutartxt.EditValue)) + "',ALACAKTUTAR='" + String.Format("{0:F2}", Convert.ToDouble(paxtutartxt.EditValue)) + "',MASRAF=''  Where REZERVASYONPAXID=@kod", ANAMENUForm.baglanti);
                         kayitsayisi.Parameters.AddWithValue("@carikod", hesapno ?? "");
                         kayitsayisi.Parameters.AddWithValue("@cariadi", kisaunvan ?? "");
                         kayitsayisi.Parameters.AddWithValue("@sube", subetxt.Text);
@@ -95,8 +95,9 @@ namespace FENSAZO
                     kayitsayisi.ExecuteNonQuery();
                 }
             }
-            catch
+            catch (Exception ert)
             {
+                MessageBox.Show("HATA : " + ert);
 
             }
         }
@@ -201,6 +202,13 @@ namespace FENSAZO
             }
         }
 
+        private static double tutar_oku(object deger)
+        {
+            double sonuc;
+            double.TryParse(Convert.ToString(deger), out sonuc);
+            return sonuc;
+        }
+
         private void kodtxt_Leave(object sender, EventArgs e)
         {
             
@@ -246,16 +254,16 @@ namespace FENSAZO
                             paxturutxt.EditValue = dataread["PAXTURU"].ToString();
                             paxtxt.Text = dataread["PAX"].ToString();
                             paxgercektxt.Text = dataread["PAXGERCEK"].ToString();
-                            // PAXUCRET and the other amounts are parsed from text. An empty value
-                            // throws, and the outer catch then stops filling, so later fields keep
-                            // what was on screen before.
-                            paxfiyattxt.Text = string.Format("{0:N2}", Convert.ToDouble(dataread["PAXUCRET"].ToString()));
-                            paxtutartxt.Text = string.Format("{0:N2}", Convert.ToDouble(dataread["PAXTUTAR"].ToString()));
+                            // PAXUCRET and the other amounts are parsed from text. An empty or
+                            // non-numeric value is read as 0, so filling continues with the
+                            // remaining fields.
+                            paxfiyattxt.Text = string.Format("{0:N2}", tutar_oku(dataread["PAXUCRET"]));
+                            paxtutartxt.Text = string.Format("{0:N2}", tutar_oku(dataread["PAXTUTAR"]));
                             ayakbastidoviztxt.Text = dataread["AYAKBASTIDOVIZ"].ToString();
                             // F2 has no group separators, unlike the N2 used for the other
                             // amounts.
-                            ayakbastitutartxt.Text = String.Format("{0:F2}", Convert.ToDouble(dataread["AYAKBASTITUTAR"].ToString()));
-                            otobustutartxt.Text = string.Format("{0:N2}", Convert.ToDouble(dataread["OTOBUSTUTAR"].ToString()));
+                            ayakbastitutartxt.Text = String.Format("{0:F2}", tutar_oku(dataread["AYAKBASTITUTAR"]));
+                            otobustutartxt.Text = string.Format("{0:N2}", tutar_oku(dataread["OTOBUSTUTAR"]));
                             otobusnotxt.Text = dataread["OTOBUSNO"].ToString();
                             kayitacantxt.Text = dataread["FIRSTUSER"].ToString() + "  " + dataread["FIRSTDATE"].ToString();
                             otobuscarikodutxt.Text = dataread["OTOBUSCARIKODU"].ToString();
