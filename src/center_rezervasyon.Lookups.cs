@@ -86,7 +86,7 @@ namespace FENSAZO
 
                     // DBNull.ToString() gives "", so a database null counts as zero. A null from
                     // the grid itself throws instead, and the catch below drops the whole update
-                    // without a message.
+                    // and shows the error.
                     if (grd.GetFocusedRowCellValue("ANAACENTE").ToString() != "")
                     {
                         a_anaacente = Convert.ToDouble(string.Format("{0:F}", grd.GetFocusedRowCellValue("ANAACENTE").ToString()));
@@ -174,7 +174,10 @@ namespace FENSAZO
                     grd.FocusedRowHandle = rowseddd;
                     grd.SelectRow(rowseddd);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("HATA : " + ex.Message);
+                }
             }
         }
 
