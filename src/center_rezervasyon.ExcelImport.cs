@@ -35,8 +35,7 @@ namespace FENSAZO
             {
             }
 
-            // If the dialog is cancelled, the checks and inserts below run on whatever the grid
-            // already holds.
+            // If the dialog is cancelled, nothing is checked or inserted.
             if (dosya.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 OleDbConnection baglanti = new 
@@ -52,6 +51,10 @@ namespace FENSAZO
                 da.Fill(tablo);
                 drgrid.DataSource = tablo;
                 baglanti.Close();
+            }
+            else
+            {
+                return;
             }
 
             // Closing first lets Open succeed whether the shared connection was open or closed,
@@ -137,8 +140,11 @@ namespace FENSAZO
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                kontrol = 1;
+                return;
             }
 
             if (kontrol == 0)
