@@ -260,8 +260,8 @@ namespace FENSAZO
         /// </summary>
         private void otobus_cari()
         {
-            // Every exception in this method is discarded. A failed posting shows no message, and
-            // the caller goes on to pax_cari as if it had succeeded.
+            // Every exception in this method is caught and shown as a message, and the caller
+            // then goes on to pax_cari.
             try
             {
                 if (Convert.ToDouble(otobustutartxt.EditValue) > 0)
@@ -379,8 +379,9 @@ namespace FENSAZO
                     komut.ExecuteNonQuery();
                 }
             }
-            catch
+            catch (Exception hata)
             {
+                MessageBox.Show("HATA : " + hata);
             }
         }
 
@@ -508,9 +509,8 @@ namespace FENSAZO
                 }
                 else
                 {
-                    // Only reading the counter is guarded here. The insert and its number
-                    // conversions below are outside any try, so bad input throws out of the
-                    // handler instead of showing the "HATA" message.
+                    // Reading the counter has its own try. The insert and its number conversions
+                    // below are guarded by a second try, so bad input shows the "HATA" message.
                     try
                     {
                         // A new KOD is the highest SAYAC plus one: with 41 as the highest it
@@ -526,16 +526,17 @@ namespace FENSAZO
                     {
                         kodtxt.Text = "1";
                     }
-                    // The insert names no ALTACENTE2CARIKODU, REZYOK or LASTUSER column. Those are
-                    // written only when an existing visit is saved again through the update
-                    // branch.
-                    komut.CommandText = "insert into REZERVASYON (KOD,ACIKLAMA,TARIH,SAAT,ACENTA,ACENTECARIKODU,REHBER,REHBERCARIKODU,ULKE,SERVIS,SERVISCARIKODU,ALTACENTA,ALTACENTECARIKODU,PAX,PAXUCRET,PAXTUTAR,AYAKBASTI,AYAKBASTITUTAR,ACIKLAMA2,DOVIZ,ISLEMGORDU,OTOBUSNO,OTOBUSDOVIZ,OTOBUSTUTAR,YEMEK,YEMEKDOVIZ,YEMEKTUTAR,PAXGERCEK,PAXTURU,AYAK,SUBE,ALTACENTA2,AYAKBASTIDOVIZ,CANAK,CANAKCARIKODU,KAPTAN,KAPTANCARIKODU,DIGER,DIGERCARIKODU,FIRSTUSER,FIRSTDATE,DIL,OTOBUSCARIKODU,OTOBUSKISAUNVAN,OTOBUSMASRAFKODU,GRUPLIDERI,GRUPLIDERICARIKODU,TUR,TURCARIKODU)" +
+                    // The insert names no LASTUSER column. It is written only when an existing
+                    // visit is saved again through the update branch.
+                    try
+                    {
+                    komut.CommandText = "insert into REZERVASYON (KOD,ACIKLAMA,TARIH,SAAT,ACENTA,ACENTECARIKODU,REHBER,REHBERCARIKODU,ULKE,SERVIS,SERVISCARIKODU,ALTACENTA,ALTACENTECARIKODU,PAX,PAXUCRET,PAXTUTAR,AYAKBASTI,AYAKBASTITUTAR,ACIKLAMA2,DOVIZ,ISLEMGORDU,OTOBUSNO,OTOBUSDOVIZ,OTOBUSTUTAR,YEMEK,YEMEKDOVIZ,YEMEKTUTAR,PAXGERCEK,PAXTURU,AYAK,SUBE,ALTACENTA2,AYAKBASTIDOVIZ,CANAK,CANAKCARIKODU,KAPTAN,KAPTANCARIKODU,DIGER,DIGERCARIKODU,FIRSTUSER,FIRSTDATE,DIL,OTOBUSCARIKODU,OTOBUSKISAUNVAN,OTOBUSMASRAFKODU,GRUPLIDERI,GRUPLIDERICARIKODU,TUR,TURCARIKODU,ALTACENTE2CARIKODU,REZYOK)" +
                     "values (@KOD,@ACIKLAMA,@TARIH,@SAAT,@ACENTA,@ACENTECARIKODU" +
                         ",@REHBER,@REHBERCARIKODU,'',@SERVIS,@SERVISCARIKODU,@ALTACENTA,@ALTACENTECARIKODU" +
                         ",@PAX,@PAXUCRET,@PAXTUTAR,@AYAKBASTI,@AYAKBASTITUTAR" +
                         ",@ACIKLAMA2,@DOVIZ,@ISLEMGORDU,@OTOBUSNO,@OTOBUSDOVIZ,@OTOBUSTUTAR" +
                         ",@YEMEK,@YEMEKDOVIZ,@YEMEKTUTAR,@PAXGERCEK,@PAXTURU,@AYAK,@SUBE,@ALTACENTA2,@AYAKBASTIDOVIZ" +
-                        ",@CANAK,@CANAKCARIKODU,'','','','',@FIRSTUSER,@FIRSTDATE,@DIL,@OTOBUSCARIKODU,@OTOBUSKISAUNVAN,@OTOBUSMASRAFKODU,@GRUPLIDERI,@GRUPLIDERICARIKODU,@TUR,@TURCARIKODU)";
+                        ",@CANAK,@CANAKCARIKODU,'','','','',@FIRSTUSER,@FIRSTDATE,@DIL,@OTOBUSCARIKODU,@OTOBUSKISAUNVAN,@OTOBUSMASRAFKODU,@GRUPLIDERI,@GRUPLIDERICARIKODU,@TUR,@TURCARIKODU,@ALTACENTE2CARIKODU,@REZYOK)";
                     komut.Parameters.Clear();
                     komut.Parameters.AddWithValue("@KOD", kodtxt.Text);
                     komut.Parameters.AddWithValue("@ACIKLAMA", aciklamatxt.Text);
@@ -581,6 +582,8 @@ namespace FENSAZO
                     komut.Parameters.AddWithValue("@GRUPLIDERICARIKODU", gruplidericarikodutxt.Text);
                     komut.Parameters.AddWithValue("@TUR", turtxt.Text);
                     komut.Parameters.AddWithValue("@TURCARIKODU", turcarikodutxt.Text);
+                    komut.Parameters.AddWithValue("@ALTACENTE2CARIKODU", altacente2carikodutxt.Text);
+                    komut.Parameters.AddWithValue("@REZYOK", REZYOKtxt.EditValue?.ToString() ?? "");
 
                     komut.ExecuteNonQuery();
 
@@ -600,6 +603,8 @@ namespace FENSAZO
                     {
                         kontrat_ekle();
                     }
+                    }
+                    catch (Exception hata) { ANAMENUForm.baglanti.Close(); MessageBox.Show("HATA : " + hata); return; }
                 }
                 ANAMENUForm.baglanti.Close();
 
