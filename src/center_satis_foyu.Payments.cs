@@ -19,9 +19,11 @@ namespace FENSAZO
 
         private void kom3tutartxt_Enter(object sender, EventArgs e)
         {
-            // Keeps the amount as it was on entering the field. Empty or non-numeric text throws
-            // FormatException.
-            perkom3 = Convert.ToDouble(kom3tutartxt.Text);
+            // Keeps the amount as it was on entering the field. Empty or non-numeric text keeps
+            // 0.
+            double kom3;
+            double.TryParse(kom3tutartxt.Text, out kom3);
+            perkom3 = kom3;
         }
 
         private void grd_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -117,6 +119,10 @@ namespace FENSAZO
         {
             if (satici2txt.Text.Trim() != "")
             {
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                {
+                    ANAMENUForm.baglanti.Open();
+                }
                 // Matches the untrimmed text, while satici2txt_Leave matches the trimmed text.
                 SqlCommand sQry1 = new SqlCommand("Select Count(*) From MUSTERI Where KISAUNVAN = @KISAUNVAN", ANAMENUForm.baglanti);
                 sQry1.Parameters.AddWithValue("@KISAUNVAN", satici2txt.Text);
@@ -339,7 +345,7 @@ namespace FENSAZO
                     ss2.Parameters.AddWithValue("@ACIKLAMA", aciklama_tahsilattxt.Text);
                     ss2.ExecuteNonQuery();
                     // The payment row is already saved at this point. A failure in the booking
-                    // methods is swallowed, so the payment stays without a till or bank entry.
+                    // methods removes the payment and its till or bank entries and shows the error.
                     try
                     {
                         odeme_getir();
@@ -358,8 +364,22 @@ namespace FENSAZO
                             nakit_kasa();
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        ANAMENUForm.baglanti.Close();
+                        ANAMENUForm.baglanti.Open();
+                        SqlCommand sil = new SqlCommand("Select TOP 1 SIRANO FROM REZTAHSILAT Where KOD=@KOD  ORDER BY SIRANO desc  ", ANAMENUForm.baglanti);
+                        sil.Parameters.AddWithValue("@KOD", rezkod);
+                        sil.Parameters.AddWithValue("@SIRANO", sil.ExecuteScalar().ToString());
+                        sil.CommandText = "Delete From BANKAHAR Where REZTAHSILATID = @SIRANO";
+                        sil.ExecuteNonQuery();
+                        sil.CommandText = "Delete From KASAHAR Where REZTAHSILATID = @SIRANO";
+                        sil.ExecuteNonQuery();
+                        sil.CommandText = "Delete From REZTAHSILAT Where SIRANO = @SIRANO";
+                        sil.ExecuteNonQuery();
+                        odeme_getir();
+                        MessageBox.Show("HATA : " + ex.Message);
+                        return;
                     }
 
                     // Clears the entry fields for the next payment. The branch goes back to the
@@ -602,6 +622,10 @@ namespace FENSAZO
 
                 if (mesaj1.Trim() != "")
                 {
+                    if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                    {
+                        ANAMENUForm.baglanti.Open();
+                    }
                     SqlCommand ss1 = new SqlCommand("UPDATE REZHAREKETDETAY SET EVRAKNO=@YENI Where REZKOD=@REZKOD and EVRAKNO=@EVRAKNO", ANAMENUForm.baglanti);
                     ss1.Parameters.AddWithValue("@YENI", mesaj1);
                     ss1.Parameters.AddWithValue("@REZKOD", rezkod ?? "");
@@ -730,7 +754,7 @@ namespace FENSAZO
             // Sale date as yyyyMMdd, built by the same dd.MM.yyyy positions.
             string vTarih = tarihtxt.Text.Substring(6, 4) + tarihtxt.Text.Substring(3, 2) + tarihtxt.Text.Substring(0, 2);
             //doviz islemleri
-            if (doviztxt.Text != "" && tahsildoviztxt.Text != "")
+            if (orijinaldoviztxt.Text != "" && tahsildoviztxt.Text != "")
             {
                 Double d1 = 0;
                 Double d2 = 0;
@@ -738,9 +762,9 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 string valor = tahsildoviztxt.Text;
-                // paravalor is fixed to USD here, so the second column is always prefix plus USD,
-                // for example DS_USD.
-                string paravalor = "USD";
+                // paravalor is the sale's original currency, so the second column is prefix plus
+                // that code, for example DS_USD.
+                string paravalor = orijinaldoviztxt.Text;
                 string kodtipi = "DS_";
                 // kurtipi selects the column prefix of KURLAR: 0 DA_, 1 DS_, 2 EA_, 3 ES_, and
                 // anything else DS_. A payment in EUR with kurtipi 1 reads column DS_EUR.
@@ -788,7 +812,7 @@ namespace FENSAZO
 
                 if (sdr9.Read())
                 {
-                    if (doviztxt.Text == "HAS")
+                    if (tahsildoviztxt.Text == "HAS")
                     {
                         // An ONS_GOLD value of 2000 with ANAMENUForm.USD at 30 gives 2000 / 31.1 *
                         // 30 ≈ 1929.26.
@@ -798,7 +822,7 @@ namespace FENSAZO
                     {
                         d1 = Convert.ToDouble(sdr9[0].ToString());
                     }
-                    if (tahsildoviztxt.Text == "HAS")
+                    if (orijinaldoviztxt.Text == "HAS")
                     {
                         d2 = Convert.ToDouble(sdr9[1].ToString()) / 31.1 * ANAMENUForm.USD;
                     }
