@@ -97,10 +97,6 @@ namespace FENSAZO
                     kom2carikodu.Text = oku["KOM2CARIKODU"].ToString();
 
                     kom3carikodu.Text = oku["KOM3CARIKODU"].ToString();
-                    kom1carikodu.Text = oku["KOM7CARIKODU"].ToString();
-                    kom2carikodu.Text = oku["KOM8CARIKODU"].ToString();
-
-                    kom3carikodu.Text = oku["KOM9CARIKODU"].ToString();
 
                     kom1orantxt.Text = string.Format("{0:N2}", oku["KOM1ORAN"].ToString());
                     kom2orantxt.Text = string.Format("{0:N2}", oku["KOM2ORAN"].ToString());
@@ -304,6 +300,10 @@ namespace FENSAZO
             catch
             {
                 graml = 0.01;
+            }
+            if (Convert.ToString(grd.GetFocusedRowCellValue("SIPARIS")) == "Y")
+            {
+                return;
             }
             try
             {
