@@ -121,10 +121,12 @@ namespace FENSAZO
                 }
                 else if (kont == 0)
                 {
-                    referans();
-                    // The insert runs only when ANAMENUForm.sonuc is not "0".
+                    // The insert runs only when the rights check leaves ANAMENUForm.sonuc other
+                    // than "0".
+                    ANAMENUForm.yetkiler(1, 1, 2);
                     if (ANAMENUForm.sonuc != "0")
                     {
+                        referans();
                         // @kisaunvan is still attached from the count query. The new card takes
                         // the reference number as its CARIKODU and is stored as an inactive
                         // customer.
@@ -240,9 +242,15 @@ namespace FENSAZO
             }
         }
 
+        private static bool oransifir(string metin)
+        {
+            double oran;
+            return !double.TryParse(metin, out oran) || oran == 0;
+        }
+
         private void personel_komisyon_yukle()
         {
-            if (kom1carikodu.Text.Trim() != "" && Convert.ToDouble(kom1orantxt.Text) == 0)
+            if (kom1carikodu.Text.Trim() != "" && oransifir(kom1orantxt.Text))
             {
                 try
                 {
@@ -274,7 +282,7 @@ namespace FENSAZO
                 }
             }
 
-            if (kom2carikodu.Text.Trim() != "" && Convert.ToDouble(kom2orantxt.Text) == 0)
+            if (kom2carikodu.Text.Trim() != "" && oransifir(kom2orantxt.Text))
             {
                 try
                 {
@@ -299,7 +307,7 @@ namespace FENSAZO
                     kom2orantxt.Text = "0"; kom2tutartxt.Text = "0";
                 }
             }
-            if (kom3carikodu.Text.Trim() != "" && Convert.ToDouble(kom3orantxt.Text) == 0)
+            if (kom3carikodu.Text.Trim() != "" && oransifir(kom3orantxt.Text))
             {
                 try
                 {
