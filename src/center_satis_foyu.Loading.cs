@@ -62,6 +62,8 @@ namespace FENSAZO
                     SqlCommand cmd9 = new SqlCommand("Select TOP 1 " + kurSutun.QuoteIdentifier(doviz1txt) + "," + kurSutun.QuoteIdentifier(doviz2txt) + " From KURLAR " + "  Where TARIH<=@tarih  order by TARIH desc ", ANAMENUForm.baglanti);
                     cmd9.Parameters.AddWithValue("@tarih", reztarih);
                     SqlDataReader dr9 = cmd9.ExecuteReader();
+                    try
+                    {
 
                     // If no rate exists on or before the date, both rates stay 0, so the amount
                     // below becomes NaN instead of throwing.
@@ -75,7 +77,11 @@ namespace FENSAZO
                         if (doviztxt.Text == "HAS") { kkur1 = (Convert.ToDouble(dr9[0].ToString())/31.1)*ANAMENUForm.USD; } else { kkur1 = Convert.ToDouble(dr9[0].ToString()); }
                         if (orijinaldoviztxt.Text == "HAS") { kkur2 = (Convert.ToDouble(dr9[1].ToString()) / 31.1) * ANAMENUForm.USD; } else { kkur2 = Convert.ToDouble(dr9[1].ToString()); }
                     }
-                    dr9.Close();
+                    }
+                    finally
+                    {
+                        dr9.Close();
+                    }
 
                     // The amount in the selected currency is converted to the original currency.
                     // For example, 100 * 30 / 32 gives 93.750.
