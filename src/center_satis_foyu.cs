@@ -383,7 +383,8 @@ namespace FENSAZO
                 SqlCommand komut = new SqlCommand("Select * from URUNMAMUL Where KOD = @kod and  PARTI=@parti", ANAMENUForm.baglanti);
                 komut.Parameters.AddWithValue("@kod", madentxt.Text);
                 komut.Parameters.AddWithValue("@parti", partitxt.Text);
-                SqlDataReader oku = komut.ExecuteReader();
+                using (SqlDataReader oku = komut.ExecuteReader())
+                {
                 if (oku.Read())
                 {
                     satismilyem = oku["MILYEM"].ToString();
@@ -407,6 +408,7 @@ namespace FENSAZO
                     tutartxt.Text = string.Format("{0:F3}", Convert.ToDouble(oku["ETIKET"].ToString()) * Convert.ToDouble(adettxt.Text));
                 }
                 oku.Close();
+                }
             }
             else if (urunturutxt.Text == "GM")
             {
