@@ -84,38 +84,39 @@ namespace FENSAZO
 
 		private void gosterbtn_Click(object sender, EventArgs e)
 		{
-			// The shared connection is opened outside the try and is not closed here, so an open
-			// failure leaves this handler uncaught.
-			if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
-			{
-				ANAMENUForm.baglanti.Open();
-			}
+			// The shared connection is opened inside the try and is not closed here, so an open
+			// failure is reported like any other listing failure.
 			try
 			{
+				if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+				{
+					ANAMENUForm.baglanti.Open();
+				}
 				string filtre = "";
+				string tahsilatFiltre = "";
 				// Each date box adds its condition to both REZTAHSILAT.TARIH and REZHAREKET.TARIH,
 				// so the same @tarih1/@tarih2 bound below is used twice. "  /  /" is treated as an
 				// empty box.
 				if (tarih1txt.Text != "  /  /")
 				{
-					if (filtre == "")
+					if (tahsilatFiltre == "")
 					{
-						filtre = " Where REZTAHSILAT.TARIH >= @tarih1";
+						tahsilatFiltre = " Where REZTAHSILAT.TARIH >= @tarih1";
 					}
 					else
 					{
-						filtre = filtre + " and REZTAHSILAT.TARIH >= @tarih1";
+						tahsilatFiltre = tahsilatFiltre + " and REZTAHSILAT.TARIH >= @tarih1";
 					}
 				}
 				if (tarih2txt.Text != "  /  /")
 				{
-					if (filtre == "")
+					if (tahsilatFiltre == "")
 					{
-						filtre = " Where REZTAHSILAT.TARIH <= @tarih2";
+						tahsilatFiltre = " Where REZTAHSILAT.TARIH <= @tarih2";
 					}
 					else
 					{
-						filtre = filtre + " and REZTAHSILAT.TARIH <= @tarih2";
+						tahsilatFiltre = tahsilatFiltre + " and REZTAHSILAT.TARIH <= @tarih2";
 					}
 				}
 				if (tarih1txt.Text != "  /  /")
@@ -142,9 +143,9 @@ namespace FENSAZO
 				}
 				DataTable dataTable = new DataTable();
 				// Inner join, so a reservation with no payment rows in the range does not appear.
-				// Both sums run over the joined rows, and FARK is booked minus collected, e.g.
-				// 1000 booked, 600 collected gives 400.
-				SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("Select REZHAREKET.SUBE,REZHAREKET.URUNTUR,REZHAREKET.EVRAKNO,REZHAREKET.KOD,REZERVASYONTUTAR=SUM(ORIJINALTUTAR),TAHSILATTUTAR=SUM(REZTAHSILAT.DOVIZTUTAR),FARK= SUM(ORIJINALTUTAR) -SUM(REZTAHSILAT.DOVIZTUTAR) from REZHAREKET JOIN REZTAHSILAT on REZHAREKET.EVRAKNO = REZTAHSILAT.EVRAKNO and REZHAREKET.KOD = REZTAHSILAT.KOD" + filtre + " Group by REZHAREKET.KOD, REZHAREKET.EVRAKNO,REZHAREKET.URUNTUR,REZHAREKET.SUBE order by KOD desc", ANAMENUForm.baglanti);
+				// Payments are summed per reservation before the join, so each row is counted once,
+				// and FARK is booked minus collected, e.g. 1000 booked, 600 collected gives 400.
+				SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("Select REZHAREKET.SUBE,REZHAREKET.URUNTUR,REZHAREKET.EVRAKNO,REZHAREKET.KOD,REZERVASYONTUTAR=SUM(ORIJINALTUTAR),TAHSILATTUTAR=MAX(REZTAHSILAT.DOVIZTUTAR),FARK= SUM(ORIJINALTUTAR) -MAX(REZTAHSILAT.DOVIZTUTAR) from REZHAREKET JOIN (Select EVRAKNO,KOD,DOVIZTUTAR=SUM(DOVIZTUTAR) from REZTAHSILAT" + tahsilatFiltre + " Group by EVRAKNO,KOD) REZTAHSILAT on REZHAREKET.EVRAKNO = REZTAHSILAT.EVRAKNO and REZHAREKET.KOD = REZTAHSILAT.KOD" + filtre + " Group by REZHAREKET.KOD, REZHAREKET.EVRAKNO,REZHAREKET.URUNTUR,REZHAREKET.SUBE order by KOD desc", ANAMENUForm.baglanti);
 				// A parameter is added only when its condition was added above; keep these two in
 				// step, or the query fails on a missing or unused parameter.
 				if (tarih1txt.Text != "  /  /")
@@ -157,13 +158,15 @@ namespace FENSAZO
 				{
 					sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@tarih2", tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2));
 				}
-				// Any failure from here up is swallowed by the empty catch, and the grid keeps its
-				// previous rows with no message.
+				// Any failure from here up is reported, and the grid is cleared of its previous
+				// rows.
 				sqlDataAdapter.Fill(dataTable);
 				musterigrid.DataSource = dataTable;
 			}
-			catch
+			catch (Exception ex)
 			{
+				musterigrid.DataSource = null;
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -184,7 +187,7 @@ namespace FENSAZO
 				}
 			}
 			// The list is refreshed even after an invalid date; a partly filled mask can then make
-			// the Substring calls throw, which is swallowed.
+			// the Substring calls throw, which is reported.
 			gosterbtn_Click(sender, e);
 		}
 
