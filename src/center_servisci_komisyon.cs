@@ -193,15 +193,16 @@ namespace FENSAZO
                 {
                     sda.SelectCommand.Parameters.AddWithValue("@tarih2", tarih2deger);
                 }
-                // On any failure the empty catch leaves the grid showing its previous data.
+                // On any failure the grid is cleared and the error message is shown.
                 sda.Fill(dt);
                 musterigrid.DataSource = dt;
 
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                musterigrid.DataSource = null;
+                MessageBox.Show(ex.Message);
             }
         
     }
