@@ -105,7 +105,7 @@ namespace FENSAZO
                 da.Fill(dt1);
                 musterigrid.DataSource = dt1;
             }
-            catch { }
+            catch (Exception ex) { musterigrid.DataSource = null; MessageBox.Show(ex.Message); }
         }
 
         private void simpleButton2_Click(object sender, EventArgs e)
