@@ -172,7 +172,7 @@ namespace FENSAZO
                     korsorgu.Parameters.AddWithValue("@evrakno", row["EVRAKNO"]?.ToString() ?? "");
                     // With no REZTAHSILAT row, ExecuteScalar returns null. A DBNull value makes
                     // the cast throw, and the catch turns that into "".
-                    tur = (string)korsorgu.ExecuteScalar();
+                    tur = (string)korsorgu.ExecuteScalar() ?? "";
                 }
                 catch
                 {
