@@ -84,6 +84,8 @@ namespace FENSAZO
 
         private void Sec_Click(object sender, EventArgs e)
         {
+            if (grid.CurrentRow == null)
+                return;
             grid.AutoGenerateColumns = false;
             // Yes is set before Close so that the caller sees Yes. Return in the search box also
             // comes here.
@@ -95,9 +97,8 @@ namespace FENSAZO
             cmd.CommandText = "Select KOD,ACIKLAMA From DEMIRBAS";
             SqlDataAdapter da = new SqlDataAdapter(cmd);
             da.Fill(ds);
-            DataRow[] rows = ds.Tables[0].Select("KOD LIKE ('" + grid.CurrentRow.Cells["KOD"].Value.ToString() + "%')");
-            // Every code that starts with the selected one matches, and kod ends up as the last
-            // match in the returned order.
+            DataRow[] rows = ds.Tables[0].Select("KOD = '" + grid.CurrentRow.Cells["KOD"].Value.ToString().Replace("'", "''") + "'");
+            // Only the selected code matches, and kod ends up as that code.
             foreach (DataRow row in rows)
             {
                 kod=row[0].ToString();
