@@ -68,7 +68,7 @@ namespace FENSAZO
             {
                 // Column 0 is date text, and its length picks the layout. With 19 characters it is
                 // dd?MM?yyyy, and the character at index 6 is tested. With 22 it is yyyy?MM?dd,
-                // and the character at index 1 is tested. A row is posted only when that character
+                // and the character at index 0 is tested. A row is posted only when that character
                 // is "2".
                 string kat1 = Myrow[0].ToString();
                 if (kat1 != "" && (kat1).Length == 19)
@@ -78,7 +78,7 @@ namespace FENSAZO
                 }
                 if (kat1 != "" && (kat1).Length == 22)
                 {
-                    kat1 = kat1.Substring(1, 1);
+                    kat1 = kat1.Substring(0, 1);
                     tipi = "2";
                 }                     
                 if (kat1 == "2")
