@@ -170,7 +170,7 @@ namespace FENSAZO
                 // degerlendir at 0, and the else branch runs.
                 SqlCommand degerlndir = new SqlCommand("select SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE from CARIHAR Where CARIKOD =@CARIKOD and DOVIZ =@DOVIZ and FIYAT >0  and HARTIP <>'S'", ANAMENUForm.baglanti);
                 degerlndir.Parameters.AddWithValue("@CARIKOD", Convert.ToString(carihareketfoyu.carifirmakod) ?? "");
-                degerlndir.Parameters.AddWithValue("@DOVIZ", kasatxt.Text);
+                degerlndir.Parameters.AddWithValue("@DOVIZ", doviztxt.Text);
                 degerlendir = (Double)degerlndir.ExecuteScalar();
             }
             catch
