@@ -813,6 +813,7 @@ namespace FENSAZO
         private void al_Click(object sender, EventArgs e)
         {
             SerialPort seriPort = new SerialPort();
+            bool okundu = false;
             try
             {
                 x = 0;
@@ -917,6 +918,7 @@ namespace FENSAZO
                     gramtxt.Text = string.Format("{0:N3}", Convert.ToDouble(gramtxt.Text) - Convert.ToDouble(daratxt.Text));
 
 
+                    okundu = true;
                     timer1.Stop();
                 }
                 catch
@@ -931,6 +933,7 @@ namespace FENSAZO
                     gramtxt.Text = gram;
                     gramtxt.Text = string.Format("{0:N3}", Convert.ToDouble(gramtxt.Text) - Convert.ToDouble(daratxt.Text));
 
+                    okundu = true;
                     timer1.Stop();
                 }
                 try
@@ -946,13 +949,23 @@ namespace FENSAZO
             }
             catch
             {
-
+                try
+                {
+                    if (seriPort.IsOpen)
+                    {
+                        seriPort.Close();
+                    }
+                }
+                catch
+                {
+                }
             }
             // The scale reading becomes a remainder here: gramtxt is set to toplamgram minus the
             // tare-adjusted reading. With toplamgram 12.5 and a net reading of 2.300, the field
-            // shows 10.200. This runs after the try blocks, so if the read fails it works from
-            // whatever gramtxt already held.
-            gramtxt.Text = string.Format("{0:N3}", toplamgram - Convert.ToDouble(gramtxt.Text));
+            // shows 10.200. This runs only when a reading was taken, so a failed read leaves
+            // gramtxt as it was.
+            if (okundu)
+                gramtxt.Text = string.Format("{0:N3}", toplamgram - Convert.ToDouble(gramtxt.Text));
             // Recomputes the carat field from the new gram value, the same as if the user had left
             // gramtxt.
             gramtxt_Leave(sender, e);
