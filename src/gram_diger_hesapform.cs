@@ -82,7 +82,7 @@ namespace FENSAZO
                         }
                         if (milyemtxt.Text == "916")
                         {
-                            gramtxt.Text = string.Format("{0:0.000}", (0.000000000000000 * gram_diger_gram));
+                            gramtxt.Text = string.Format("{0:0.000}", (0.9411764705882353 * gram_diger_gram));
                         }
                         if (milyemtxt.Text == "985" || milyemtxt.Text == "999")
                         {
@@ -101,7 +101,7 @@ namespace FENSAZO
                     {
                         if (milyemtxt.Text == "750")
                         {
-                            gramtxt.Text = string.Format("{0:0.000}", (1.000000000000000 * gram_diger_gram));
+                            gramtxt.Text = string.Format("{0:0.000}", (1.062500000000000 * gram_diger_gram));
                         }
                         if (milyemtxt.Text == "585")
                         {
