@@ -109,7 +109,7 @@ namespace FENSAZO
             komut.Parameters.AddWithValue("@AILE", ailetxt.Text);
             komut.Parameters.AddWithValue("@TUR", turtxt.Text);
             komut.Parameters.AddWithValue("@CINS", cinstxt.Text);
-            komut.Parameters.AddWithValue("@ORAN", orantxt.Text);
+            komut.Parameters.AddWithValue("@ORAN", orantxt.Text.Replace(',', '.'));
 
             // The four descriptions together identify a ratio: a match is updated, otherwise a row
             // is inserted.
