@@ -68,14 +68,16 @@ namespace FENSAZO
         private void Sec_Click(object sender, EventArgs e)
         {
 
-            // The caller receives Yes even when no row matched the focused code.
-            DialogResult = DialogResult.Yes;
+            // The caller receives Yes only when a row matched the focused code.
             DataSet packDs = new DataSet();
-            SqlCommand packCmd = new SqlCommand("Select KOD,TUR,ACIKLAMA,ISDOVIZ,AVERAJGRAM,MILYEM,STKBRM,ACIKLAMA2,ACIKLAMA3,AILE,MARKA,CINS,KASA,TAKIP,MARKA,TAKIM,ATOLYE,URETICI,GRUP1,GRUP2,GRUP3,GRUP4,ISCILIK,FIRE,MODEL,TEDARIKCIKODU,PSADE,PCILA,PMIHLAMA,ACIKLAMA4,PACKING1 From GRAMMAMUL", ANAMENUForm.baglanti); SqlDataAdapter snAdp = new SqlDataAdapter(packCmd); snAdp.Fill(packDs);
+            SqlCommand packCmd = new SqlCommand("Select KOD,TUR,ACIKLAMA,ISDOVIZ,AVERAJGRAM,MILYEM,STKBRM,ACIKLAMA2,ACIKLAMA3,AILE,CINS,KASA,TAKIP,MARKA,TAKIM,ATOLYE,URETICI,GRUP1,GRUP2,GRUP3,GRUP4,ISCILIK,FIRE,MODEL,TEDARIKCIKODU,PSADE,PCILA,PMIHLAMA,ACIKLAMA4,PACKING1 From GRAMMAMUL", ANAMENUForm.baglanti); SqlDataAdapter snAdp = new SqlDataAdapter(packCmd); snAdp.Fill(packDs);
             // DataTable.Select takes a filter expression, so quotes in the code are doubled to
             // keep it one string literal. With no focused row the code is empty, no row matches,
             // and the static fields keep the values of the previous choice.
             DataRow[] satir = packDs.Tables[0].Select("KOD='" + Convert.ToString(grd.GetFocusedRowCellValue("KOD")).Replace("'", "''") + "'");
+            if (satir.Length == 0)
+                return;
+            DialogResult = DialogResult.Yes;
             foreach (DataRow dr in satir)
             {
                 // Values are read by column position, so these indexes and the SELECT column order
@@ -108,7 +110,7 @@ namespace FENSAZO
                 altinpsade = dr[25].ToString();
                 altinpcila = dr[26].ToString();
                 altinpmihlama = dr[27].ToString();
-                altinpacking1 = dr[28].ToString();
+                altinpacking1 = dr[29].ToString();
                 try
                 {
                     // A missing or unreadable photo is skipped, and the choice still completes.
