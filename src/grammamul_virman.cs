@@ -59,7 +59,7 @@ namespace FENSAZO
 
             if (this.ActiveControl == gramtxt)
             {
-                if (e.KeyChar == '-') { MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA"); return; }
+                if (e.KeyChar == '-') { e.Handled = true; MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA"); return; }
                 // In the amount box, letters are swallowed and digits and other symbols pass.
                 e.Handled = Char.IsLetter(e.KeyChar) ? true : false;
             }
@@ -332,8 +332,8 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// kodtxt is read-only, so its text comes from outside the form. It passes if either the
-        /// code remembered in madentxt or the current code exists in GRAM_MILYEM.
+        /// kodtxt is read-only, so its text comes from outside the form. It passes only if the
+        /// current code exists in GRAM_MILYEM.
         /// </summary>
         private void kodtxt_Leave(object sender, EventArgs e)
         {
@@ -354,7 +354,7 @@ namespace FENSAZO
                 SqlCommand cmdkod = new SqlCommand("Select Count(*) From GRAM_MILYEM Where KOD = @kod", ANAMENUForm.baglanti);
                 cmdkod.Parameters.AddWithValue("@kod", kodtxt.Text);
                 int rowaffectedkod = Convert.ToInt32(cmdkod.ExecuteScalar());
-                if (rowaffectedsec > 0 || rowaffectedkod > 0)
+                if (rowaffectedkod > 0)
                 {
                     SqlCommand comsec = new SqlCommand("Select * From GRAM_MILYEM Where KOD = @kod", ANAMENUForm.baglanti);
                     comsec.Parameters.AddWithValue("@kod", kodtxt.Text);
