@@ -76,7 +76,7 @@ namespace FENSAZO
         }
 
         private void Sil_Click(object sender, EventArgs e)
-        { if (MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+        { if (MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes && grup11grid.CurrentRow != null)
             {
                DataTable dsduzenle1 = new DataTable();
                SqlCommand cmduzenle1 = new SqlCommand(" delete From GRUP11 Where ACIKLAMA = @aciklama", ANAMENUForm.baglanti);
