@@ -106,6 +106,8 @@ namespace FENSAZO
         private void Sil_Click(object sender, EventArgs e)
         { if (MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
+                if (grup1grid.CurrentRow == null)
+                    return;
                 ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
                 DataSet dsduzenle1 = new DataSet();
