@@ -126,7 +126,7 @@ namespace FENSAZO
         /// </summary>
         private void Sil_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+            if (grup3grid.CurrentRow != null && MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
