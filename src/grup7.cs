@@ -78,7 +78,7 @@ namespace FENSAZO
         private void Sil_Click(object sender, EventArgs e)
         {
             // Only Yes deletes; No and Cancel both leave the table unchanged.
-            if (MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+            if (grup1grid.CurrentRow != null && MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
                 ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open();
                 DataSet dsq = new DataSet();
