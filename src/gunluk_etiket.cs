@@ -59,7 +59,7 @@ namespace FENSAZO
             sqlcom.Connection = ANAMENUForm.baglanti;
             sqlcom.CommandType = CommandType.Text;
             // Rows with an empty KOD are left out; the newest date and time come first.
-            sqlcom.CommandText = " select TARIH,SAAT,KOD,ACIKLAMA,ADET,GRAM,USERID,REFNO,Cast(RESIM as Varbinary) RESIM from REFERANS Where KOD <> '' " + addsql + " ORDER by TARIH desc,SAAT desc   ";
+            sqlcom.CommandText = " select TARIH,SAAT,KOD,ACIKLAMA,ADET,GRAM,USERID,REFNO,Cast(RESIM as Varbinary(max)) RESIM from REFERANS Where KOD <> '' " + addsql + " ORDER by TARIH desc,SAAT desc   ";
             if (tarih1txt.Text != "  /  /")
             {
                 // Characters 6–9, 3–4 and 0–1 turn the dd/MM/yyyy box text into a yyyyMMdd string,
@@ -127,6 +127,7 @@ namespace FENSAZO
                 {
                     MessageBox.Show("hatalı tarih");
                     tarih1txt.Focus();
+                    return;
                 }
             }
             datagetir();
@@ -144,6 +145,7 @@ namespace FENSAZO
                 {
                     MessageBox.Show("hatalı tarih");
                     tarih2txt.Focus();
+                    return;
                 }
             }
             datagetir();
