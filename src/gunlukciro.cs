@@ -54,6 +54,7 @@ namespace FENSAZO
 
         private void kisaunvantxt_Leave(object sender, EventArgs e)
         {
+            carikodutxt.Text = "";
             if (kisaunvantxt.Text != "")
             {
                 ANAMENUForm.baglanti.Close();
