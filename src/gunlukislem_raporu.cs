@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -27,6 +28,13 @@ namespace FENSAZO
 
         private void gunlukislem_raporu_Shown(object sender, EventArgs e)
         {
+            DateTime gecerli;
+            if ((tarih1txt.Text != @"  /  /" && !DateTime.TryParseExact(tarih1txt.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out gecerli))
+                || (tarih2txt.Text != @"  /  /" && !DateTime.TryParseExact(tarih2txt.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out gecerli)))
+            {
+                MessageBox.Show("Tarih eksik veya hatalı.");
+                return;
+            }
             // The shared connection is closed and reopened so every rerun starts from an open
             // state.
             ANAMENUForm.baglanti.Close();
