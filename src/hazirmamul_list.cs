@@ -280,14 +280,15 @@ namespace FENSAZO
 
         private void stoklar_aktariliyor()
         {
+            evraknotxt = "";
             for (int i = 0; i < tedarikgrid.RowCount; i++)
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
 
-                // evraknotxt is static, so it is empty only before the first transfer since the
-                // program started. Only then is a CARIBASLIK header written and the highest
-                // EVRAKNO read back. Later rows and later forms reuse that number.
+                // evraknotxt is cleared when each transfer starts, so it is empty only for the
+                // first row. Only then is a CARIBASLIK header written and the highest
+                // EVRAKNO read back. Later rows of the same transfer reuse that number.
                 if (evraknotxt == "")
                 {
                     SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'A',@sube)", ANAMENUForm.baglanti);
