@@ -33,7 +33,7 @@ namespace FENSAZO
             {
                 data_getir();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
 
         }
         /// <summary>
@@ -150,16 +150,16 @@ namespace FENSAZO
                     sorguo2.Parameters.AddWithValue("@sube", row["SUBE"].ToString());
                     sorguo2.Parameters.AddWithValue("@aciklama", row["ACIKLAMA"].ToString());
                     sorguo2.Parameters.AddWithValue("@doviz", row["DOVIZ"].ToString());
-                    sorguo2.Parameters.AddWithValue("@tutar", string.Format("{0:F}", Convert.ToDouble(row["TUTAR"].ToString())));
+                    sorguo2.Parameters.AddWithValue("@tutar", Math.Round(Convert.ToDouble(row["TUTAR"].ToString()), 2));
                     sorguo2.Parameters.AddWithValue("@orijinaldoviz", row["ORIJINALDOVIZ"].ToString());
-                    sorguo2.Parameters.AddWithValue("@orijinaltutar", string.Format("{0:F}", Convert.ToDouble(row["ORIJINALTUTAR"].ToString())));
+                    sorguo2.Parameters.AddWithValue("@orijinaltutar", Math.Round(Convert.ToDouble(row["ORIJINALTUTAR"].ToString()), 2));
                     sorguo2.ExecuteNonQuery();
                 }
                 else
                 {
                     SqlCommand sorguo2 = new SqlCommand("UPDATE #GIDER SET TUTAR = TUTAR + @tutar,ORIJINALTUTAR=ORIJINALTUTAR+ @orijinaltutar Where KOD = @kod ", ANAMENUForm.baglanti);
-                    sorguo2.Parameters.AddWithValue("@tutar", string.Format("{0:F}", Convert.ToDouble(row["TUTAR"].ToString())));
-                    sorguo2.Parameters.AddWithValue("@orijinaltutar", string.Format("{0:F}", Convert.ToDouble(row["ORIJINALTUTAR"].ToString())));
+                    sorguo2.Parameters.AddWithValue("@tutar", Math.Round(Convert.ToDouble(row["TUTAR"].ToString()), 2));
+                    sorguo2.Parameters.AddWithValue("@orijinaltutar", Math.Round(Convert.ToDouble(row["ORIJINALTUTAR"].ToString()), 2));
                     sorguo2.Parameters.AddWithValue("@kod", row["KOD"].ToString());
                     sorguo2.ExecuteNonQuery();
                 }
@@ -355,6 +355,7 @@ namespace FENSAZO
             {
                 kaynakfiyat = 0;
                 hedeffiyat = 0;
+                orijinaldoviztoplam = 0;
                 string kur_yonu = "DS_";
                 // kurtipi 0 to 3 picks the rate column prefix, and any other value uses DS_, the
                 // same as 1.
@@ -405,21 +406,26 @@ namespace FENSAZO
                 kurlarkomutu.Parameters.AddWithValue("@tarih", tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2));
 
                 SqlDataReader kurlarreader = kurlarkomutu.ExecuteReader();
-                if (kurlarreader.Read())
+                try
                 {
-                    kaynakfiyat = Convert.ToDouble(kurlarreader[0].ToString());
-                    hedeffiyat = Convert.ToDouble(kurlarreader[1].ToString());
+                    if (kurlarreader.Read())
+                    {
+                        kaynakfiyat = Convert.ToDouble(kurlarreader[0].ToString());
+                        hedeffiyat = Convert.ToDouble(kurlarreader[1].ToString());
 
+                    }
+                }
+                finally
+                {
+                    // The reader must be closed before the next command on the shared connection,
+                    // which allows one open reader at a time unless MARS is enabled.
+                    kurlarreader.Close();
                 }
 
-                // The reader must be closed before the next command on the shared connection,
-                // which allows one open reader at a time unless MARS is enabled.
-                kurlarreader.Close();
-
                 // Worked example: tutar 100, kaynakfiyat 30 and hedeffiyat 1 give 3000. When
-                // KURLAR has no row on or before the date, both prices stay 0. Double division by
-                // zero gives NaN rather than throwing, so the catch below is not reached.
-                orijinaldoviztoplam = (tutar * kaynakfiyat) / hedeffiyat;
+                // KURLAR has no row on or before the date, both prices stay 0 and the total is
+                // left at 0 instead of dividing by zero.
+                orijinaldoviztoplam = hedeffiyat != 0 ? (tutar * kaynakfiyat) / hedeffiyat : 0;
                 kaynakdoviz = "";
                 hedefdoviz = "";
 
