@@ -106,9 +106,9 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// Sets DialogResult to Yes before the lookup, so the caller gets Yes even when the lookup
-        /// throws. The catch swallows everything and the form still closes, leaving akod and
-        /// aaciklama with whatever they held before.
+        /// Sets DialogResult to Yes before the lookup. If the lookup throws, the catch turns it
+        /// into Cancel and the form still closes, leaving akod and aaciklama with whatever they
+        /// held before.
         /// </summary>
         private void Sec_Click(object sender, System.EventArgs e)
         {
@@ -121,11 +121,9 @@ namespace FENSAZO
                 sda.Fill(ds);
 
                 // Single quotes are doubled so the code cannot break the DataTable.Select
-                // expression. LIKE with '%' on both sides can match several codes: for code "1",
-                // rows "1" and "10" both match.
-                System.Data.DataRow[] dr = ds.Tables[0].Select("KOD LIKE ('%" + this.grd.GetFocusedRowCellValue("KOD").ToString().Replace("'", "''") + "%')");
-                // Each match overwrites the statics, so the caller gets the last match in the
-                // unordered result.
+                // expression. The code is compared for equality, so only the focused code matches.
+                System.Data.DataRow[] dr = ds.Tables[0].Select("KOD = '" + this.grd.GetFocusedRowCellValue("KOD").ToString().Replace("'", "''") + "'");
+                // The matching row sets the statics.
                 foreach (System.Data.DataRow r in dr)
                 {
                     akod = r["KOD"].ToString();
@@ -135,6 +133,7 @@ namespace FENSAZO
 
             catch
             {
+                DialogResult = System.Windows.Forms.DialogResult.Cancel;
             }
             Close();
         }
