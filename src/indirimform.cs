@@ -159,7 +159,7 @@ namespace FENSAZO
                 cmd1.Parameters.AddWithValue("@kod", (object)indirimhesapno ?? DBNull.Value);
                 cmd1.Parameters.AddWithValue("@urun", indirimgrid.CurrentRow.Cells["URUN"].Value.ToString());
                 cmd1.Parameters.AddWithValue("@tur", indirimgrid.CurrentRow.Cells["TUR"].Value.ToString());
-                cmd1.Parameters.AddWithValue("@oran", " " + indirimgrid.CurrentRow.Cells["ORAN"].Value.ToString());
+                cmd1.Parameters.AddWithValue("@oran", indirimgrid.CurrentRow.Cells["ORAN"].Value.ToString());
                 cmd1.ExecuteNonQuery();
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
