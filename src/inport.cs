@@ -191,7 +191,7 @@ namespace FENSAZO
                                     // gives ENIFEET "6.56".
                                     cmd.Parameters.AddWithValue("@enifeet", String.Format("{0:F2}", (Convert.ToDouble(drgrid.Rows[x].Cells["EN"].Value.ToString()) * feet)));
                                     cmd.Parameters.AddWithValue("@boyufeet", String.Format("{0:F2}", (Convert.ToDouble(drgrid.Rows[x].Cells["BOY"].Value.ToString()) * feet)));
-                                    cmd.Parameters.AddWithValue("@feetkare", String.Format("{0:F2}", (Convert.ToDouble(drgrid.Rows[x].Cells["EN"].Value.ToString()) * Convert.ToDouble(drgrid.Rows[x].Cells["BOY"].Value.ToString()) * feet)));
+                                    cmd.Parameters.AddWithValue("@feetkare", String.Format("{0:F2}", (Convert.ToDouble(drgrid.Rows[x].Cells["EN"].Value.ToString()) * Convert.ToDouble(drgrid.Rows[x].Cells["BOY"].Value.ToString()) * feet * feet)));
                                     cmd.ExecuteNonQuery();
                                     yukleme = yukleme + 1;
                                     string ha = "HA";
@@ -203,8 +203,8 @@ namespace FENSAZO
                                         ha = "KA";
                                     }
 
-                                    // Errors in the account entry are swallowed, so the stock
-                                    // record below is still written.
+                                    // An error in the account entry removes the new card again
+                                    // and reports the row, so no stock record is written.
                                     try
                                     {
                                         int r = 0;
@@ -239,7 +239,14 @@ namespace FENSAZO
                                         }
 
                                     }
-                                    catch { }
+                                    catch
+                                    {
+                                        cmd1 = new SqlCommand("Delete from URUNMAMUL Where KOD =@kod", ANAMENUForm.baglanti);
+                                        cmd1.Parameters.AddWithValue("@kod", kodtxt);
+                                        cmd1.ExecuteNonQuery();
+                                        yukleme = yukleme - 1;
+                                        throw;
+                                    }
                                     // One piece in (AGIREN 1) for the branch chosen above. If this
                                     // fails, the card and account entry stay and the row is
                                     // reported. A re-run will not retry it, because the card now
@@ -336,7 +343,7 @@ namespace FENSAZO
                                 cmd2.Parameters.AddWithValue("@metrekare", String.Format("{0:F2}", drgrid.Rows[x].Cells["M2"].Value.ToString()));
                                 cmd2.Parameters.AddWithValue("@enifeet", (Convert.ToDouble(drgrid.Rows[x].Cells["EN"].Value.ToString()) * feet).ToString());
                                 cmd2.Parameters.AddWithValue("@boyufeet", (Convert.ToDouble(drgrid.Rows[x].Cells["BOY"].Value.ToString()) * feet).ToString());
-                                cmd2.Parameters.AddWithValue("@feetkare", (Convert.ToDouble(drgrid.Rows[x].Cells["EN"].Value.ToString()) * Convert.ToDouble(drgrid.Rows[x].Cells["BOY"].Value.ToString()) * feet).ToString());
+                                cmd2.Parameters.AddWithValue("@feetkare", (Convert.ToDouble(drgrid.Rows[x].Cells["EN"].Value.ToString()) * Convert.ToDouble(drgrid.Rows[x].Cells["BOY"].Value.ToString()) * feet * feet).ToString());
                                 cmd2.Parameters.AddWithValue("@fiyat", String.Format("{0:F2}", Convert.ToDouble(drgrid.Rows[x].Cells["FIYAT"].Value.ToString())));
                                 cmd2.Parameters.AddWithValue("@fiyat2", String.Format("{0:F2}", Convert.ToDouble(drgrid.Rows[x].Cells["FIYAT2"].Value.ToString())));
                                 cmd2.Parameters.AddWithValue("@kod", kodtxt);
@@ -359,25 +366,28 @@ namespace FENSAZO
                                     sube = subetxt.Text;
                                 }
 
+                                SqlTransaction tr = null;
                                 try
                                 {
                                     sira = 0;
+                                    referans();
+                                    tr = ANAMENUForm.baglanti.BeginTransaction();
                                     // Earlier HA/KA entries for the code are removed first, so the
                                     // entry written below replaces them instead of adding to them.
                                     // Entries of other types are kept.
-                                    SqlCommand cmd3 = new SqlCommand("Delete from CARIHAR Where MADEN =@maden and HARTIP IN('KA','HA')", ANAMENUForm.baglanti);
+                                    SqlCommand cmd3 = new SqlCommand("Delete from CARIHAR Where MADEN =@maden and HARTIP IN('KA','HA')", ANAMENUForm.baglanti, tr);
                                     cmd3.Parameters.AddWithValue("@maden", drgrid.Rows[x].Cells["KOD"].Value.ToString());
                                     cmd3.ExecuteNonQuery();
 
 
-                                    cmd3 = new SqlCommand("Select COUNT(*) from CARIHAR Where MADEN =@maden and HARTIP IN('KA','HA')", ANAMENUForm.baglanti);
+                                    cmd3 = new SqlCommand("Select COUNT(*) from CARIHAR Where MADEN =@maden and HARTIP IN('KA','HA')", ANAMENUForm.baglanti, tr);
                                     cmd3.Parameters.AddWithValue("@maden", drgrid.Rows[x].Cells["KOD"].Value.ToString());
                                     sira = (Int32)cmd3.ExecuteScalar();
 
                                     if (sira == 0)
                                     {
-                                        referans();
                                         cmd3 = new SqlCommand("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,REFERANS,PARTI)values ( @carikod,@cariadi,@sube,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','0','0','USD','USD','" + ha + "','UM',@maden,'1','0',@fiyat,@tutar,@kurtarihi,'" + DateTime.Now.ToShortTimeString() + "','" + 0 + "','" + 0 + "','','" + refno + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "',@firstuser,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','','DEVİR','','ADET','N','','1')", ANAMENUForm.baglanti);
+                                        cmd3.Transaction = tr;
                                         // Supplier code and name come from the row's URETICI and
                                         // KISAUNVAN columns here, not from the form fields the
                                         // insert handler uses. A null cell becomes an empty
@@ -392,8 +402,13 @@ namespace FENSAZO
                                         cmd3.Parameters.AddWithValue("@firstuser", ANAMENUForm.user ?? "");
                                         cmd3.ExecuteNonQuery();
                                     }
+                                    tr.Commit();
                                 }
-                                catch { }
+                                catch
+                                {
+                                    if (tr != null) tr.Rollback();
+                                    throw;
+                                }
 
                                 sira = 0;
                                 // When ticked, only this branch's stock record is removed. The
