@@ -318,7 +318,9 @@ namespace FENSAZO
 
             // The picture is cleared first, so the previous order's picture does not stay when
             // this row has no code or no file.
+            var eskiResim = resimprew.Image;
             resimprew.Image = null;
+            if (eskiResim != null) eskiResim.Dispose();
             resimprew.Invalidate();
 
 
