@@ -120,7 +120,7 @@ namespace FENSAZO
                 tutar = 0.0;
                 foreach (DataGridViewRow rowx in iscilikgrid.Rows)
                 {
-                    if (rowx.Cells["SEC"].Value == "Y")
+                    if (Secili(rowx))
                     {
 
                         // Each value is rounded to three decimals by formatting with the current
@@ -138,6 +138,14 @@ namespace FENSAZO
             }
         }
         public static string tur = "";
+
+        // A row is ticked when SEC holds "Y", or true: under Mono the check box column commits a
+        // ticked box as the Boolean true rather than its TrueValue "Y" once the cell is left.
+        private static bool Secili(DataGridViewRow row)
+        {
+            object v = row.Cells["SEC"].Value;
+            return v is bool b ? b : Convert.ToString(v) == "Y";
+        }
         private void iscilik_satisi_Load(object sender, EventArgs e)
         {
             ANAMENUForm.baglanti.Close();
@@ -155,7 +163,7 @@ namespace FENSAZO
 
         private void button3_Click(object sender, EventArgs e)
         {
-            if (iscilikgrid.SelectedRows.Count > 0)
+            if (!iscilikgrid.Rows.Cast<DataGridViewRow>().Any(r => Secili(r)))
             {
                 MessageBox.Show("işçilik seçilmemiş, kontrolediniz..!!!");
                 iscilikgrid.Focus();
@@ -171,7 +179,7 @@ namespace FENSAZO
                         // reads.
                         for (i = 0; i < iscilikgrid.RowCount; i++)
                         {
-                            if (iscilikgrid.Rows[i].Cells["SEC"].Value == "Y")
+                            if (Secili(iscilikgrid.Rows[i]))
                             {
                                 data_yaz();
                             }
@@ -179,12 +187,13 @@ namespace FENSAZO
                     }
                     
                   }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
 
-                // The form closes after the save loop, even when a step inside it throws.
+                // The form closes after the save loop. When a step inside it throws, the error is shown and the form stays open.
                 Close();
             }
             
@@ -201,15 +210,12 @@ namespace FENSAZO
                 cmd.Connection = ANAMENUForm.baglanti;
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                cmd.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '0',@KOD,@KISAUNVAN,'" +DateTime.Now.Date.ToString("yyyyMMdd") +  "','" + DateTime.Now.ToShortTimeString() + "','S',@SUBE)";
+                cmd.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '0',@KOD,@KISAUNVAN,'" +DateTime.Now.Date.ToString("yyyyMMdd") +  "','" + DateTime.Now.ToShortTimeString() + "','S',@SUBE)";
                 cmd.Parameters.AddWithValue("@KOD", iscilikcarikodu ?? "");
                 cmd.Parameters.AddWithValue("@KISAUNVAN", iscilikcariadi ?? "");
                 cmd.Parameters.AddWithValue("@SUBE", isciliksube ?? "");
-                cmd.ExecuteNonQuery();
-
-                // The new header's number is read back as the highest EVRAKNO in CARIBASLIK.
-                SqlCommand   cmd1 = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                SqlDataReader SR1 = cmd1.ExecuteReader();
+                // The new header's number is read back from the insert itself.
+                SqlDataReader SR1 = cmd.ExecuteReader();
                 if (SR1.Read())
                 {
                     iscilikevrakno = SR1["EVRAKNO"].ToString();
@@ -286,7 +292,7 @@ namespace FENSAZO
                 // worked out from FIYAT.
                 if (Col!= 1)
                 {
-                    if (iscilikgrid.Rows[Row].Cells["SEC"].Value == "Y" )
+                    if (Secili(iscilikgrid.Rows[Row]))
                     {
                         if (iscilikgrid.Rows[Row].Cells["TAKIP"].Value.ToString() == "GRAM")
                         {
@@ -318,7 +324,7 @@ namespace FENSAZO
                 }
                 else if (Col == 1)
                 {
-                    if (iscilikgrid.Rows[Row].Cells["SEC"].Value == "Y")
+                    if (Secili(iscilikgrid.Rows[Row]))
                     {
                         if (iscilikgrid.Rows[Row].Cells["TAKIP"].Value.ToString() == "GRAM")
                         {
@@ -395,9 +401,9 @@ namespace FENSAZO
             {
                 SqlCommand cmdx = new SqlCommand("select ORAN from INDIRIM Where KOD=@KOD and URUN = 'IS' ", ANAMENUForm.baglanti);
                 cmdx.Parameters.AddWithValue("@KOD", iscilikcarikodu ?? "");
-                // If no discount row exists, the scalar is null and the cast throws. The catch
-                // then leaves oran unchanged. Because oran is static, that can be the value from
-                // an earlier opening of this form.
+                // If no discount row exists, the scalar is null and the cast throws. oran is
+                // reset to zero first, so the catch then leaves no discount.
+                oran = 0.0;
                 oran = (double)cmdx.ExecuteScalar();
             }
             catch
@@ -416,7 +422,7 @@ namespace FENSAZO
             {
                 try
                 {
-                    if (iscilikgrid.Rows[Row].Cells["SEC"].Value == "Y")
+                    if (Secili(iscilikgrid.Rows[Row]))
                     {
                         iscilikgrid.Rows[Row].Cells["SEC"].Value = "N";
                     }
@@ -424,7 +430,7 @@ namespace FENSAZO
                     {
                         iscilikgrid.Rows[Row].Cells["SEC"].Value = "Y";
                     }
-                    if (iscilikgrid.Rows[Row].Cells["SEC"].Value == "Y")
+                    if (Secili(iscilikgrid.Rows[Row]))
                     {
                         if (iscilikgrid.Rows[Row].Cells["TAKIP"].Value.ToString() == "GRAM")
                         {
