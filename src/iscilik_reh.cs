@@ -38,6 +38,10 @@ namespace FENSAZO
 
 		private void iscilikgrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0 || iscilikgrid.CurrentRow == null)
+			{
+				return;
+			}
 			iscilikgrid.AutoGenerateColumns = false;
 			// Set before Close so the caller sees Yes as the confirmed pick.
 			base.DialogResult = DialogResult.Yes;
