@@ -465,7 +465,7 @@ namespace SwingU_Demo
                     SqlDataReader sdr101 = komut101.ExecuteReader();
                     if (sdr101.Read())
                     {
-                        rfidgram = sdr101["GRAM"].ToString();
+                        rfidgram = Convert.ToString(sdr101["GRAM"], CultureInfo.InvariantCulture);
                         rfidayar = sdr101["AYAR"].ToString();
 
 
