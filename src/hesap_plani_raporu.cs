@@ -484,13 +484,18 @@ namespace FENSAZO
                 kurlarkomutu.Parameters.AddWithValue("@tarih", tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2));
 
                 SqlDataReader kurlarreader = kurlarkomutu.ExecuteReader();
-                if (kurlarreader.Read())
+                try
                 {
-                    hedeffiyat = Convert.ToDouble(kurlarreader[0].ToString());
+                    if (kurlarreader.Read())
+                    {
+                        hedeffiyat = Convert.ToDouble(kurlarreader[0].ToString());
 
+                    }
                 }
-
-                kurlarreader.Close();
+                finally
+                {
+                    kurlarreader.Close();
+                }
 
                     
                 hedefdoviz = "";
