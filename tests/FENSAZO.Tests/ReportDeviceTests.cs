@@ -65,6 +65,23 @@ namespace FENSAZO.Tests
             Assert.Equal(2, f.okunan.Rows.Count);
         }
 
+        // The reader reports a tag over and over while it is in the field: the piece is listed once.
+        [Fact]
+        public void RfidTransferListsATagReadTwiceOnce()
+        {
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,BITMISGRAM) VALUES ('YZ1','1',12.5)");
+            string id = Sorgu("SELECT ID FROM URUNMAMUL WHERE KOD='YZ1'").Rows[0][0].ToString();
+            var f = Goster(new SwingU_Demo.FormMain());
+            Yaz(f, "comboBox_ports", "COM3");
+            Tikla(f, "button_com_open_Click");
+            SwingLibrary.SwingAPI.PresentTag("E280" + id.Length + id);
+            SwingLibrary.SwingAPI.PresentTag("E280" + id.Length + id);
+            var satirlar = Alan<ListView>(f, "transfergrid").Items;
+            Assert.Equal(1, satirlar.Count);
+            Assert.Equal("YZ1", satirlar[0].SubItems[2].Text);
+            f.Close();
+        }
+
         [Fact]
         public void CameraCaptureOpensWithNoCamera()
         {
