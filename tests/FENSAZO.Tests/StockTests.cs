@@ -210,6 +210,7 @@ namespace FENSAZO.Tests
             Tikla(aktar, "yuklebtn_Click");
             Assert.Equal("IPEK 1X2", Sorgu("Select ACIKLAMA2 From URUNMAMUL Where KOD='H002'").Rows[0][0]);
             Assert.Equal(200.0, Sayi("Select ETIKET From URUNMAMUL Where KOD='H001'"), 3);
+            Assert.Equal(2 * 3 * 3.2808 * 3.2808, Sayi("Select FEETKARE From URUNMAMUL Where KOD='H001'"), 2);
             Assert.Equal("KA", Sorgu("Select HARTIP From CARIHAR Where MADEN='H002' and CARIKOD='T01'").Rows[0][0]);
             Assert.Equal(2, Say("Select Count(*) From STOKDUR Where SUBE='ANA' and BOLUM='ANA' and AGIREN=1"));
 
