@@ -186,7 +186,7 @@ namespace FENSAZO
             previewform raporpre = new previewform();           
             // One person can come back up to three times, once per role. The loop below folds
             // those rows into one.
-            SqlDataAdapter raporlamadr = new SqlDataAdapter("Select PERSONEL,SUM(PSADE)as GRAM From HAVUZDETAY Where PSADE > 0 Group by PERSONEL union Select MIHLAMA,SUM(PMIHLAMA) as GRAM From HAVUZDETAY Where PMIHLAMA > 0 Group by MIHLAMA union Select CILA,SUM(PCILA) as GRAM From HAVUZDETAY Where PCILA > 0 Group by CILA", ANAMENUForm.baglanti);
+            SqlDataAdapter raporlamadr = new SqlDataAdapter("Select PERSONEL,SUM(PSADE)as GRAM From HAVUZDETAY Where PSADE > 0 Group by PERSONEL union all Select MIHLAMA,SUM(PMIHLAMA) as GRAM From HAVUZDETAY Where PMIHLAMA > 0 Group by MIHLAMA union all Select CILA,SUM(PCILA) as GRAM From HAVUZDETAY Where PCILA > 0 Group by CILA", ANAMENUForm.baglanti);
             uretimpenformans ozelrapor = new uretimpenformans();
             raporlamadr.Fill(raporlamatablo);
             temp_olustur();
