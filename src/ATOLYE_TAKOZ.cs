@@ -209,7 +209,8 @@ namespace FENSAZO
                     MessageBox.Show("Gramdan büyük takoz gramı girilemez, kontrol edniz");
                     // Moving the current cell to column 0 takes focus away from the TGRAM cell
                     // that failed the check.
-                    havuzgrid.CurrentCell = havuzgrid.Rows[Row].Cells[0];
+                    int r = Row;
+                    havuzgrid.BeginInvoke(new MethodInvoker(() => havuzgrid.CurrentCell = havuzgrid.Rows[r].Cells[0]));
                     havuzgrid.Rows[Row].Cells["TGRAM"].Value = havuzgrid.Rows[Row].Cells["GRAM"].Value;
                     havuzgrid.Rows[Row].Cells["THAS"].Value = (Convert.ToDouble(havuzgrid.Rows[Row].Cells["TGRAM"].Value) * Convert.ToDouble(havuzgrid.Rows[Row].Cells["MILYEM"].Value));
                 }
