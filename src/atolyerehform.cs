@@ -118,6 +118,7 @@ namespace FENSAZO
 
         private void carigrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             Sec_Click(sender, e);
         }
 
