@@ -124,6 +124,25 @@ namespace FENSAZO.Tests
                 Sorgu("Select ATOLYE,KOD,GIREN,CIKAN,DURUM,FIRE From ATOLYE").Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray)));
         }
 
+        // Alloying 10 g of 22 carat into 14 carat works the target weight out after the source
+        // lookup; the performance list keeps a person's equal sums of two roles.
+        [Fact]
+        public void AlloyingWorksOutTheTargetWeightAndPerformanceAddsEveryRole()
+        {
+            Exec("INSERT INTO GRAM_MILYEM (KOD,MILYEM,TUR,DOVIZ,KISAKOD) VALUES ('ALTIN14',585,'ALTIN','XAU','14')");
+            var f = Goster(new atolye_alasimlama());
+            Alan<DevExpress.XtraEditors.CalcEdit>(f, "gramtxt").Value = 10;
+            Yaz(f, "hammaddetxt", "ALTIN22");
+            Tikla(f, "hammaddetxt_Leave");
+            Yaz(f, "hhammaddetxt", "ALTIN14");
+            Tikla(f, "hhammaddetxt_Leave");
+            Assert.Equal("15.658", Alan<TextBox>(f, "hgramtxt").Text);
+
+            Exec("INSERT INTO HAVUZDETAY (PERSONEL,PSADE,MIHLAMA,PMIHLAMA) VALUES ('ALI USTA',3,'ALI USTA',3)");
+            var p = Goster(new atolye_penformans());
+            Assert.Equal(6.0, Convert.ToDouble(((System.Data.DataTable)Alan<DataGridView>(p, "gramlog_grid").DataSource).Rows[0]["GRAM"]), 3);
+        }
+
         [Fact]
         public void ItemsMoveBetweenBranchesOneByOneAndInBulk()
         {
