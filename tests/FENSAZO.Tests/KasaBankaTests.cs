@@ -177,13 +177,18 @@ namespace FENSAZO.Tests
             var f = Goster(new KASA_SUBE_VIRMAN());
             Alan<TextBox>(f, "kasatxt").Text = "TL1";
             Tikla(f, "kasatxt_Leave");
-            Alan<DevExpress.XtraEditors.CalcEdit>(f, "tutartxt").EditValue = 75m;
+            Alan<DevExpress.XtraEditors.CalcEdit>(f, "tutartxt").EditValue = 150m;
             f.kaynaksubetxt.Text = "ANA";
             Tikla(f, "saklabtn_Click");
             Assert.Contains("hedef şube seçilmemiş, kontrol ediniz...!", mesajlar);
             Dialog<Form>(d => { ((DataGridView)d.Controls.Find("suberehgrid", true)[0]).CurrentCell = ((DataGridView)d.Controls.Find("suberehgrid", true)[0]).Rows.Cast<DataGridViewRow>().First(r => r.Cells["KOD"].Value.ToString() == "SUBE2").Cells[0]; Tikla(d, "Sec_Click"); });
             Tikla(f, "hedefsubebtn_Click");
             Assert.Equal("SUBE2", f.hedefsubetxt.Text);
+            // More than the register holds is refused on save.
+            Tikla(f, "saklabtn_Click");
+            Assert.Contains(" kasa bakiyesi işlem için yeterli değil, kontrol ediniz..!!", mesajlar);
+            Assert.Equal(1, Say("Select Count(*) From KASAHAR"));
+            Alan<DevExpress.XtraEditors.CalcEdit>(f, "tutartxt").EditValue = 75m;
             Tikla(f, "saklabtn_Click");
             DataTable dt = Sorgu("Select SUBE,KASA,DOVIZ,ALACAK,BORC,TIP From KASAHAR Where FISNO > 1 order by FISNO");
             Assert.Equal(2, dt.Rows.Count);
