@@ -798,8 +798,10 @@ namespace FENSAZO
         private void banka_gelen_havale_Load(object sender, EventArgs e)
         {
 
-            // The ddMMyyyy text fills the 00/00/0000 mask, so the field shows dd/MM/yyyy.
-            tarihtxt.Text = System.DateTime.Now.Date.ToString("ddMMyyyy");
+            // The ddMMyyyy text fills the 00/00/0000 mask, so the field shows dd/MM/yyyy. In edit
+            // mode the caller has filled in the stored date.
+            if (this.Tag != (object)"1")
+                tarihtxt.Text = System.DateTime.Now.Date.ToString("ddMMyyyy");
 
 
             // In edit mode, running the Leave handlers fills the name labels and reruns the

@@ -100,6 +100,7 @@ namespace FENSAZO
                 f.masraftxt.Text = r["MASRAF"].ToString();
                 f.masraf2txt.Text = r["MASRAF2"].ToString();
                 f.exdoviztxt.Text = r["EXDOVIZ"].ToString();
+                f.tarihtxt.Text = string.Format("{0:ddMMyyyy}", r["TARIH"]);
                 f.tutartxt.EditValue = sayi(r["ALACAK"]);
                 f.extutartxt.EditValue = sayi(r["EXTUTAR"]);
                 f.tutarmasraftxt.EditValue = sayi(r["TUTARMASRAF"]);
