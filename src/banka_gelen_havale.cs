@@ -363,6 +363,10 @@ namespace FENSAZO
             command.Parameters.AddWithValue("@lastuser", ANAMENUForm.user);
             command.Parameters.AddWithValue("@fisno", bankaid.ToString());
             command.ExecuteNonQuery();
+            // The fee and ledger rows take the transfer's own reference.
+            SqlCommand refbak = new SqlCommand("Select REFNO from BANKAHAR Where FISNO=@fisno", ANAMENUForm.baglanti);
+            refbak.Parameters.AddWithValue("@fisno", bankaid);
+            kasarefno = Convert.ToString(refbak.ExecuteScalar());
 
 
              command = new SqlCommand("Select COUNT(*) from BANKAHAR Where MASRAFID ='" + bankaid.ToString() + "'", ANAMENUForm.baglanti);
