@@ -590,7 +590,7 @@ namespace FENSAZO
         }
         /// <summary>
         /// Books a commission for the staff member linked to the customer. Any exception ends the
-        /// method silently, and rows already written stay in place.
+        /// method with its message shown, and rows already written stay in place.
         /// </summary>
         private void data_yaz_personel()
         {
@@ -599,9 +599,9 @@ namespace FENSAZO
                 SqlCommand command = new SqlCommand("SELECT CARIPERSONEL FROM MUSTERI  Where CARIKODU=@carikodu ", ANAMENUForm.baglanti);
                 command.Parameters.AddWithValue("@carikodu", carikodutxt.Text);
 
-                // CARIPERSONEL holds the staff member's own customer code. An empty value means no
-                // commission.
-                personelcarikodu = (string)command.ExecuteScalar();
+                // CARIPERSONEL holds the staff member's own customer code. An empty or NULL value
+                // means no commission.
+                personelcarikodu = Convert.ToString(command.ExecuteScalar());
 
                 if (personelcarikodu != "")
                 {
@@ -740,7 +740,10 @@ namespace FENSAZO
                 }
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "fensazo hata mesajı", MessageBoxButtons.OK);
+            }
         }
 
 
