@@ -113,10 +113,9 @@ namespace FENSAZO
                 SqlDataReader evrakn = evraknot.ExecuteReader();
                 if (evrakn.Read())
                 {
-                    // The next document number is the highest EVRAKNO plus one. Int16 parsing
-                    // throws above 32767, and that, like any other failure here, lands in the
-                    // catch below.
-                    evraknotxt = (Convert.ToInt16(evrakn["EVRAKNO"].ToString()) + 1);
+                    // The highest EVRAKNO is the header just inserted. Int16 parsing throws above
+                    // 32767, and that, like any other failure here, lands in the catch below.
+                    evraknotxt = Convert.ToInt16(evrakn["EVRAKNO"].ToString());
                 }
 
             }
@@ -883,6 +882,7 @@ namespace FENSAZO
 
                 if (carikodutxt.Text != "")
                 {
+                    baslik_kayit();
                     cari_data_yaz();
                 }
             }
