@@ -83,6 +83,8 @@ namespace FENSAZO
                     else if (oku1["HARTIP"].ToString() == "B") { islemtipitxt.Text = "BORÇLANDIR"; }
                     oldhartip = oku1["HARTIP"].ToString();
                     tutartxt.Text = oldtutar = oku1["BORCTUTAR"].ToString();
+                    gramtxt.Text = oku1["GRAM"].ToString();
+                    milyemtxt.Text = oku1["MILYEM"].ToString();
                     doviztxt.Text = olddoviz = oku1["DOVIZ"].ToString();
                     kasabankatxt.Text = oldkasa = oku1["KASA"].ToString();
                     aciklamatxt.Text = oku1["ACIKLAMA"].ToString();
@@ -102,6 +104,7 @@ namespace FENSAZO
 
         private void karsikisaunvantxt_Leave(object sender, EventArgs e)
         {
+            karsicarikodutxt.Text = "";
             if (karsikisaunvantxt.Text != "")
             {
                 ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open();
@@ -110,8 +113,8 @@ namespace FENSAZO
                     System.Data.SqlClient.SqlCommand cmd2 = new System.Data.SqlClient.SqlCommand("Select * From MUSTERI Where KISAUNVAN = @unvan", ANAMENUForm.baglanti);
                     cmd2.Parameters.AddWithValue("@unvan", karsikisaunvantxt.Text);
                     System.Data.SqlClient.SqlDataReader drd = cmd2.ExecuteReader();
-                    // If no customer has this name, the code box keeps its previous value. It is
-                    // cleared only when the query throws.
+                    // If no customer has this name, or the query throws, the code box stays
+                    // empty.
                     if (drd.Read()) { karsicarikodutxt.Text = drd["CARIKODU"].ToString(); }
                 }
                 catch { karsicarikodutxt.Text = ""; }
