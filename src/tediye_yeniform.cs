@@ -277,9 +277,8 @@ namespace FENSAZO
                 {
                     usdkur = Convert.ToDouble(dr[0].ToString());
                 }
-                // The second rate is scaled by the parametredoviz setting, not by the currency
-                // chosen in exdoviztxt.
-                if (ANAMENUForm.parametredoviz == "HAS")
+                // The second rate is the currency chosen in exdoviztxt.
+                if (exdoviztxt.Text == "HAS")
                 {
                     exkur = Convert.ToDouble(dr[1].ToString()) / 31.1 * ANAMENUForm.USD;
                 }
