@@ -409,10 +409,13 @@ namespace FENSAZO.Tests
                 f.bankatxt.Text = "B2"; f.carikodutxt.Text = "C001"; f.cariadilbltxt.Text = "ALTIN AS";
                 f.tutartxt.EditValue = 800m; f.tutarmasraftxt.EditValue = 5m; f.masraf2txt.Text = "KIRA";
                 f.aciklamatxt.Text = "MAL BEDELI";
+                f.tarihtxt.Text = "01022024";
                 Tikla(f, "button3_Click_1");
             });
             Tikla(hub, "gidenbtn_Click");
             Assert.Contains("banka seçilmemiş, kontrol ediniz...!", mesajlar);
+            Alan<DateTimePicker>(hub, "tarih1txt").Value = new DateTime(2024, 1, 1);
+            Tikla(hub, "listelebtn_Click");
             DataTable banka = Sorgu("Select FISNO,BANKA,ALACAK,BORC,TIP,ISLEMID,MASRAFID From BANKAHAR order by FISNO");
             Assert.Equal(2, banka.Rows.Count);
             Assert.Equal(new object[] { "B2", 0.0, 800.0, "TEDİYE", "1", "" }, banka.Rows[0].ItemArray.Skip(1).ToArray());
@@ -431,9 +434,11 @@ namespace FENSAZO.Tests
                 Tikla(f, "button3_Click_1");
             });
             Tikla(hub, "duzeltbtn_Click");
-            banka = Sorgu("Select BORC From BANKAHAR order by FISNO");
+            banka = Sorgu("Select BORC,TARIH From BANKAHAR order by FISNO");
             Assert.Equal(1, banka.Rows.Count);
             Assert.Equal(900.0, banka.Rows[0][0]);
+            // The change keeps the transfer's own date.
+            Assert.Equal(new DateTime(2024, 2, 1), Convert.ToDateTime(banka.Rows[0][1]));
             cari = Sorgu("Select BORCTUTAR From CARIHAR");
             Assert.Equal(1, cari.Rows.Count);
             Assert.Equal(900.0, cari.Rows[0][0]);
