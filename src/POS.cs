@@ -120,6 +120,7 @@ namespace FENSAZO
         void toptan_alis_ekle()
         {
             int rowsayisi = odemegrid.RowCount;
+            string tgram = String.Format("{0:N2}", Convert.ToDouble(tgramtxt.Text));
             if (rowsayisi > 0)
             {
 
@@ -132,7 +133,7 @@ namespace FENSAZO
                 odemegrid.Rows[rowsayisi].Cells[URUNKOD.Name].Value = tmadentxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[HARTIP.Name].Value = "HA";
                 odemegrid.Rows[rowsayisi].Cells[TUR.Name].Value = "GM";
-                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = String.Format("{0:N2}", Convert.ToDouble(tgramtxt.Text));
+                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = tgram;
                 odemegrid.Rows[rowsayisi].Cells[SATACIKLAMA.Name].Value = taciklamatxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[SATISADET.Name].Value = tadettxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[VERESIYE.Name].Value = "Y";
@@ -149,7 +150,7 @@ namespace FENSAZO
                 odemegrid.Rows[rowsayisi].Cells[URUNKOD.Name].Value = tmadentxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[HARTIP.Name].Value = "HA";
                 odemegrid.Rows[rowsayisi].Cells[TUR.Name].Value = "GM";
-                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = String.Format("{0:N2}", Convert.ToDouble(tgramtxt.Text));
+                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = tgram;
                 odemegrid.Rows[rowsayisi].Cells[SATACIKLAMA.Name].Value = taciklamatxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[SATISADET.Name].Value = tadettxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[VERESIYE.Name].Value = "Y";
@@ -180,6 +181,7 @@ namespace FENSAZO
         void alis_hurda_ekle()
         {
             int rowsayisi = odemegrid.RowCount;
+            string hurdagram = string.Format("{0:N2}", Convert.ToDouble(hurdagramtxt.Text));
             if (rowsayisi > 0)
             {
                 odemegrid.Rows.Add();
@@ -191,7 +193,7 @@ namespace FENSAZO
                 odemegrid.Rows[rowsayisi].Cells[URUNKOD.Name].Value = hurdamadentxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[HARTIP.Name].Value = "HA";
                 odemegrid.Rows[rowsayisi].Cells[TUR.Name].Value = "GM";
-                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = string.Format("{0:N2}", Convert.ToDouble(hurdagramtxt.Text));
+                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = hurdagram;
                 odemegrid.Rows[rowsayisi].Cells[SATACIKLAMA.Name].Value = hurdaaciklamatxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[SATISADET.Name].Value = hurdaadettxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[VERESIYE.Name].Value = "";
@@ -207,7 +209,7 @@ namespace FENSAZO
                 odemegrid.Rows[rowsayisi].Cells[URUNKOD.Name].Value = hurdamadentxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[HARTIP.Name].Value = "HA";
                 odemegrid.Rows[rowsayisi].Cells[TUR.Name].Value = "GM";
-                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = string.Format("{0:N2}", Convert.ToDouble(hurdagramtxt.Text));
+                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = hurdagram;
                 odemegrid.Rows[rowsayisi].Cells[SATACIKLAMA.Name].Value = hurdaaciklamatxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[SATISADET.Name].Value = hurdaadettxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[VERESIYE.Name].Value = "";
@@ -238,6 +240,7 @@ namespace FENSAZO
         void satis_hurda_ekle()
         {
             int rowsayisi = odemegrid.RowCount;
+            string ohurdagram = string.Format("{0:N2}", Convert.ToDouble(ohurdagramtxt.Text));
             if (rowsayisi > 0)
             {
                 odemegrid.Rows.Add();
@@ -252,7 +255,7 @@ namespace FENSAZO
                 // literals make it match.
                 odemegrid.Rows[rowsayisi].Cells[HARTIP.Name].Value = "NO";
                 odemegrid.Rows[rowsayisi].Cells[TUR.Name].Value = "O";
-                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = string.Format("{0:N2}", Convert.ToDouble(ohurdagramtxt.Text));
+                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = ohurdagram;
                 odemegrid.Rows[rowsayisi].Cells[SATACIKLAMA.Name].Value = ohurdaaciklamatxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[SATISADET.Name].Value = ohurdaadettxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[VERESIYE.Name].Value = "S";
@@ -268,7 +271,7 @@ namespace FENSAZO
                 odemegrid.Rows[rowsayisi].Cells[URUNKOD.Name].Value = ohurdamadentxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[HARTIP.Name].Value = "NO";
                 odemegrid.Rows[rowsayisi].Cells[TUR.Name].Value = "O";
-                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = string.Format("{0:N2}", Convert.ToDouble(ohurdagramtxt.Text));
+                odemegrid.Rows[rowsayisi].Cells[ALISGRAM.Name].Value = ohurdagram;
                 odemegrid.Rows[rowsayisi].Cells[SATACIKLAMA.Name].Value = ohurdaaciklamatxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[SATISADET.Name].Value = ohurdaadettxt.Text;
                 odemegrid.Rows[rowsayisi].Cells[VERESIYE.Name].Value = "S";
