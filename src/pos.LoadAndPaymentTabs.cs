@@ -516,10 +516,16 @@ namespace FENSAZO
 
         private void hurdatutartxt_Leave(object sender, EventArgs e)
         {
-            // Works the milyem back from the amount: 9160 / (1000 price × 10 g) = 0.916. Because
-            // the maths is in double, a zero price or zero grams gives infinity or NaN rather than
-            // an exception.
-            hurdamilyemtxt.Text = string.Format("{0:N3}", Convert.ToDouble(hurdatutartxt.Text) / (Convert.ToDouble((hurdafiyattxt.Text)) * Convert.ToDouble((hurdagramtxt.Text))));
+            // Works the milyem back from the amount: 9160 / (1000 price × 10 g) = 0.916.
+            try
+            {
+                double num = Convert.ToDouble(hurdafiyattxt.Text) * Convert.ToDouble(hurdagramtxt.Text);
+                if (num != 0.0)
+                {
+                    hurdamilyemtxt.Text = string.Format("{0:N3}", Convert.ToDouble(hurdatutartxt.Text) / num);
+                }
+            }
+            catch { }
         }
 
         private void hurdaaciklamatxt_Enter_1(object sender, EventArgs e)
