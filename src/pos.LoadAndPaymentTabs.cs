@@ -363,7 +363,7 @@ namespace FENSAZO
                 {
                     odemekurtxt.Text = "0";
                 }
-                ex_hesapla_2();
+                odeme_ex_hesapla_2();
             }
             catch { }
         }
