@@ -13,14 +13,14 @@ namespace FENSAZO
 	{
 	private void datagetir ()
 		{string yer="",tarih1="",tarih2="";
-		if (tarih1txt.Text!="  /  /") {
+		if (tarih1txt.Text!="  /  /" && tarih1txt.Text.Length>=10) {
 			// The masked text is dd/MM/yyyy. Characters 6-9, 3-4 and 0-1 are reordered into
 			// yyyyMMdd, a form SQL Server reads the same under any language setting and that also
 			// sorts correctly as text. "  /  /" is the empty mask and leaves that bound off.
 			tarih1=tarih1txt.Text.Substring(6,4)+tarih1txt.Text.Substring(3,2)+tarih1txt.Text.Substring(0,2);
 			yer+=" and TARIH >= @tarih1";
 		}
-		if (tarih2txt.Text!="  /  /") {
+		if (tarih2txt.Text!="  /  /" && tarih2txt.Text.Length>=10) {
 			tarih2=tarih2txt.Text.Substring(6,4)+tarih2txt.Text.Substring(3,2)+tarih2txt.Text.Substring(0,2);
 			yer+=" and TARIH <= @tarih2";
 		}

@@ -284,7 +284,7 @@ namespace FENSAZO
         tarih1 = this.tarih1txt.Text.Substring(6, 4) + this.tarih1txt.Text.Substring(3, 2) + this.tarih1txt.Text.Substring(0, 2);
         str1 += " and TARIH >= @tarih1";
       }
-      if (this.tarih2txt.Text != "  /  /")
+      if (this.tarih2txt.Text != "  /  /" && this.tarih2txt.Text.Length >= 10)
       {
         tarih2 = this.tarih2txt.Text.Substring(6, 4) + this.tarih2txt.Text.Substring(3, 2) + this.tarih2txt.Text.Substring(0, 2);
         str1 += " and TARIH <= @tarih2";
