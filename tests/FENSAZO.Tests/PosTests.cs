@@ -339,6 +339,45 @@ namespace FENSAZO.Tests
         }
 
         [Fact]
+        public void AWeighedBarcodeSellsTheWeightOnItsLabel()
+        {
+            Exec("INSERT INTO GRAMMAMUL (KOD,ACIKLAMA,SARRAFIYE,BARKODSUZ,HURDA,MILYEM,AVERAJGRAM,FIYAT,ISCILIK,ISDOVIZ,STKBRM,HAMMADDE,FIRE,TUR,CINS,AILE,MARKA,TAKIP) VALUES " +
+                "('BILEZIK22A','22 AYAR BILEZIK','N','N','N',0.916,10,100,0,'USD','USD','AU',0,'BILEZIK','ALTIN','BILEZIK','','')");
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('BILEZIK22A',0,'ANA','ANA','ANA','GM',50,0,5,0)");
+            var f = Ac();
+            Musteri(f);
+            Okut(f, "BILEZIK22A1250");   // 12.50 g on the label, 10 g on average
+            var satis = Alan<DataGridView>(f, "satisgrid");
+            Assert.Equal(1, satis.RowCount);
+            Assert.Equal(12.5, Convert.ToDouble(satis.Rows[0].Cells["GRAM"].Value));
+            Assert.Empty(hatalar);
+            f.Close();
+        }
+
+        [Fact]
+        public void APaymentInAnotherCurrencyKeepsItsCurrencyAndTheTypedRate()
+        {
+            var f = Ac();
+            Musteri(f);
+            // 100 EUR paid out of a USD till: 110 USD at 33 / 30, 120 USD at a typed rate of 36
+            Yaz(f, "odemetutartxt", "100");
+            Yaz(f, "odemedoviztxt", "EUR");
+            Tikla(f, "odemedoviztxt_Leave");
+            Assert.Equal("110.000", Alan<TextBox>(f, "odemehesaptutartxt").Text);
+            Yaz(f, "odemekurtxt", "36");
+            Tikla(f, "odemekurtxt_Leave");
+            Assert.Equal("120.000", Alan<TextBox>(f, "odemehesaptutartxt").Text);
+            Tikla(f, "simpleButton15_Click");
+            Assert.Equal("EUR", Alan<DataGridView>(f, "odemegrid").Rows[0].Cells["ODEMEDOVIZ"].Value);
+            Tikla(f, "sakla_Click");
+            DataRow k = Sorgu("Select * From KASAHAR").Rows[0];
+            Assert.Equal("TEDİYE", k["TIP"]);
+            Assert.Equal(120.0, Sayi(k["BORC"]));
+            Assert.Empty(hatalar);
+            f.Close();
+        }
+
+        [Fact]
         public void EveryDialogThePosOpensOpens()
         {
             ANAMENUForm.userid = "KASIYER";
