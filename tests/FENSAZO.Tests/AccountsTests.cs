@@ -111,6 +111,16 @@ namespace FENSAZO.Tests
         }
 
         [Fact]
+        public void APartlyTypedDateIsRefusedWithoutBreakingTheSheet()
+        {
+            var foy = Foy("C001");
+            Alan<MaskedTextBox>(foy, "tarih1txt").Text = "1205";
+            Tikla(foy, "tarih1txt_Leave");
+            Assert.Contains("hatalı tarih", mesajlar);
+            Assert.Empty(hatalar);
+        }
+
+        [Fact]
         public void PaymentFromTheSheetPostsTheAccount()
         {
             var foy = Foy("C001");
