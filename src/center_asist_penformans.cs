@@ -62,7 +62,7 @@ namespace FENSAZO
                 string sartcumle = "";
                 string tarih1 = "";
                 string tarih2 = "";
-                // "  /  /" is the text of a blank mask. A blank start date drops the date filter.
+                // "  /  /" is the text of a blank mask. A blank start date adds no lower bound.
                 if (tarih1txt.Text != "  /  /")
                 {
                     // Turns the mask text dd/MM/yyyy into yyyyMMdd by slicing at positions 6, 3
@@ -72,17 +72,9 @@ namespace FENSAZO
                 }
                 if (tarih2txt.Text != "  /  /")
                 {
-                    // The end date is applied only when a start date exists. An end date on its
-                    // own is ignored.
-                    if (sartcumle == "")
-                    {
-
-                    }
-                    else
-                    {
-                        tarih2 = tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2);
-                        sartcumle = sartcumle + " and REZERVASYON.TARIH <= @tarih2";
-                    }
+                    // The end date is applied with or without a start date.
+                    tarih2 = tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2);
+                    sartcumle = (sartcumle == "" ? " Where" : sartcumle + " and") + " REZERVASYON.TARIH <= @tarih2";
                 }
                 DataTable dt = new DataTable();
                 // Rows group by date, assistant, return flag and document, so a document's sales

@@ -71,10 +71,7 @@ namespace FENSAZO
 
                 if (tarih2txt.Text != "  /  /")
                 {
-                    if (sorgu2 != "")
-                    {
-                        sorgu2 = sorgu2 + " and URUNMAMUL.FIRSTDATE <= @tarih2";
-                    }
+                    sorgu2 = (sorgu2 != "" ? sorgu2 + " and" : " Where") + " URUNMAMUL.FIRSTDATE <= @tarih2";
                 }
 
                 DataTable dt = new DataTable();

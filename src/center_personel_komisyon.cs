@@ -97,13 +97,10 @@ namespace FENSAZO
                 }
                 if (tarih2txt.Text != "  /  /")
                 {
-                    // The end date and the kind are only added after a start date has opened the
-                    // WHERE clause. With no start date, neither filter applies.
-                    if (KOSUL != "")
-                    {
-                        KOSUL = KOSUL + " and REZERVASYON.TARIH <= @TARIH2";
-                        parametreler.Add(new SqlParameter("@TARIH2", tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2)));
-                    }
+                    // The end date opens the WHERE clause when there is no start date. The kind is
+                    // only added after a date has opened it.
+                    KOSUL = (KOSUL != "" ? KOSUL + " and" : " Where") + " REZERVASYON.TARIH <= @TARIH2";
+                    parametreler.Add(new SqlParameter("@TARIH2", tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2)));
                 }
                 // The trim here means a kind of only spaces adds no filter, though the check at
                 // the top still adds the CINS column.

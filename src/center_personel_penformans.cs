@@ -200,18 +200,11 @@ namespace FENSAZO
                     tarih1 = tarih1txt.Text.Substring(6, 4) + tarih1txt.Text.Substring(3, 2) + tarih1txt.Text.Substring(0, 2);
                     where1 = " Where REZERVASYON.TARIH >= @tarih1";
                 }
-                // The end bound is only added when a start bound was set; an end date on its own
-                // is ignored.
+                // The end bound is added with or without a start bound.
                 if (tarih2txt.Text != "  /  /")
                 {
-                    if (where1 == "")
-                    {
-                    }
-                    else
-                    {
-                        tarih2 = tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2);
-                        where1 = where1 + " and REZERVASYON.TARIH <= @tarih2";
-                    }
+                    tarih2 = tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2);
+                    where1 = (where1 == "" ? " Where" : where1 + " and") + " REZERVASYON.TARIH <= @tarih2";
                 }
                 if (subetxt.Text.Trim() != "")
                 {
