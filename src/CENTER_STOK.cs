@@ -139,7 +139,7 @@ namespace FENSAZO
                     for (int k = 0; k < parcalar.Length; k++)
                     {
                         parametreler.Add("@sube" + k);
-                        subeler.Add(parcalar[k]);
+                        subeler.Add(parcalar[k].Trim());
                     }
 
                     Filter = "Where  REZERVASYON.SUBE  IN(" + string.Join(",", parametreler) + ")";

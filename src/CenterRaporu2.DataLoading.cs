@@ -50,7 +50,7 @@ namespace FENSAZO
             if (subesec.Trim() != "")
             {
                 // Each comma-separated branch becomes its own parameter. For example, "A,B" gives
-                // IN(@SUBE0,@SUBE1). Parts are not trimmed, so "A, B" passes " B".
+                // IN(@SUBE0,@SUBE1). Parts are trimmed, so "A, B" passes "B".
                 string[] subeler = subetxt.Text.Split(',');
                 string subeliste = "";
                 for (int i = 0; i < subeler.Length; i++)
@@ -58,7 +58,7 @@ namespace FENSAZO
                     if (i > 0)
                         subeliste += ",";
                     subeliste += "@SUBE" + i;
-                    parametreler["@SUBE" + i] = subeler[i];
+                    parametreler["@SUBE" + i] = subeler[i].Trim();
                 }
                 sari = "Where  REZERVASYON.SUBE  IN(" + subeliste + ")";
             }

@@ -32,13 +32,13 @@ namespace FENSAZO
                 if (subesec.Trim() != "")
                 {
                     // Each comma-separated branch gets its own parameter, so "A,B" becomes
-                    // IN(@sube0,@sube1). Pieces are passed exactly as split, with no trimming.
+                    // IN(@sube0,@sube1). Pieces are trimmed of the space the box puts after a comma.
                     string[] subeler = subesec.Split(',');
                     string[] adlar = new string[subeler.Length];
                     for (int i = 0; i < subeler.Length; i++)
                     {
                         adlar[i] = "@sube" + i;
-                        parametreler[adlar[i]] = subeler[i];
+                        parametreler[adlar[i]] = subeler[i].Trim();
                     }
                     sorgu = "Where   REZERVASYON.SUBE  IN(" + string.Join(",", adlar) + ")";
                     sorgu2 = " Where STOKDUR.SUBE IN(" + string.Join(",", adlar) + ")";

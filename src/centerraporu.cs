@@ -432,7 +432,7 @@ namespace FENSAZO
 				// @sube1='B' and IN(@sube0,@sube1).
 				for (int i = 0; i < subeler.Length; i++)
 				{
-					parametreler.Add("@sube" + i, subeler[i]);
+					parametreler.Add("@sube" + i, subeler[i].Trim());
 					subeParametreleri += (i > 0 ? "," : "") + "@sube" + i;
 				}
 				if (text == "")
