@@ -143,6 +143,7 @@ namespace FENSAZO
                     }
 
                     Filter = "Where  REZERVASYON.SUBE  IN(" + string.Join(",", parametreler) + ")";
+                    Filter2 = " Where STOKDUR.SUBE IN(" + string.Join(",", parametreler) + ")";
 
                 }
 
@@ -159,7 +160,7 @@ namespace FENSAZO
 
                 // The stock query filters on URUNMAMUL.FIRSTDATE instead of the movement date. Its
                 // end date applies with or without a start date.
-                if (tarih1txt.Text != "  /  /") { Filter2 = " Where URUNMAMUL.FIRSTDATE >= '" + tarih1txt.Text.Substring(6, 4) + tarih1txt.Text.Substring(3, 2) + tarih1txt.Text.Substring(0, 2) + "'"; }
+                if (tarih1txt.Text != "  /  /") { Filter2 = (Filter2 == "" ? " Where " : Filter2 + " and ") + "URUNMAMUL.FIRSTDATE >= '" + tarih1txt.Text.Substring(6, 4) + tarih1txt.Text.Substring(3, 2) + tarih1txt.Text.Substring(0, 2) + "'"; }
                 if (tarih2txt.Text != "  /  /")
                 { Filter2 = (Filter2 == "" ? " Where " : Filter2 + " and ") + "URUNMAMUL.FIRSTDATE <= '" + tarih2txt.Text.Substring(6, 4) + tarih2txt.Text.Substring(3, 2) + tarih2txt.Text.Substring(0, 2) + "'"; }
 
@@ -169,8 +170,12 @@ namespace FENSAZO
                 if (instok.Checked == true)
                 {
                     // Only lots with AGIREN greater than ACIKAN are listed, and ADET is that
-                    // remainder. The branch selection is not applied in this mode.
+                    // remainder.
                     SqlDataAdapter adaptor = new SqlDataAdapter("SELECT TARIH=URUNMAMUL.FIRSTDATE,MADEN=KOD,URUNMAMUL.PARTI,URUNMAMUL.KISAUNVAN,URUNMAMUL.TUR,CINS,URUNMAMUL.AILE,MARKA,URUNMAMUL.GRUP3,URUNMAMUL.ENI,URUNMAMUL.BOYU,URUNMAMUL.METREKARE,ADET=AGIREN-ACIKAN,URUNMAMUL.MALIYET,URUNMAMUL.MALIYET2,EVRAKNO='',URUNMAMUL.DOVIZ,URUNMAMUL.KOD,URUNMAMUL.TEDARIKCIKODU,STOKDUR.SUBE FROM URUNMAMUL JOIN STOKDUR ON KOD = URUNKOD and STOKDUR.PARTI = URUNMAMUL.PARTI " + Filter2 + " and AGIREN>ACIKAN ORDER BY URUNMAMUL.FIRSTDATE ", ANAMENUForm.baglanti);
+                    for (int k = 0; k < subeler.Count; k++)
+                    {
+                        adaptor.SelectCommand.Parameters.AddWithValue("@sube" + k, subeler[k]);
+                    }
                     adaptor.Fill(dttt);
                 }
                 else
