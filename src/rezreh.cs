@@ -35,6 +35,7 @@ namespace FENSAZO
 
         private void Sec_Click(object sender, EventArgs e)
         {
+            if (grd.GetFocusedRowCellValue("KOD") == null) return;
             DialogResult = DialogResult.Yes;
             DataSet cagir = new DataSet();
             // Unlike the load query, this one also groups by REZHAREKET.DOVIZ, so totals are split
@@ -182,6 +183,7 @@ namespace FENSAZO
 
         private void stokİstesiToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (grd.GetFocusedRowCellValue("KOD") == null) return;
             stok_listesiform stok = new stok_listesiform();
             // The stock form receives the focused reservation's KOD.
             stok.subetxt.Text = grd.GetFocusedRowCellValue("KOD").ToString();
