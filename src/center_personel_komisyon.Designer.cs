@@ -621,7 +621,7 @@ namespace FENSAZO
             // 
             this.SERVISKOMISYON.Caption = "SERVİSÇİ KOMİSYON";
             this.SERVISKOMISYON.ColumnEdit = this.repositoryItemCalcEdit29;
-            this.SERVISKOMISYON.DisplayFormat.FormatString = "{N2}";
+            this.SERVISKOMISYON.DisplayFormat.FormatString = "{0:N2}";
             this.SERVISKOMISYON.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.SERVISKOMISYON.FieldName = "SERVISKOMISYON";
             this.SERVISKOMISYON.Name = "SERVISKOMISYON";
@@ -641,7 +641,7 @@ namespace FENSAZO
             // 
             this.ACICIKOMISYON.Caption = "AÇICI KOMİSYON";
             this.ACICIKOMISYON.ColumnEdit = this.repositoryItemCalcEdit30;
-            this.ACICIKOMISYON.DisplayFormat.FormatString = "{N2}";
+            this.ACICIKOMISYON.DisplayFormat.FormatString = "{0:N2}";
             this.ACICIKOMISYON.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.ACICIKOMISYON.FieldName = "ACICIKOMISYON";
             this.ACICIKOMISYON.Name = "ACICIKOMISYON";

@@ -1224,7 +1224,7 @@ namespace FENSAZO
             // 
             this.gridColumn20.Caption = "TUTAR";
             this.gridColumn20.ColumnEdit = this.repositoryItemCalcEdit48;
-            this.gridColumn20.DisplayFormat.FormatString = "{N2}";
+            this.gridColumn20.DisplayFormat.FormatString = "{0:N2}";
             this.gridColumn20.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn20.FieldName = "TUTAR";
             this.gridColumn20.Name = "gridColumn20";
@@ -1242,7 +1242,7 @@ namespace FENSAZO
             // DOVIZTUTAR
             // 
             this.DOVIZTUTAR.Caption = "DOVIZTUTAR";
-            this.DOVIZTUTAR.DisplayFormat.FormatString = "{N2}";
+            this.DOVIZTUTAR.DisplayFormat.FormatString = "{0:N2}";
             this.DOVIZTUTAR.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.DOVIZTUTAR.FieldName = "DOVIZTUTAR";
             this.DOVIZTUTAR.Name = "DOVIZTUTAR";

@@ -1858,7 +1858,7 @@ public class siparis_fatura : Form
 		ORIJINALDOVIZ1.OptionsColumn.ReadOnly = true;
 		resources.ApplyResources(ORIJINALTUTAR1, "ORIJINALTUTAR1");
 		ORIJINALTUTAR1.ColumnEdit = repositoryItemCalcEdit6;
-		ORIJINALTUTAR1.DisplayFormat.FormatString = "{N2}";
+		ORIJINALTUTAR1.DisplayFormat.FormatString = "{0:N2}";
 		ORIJINALTUTAR1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
 		ORIJINALTUTAR1.FieldName = "ORIJINALTUTAR";
 		ORIJINALTUTAR1.Name = "ORIJINALTUTAR1";

@@ -319,7 +319,7 @@ namespace FENSAZO
             // 
             this.ORIJINALTUTAR1.Caption = "orijinal tutar";
             this.ORIJINALTUTAR1.ColumnEdit = this.repositoryItemCalcEdit6;
-            this.ORIJINALTUTAR1.DisplayFormat.FormatString = "{N2}";
+            this.ORIJINALTUTAR1.DisplayFormat.FormatString = "{0:N2}";
             this.ORIJINALTUTAR1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.ORIJINALTUTAR1.FieldName = "ORIJINALTUTAR";
             this.ORIJINALTUTAR1.Name = "ORIJINALTUTAR1";

@@ -695,7 +695,7 @@ namespace FENSAZO
             // 
             resources.ApplyResources(this.gridColumn13, "gridColumn13");
             this.gridColumn13.ColumnEdit = this.repositoryItemCalcEdit8;
-            this.gridColumn13.DisplayFormat.FormatString = "{N0}";
+            this.gridColumn13.DisplayFormat.FormatString = "{0:N0}";
             this.gridColumn13.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.gridColumn13.FieldName = "ADET";
             this.gridColumn13.MinWidth = 15;
