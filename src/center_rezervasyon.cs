@@ -333,8 +333,8 @@ namespace FENSAZO
                         komut.Parameters.AddWithValue("@ACIKLAMA2", otobustutartxt.EditValue?.ToString() ?? "");
                         // "F2" formats with the current culture, so the decimal separator follows
                         // the machine's regional settings: 1250.5 becomes "1250.50" or "1250,50".
-                        komut.Parameters.AddWithValue("@FIYAT", string.Format("{0:F2}", otobustutartxt.EditValue));
-                        komut.Parameters.AddWithValue("@ALACAKTUTAR", string.Format("{0:F2}", otobustutartxt.EditValue));
+                        komut.Parameters.AddWithValue("@FIYAT", string.Format("{0:F2}", Convert.ToDouble(otobustutartxt.EditValue)));
+                        komut.Parameters.AddWithValue("@ALACAKTUTAR", string.Format("{0:F2}", Convert.ToDouble(otobustutartxt.EditValue)));
                         komut.Parameters.AddWithValue("@KASA", otobusdoviztxt.Text);
                         komut.Parameters.AddWithValue("@BELGENO", carievrakno ?? "");
                         komut.Parameters.AddWithValue("@EVRAKNO", carievrakno ?? "");
@@ -359,8 +359,8 @@ namespace FENSAZO
                         komut.Parameters.AddWithValue("@CARIKOD", hesapno ?? "");
                         komut.Parameters.AddWithValue("@CARIADI", kisaunvan ?? "");
                         komut.Parameters.AddWithValue("@SUBE", subetxt.Text);
-                        komut.Parameters.AddWithValue("@FIYAT", string.Format("{0:F2}", otobustutartxt.EditValue));
-                        komut.Parameters.AddWithValue("@ALACAKTUTAR", string.Format("{0:F2}", otobustutartxt.EditValue));
+                        komut.Parameters.AddWithValue("@FIYAT", string.Format("{0:F2}", Convert.ToDouble(otobustutartxt.EditValue)));
+                        komut.Parameters.AddWithValue("@ALACAKTUTAR", string.Format("{0:F2}", Convert.ToDouble(otobustutartxt.EditValue)));
                         komut.Parameters.AddWithValue("@MASRAF", otobusmasrafkodutxt.Text);
                         komut.Parameters.AddWithValue("@KOD", kodtxt.Text);
                         komut.ExecuteNonQuery();
