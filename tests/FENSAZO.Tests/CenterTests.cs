@@ -348,7 +348,8 @@ namespace FENSAZO.Tests
         public void StockSummaryAndSupplierReportShowAnItemWithoutAPhoto()
         {
             Exec("UPDATE STOKDUR SET TARIH='" + Bugun + "'; UPDATE URUNMAMUL SET FIRSTDATE='" + Bugun + "',ONAY='Y'");
-            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,HARTIP,MADEN,PARTI,ADET,GRAM,FIYAT,TARIH,URUNTUR) VALUES ('A001','GEZI TUR','HA','YZ01',1,1,5,400,'" + Bugun + "','YUZUK')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,HARTIP,MADEN,PARTI,ADET,GRAM,FIYAT,TARIH,URUNTUR) VALUES ('A001','GEZI TUR','HA','YZ01',1,1,5,400,'" + Bugun + "','YUZUK')," +
+                "('A001','GEZI TUR','HA','YZ01',1,1,5,400,'" + Bugun + "','YUZUK'),('M001','JOHN SMITH','S','YZ01',1,1,5,1000,'" + Bugun + "','YUZUK')");
             var ozet = Goster(new Center_stok_ozet());
             Alan<DevExpress.XtraEditors.CheckEdit>(ozet, "satilantxt").Checked = false;     // the stock, not the sold items
             Tikla(ozet, "gosterbtn_Click");
@@ -363,6 +364,8 @@ namespace FENSAZO.Tests
                 var tablo = g.Controls.OfType<DataGridView>().Single();
                 using (var resim = new System.Drawing.Bitmap(tablo.Width, tablo.Height)) tablo.DrawToBitmap(resim, tablo.ClientRectangle);
             }
+            // bought twice from the supplier and sold once under another account: one unit out
+            Assert.Equal(1.0, Sayi(((DataTable)Alan<GridControl>(rapor, "musterigrid").DataSource).Rows[0]["ACIKAN"]));
             Hata();
         }
 
