@@ -239,6 +239,10 @@ namespace FENSAZO
         {
             if (saticitxt.Text.Trim() != "")
             {
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                {
+                    ANAMENUForm.baglanti.Open();
+                }
                 SqlCommand mkomsor = new SqlCommand("Select Count(*) From MUSTERI Where KISAUNVAN = @kisaunvan", ANAMENUForm.baglanti);
                 mkomsor.Parameters.AddWithValue("@kisaunvan", saticitxt.Text);
                 int cak = (int)mkomsor.ExecuteScalar();

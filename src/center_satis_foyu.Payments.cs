@@ -235,6 +235,10 @@ namespace FENSAZO
         {
             if (kom1txt.Text.Trim() != "")
             {
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                {
+                    ANAMENUForm.baglanti.Open();
+                }
                 SqlCommand sQry1 = new SqlCommand("Select Count(*) From MUSTERI Where KISAUNVAN = @KISAUNVAN", ANAMENUForm.baglanti);
                 sQry1.Parameters.AddWithValue("@KISAUNVAN", kom1txt.Text);
                 int iRec1 = (int)sQry1.ExecuteScalar();

@@ -110,6 +110,10 @@ namespace FENSAZO
         {
             if (kisaunvantxt.Text.Trim() != "")
             {
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                {
+                    ANAMENUForm.baglanti.Open();
+                }
                 SqlCommand ksor = new SqlCommand("Select Count(*) From MUSTERI Where KISAUNVAN = @kisaunvan", ANAMENUForm.baglanti);
                 ksor.Parameters.AddWithValue("@kisaunvan", kisaunvantxt.Text);
                 int kont = (int)ksor.ExecuteScalar();
