@@ -249,9 +249,10 @@ namespace FENSAZO
 
                 if (cak == 0)
                 {
-                    referans();
+                    ANAMENUForm.yetkiler(1, 1, 2);
                     if (ANAMENUForm.sonuc != "0")
                     {
+                        referans();
                         // The command is reused, so @kisaunvan bound for the count is still
                         // attached to the insert.
                         mkomsor.CommandText = "insert into MUSTERI (CARIKODU,KISAUNVAN,ULKE,KATAGORI,ACTIVE)values " +

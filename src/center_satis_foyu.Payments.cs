@@ -129,11 +129,12 @@ namespace FENSAZO
                 int iRec1 = (int)sQry1.ExecuteScalar();
                 if (iRec1 == 0)
                 {
-                    // A new account is written only when referans() leaves ANAMENUForm.sonuc other
-                    // than "0". The code comes from refno.
-                    referans();
+                    // A new account is written only when the rights check leaves
+                    // ANAMENUForm.sonuc other than "0". The code comes from refno.
+                    ANAMENUForm.yetkiler(1, 1, 2);
                     if (ANAMENUForm.sonuc != "0")
                     {
+                        referans();
                         // sQry1 keeps @KISAUNVAN from the count query, so only @CARIKODU is added.
                         // The record is created as PERSONEL, TURKEY, with ACTIVE 'N'.
                         sQry1.CommandText = "insert into MUSTERI (CARIKODU,KISAUNVAN,ULKE,KATAGORI,ACTIVE)values (@CARIKODU,@KISAUNVAN,'TURKEY','PERSONEL','N')";
@@ -244,9 +245,10 @@ namespace FENSAZO
                 int iRec1 = (int)sQry1.ExecuteScalar();
                 if (iRec1 == 0)
                 {
-                    referans();
+                    ANAMENUForm.yetkiler(1, 1, 2);
                     if (ANAMENUForm.sonuc != "0")
                     {
+                        referans();
                         // Same as the salesperson account, but also stores the region from
                         // eyalettxt.
                         sQry1.CommandText = "insert into MUSTERI (CARIKODU,KISAUNVAN,ULKE,KATAGORI,ACTIVE,EYALET)values (@CARIKODU,@KISAUNVAN,'TURKEY','PERSONEL','N',@EYALET)";
