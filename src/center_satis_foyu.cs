@@ -414,7 +414,8 @@ namespace FENSAZO
             {
                 SqlCommand komut = new SqlCommand("Select * from GRAMMAMUL Where KOD = @kod", ANAMENUForm.baglanti);
                 komut.Parameters.AddWithValue("@kod", madentxt.Text);
-                SqlDataReader oku = komut.ExecuteReader();
+                using (SqlDataReader oku = komut.ExecuteReader())
+                {
                 if (oku.Read())
                 {
                     satismilyem = oku["MILYEM"].ToString();
@@ -439,7 +440,8 @@ namespace FENSAZO
                     oku.Close();
                     // The newest rate row by TARIH is used.
                     komut = new SqlCommand("Select TOP 1 " + birimkurkolonu + "," + parametrekurkolonu + " From KURLAR  order by TARIH desc ", ANAMENUForm.baglanti);
-                    SqlDataReader kuroku = komut.ExecuteReader();
+                    using (SqlDataReader kuroku = komut.ExecuteReader())
+                    {
                     // When KURLAR has no row, both rates stay 0, and the division below then gives
                     // a result that is not a number.
                     if (kuroku.Read())
@@ -448,6 +450,7 @@ namespace FENSAZO
                         parametrekur = Convert.ToDouble(kuroku[1].ToString());
                     }
                     kuroku.Close();
+                    }
                     // The cost is (ISCILIK plus MILYEM) times the gram, converted from the stock
                     // unit's rate to the parameter currency's rate. For example, ISCILIK 0.05,
                     // MILYEM 0.585, 10 grams, unit rate 2000 and parameter rate 40 give 0.635 × 10
@@ -459,6 +462,7 @@ namespace FENSAZO
                     // With no GRAMMAMUL row the reader is still closed, and the form fields keep
                     // their earlier values.
                     oku.Close();
+                }
                 }
             }
             // The totals and agency commissions are recalculated after every lookup, whether or
