@@ -212,7 +212,7 @@ namespace FENSAZO
 
                     // ExecuteScalar takes the first row, so the payment with the highest SIRANO
                     // wins. A non-string value makes the cast throw, and the catch stores "".
-                    SqlCommand komut = new SqlCommand("Select TUR from REZTAHSILAT Where KOD=@KOD and EVRAKNO=@EVRAKNO order by SIRANO desc  ", ANAMENUForm.baglanti); komut.Parameters.AddWithValue("@KOD", r["KOD"].ToString()); komut.Parameters.AddWithValue("@EVRAKNO", r["EVRAKNO"].ToString()); TUR = (string)komut.ExecuteScalar();
+                    SqlCommand komut = new SqlCommand("Select TUR from REZTAHSILAT Where KOD=@KOD and EVRAKNO=@EVRAKNO order by SIRANO desc  ", ANAMENUForm.baglanti); komut.Parameters.AddWithValue("@KOD", r["KOD"].ToString()); komut.Parameters.AddWithValue("@EVRAKNO", r["EVRAKNO"].ToString()); TUR = (string)komut.ExecuteScalar() ?? "";
                 }
                 catch
                 {
