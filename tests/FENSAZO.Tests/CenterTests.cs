@@ -217,7 +217,7 @@ namespace FENSAZO.Tests
         [Fact]
         public void SalesSheetPostsTheSaleItsCommissionsAndItsCollection()
         {
-            Satis();
+            var rs = Satis();
             DataTable h = Sorgu("Select * From REZHAREKET");
             Assert.Equal(1, h.Rows.Count);
             Assert.Equal("K100", h.Rows[0]["EVRAKNO"]);
@@ -243,6 +243,20 @@ namespace FENSAZO.Tests
             Assert.Equal(Convert.ToInt32(t.Rows[0]["SIRANO"]), Convert.ToInt32(k.Rows[0]["REZTAHSILATID"]));
             // the reservation's commission table carries the sold amounts of the family
             Assert.Equal(100.0, Sayi(Sorgu("Select ANAACENTETUTAR From REZ_KOMISYON").Rows[0][0]));
+
+            // the contract read back into the sheet shows the staff member's account
+            string kom1 = null;
+            Dialog<Form>(f =>
+            {
+                var s = (center_satis_foyu)f;
+                s.evraknotxt.Text = "K100";
+                Tikla(s, "evraknotxt_Leave");
+                kom1 = s.kom1carikodu.Text;
+                s.Close();
+            });
+            Tikla(rs, "yeni_Click");
+            Hata();
+            Assert.Equal("P001", kom1);
         }
 
         [Fact]
