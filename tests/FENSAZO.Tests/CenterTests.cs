@@ -319,6 +319,10 @@ namespace FENSAZO.Tests
                 Tikla(r, "simpleButton2_Click");
                 Dialog<Form>(d => { kod = Alan<TextBox>(d, "kodtxt").Text; d.Close(); });
                 Tikla(r, "grd2_DoubleClick");
+                // the logo-format report of the day lists the sale with its cash payment
+                Dialog<Form>(p => p.Close());
+                Tikla(r, "lOGOFORMATINDARAPORLAToolStripMenuItem_Click");
+                Assert.Equal("NAKİT", ((DataTable)Alan<GridControl>(r, "ozel_rapor").DataSource).Rows.Cast<DataRow>().Single()["ODEMESEKLI1"]);
                 r.Close();
             });
             CrystalDecisions.Shared.ReportOutput.Folder = dir;
