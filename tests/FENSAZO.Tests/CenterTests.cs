@@ -358,6 +358,13 @@ namespace FENSAZO.Tests
                 f.Close();
             }
             Hata();
+
+            // a second instalment: the sale is counted once and the collections are summed
+            Exec("INSERT INTO REZTAHSILAT (KOD,EVRAKNO,TUR,KASA,DOVIZ,TUTAR,DOVIZTUTAR,TARIH) VALUES ('7','K100','NAKİT','USD1','USD',200,200,'" + Bugun + "')");
+            th = Goster(new center_satis_tahsilat());
+            DataRow satir = Alan<GridView>(th, "grd").GetDataRow(0);
+            Assert.Equal(new[] { 1000.0, 1200.0, -200.0 }, new[] { "REZERVASYONTUTAR", "TAHSILATTUTAR", "FARK" }.Select(k => Sayi(satir[k])));
+            th.Close();
         }
 
         // The stock summary and the supplier report list the ring, which has no photo (RESIM is NULL);
