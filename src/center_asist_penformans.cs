@@ -87,9 +87,10 @@ namespace FENSAZO
                 dataadap.Fill(dt);
                 musterigrid.DataSource = dt;
             }
-            catch
+            catch (Exception ex)
             {
-
+                musterigrid.DataSource = null;
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -116,8 +117,8 @@ namespace FENSAZO
                 
                 
             }
-            // Refreshes even after a rejected date. A failed query leaves the previous grid
-            // contents.
+            // Refreshes even after a rejected date. A failed query clears the grid and shows the
+            // error.
             gosterbtn_Click(sender, e);
         }
 

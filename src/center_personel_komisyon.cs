@@ -89,7 +89,7 @@ namespace FENSAZO
                 // "  /  /" is the text of an empty mask. A date typed as dd/MM/yyyy is sent as a
                 // yyyyMMdd string, a form SQL Server reads the same under any language setting. A
                 // partly typed date is shorter than ten characters, so Substring throws and the
-                // catch at the end leaves the grid as it was.
+                // catch at the end clears the grid and shows the error.
                 if (tarih1txt.Text != "  /  /")
                 {
                     KOSUL = " Where REZERVASYON.TARIH >= @TARIH1";
@@ -155,7 +155,11 @@ namespace FENSAZO
 
                 }
             }
-            catch { };
+            catch (Exception ex)
+            {
+                musterigrid.DataSource = null;
+                MessageBox.Show(ex.Message);
+            }
 
         }
 
