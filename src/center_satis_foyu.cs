@@ -622,7 +622,7 @@ namespace FENSAZO
 
         private void kom1tutartxt_Enter(object sender, EventArgs e)
         {
-            perkom1 = Convert.ToDouble(kom1tutartxt.Text);
+            double.TryParse(kom1tutartxt.Text, out perkom1);
         }
 
         private void inputbtn_Click(object sender, EventArgs e)
@@ -686,9 +686,9 @@ namespace FENSAZO
 
         private void kom2tutartxt_Enter(object sender, EventArgs e)
         {
-            // The amount before editing is kept in perkom2. As with the first commission, the box
-            // must hold a number.
-            perkom2 = Convert.ToDouble(kom2tutartxt.Text);
+            // The amount before editing is kept in perkom2. As with the first commission, an empty
+            // or non-numeric box keeps 0.
+            double.TryParse(kom2tutartxt.Text, out perkom2);
         }
     }
 }
