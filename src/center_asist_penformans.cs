@@ -28,12 +28,12 @@ namespace FENSAZO
         private void gosterbtn_Click(object sender, EventArgs e)
         {
             string sub = "";
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
-            {
-                ANAMENUForm.baglanti.Open();
-            }
             try
             {
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                {
+                    ANAMENUForm.baglanti.Open();
+                }
                 // Runs on every refresh. It replaces NULLs with 0 or 'N' so the subtractions and
                 // IADE tests below see values; a NULL operand would make that row's difference
                 // NULL and drop it from SUM. Errors are ignored and the report still runs.

@@ -65,13 +65,13 @@ namespace FENSAZO
             {
                 KATALOGALAN = "";
             }
-            // The connection is shared through ANAMENUForm and is not closed here.
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
-            {
-                ANAMENUForm.baglanti.Open();
-            }
             try
             {
+                // The connection is shared through ANAMENUForm and is not closed here.
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                {
+                    ANAMENUForm.baglanti.Open();
+                }
                 // Nulls are replaced in the table itself before every report. The query computes
                 // ORIJINALTUTAR - IADEORIJINALTUTAR, and a NULL there would make the row's net
                 // NULL and drop it from SUM. Every CASE also tests IADE NOT IN('Y'), which is

@@ -103,13 +103,14 @@ namespace FENSAZO
 
             string subeayirkomlady = "";
 
-            // Uses the shared connection from the main menu form and leaves it open afterwards.
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
-            {
-                ANAMENUForm.baglanti.Open();
-            }
             try
             {
+                // Uses the shared connection from the main menu form and leaves it open
+                // afterwards.
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                {
+                    ANAMENUForm.baglanti.Open();
+                }
                 // Turns NULL amounts and return flags into 0 and 'N' before the report query.
                 // Otherwise SUM and the IADE CASE tests would meet NULLs. This write runs on every
                 // refresh, and any failure is ignored.

@@ -27,14 +27,14 @@ namespace FENSAZO
 
         private void gosterbtn_Click(object sender, EventArgs e)
         {
-            // The connection is shared through ANAMENUForm and is opened here only if closed. It
-            // is left open afterwards.
-            if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
-            {
-                ANAMENUForm.baglanti.Open();
-            }
             try
             {
+                // The connection is shared through ANAMENUForm and is opened here only if closed.
+                // It is left open afterwards.
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+                {
+                    ANAMENUForm.baglanti.Open();
+                }
                 // Filters are added in a fixed order: the first one present opens with Where and
                 // each later one joins with and. With no filter set, every row is returned.
                 string whereli = "";
