@@ -477,12 +477,12 @@ namespace FENSAZO
                 SqlCommand sqlCommand4 = new SqlCommand("Select * from INDIRIM Where KOD = @kod and URUN =@urun", ANAMENUForm.baglanti);
                 parametre(sqlCommand4, "@kod", this.hesapnotxt.Text);
                 parametre(sqlCommand4, "@urun", alis.tur);
+                alis.altoran = 0.0;
                 SqlDataReader sqlDataReader2 = sqlCommand4.ExecuteReader();
                 if (sqlDataReader2.Read())
                 {
-                    // When INDIRIM has no row for this account and product type, altoran keeps the
-                    // value from an earlier call. On first use that value is 0, so the labour is
-                    // not reduced.
+                    // When INDIRIM has no row for this account and product type, altoran is 0,
+                    // so the labour is not reduced.
                     alis.altoran = Convert.ToDouble(sqlDataReader2["ORAN"].ToString());
                 }
                 // Only the hammadde value "GÜMÜŞ" uses the silver ons price. Every other value
