@@ -1113,6 +1113,7 @@ namespace FENSAZO {
             // shows a warning. Every key in every field is upper-cased first.
             if (!(this.ActiveControl != this.fiyattxt && this.ActiveControl != this.hastxt && this.ActiveControl != this.gramtxt && this.ActiveControl != this.htutartxt && this.ActiveControl != this.tutartxt && this.ActiveControl != this.hadettxt && this.ActiveControl != this.milyemtxt && this.ActiveControl != this.sadettxt && this.ActiveControl != this.stutartxt) || this.ActiveControl == this.setikettxt) {
                 if (e.KeyChar == '-') {
+                    e.Handled = true;
                     int num = (int)MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA");
                     return;
                 }

@@ -979,7 +979,7 @@ namespace FENSAZO
         {
             if (e.KeyChar == '-')
             {
-                
+                e.Handled = true;
                 MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA");
             }
         }
@@ -988,6 +988,7 @@ namespace FENSAZO
         {
             if (e.KeyChar == '-')
             {
+                e.Handled = true;
                 MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA");
             }
         }

@@ -55,6 +55,7 @@ namespace FENSAZO
             {
                 if (e.KeyChar == '-')
                 {
+                    e.Handled = true;
                     MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA");
                     return;
                 }
