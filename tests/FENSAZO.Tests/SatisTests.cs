@@ -170,6 +170,17 @@ namespace FENSAZO.Tests
             Assert.Equal(new object[] { "HA", "TA", "PIR01", 2.0, 250.0, 500.0, "USD", "CRAT", evrak }, dt.Rows[1].ItemArray);
             Assert.Equal(10.0, Sorgu("Select GGIREN From STOKDUR Where URUNKOD='HAS24'").Rows[0][0]);
             Assert.Equal(2, Alan<DataGridView>(f, "satisgrid").Rows.Count);
+            // A finished product's count fills its own weight, cost and total.
+            dialoglar.Enqueue(d =>
+            {
+                Yaz(d, "hkodtxt", "YZ001");
+                Yaz(d, "hpartitxt", "1");
+                Yaz(d, "hadettxt", "2");
+                Tikla(d, "hadettxt_Leave");
+                Assert.Equal(new[] { "7.00", "900.00", "1,800.00" }, new[] { "hgramtxt", "hfiyattxt", "htutartxt" }.Select(k => Alan<TextBox>(d, k).Text));
+                d.Close();
+            });
+            Tikla(f, "Yeni_Click");
             f.Close();
 
             // The slip look-up brings the purchase back on a new screen.
