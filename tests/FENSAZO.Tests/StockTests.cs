@@ -212,6 +212,10 @@ namespace FENSAZO.Tests
             Assert.Equal("Y", Sorgu("Select ONAY From URUNMAMUL Where KOD='YZ500' and PARTI=1").Rows[0][0]);
             Assert.Equal(192.0, Sayi("Select ALACAKTUTAR From CARIHAR Where CARIKOD='S01' and MADEN='YZ500'"), 3);
             Assert.Equal(3.1, Sayi("Select GGIREN From STOKDUR Where URUNKOD='YZ500' and SUBE='ANA'"), 3);
+            // A second transfer gets a document of its own.
+            Exec("INSERT INTO HAZIRMAMULSTOK (CARIKOD,CARIADI,SUBE,BOLUM,BANKO,TARIH,URUNKOD,PARTI,DOVIZ,GRAM,FIYAT,ADET,TUTAR) VALUES ('S01','KUYUMCU TEDARIK','ANA','ANA','ANA','" + DateTime.Now.ToString("yyyyMMdd") + "','YZ500',1,'USD',3.1,192,1,192)");
+            Tikla(Goster(new hazirmamul_list()), "button1_Click");
+            Assert.Equal(2, Say("Select Count(DISTINCT EVRAKNO) From CARIHAR Where CARIKOD='S01' and MADEN='YZ500'"));
         }
 
         [Fact]
