@@ -41,6 +41,7 @@ namespace FENSAZO
             {
                 if (e.KeyChar == '-')
                 {                                                                                     
+                    e.Handled = true;
                     MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA");
                 }
                 else e.Handled = Char.IsLetter(e.KeyChar);
