@@ -85,9 +85,8 @@ namespace FENSAZO
 
         private void Sil_Click(object sender, EventArgs e)
         {
-            // Deletes every TASTUR row whose text equals the selected grid row. With an empty grid
-            // CurrentRow is null and this throws.
-            if (MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
+            // Deletes every TASTUR row whose text equals the selected grid row.
+            if (turgrid.CurrentRow != null && MessageBox.Show("seçili kayıt silinecek, ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
