@@ -119,6 +119,7 @@ namespace FENSAZO.Tests
                 Assert.True(Sec(Alan<DataGridView>(f, grid), "ACIKLAMA", "DENEME"), ekran + ": listed");
                 Bas(f, sil);
                 Assert.True(Adet(tablo + " WHERE ACIKLAMA='DENEME'") == 0, ekran + ": deleted");
+                Bas(f, sil); // on an emptied list a further delete must not crash
                 f.Close();
             }
         }
