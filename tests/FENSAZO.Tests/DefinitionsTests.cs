@@ -200,6 +200,7 @@ namespace FENSAZO.Tests
             foreach (var (k, v) in new[] { ("kodtxt", "D1"), ("aciklamatxt", "KASA DOLABI"), ("miktartxt", "2"), ("fiyattxt", "1500"), ("zimmettxt", "AHMET"), ("amortismantxt", "Normal amortisman") }) Yaz(d, k, v);
             Bas(d, "sakla");
             Assert.Equal(1, Adet("DEMIRBAS WHERE KOD='D1' AND MIKTAR=2 AND FIYAT=1500 AND DOVIZ='TRL' AND ZIMMET='AHMET'"));
+            Exec("INSERT INTO DEMIRBAS (KOD,ACIKLAMA) VALUES ('D10','MASA')"); // a code that D1 begins; the look-up still returns D1
             Pencere<demirbas_reh>(r => { Yaz(r, "bul", "D"); Assert.True(Sec(Alan<DataGridView>(r, "grid"), "KOD", "D1")); Bas(r, "Sec"); });
             Bas(d, "Yeni");
             Bas(d, "hesapsec");
