@@ -90,8 +90,12 @@ namespace System.Data.SqlClient
         // one thread waits for the batch another thread runs on it (Execute takes the same lock).
         public void Dispose() { lock (this) { Lite?.Dispose(); Lite = null; } }
 
+        // whether a BEGIN TRANSACTION is open on this connection, for @@TRANCOUNT
+        public bool InTran;
+        public void Tran(string sql) { if (sql == "BEGIN") InTran = true; else if (sql == "COMMIT" || sql == "ROLLBACK") InTran = false; }
         public void Exec(string sql)
         {
+            Tran(sql);
             try { using (var k = Lite.CreateCommand()) { k.CommandText = sql; k.ExecuteNonQuery(); } }
             catch (SqliteException e) { throw Translate(e); }
         }
@@ -414,7 +418,7 @@ namespace System.Data.SqlClient
             {
                 if (types != null) { using (var r = k.ExecuteReader()) Result.Sets.Add(SqlValues.Materialize(r, types)); return; }
                 int n = k.ExecuteNonQuery();
-                if (dml) Affected(n); else Session.ClearColumns();
+                if (dml) Affected(n); else { Session.Tran(sql); Session.ClearColumns(); }
             }
         }
         public void Run(Stmt st)

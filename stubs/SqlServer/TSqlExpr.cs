@@ -265,7 +265,8 @@ namespace System.Data.SqlClient
                         case "@@ROWCOUNT": p++; return new E("changes()", "int");
                         case "@@VERSION": p++; return new E("'Microsoft SQL Server stand-in on SQLite'", "nvarchar");
                         case "@@SERVERNAME": p++; return new E(Lit(Environment.MachineName), "nvarchar");
-                        case "@@ERROR": case "@@TRANCOUNT": p++; return new E("0", "int");
+                        case "@@ERROR": p++; return new E("0", "int");
+                        case "@@TRANCOUNT": p++; return new E(x.Session.InTran ? "1" : "0", "int");
                     }
                     if (PeekOp(1, "(")) return Func();
                     if (!IsName(k)) break;
@@ -468,7 +469,15 @@ namespace System.Data.SqlClient
                 do { var np = NameParts(); cols.Add(np[np.Count - 1]); } while (AcceptOp(","));
                 ExpectOp(")");
             }
-            if (IsKw("OUTPUT")) throw Unsupported("INSERT ... OUTPUT");
+            // OUTPUT INSERTED.column [AS name], ...: the inserted rows come back as a result set
+            var outs = new List<string>(); var outTypes = new List<string>();
+            if (Accept("OUTPUT"))
+                do
+                {
+                    var np = NameParts(); string c = np[np.Count - 1];
+                    if (np.Count != 2 || !Same(np[0], "INSERTED")) throw Unsupported("OUTPUT other than INSERTED columns");
+                    outs.Add(Q(c) + " AS " + Q(Accept("AS") ? NameTok() : c)); outTypes.Add(x.Session.ColumnType(db, tbl, c));
+                } while (AcceptOp(","));
             string body;
             bool defaults = false;
             if (Accept("VALUES"))
@@ -493,7 +502,9 @@ namespace System.Data.SqlClient
                 var m = x.Session.Model(db, tbl);
                 if (m != null && m.Identity != null) cols = m.Cols.Where(c => !c.Identity).Select(c => c.Name).ToList();
             }
-            return Dml(with + "INSERT INTO " + tsql + (cols != null ? " (" + string.Join(", ", cols.Select(Q)) + ")" : "") + " " + body);
+            string sql = with + "INSERT INTO " + tsql + (cols != null ? " (" + string.Join(", ", cols.Select(Q)) + ")" : "") + " " + body;
+            if (outs.Count > 0) return new Stmt { Sql = sql + " RETURNING " + string.Join(", ", outs), Query = true, Types = outTypes.ToArray(), Params = used };
+            return Dml(sql);
         }
 
         List<string> SetList(string db, string tbl)
