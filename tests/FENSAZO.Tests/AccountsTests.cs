@@ -144,6 +144,36 @@ namespace FENSAZO.Tests
         }
 
         [Fact]
+        public void LabourPurchaseFromTheSheetRefusesNoTickThenPostsTheTickedRowUnderItsNewHeader()
+        {
+            Exec("INSERT INTO ISCILIK (KOD,ACIKLAMA,FIYAT,TAKIP,DOVIZ,CARIKOD) VALUES ('CILA','CILALAMA',15,'ADET','USD',''),('MIHLAMA','TAS MIHLAMA',4,'ADET','USD','C001')");
+            var foy = Foy("C001");
+            Dialog<iscilik_alsat>(p =>
+            {
+                var g = Alan<DataGridView>(p, "iscilikgrid");
+                Tikla(p, "button3_Click");
+                Assert.Equal("işçilik seçilmemiş, kontrolediniz..!!!", mesajlar.Last());
+                Assert.Equal(0, Say("SELECT COUNT(*) FROM CARIBASLIK"));
+                Yaz(p, "adettxt", "2");
+                Assert.True(Sec(g, "KOD", "CILA"));
+                // the box ticked as a click ticks it, and committed as leaving the grid for the button does
+                g.CurrentCell = g.CurrentRow.Cells["SEC"];
+                ((IDataGridViewEditingCell)g.CurrentCell).EditingCellFormattedValue = true;
+                g.NotifyCurrentCellDirty(true);
+                Tikla(p, "iscilikgrid_CellContentClick", g, new DataGridViewCellEventArgs(0, g.CurrentCell.RowIndex));
+                g.EndEdit();
+                Assert.Equal("30.000", Alan<TextBox>(p, "isciliktoplamtxt").Text);
+                Tikla(p, "button3_Click");
+            });
+            Tikla(foy, "toolStripMenuItem2_Click");
+            DataRow baslik = Sorgu("SELECT EVRAKNO FROM CARIBASLIK WHERE KOD='C001' AND KISAUNVAN='ALTIN AS'").Rows.Cast<DataRow>().Single();
+            DataRow har = Sorgu("SELECT EVRAKNO,MASRAF,ALACAKTUTAR FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='ISA'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("CILA", har["MASRAF"]);
+            Assert.Equal(30.0, Convert.ToDouble(har["ALACAKTUTAR"]));
+            Assert.Equal(baslik["EVRAKNO"].ToString(), har["EVRAKNO"]);
+        }
+
+        [Fact]
         public void TransferMovesAnAmountBetweenTwoAccounts()
         {
             var foy = Foy("C001");
