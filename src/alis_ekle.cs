@@ -1742,7 +1742,7 @@ namespace FENSAZO {
             // alisisciliktutartxt
             resources.ApplyResources(this.alisisciliktutartxt, "alisisciliktutartxt");
             this.alisisciliktutartxt.Name = "alisisciliktutartxt";
-            this.alisisciliktutartxt.Properties.DisplayFormat.FormatString = "{N3}";
+            this.alisisciliktutartxt.Properties.DisplayFormat.FormatString = "{0:N3}";
             this.alisisciliktutartxt.Properties.DisplayFormat.FormatType = FormatType.Numeric;
             this.alisisciliktutartxt.Properties.EditFormat.FormatString = "N3";
             this.alisisciliktutartxt.Properties.EditFormat.FormatType = FormatType.Numeric;

@@ -456,7 +456,7 @@ namespace FENSAZO
             repositoryItemTextEdit4.Name = "repositoryItemTextEdit4";
             componentResourceManager.ApplyResources(ISCILIK, "ISCILIK");
             ISCILIK.ColumnEdit = repositoryItemCalcEdit9;
-            ISCILIK.DisplayFormat.FormatString = "{N2}";
+            ISCILIK.DisplayFormat.FormatString = "{0:N2}";
             ISCILIK.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             ISCILIK.FieldName = "ISCILIK";
             ISCILIK.Name = "ISCILIK";
