@@ -87,13 +87,7 @@ namespace FENSAZO
 
             try
             {
-                ANAMENUForm.baglanti.Close();
-                ANAMENUForm.baglanti.Open();
-                SqlCommand komut = new SqlCommand("Select SUM(GIREN-CIKAN) as GRAM From ATOLYE Where IPTAL <> 'Y' and ATOLYE=@atolye and KOD=@kod ", ANAMENUForm.baglanti);
-                komut.Parameters.AddWithValue("@atolye", atolyetxt.Text);
-                komut.Parameters.AddWithValue("@kod", hammaddetxt.Text);
-
-                Double bkt = (Double)komut.ExecuteScalar();
+                Double bkt = atolye_bakiye();
 
                 if (bkt < Convert.ToDouble(TUTARTXT.Text))
                 {
@@ -365,18 +359,23 @@ namespace FENSAZO
             this.hammaddetxt.Focus();
         }
 
+        // The workshop's balance of the chosen raw material, in grams.
+        private Double atolye_bakiye()
+        {
+            ANAMENUForm.baglanti.Close();
+            ANAMENUForm.baglanti.Open();
+            SqlCommand komut = new SqlCommand("Select SUM(GIREN-CIKAN) as GRAM From ATOLYE Where IPTAL <> 'Y' and ATOLYE=@atolye and KOD=@kod ", ANAMENUForm.baglanti);
+            komut.Parameters.AddWithValue("@atolye", atolyetxt.Text);
+            komut.Parameters.AddWithValue("@kod", hammaddetxt.Text);
+            return Convert.ToDouble(komut.ExecuteScalar());
+        }
+
         private bool virman_uygun()
         {
             if (tur != "XAU" && tur != "XAG") return false;
             try
             {
-                ANAMENUForm.baglanti.Close();
-                ANAMENUForm.baglanti.Open();
-                SqlCommand komut = new SqlCommand("Select SUM(GIREN-CIKAN) as GRAM From ATOLYE Where IPTAL <> 'Y' and ATOLYE=@atolye and KOD=@kod ", ANAMENUForm.baglanti);
-                komut.Parameters.AddWithValue("@atolye", atolyetxt.Text);
-                komut.Parameters.AddWithValue("@kod", hammaddetxt.Text);
-                Double bkt = Convert.ToDouble(komut.ExecuteScalar());
-                return bkt >= Convert.ToDouble(TUTARTXT.Text);
+                return atolye_bakiye() >= Convert.ToDouble(TUTARTXT.Text);
             }
             catch
             {

@@ -261,28 +261,29 @@ namespace FENSAZO
             }
         }
 
+        // Deletes a payment with its bank and till entries. BANKAHAR and KASAHAR rows point at the
+        // payment through REZTAHSILATID, which holds its SIRANO, so no booking is left without it.
+        private void odeme_sil(string sirano)
+        {
+            SqlCommand sorgu = new SqlCommand("Delete From BANKAHAR Where REZTAHSILATID = @SIRANO", ANAMENUForm.baglanti);
+            sorgu.Parameters.AddWithValue("@SIRANO", sirano);
+            sorgu.ExecuteNonQuery();
+            sorgu.CommandText = "Delete From KASAHAR Where REZTAHSILATID = @SIRANO";
+            sorgu.ExecuteNonQuery();
+            sorgu.CommandText = "Delete From REZTAHSILAT Where SIRANO = @SIRANO";
+            sorgu.ExecuteNonQuery();
+        }
+
         private void simpleButton4_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Seçili satır silinecek, ONAYLIYORMUSUNUZ?", "Onay Mesajı", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 try
                 {
-                    SqlCommand sorgu = new SqlCommand();
-                    sorgu.CommandType = CommandType.Text;
-                    sorgu.Connection = ANAMENUForm.baglanti;
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
-                    // All three deletes share this one parameter. BANKAHAR and KASAHAR rows point
-                    // at the payment through REZTAHSILATID, which holds its SIRANO. Clearing them
-                    // together with the REZTAHSILAT row leaves no booking without its payment.
                     // With no focused row this throws and nothing is deleted.
-                    sorgu.Parameters.AddWithValue("@SIRANO", odemegrid.GetFocusedRowCellValue("SIRANO").ToString());
-                    sorgu.CommandText = "Delete From BANKAHAR Where REZTAHSILATID = @SIRANO";
-                    sorgu.ExecuteNonQuery();
-                    sorgu.CommandText = "Delete From KASAHAR Where REZTAHSILATID = @SIRANO";
-                    sorgu.ExecuteNonQuery();
-                    sorgu.CommandText = "Delete From REZTAHSILAT Where SIRANO = @SIRANO";
-                    sorgu.ExecuteNonQuery();
+                    odeme_sil(odemegrid.GetFocusedRowCellValue("SIRANO").ToString());
                     ANAMENUForm.baglanti.Close();
                     odeme_getir();
                 }
@@ -376,13 +377,7 @@ namespace FENSAZO
                         ANAMENUForm.baglanti.Open();
                         SqlCommand sil = new SqlCommand("Select TOP 1 SIRANO FROM REZTAHSILAT Where KOD=@KOD  ORDER BY SIRANO desc  ", ANAMENUForm.baglanti);
                         sil.Parameters.AddWithValue("@KOD", rezkod);
-                        sil.Parameters.AddWithValue("@SIRANO", sil.ExecuteScalar().ToString());
-                        sil.CommandText = "Delete From BANKAHAR Where REZTAHSILATID = @SIRANO";
-                        sil.ExecuteNonQuery();
-                        sil.CommandText = "Delete From KASAHAR Where REZTAHSILATID = @SIRANO";
-                        sil.ExecuteNonQuery();
-                        sil.CommandText = "Delete From REZTAHSILAT Where SIRANO = @SIRANO";
-                        sil.ExecuteNonQuery();
+                        odeme_sil(sil.ExecuteScalar().ToString());
                         odeme_getir();
                         MessageBox.Show("HATA : " + ex.Message);
                         return;
