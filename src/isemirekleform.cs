@@ -397,7 +397,7 @@ namespace FENSAZO
                 SqlCommand sqlCommand1 = new SqlCommand(" Select KOD From GRAM_MILYEM ", ANAMENUForm.baglanti);
                 new SqlDataAdapter(sqlCommand1).Fill(dataTable);
                 foreach (DataRow row in dataTable.Rows)
-                    this.ayartxt.Items.Add((object)row[0].ToString());
+                    this.ayartxt.Items.Add((object)row["KOD"].ToString());
                 dataTable.Clear();
                 sqlCommand.CommandText = "Select KOD From ATOLYE_TANIMI Where DEPARTMAN = 'ATOLYE'";
                 new SqlDataAdapter(sqlCommand).Fill(dataTable);
@@ -752,6 +752,7 @@ namespace FENSAZO
                         this.uzunluktxt.Text = sqlDataReader["UZUNLUK"].ToString();
                         this.yturtxt.Text = this.turtxt.Text;
                     }
+                    sqlDataReader.Close();
                 }
                 else
                 {
@@ -946,10 +947,13 @@ namespace FENSAZO
                     int num6 = 0;
                     try
                     {
-                        // The new order's FISNO is read back as the largest FISNO in HAVUZ, and
+                        // The new order's FISNO is read back as the largest FISNO among this
+                        // user's HAVUZ rows with this reference number, and
                         // every child row below is keyed by it. A failed query, or no row at all
                         // (a null cast to int throws), falls back to 1.
-                        SqlCommand sqlCommand4 = new SqlCommand(" Select top 1 FISNO From HAVUZ order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
+                        SqlCommand sqlCommand4 = new SqlCommand(" Select top 1 FISNO From HAVUZ Where REFNO = @refno and USERID = @user order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
+                        sqlCommand4.Parameters.AddWithValue("@refno", (object)isemirekleform.refno ?? "");
+                        sqlCommand4.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
                         num6 = (int)sqlCommand4.ExecuteScalar();
                     }
                     catch
