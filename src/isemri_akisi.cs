@@ -112,7 +112,7 @@ namespace FENSAZO
                 // /". The first condition opens the WHERE clause and any later one is joined with
                 // "and".
                 if (tarih1txt.Text != "  /  /") if (wh == "") { wh = " Where HAVUZHAREKET.TARIH >= @tarih1"; } else { wh = wh + " and HAVUZHAREKET.TARIH >= @tarih1"; }
-                if (tarih2txt.Text != "  /  /") if (wh == "") { wh = " Where HAVUZHAREKET.TARIH <= @tarih2"; } else { wh = wh + " and HAVUZHAREKET.TARIH <= @tarih2"; }
+                if (tarih2txt.Text != "  /  /") if (wh == "") { wh = " Where HAVUZHAREKET.TARIH < DATEADD(day, 1, CAST(@tarih2 AS datetime))"; } else { wh = wh + " and HAVUZHAREKET.TARIH < DATEADD(day, 1, CAST(@tarih2 AS datetime))"; }
 
                 DataTable dt = new DataTable();
                 // The inner join to GRAM_MILYEM drops any movement whose AYAR has no matching KOD.
