@@ -436,6 +436,7 @@ namespace FENSAZO
                             if (oku_tarih0.Read())
                             {
                                 faztar = oku_tarih0["TARIH"].ToString();
+                                oku_tarih0.Close();
                                 // TARIH is read back as text and reordered by character position,
                                 // so "dd.MM.yyyy HH:mm:ss" becomes "yyyyMMdd HH:mm:ss". That is
                                 // the same layout used for the new timestamps here. Substring(10,
@@ -598,7 +599,7 @@ namespace FENSAZO
                                         komatolye.Parameters.AddWithValue("@saat", System.DateTime.Now.ToShortTimeString());
                                         komatolye.Parameters.AddWithValue("@fisno", kty.ToString());
                                         komatolye.Parameters.AddWithValue("@refno", no);
-                                        komatolye.Parameters.AddWithValue("@isemrino", fisnotxt.Text);
+                                        komatolye.Parameters.AddWithValue("@isemrino", transfergrid.Rows[i].Cells["FISNO"].Value.ToString());
                                         komatolye.ExecuteNonQuery();
                                     }
                                     else
@@ -766,6 +767,7 @@ namespace FENSAZO
                             {
                                 kaynakatolyetxt.Text = hambilgi["YENIDEPARTMAN"].ToString();
                                 adettxt.Text = hambilgi["ADET"].ToString();
+                                hambilgi.Close();
 
                             }
                             else
@@ -937,6 +939,15 @@ namespace FENSAZO
             hedefatolyetxt_Leave(sender, e);
             try
             {
+                if (hedefatolyetxt.Text != "")
+                {
+                    SqlCommand hedefkontrol = new SqlCommand("Select Count(*) From ATOLYE_TANIMI Where KOD = @kod", ANAMENUForm.baglanti);
+                    hedefkontrol.Parameters.AddWithValue("@kod", hedefatolyetxt.Text);
+                    if (kaynakatolyetxt.Text == hedefatolyetxt.Text || (int)hedefkontrol.ExecuteScalar() == 0)
+                    {
+                        return;
+                    }
+                }
                 if (kaynakatolyetxt.Text == "")
                 {
                     MessageBox.Show("kaynak atölye boş geçilemez, kontrol ediniz..", "bilgi", MessageBoxButtons.OK);
