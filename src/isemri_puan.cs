@@ -50,9 +50,9 @@ namespace FENSAZO
             string key = e.KeyChar.ToString().ToUpper();
             char[] hk = key.ToCharArray();
             e.KeyChar = hk[0];
-            // Letters are swallowed in every field after uppercasing; digits and punctuation pass
-            // through.
-            e.Handled = char.IsLetter(e.KeyChar);
+            // Letters pass through uppercased in the mould field and are swallowed in the point
+            // fields; digits and punctuation pass through.
+            e.Handled = char.IsLetter(e.KeyChar) && !ReferenceEquals(this.ActiveControl, this.acikla6txt);
             if (!ReferenceEquals(this.ActiveControl, this.acikla6txt))
             {
                 // Outside the mould field a comma is dropped and a period is sent in its place.
