@@ -296,9 +296,10 @@ namespace FENSAZO
                         // moves by gram times the row count, and KRAT by five times that. For
                         // example, 2 g over three rows adds 6 to GRAM and 30 to KRAT.
                         SqlCommand havuzdurdur = new SqlCommand("Update HAVUZSTOK SET GRAM = GRAM + CAST(@gram AS decimal(38,10)), KRAT = KRAT +(CAST(@gram AS decimal(38,10))*5)  Where KOD = @kod", ANAMENUForm.baglanti);
-                        // Sent as text and cast on the server; text that SQL Server cannot convert
-                        // to decimal makes ExecuteNonQuery throw.
-                        havuzdurdur.Parameters.AddWithValue("@gram", gramtxt.Text);
+                        // Sent as text with a typed decimal comma turned into a period and cast on
+                        // the server; other text that SQL Server cannot convert to decimal makes
+                        // ExecuteNonQuery throw.
+                        havuzdurdur.Parameters.AddWithValue("@gram", gramtxt.Text.Replace(',', '.'));
                         havuzdurdur.Parameters.AddWithValue("@kod", hammaddetxt.Text);
                         havuzdurdur.ExecuteNonQuery();
                     }
@@ -307,7 +308,7 @@ namespace FENSAZO
                         // Same as entry with the signs reversed. Nothing stops the result going
                         // negative, which the stock view shows in red.
                         SqlCommand havuzdurdur = new SqlCommand("Update HAVUZSTOK SET GRAM = GRAM - CAST(@gram AS decimal(38,10)), KRAT = KRAT -(CAST(@gram AS decimal(38,10))*5)  Where KOD = @kod", ANAMENUForm.baglanti);
-                        havuzdurdur.Parameters.AddWithValue("@gram", gramtxt.Text);
+                        havuzdurdur.Parameters.AddWithValue("@gram", gramtxt.Text.Replace(',', '.'));
                         havuzdurdur.Parameters.AddWithValue("@kod", hammaddetxt.Text);
                         havuzdurdur.ExecuteNonQuery();
                     }
