@@ -53,7 +53,7 @@ namespace FENSAZO
 
             //-------------------------- KASA HAREKET FORMU KAYIT ---------------------------
 
-            cmd = new SqlCommand("UPDATE KASAHAR SET ACIKLAMA = @aciklama,KASA=@kasa,BANKA=@banka,DOVIZ=@doviz,ALACAK='0',BORC=@tutar,TARIH=@tarih,SUBE=@sube Where BANKAID =@bankaid", ANAMENUForm.baglanti);
+            cmd = new SqlCommand("UPDATE KASAHAR SET ACIKLAMA = @aciklama,KASA=@kasa,BANKA=@banka,DOVIZ=@doviz,ALACAK='0',BORC=@tutar,BALACAK=@tutar,TARIH=@tarih,SUBE=@sube Where BANKAID =@bankaid", ANAMENUForm.baglanti);
             cmd.Parameters.AddWithValue("@aciklama", aciklamatxt.Text);
             cmd.Parameters.AddWithValue("@kasa", kasatxt.Text);
             cmd.Parameters.AddWithValue("@banka", bankatxt.Text);
@@ -82,12 +82,16 @@ namespace FENSAZO
 
             string refno = DateTime.Now.Date.ToString("yyMMdd");
             SqlCommand cmd = new SqlCommand();
+            SqlTransaction tr = ANAMENUForm.baglanti.BeginTransaction();
+            try
+            {
 
             cmd.CommandType = CommandType.Text;
             cmd.Connection = ANAMENUForm.baglanti;
+            cmd.Transaction = tr;
             // Counts every REFERANS row for today, whatever its DEPARTMAN, so the sequence is
             // shared across departments.
-            cmd.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = @tarih";
+            cmd.CommandText = "Select Count(*)+1 From REFERANS WITH (UPDLOCK, HOLDLOCK) Where TARIH = @tarih";
             cmd.Parameters.AddWithValue("@tarih", System.DateTime.Now.Date.ToString("yyyyMMdd"));
 
             int fisno = (int)cmd.ExecuteScalar();
@@ -108,7 +112,7 @@ namespace FENSAZO
             //-------------------------- BANKA HAREKET KAYIT ---------------------------
 
             cmd.Parameters.Clear();
-            cmd.CommandText = "INSERT INTO BANKAHAR(ACIKLAMA,KASA,DOVIZ,BORC,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,ISLEMID)values ( @aciklama,@kasa,@doviz,'0',@tutar,'TAHSİL','N',@tarih,@vadetarih,@sube,@refno,@banka,'3')";
+            cmd.CommandText = "INSERT INTO BANKAHAR(ACIKLAMA,KASA,DOVIZ,BORC,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,ISLEMID) OUTPUT INSERTED.FISNO values ( @aciklama,@kasa,@doviz,'0',@tutar,'TAHSİL','N',@tarih,@vadetarih,@sube,@refno,@banka,'3')";
             cmd.Parameters.AddWithValue("@aciklama", aciklamatxt.Text);
             cmd.Parameters.AddWithValue("@kasa", kasatxt.Text);
             cmd.Parameters.AddWithValue("@doviz", doviztxt.Text);
@@ -121,15 +125,13 @@ namespace FENSAZO
             cmd.Parameters.AddWithValue("@banka", bankatxt.Text);
 
 
-            cmd.ExecuteNonQuery();
+            // OUTPUT returns the FISNO of the row just inserted. The (int) cast requires
+            // FISNO to be an int column.
+            bankaid = (int)cmd.ExecuteScalar();
 
 
 
             cmd.Parameters.Clear();
-            // Relies on the row just inserted holding the highest FISNO. The (int) cast requires
-            // FISNO to be an int column.
-            cmd.CommandText = "Select TOP 1 FISNO from BANKAHAR order by FISNO desc";
-            bankaid = (int)cmd.ExecuteScalar();
 
 
             //-------------------------- KASA HAREKET KAYIT ---------------------------
@@ -149,6 +151,14 @@ namespace FENSAZO
 
 
             cmd.ExecuteNonQuery();
+
+            tr.Commit();
+            }
+            catch
+            {
+                tr.Rollback();
+                throw;
+            }
 
 
         }

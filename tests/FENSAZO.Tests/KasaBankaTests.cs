@@ -323,6 +323,7 @@ namespace FENSAZO.Tests
             Tikla(kasahub, "duzeltbtn_Click");
             Assert.Equal(150.0, Sorgu("Select ALACAK From BANKAHAR Where ISLEMID='3'").Rows[0][0]);
             Assert.Equal(150.0, Sorgu("Select BORC From KASAHAR Where BANKA='B2'").Rows[0][0]);
+            Assert.Equal(150.0, Sorgu("Select BALACAK From KASAHAR Where BANKA='B2'").Rows[0][0]);
 
             Assert.True(Sec(grid, "ISLEMID", "2"));
             Tikla(hub, "silbtn_Click");
