@@ -110,11 +110,14 @@ public class kasa_evrak_kasa : System.Windows.Forms.Form {
 						if(kayit_no > 0) {
 							ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open();
 							String tarih3 = "";	String tarih4 = "";
+							SqlTransaction islem = ANAMENUForm.baglanti.BeginTransaction();
+							try {
 							for(int i = 0; i < kayit_no; i++) {
 								string refno = DateTime.Now.Date.ToString("yyMMdd");
 								SqlCommand komut = new SqlCommand();
 								komut.CommandType = CommandType.Text;
 								komut.Connection=ANAMENUForm.baglanti;
+								komut.Transaction = islem;
 								// The reference is yyMMdd plus one more than today's REFERANS
 								// count. If 3 rows exist today, the suffix is 4.
 								komut.CommandText="Select Count(*)+1 From REFERANS Where TARIH = '"+ DateTime.Now.Date.ToString("yyyyMMdd") +"'";
@@ -123,12 +126,12 @@ public class kasa_evrak_kasa : System.Windows.Forms.Form {
 								komut.CommandText="INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'"+ refno +"','"+ gun_miktar.ToString() +"','"+ DateTime.Now.Date.ToString("yyyyMMdd") +"','KASA HAREKETLERİ','KASA HAREKET FİŞİ')";
 								komut.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
 								komut.ExecuteNonQuery();
-								SqlCommand alinan_bor = new SqlCommand("Update KASAHAR SET BANKA = '',SENETGONDERILDI ='N', DURUM='K'  Where BAGLANTI = @baglanti",ANAMENUForm.baglanti);
+								SqlCommand alinan_bor = new SqlCommand("Update KASAHAR SET BANKA = '',SENETGONDERILDI ='N', DURUM='K'  Where BAGLANTI = @baglanti",ANAMENUForm.baglanti, islem);
 								alinan_bor.Parameters.AddWithValue("@baglanti", virmangrid.SelectedRows[i].Cells["BAGLANTI"].Value.ToString());
 								alinan_bor.ExecuteNonQuery();
 								// Marking VIRMAN='Y' drops the row from the list when it is
 								// reloaded at the end of the click.
-								alinan_bor = new SqlCommand("Update BANKAHAR SET VIRMAN = 'Y' Where BAGLANTI = @baglanti",ANAMENUForm.baglanti);
+								alinan_bor = new SqlCommand("Update BANKAHAR SET VIRMAN = 'Y' Where BAGLANTI = @baglanti",ANAMENUForm.baglanti, islem);
 								alinan_bor.Parameters.AddWithValue("@baglanti", virmangrid.SelectedRows[i].Cells["BAGLANTI"].Value.ToString());
 								alinan_bor.ExecuteNonQuery();
 																																											
@@ -159,6 +162,11 @@ public class kasa_evrak_kasa : System.Windows.Forms.Form {
 								komut.Parameters.AddWithValue("@sube", virmangrid.SelectedRows[i].Cells["SUBE"].Value.ToString());
 								komut.Parameters.AddWithValue("@masraf", virmangrid.SelectedRows[i].Cells["MASRAF"].Value.ToString());
 								komut.ExecuteNonQuery();
+							}
+							islem.Commit();
+							} catch {
+								islem.Rollback();
+								throw;
 							}
 
 				        }	
