@@ -41,7 +41,8 @@ namespace FENSAZO
                 // Converts through the two stored rates: with 100 entered, a source rate of 30 and
                 // a target rate of 40, the result is 100 * 30 / 40 = 75.000. If the KURLAR query
                 // returns no row, the rates from the previous call are reused.
-                tutartxt.Text = string.Format("{0:N3}", ((Convert.ToDouble(cikanmiktartxt.Text) * kaynakfiyat) / hedeffiyat));
+                if (cikanmiktartxt.Text != "")
+                    tutartxt.Text = string.Format("{0:N3}", ((Convert.ToDouble(cikanmiktartxt.Text) * kaynakfiyat) / hedeffiyat));
                 fiyattxt.Text = string.Format("{0:N3}", hedeffiyat);
             }
         }
