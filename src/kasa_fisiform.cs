@@ -174,16 +174,20 @@ namespace FENSAZO
             {
                 try
                 {
-                    // kasaid takes the highest FISNO in KASAHAR. The CARIHAR rows store it as
+                    // kasaid takes the highest FISNO among this user's KASAHAR rows with this
+                    // refno. The CARIHAR rows store it as
                     // KASAID, which is how data_guncelle finds and deletes them. If the read
                     // fails, kasaid keeps its previous value.
-                    SqlCommand sirano = new SqlCommand("Select TOP 1 FISNO from KASAHAR order by FISNO desc", ANAMENUForm.baglanti);
+                    SqlCommand sirano = new SqlCommand("Select TOP 1 FISNO from KASAHAR Where REFNO=@REFNO and USERID=@USERID order by FISNO desc", ANAMENUForm.baglanti);
+                    sirano.Parameters.AddWithValue("@REFNO", refno);
+                    sirano.Parameters.AddWithValue("@USERID", ANAMENUForm.user);
                     kasaid = (int)sirano.ExecuteScalar();
                 }
                 catch
                 { 
                 }
 
+                baslik_kayit();
                 cari_entegre();
             }
         }
@@ -473,10 +477,9 @@ namespace FENSAZO
                             refekntpers.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
                             sayac = (int)refekntpers.ExecuteScalar();
 
-                            // Each counter is appended to refno instead of replacing it, so refno
-                            // keeps growing through this method. data_yaz leaves "yyMMdd4", this
-                            // step makes "yyMMdd45", and the second append makes "yyMMdd456".
-                            refno += sayac.ToString();
+                            // refno is rebuilt as today's date followed by the new counter, as in
+                            // data_yaz: "yyMMdd4" becomes "yyMMdd5", then "yyMMdd6".
+                            refno = DateTime.Now.Date.ToString("yyMMdd") + sayac.ToString();
                             refekntpers.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'BANKA HAREKETLERİ','BANKA HAREKET FİŞİ')";
                             refekntpers.Parameters.Clear();
                             refekntpers.Parameters.AddWithValue("@USERID", ANAMENUForm.user);
@@ -508,7 +511,7 @@ namespace FENSAZO
                             refekntpers.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
                             sayac = (int)refekntpers.ExecuteScalar();
 
-                            refno += sayac.ToString();
+                            refno = DateTime.Now.Date.ToString("yyMMdd") + sayac.ToString();
                             refekntpers.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'BANKA HAREKETLERİ','BANKA HAREKET FİŞİ')";
                             refekntpers.Parameters.Clear();
                             refekntpers.Parameters.AddWithValue("@USERID", ANAMENUForm.user);
@@ -552,7 +555,7 @@ namespace FENSAZO
                         refekntpers.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
                         sayac = (int)refekntpers.ExecuteScalar();
 
-                        refno += sayac.ToString();
+                        refno = DateTime.Now.Date.ToString("yyMMdd") + sayac.ToString();
                         refekntpers.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'BANKA HAREKETLERİ','BANKA HAREKET FİŞİ')";
                         refekntpers.Parameters.Clear();
                         refekntpers.Parameters.AddWithValue("@USERID", ANAMENUForm.user);
@@ -582,7 +585,7 @@ namespace FENSAZO
                         refekntpers.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
                         sayac = (int)refekntpers.ExecuteScalar();
 
-                        refno += sayac.ToString();
+                        refno = DateTime.Now.Date.ToString("yyMMdd") + sayac.ToString();
                         refekntpers.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'BANKA HAREKETLERİ','BANKA HAREKET FİŞİ')";
                         refekntpers.Parameters.Clear();
                         refekntpers.Parameters.AddWithValue("@USERID", ANAMENUForm.user);
@@ -847,6 +850,7 @@ namespace FENSAZO
             if (subetxt.Text.Trim() != "")
             {
                 // An unknown branch code shows a message and returns focus to the field.
+                if (ANAMENUForm.baglanti.State == ConnectionState.Closed) { ANAMENUForm.baglanti.Open(); }
                 SqlCommand scrc = new SqlCommand("Select Count(*) From SUBE Where KOD = @KOD", ANAMENUForm.baglanti);
                 scrc.Parameters.AddWithValue("@KOD", subetxt.Text);
                 int rcari = (int)scrc.ExecuteScalar();
@@ -1234,8 +1238,8 @@ namespace FENSAZO
 
         private void hartiptxt_Leave(object sender, EventArgs e)
         {
-            // Any value other than the three types is replaced by NAKİT.
-            if (hartiptxt.Text != "NAKİT" && hartiptxt.Text != "CEK" && hartiptxt.Text != "SENET")
+            // Any value other than the listed types is replaced by NAKİT.
+            if (hartiptxt.Text != "NAKİT" && hartiptxt.Text != "CEK" && hartiptxt.Text != "ÇEK" && hartiptxt.Text != "SENET")
             {
                 hartiptxt.Text = "NAKİT";
             }

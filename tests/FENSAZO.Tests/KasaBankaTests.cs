@@ -84,6 +84,10 @@ namespace FENSAZO.Tests
             f.kasatxt.Text = "TL1";
             f.doviztxt.Text = "TRL";
             f.subetxt.Text = "ANA";
+            // The cheque type as the list spells it stays chosen.
+            f.hartiptxt.Text = "ÇEK";
+            Tikla(f, "hartiptxt_Leave");
+            Assert.Equal("ÇEK", f.hartiptxt.Text);
             f.hartiptxt.Text = "NAKİT";
             f.TAHSIL.Checked = true;
             Dialog<Form>(d => { Alan<TextBox>(d, "bultxt").Text = "ALTIN"; Tikla(d, "sec_Click"); });
@@ -103,11 +107,15 @@ namespace FENSAZO.Tests
             Assert.Equal(1200.0, kasa.Rows[0]["ALACAK"]);
             Assert.Equal("TAHSİL", kasa.Rows[0]["TIP"]);
             Assert.Equal("C001", kasa.Rows[0]["CARIKOD"]);
-            DataTable cari = Sorgu("Select CARIKOD,ALACAKTUTAR,DOVIZ,HARTIP,TUR,KASAID From CARIHAR");
+            DataTable cari = Sorgu("Select CARIKOD,ALACAKTUTAR,DOVIZ,HARTIP,TUR,KASAID,EVRAKNO From CARIHAR");
             Assert.Equal(1, cari.Rows.Count);
             Assert.Equal(1200.0, cari.Rows[0]["ALACAKTUTAR"]);
             Assert.Equal("NA", cari.Rows[0]["HARTIP"]);
             Assert.Equal(kasa.Rows[0]["FISNO"], cari.Rows[0]["KASAID"]);
+            // The ledger row is filed under a voucher header of the account.
+            DataTable baslik = Sorgu("Select EVRAKNO From CARIBASLIK Where KOD='C001'");
+            Assert.Equal(1, baslik.Rows.Count);
+            Assert.Equal(baslik.Rows[0]["EVRAKNO"].ToString(), cari.Rows[0]["EVRAKNO"]);
         }
 
         [Fact]
