@@ -553,7 +553,7 @@ namespace FENSAZO
                 }
                 else
                 {
-                    SqlDataAdapter da = new SqlDataAdapter("Select FISNO,ACIKLAMA,CARIKOD,KASA,DOVIZ,TIP,HARTIP = case HARTIP When 'N' Then 'NAKIT' else case HARTIP When 'S' Then 'SENET' else case HARTIP When 'C' Then 'ÇEK' end end end,TARIH,VADETARIH,BANKA,SENETGONDERILDI = case SENETGONDERILDI When 'N' Then 'HAYIR' else case SENETGONDERILDI When 'Y' Then 'EVET' end end,SUBE,ODENDI = case ODENDI When 'N' Then 'HAYIR' else case ODENDI When 'Y' Then 'EVET' end end,BORC,ALACAK,BANKATARIH from BANKAHAR Where DURUM='K'  order by FISNO ", baglanti);
+                    SqlDataAdapter da = new SqlDataAdapter("Select FISNO,ACIKLAMA,CARIKOD,KASA,DOVIZ,TIP,HARTIP = case HARTIP When 'N' Then 'NAKIT' else case HARTIP When 'S' Then 'SENET' else case HARTIP When 'C' Then 'ÇEK' end end end,TARIH,VADETARIH,BANKA,SENETGONDERILDI = case SENETGONDERILDI When 'N' Then 'HAYIR' else case SENETGONDERILDI When 'Y' Then 'EVET' end end,SUBE,ODENDI = case ODENDI When 'N' Then 'HAYIR' else case ODENDI When 'Y' Then 'EVET' end end,BORC,ALACAK,BANKATARIH from BANKAHAR Where DURUM='B'  order by FISNO ", baglanti);
                     da.Fill(dt);
                 }
                 var cryRpt = new kasa_banka_extre();
