@@ -56,7 +56,7 @@ namespace FENSAZO
 
         private void sakla_Click(object sender, EventArgs e)
         {
-            if (this.orantxt.Text == "")
+            if (this.orantxt.Text == "" || this.aciklamatxt.Text == "")
             {
                 if (this.orantxt.Text == "")
                 {
