@@ -191,7 +191,7 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Open();
                     if (hartiptxt.Text == "KS")
                     {
-                        sorgu.CommandText = "Update STOKDUR SET ACIKAN = ACIKAN + @adet, GGIREN = GGIREN + @gram Where URUNKOD=@urunkod and PARTI =@parti and SUBE = @sube";
+                        sorgu.CommandText = "Update STOKDUR SET ACIKAN = ACIKAN + @adet, GCIKAN = GCIKAN + @gram Where URUNKOD=@urunkod and PARTI =@parti and SUBE = @sube";
                         sorgu.ExecuteNonQuery();
 
                     }
@@ -295,12 +295,13 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// This sets stokyok to "1" when UM or TA stock covers the entered amount. Otherwise it
-        /// warns and sets stokyok to "0".
+        /// This sets stokyok to "1" when UM or TA stock covers the entered amount, or when the
+        /// product type is not checked. Otherwise it warns and sets stokyok to "0".
         /// </summary>
         private void stok_kontrolu()
         {
             double miktar = 0;
+            stokyok = "1";
             //stok kontrolu yapılacak stok olmadıgı taktirde kaydet butonuna basılamayacak
             if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
             {
@@ -367,7 +368,6 @@ namespace FENSAZO
                     if (bilgit.Read())
                     {
                         miktar = Convert.ToDouble(bilgit["MIKTAR"].ToString());
-                        miktar = (miktar * 5);
                     }
                     bilgit.Close();
                 }

@@ -343,9 +343,12 @@ namespace FENSAZO.Tests
             Assert.Equal("UM", c.Rows[0]["TUR"]);
             Assert.Equal(300.0, Convert.ToDouble(c.Rows[0]["BORCTUTAR"]));
             Assert.Equal(0.0, Convert.ToDouble(c.Rows[0]["ALACAKTUTAR"]));
-            DataTable st = Sorgu("Select AGIREN,ACIKAN From STOKDUR Where URUNKOD='YZ0001'");
+            DataTable st = Sorgu("Select AGIREN,ACIKAN,GGIREN,GCIKAN From STOKDUR Where URUNKOD='YZ0001'");
             Assert.Equal(1, st.Rows.Count);
             Assert.Equal(2.0, Convert.ToDouble(st.Rows[0]["ACIKAN"]));
+            // The sold grams go out of stock, not in.
+            Assert.Equal(17.5, Convert.ToDouble(st.Rows[0]["GGIREN"]));
+            Assert.Equal(7.0, Convert.ToDouble(st.Rows[0]["GCIKAN"]));
         }
 
         [Fact]
