@@ -133,7 +133,7 @@ namespace FENSAZO
 
             if (sonuc > 0)
             {
-                SqlCommand kmt = new SqlCommand("Select KOD,ACIKLAMA,BANKA,DOVIZ,TARIH,TIP,ORAN,TUTAR,TAKSIT from KREDI Where KOD = @kod", ANAMENUForm.baglanti);
+                SqlCommand kmt = new SqlCommand("Select KOD,ACIKLAMA,BANKA,DOVIZ,TARIH,TIP,ORAN,TUTAR,TAKSIT,KAPANISTARIHI from KREDI Where KOD = @kod", ANAMENUForm.baglanti);
                 kmt.Parameters.AddWithValue("@kod", kodtxt.Text);
                 SqlDataReader oku = kmt.ExecuteReader();
                 if (oku.Read())
@@ -147,6 +147,7 @@ namespace FENSAZO
                     orantxt.Text = oku["ORAN"].ToString();
                     tutartxt.Text = oku["TUTAR"].ToString();
                     taksittxt.Text = oku["TAKSIT"].ToString();
+                    kapanistarihitxt.Text = oku["KAPANISTARIHI"].ToString();
                 }
             }
             else
