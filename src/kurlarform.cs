@@ -417,7 +417,7 @@ public class kurlarform : Form
         command.Parameters.AddWithValue("@tarih", tarihtxt);
 
         // If no row exists for the date, all fields are cleared. yenibtn_Click also resets the
-        // date box to today, so leaving the box on an empty day jumps back to today.
+        // date box to today, so the typed date is put back afterwards.
         if ((int)command.ExecuteScalar() > 0)
         {
             // Same date parameter as the count query. The count decides between loading and
@@ -517,7 +517,9 @@ public class kurlarform : Form
         }
         else
         {
+            string girilenTarih = this.tarihtxt.Text;
             this.yenibtn_Click(sender, e);
+            this.tarihtxt.Text = girilenTarih;
         }
     }
 
@@ -528,9 +530,9 @@ public class kurlarform : Form
 
     private void goldtxt_TextChanged(object sender, EventArgs e)
     {
-        // A blank ounce box is skipped, so clearing it leaves the last computed gram values on
-        // screen.
-        if (this.goldtxt.Text != "")
+        // A blank ounce box or a blank USD box is skipped, so clearing one leaves the last
+        // computed gram values on screen.
+        if (this.goldtxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
         {
             this.xau_alistxt.Text = $"{(Convert.ToDouble(this.goldtxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xau_satistxt.Text = $"{(Convert.ToDouble(this.goldtxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";

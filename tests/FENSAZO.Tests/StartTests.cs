@@ -250,6 +250,21 @@ namespace FENSAZO.Tests
             Assert.Equal(DateTime.Today.ToString("yyyyMMdd"), ANAMENUForm.kurlarTARIH);
         }
 
+        // A past day with no saved row keeps its date, and its ounce price can be typed before
+        // the USD rates.
+        [Fact]
+        public void RatesScreenKeepsATypedDayThatHasNoRates()
+        {
+            var k = Goster(new kurlarform());
+            string gun = DateTime.Today.AddDays(-3).ToString("dd/MM/yyyy");
+            Alan<MaskedTextBox>(k, "tarihtxt").Text = gun;
+            Tikla(k, "tarihtxt_Leave");
+            Assert.Equal(gun, Alan<MaskedTextBox>(k, "tarihtxt").Text);
+            Alan<TextBox>(k, "goldtxt").Text = "2650";
+            Tikla(k, "sakla_Click");
+            Assert.Equal(DateTime.Today.AddDays(-3), Convert.ToDateTime(Sorgu("SELECT TARIH FROM KURLAR").Rows[0][0]));
+        }
+
         // YAZDIR prints the KURLAR row of the screen's date.
         [Fact]
         public void RatesScreenPrintsTheDaysRates()
