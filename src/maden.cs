@@ -70,12 +70,12 @@ namespace FENSAZO
 
             try
             {
-                // Any exception ends the whole loop silently. Rows already written stay saved, and
+                // Any exception ends the whole loop and is reported. Rows already written stay saved, and
                 // later rows are skipped.
                 for (int i = 0; i < madengrid.RowCount; i++)
                 {
                     // Rows with an empty KOD are not saved.
-                    if (madengrid.Rows[i].Cells["KOD"].Value.ToString() != "")
+                    if (!madengrid.Rows[i].IsNewRow && madengrid.Rows[i].Cells["KOD"].Value.ToString() != "")
                     {
                         SqlCommand cm1 = new SqlCommand("select Count(*) from MADEN Where KOD = @KOD", ANAMENUForm.baglanti);
                         cm1.Parameters.AddWithValue("@KOD", madengrid.Rows[i].Cells["KOD"].Value.ToString());
@@ -107,11 +107,13 @@ namespace FENSAZO
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
-            // The form closes whether or not saving succeeded.
+            // The form closes only when saving succeeded.
             this.Close();
         }
 
