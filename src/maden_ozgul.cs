@@ -169,9 +169,10 @@ namespace FENSAZO
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                SqlCommand cmd41 = new SqlCommand("select SUM(ORAN) from MADEN_ALASIM Where ANATUR=@anatur",ANAMENUForm.baglanti);
+                SqlCommand cmd41 = new SqlCommand("select ISNULL(SUM(ORAN),0) from MADEN_ALASIM Where ANATUR=@anatur and TUR<>@tur",ANAMENUForm.baglanti);
                 cmd41.Parameters.AddWithValue("@anatur", anatur);
-                // Every stored share for this ANATUR plus the entered one must stay at most 1,
+                cmd41.Parameters.AddWithValue("@tur", turtxt.Text);
+                // Every stored share of the other TURs for this ANATUR plus the entered one must stay at most 1,
                 // e.g. 0.7 stored plus 0.4 entered gives 1.1 and is refused.
                 double hesap141 =(double) cmd41.ExecuteScalar();
                 if (hesap141 + Convert.ToDouble(orantxt.Value) > 1)

@@ -238,6 +238,11 @@ namespace FENSAZO.Tests
                 Yaz(o, "orantxt", "0.75");
                 Assert.Equal(19.32m, Alan<CalcEdit>(o, "ozgultxt").Value);
                 Bas(o, "ekle");
+                // Saving a stored TUR again does not count its old share.
+                Yaz(o, "turtxt", "ALTIN");
+                Yaz(o, "orantxt", "0.75");
+                Bas(o, "ekle");
+                Assert.DoesNotContain("oran 1 (bir) den büyük olamaz kontrol ediniz..!", mesajlar);
                 foreach (var (k, v) in new[] { ("turtxt", "BAKIR"), ("orantxt", "0.25"), ("ozgultxt", "8.96") }) Yaz(o, k, v);
                 Bas(o, "ekle");
             });
