@@ -966,13 +966,12 @@ namespace FENSAZO
 				if (gram_ok.Checked || urun_ok.Checked)
 				{
 					temp2_olustur();
+					// urun_mamul sets filtre and sube for gram_mamul and returns early when
+					// urun_ok is off.
+					urun_mamul();
 					if (gram_ok.Checked)
 					{
 						gram_mamul();
-					}
-					if (urun_ok.Checked)
-					{
-						urun_mamul();
 					}
 					urun_gram_ekle();
 				}
