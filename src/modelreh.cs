@@ -70,7 +70,7 @@ namespace FENSAZO
 			{
 				this.kasatipgrid.AutoGenerateColumns = false;
 				// This is set before the lookup. If no row is current or the query throws, the
-				// empty catch still closes the dialog with Yes and leaves kod and aciklama
+				// catch closes the dialog with Cancel instead and leaves kod and aciklama
 				// unchanged.
 				this.DialogResult = System.Windows.Forms.DialogResult.Yes;
 				DataSet set = new DataSet();
@@ -94,6 +94,7 @@ namespace FENSAZO
 			}
 			catch
 			{
+				this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
 			}
 			this.Close();
 		}
