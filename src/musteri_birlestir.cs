@@ -92,6 +92,11 @@ namespace FENSAZO
                 MessageBox.Show(ANAMENUForm.kayitsecilmemismesaji,"fensazo hata mesajı",MessageBoxButtons.OK);
                 carikodtxt.Focus();
             }
+            else if (string.Equals(carikodtxt.Text.TrimEnd(), (carikodu ?? "").TrimEnd(), StringComparison.OrdinalIgnoreCase))
+            {
+                MessageBox.Show("CARİ KART KENDİSİ İLE BİRLEŞTİRİLEMEZ.", "fensazo hata mesajı", MessageBoxButtons.OK);
+                carikodtxt.Focus();
+            }
             else
             {
                 // Three separate confirmations guard the merge and the delete. Only Yes proceeds;
@@ -339,9 +344,8 @@ namespace FENSAZO
                             try
                             {
                                 // Only the MUSTERI row is removed. The CARIBASLIK row was renamed
-                                // to the target code, not deleted. If the duplicate code equals
-                                // carikodu, the updates change nothing and this deletes that
-                                // account itself.
+                                // to the target code, not deleted. The duplicate code never equals
+                                // carikodu here, so this cannot delete the target account.
                                 SqlCommand komutsil = birlestirmekomutu("DELETE FROM MUSTERI WHERE CARIKODU=@eskikod");
                                 komutsil.ExecuteNonQuery();
                             }

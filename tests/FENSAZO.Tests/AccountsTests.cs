@@ -286,6 +286,10 @@ namespace FENSAZO.Tests
             Goster(kart);
             Dialog<musteri_birlestir>(b =>
             {
+                // The card's own code is refused: merging it into itself would delete it.
+                Alan<TextBox>(b, "carikodtxt").Text = "C001";
+                Tikla(b, "sakla_Click");
+                Assert.Equal(1, Say("SELECT COUNT(*) FROM MUSTERI WHERE CARIKODU='C001'"));
                 Alan<TextBox>(b, "carikodtxt").Text = "C002";
                 Tikla(b, "hesapnotxt_Leave");
                 Tikla(b, "sakla_Click");
