@@ -165,7 +165,8 @@ namespace FENSAZO
                         // The UPDATE reuses this command, so the @kod and @maden values added for
                         // the count query still select the row; only the new fields are added
                         // here.
-                        komut.CommandText = "UPDATE MUSTERISATIS SET ISCILIKTUR =@tur,ISCILIK = @iscilik,DIGER=@diger,DOVIZ=@doviz,DIGERDOVIZ=@digerdoviz,ALASIM=@alasim,ALASIMORAN=@alasimoran Where KOD = @kod and MADEN=@maden";
+                        komut.CommandText = "UPDATE MUSTERISATIS SET FIYATGRUP=@fiyatgrup,ISCILIKTUR =@tur,ISCILIK = @iscilik,DIGER=@diger,DOVIZ=@doviz,DIGERDOVIZ=@digerdoviz,ALASIM=@alasim,ALASIMORAN=@alasimoran Where KOD = @kod and MADEN=@maden";
+                        komut.Parameters.AddWithValue("@fiyatgrup", fiyatgruptxt.Text);
                         komut.Parameters.AddWithValue("@tur", this.turtxt.Text);
                         // With a string argument the F format specifier has no effect, so the text
                         // is sent as typed.
