@@ -266,8 +266,8 @@ namespace FENSAZO
             if (e.KeyCode == Keys.Escape) Close();
         }
         /// <summary>
-        /// Writes every field to PARAMETRE. Errors raise no message, and the connection and the
-        /// form are closed whether or not the update ran.
+        /// Writes every field to PARAMETRE. An error is shown and the form stays open; the
+        /// connection is closed whether or not the update ran.
         /// </summary>
         private void sakla_Click(object sender, EventArgs e)
         {
@@ -514,8 +514,11 @@ namespace FENSAZO
                 komut.ExecuteNonQuery();
 
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                ANAMENUForm.baglanti.Close();
+                return;
             }
 
             ANAMENUForm.baglanti.Close();
