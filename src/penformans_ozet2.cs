@@ -70,6 +70,7 @@ namespace FENSAZO
                 {
                     MessageBox.Show("hatalı tarih");
                     tarih1txt.Focus();
+                    return;
                 }
             }
             // Leaving either date field refreshes the report.
@@ -88,6 +89,7 @@ namespace FENSAZO
                 {
                     MessageBox.Show("hatalı tarih");
                     tarih2txt.Focus();
+                    return;
                 }
             }
             gosterbtn_Click(sender, e);
