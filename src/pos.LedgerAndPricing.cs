@@ -396,15 +396,19 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             String paraKisaltma2 = SATISDOVIZ;
             String paraKisaltma = doviztxt.Text;
-            paraKisaltma = "DS_" + paraKisaltma;
-            paraKisaltma2 = "DS_" + paraKisaltma2;
-            // Both codes here get the DS_ prefix. HAS is not mapped to ONS_GOLD in this method.
+            paraKisaltma = paraKisaltma == "HAS" ? "ONS_GOLD" : "DS_" + paraKisaltma;
+            paraKisaltma2 = paraKisaltma2 == "HAS" ? "ONS_GOLD" : "DS_" + paraKisaltma2;
+            // HAS reads the ONS_GOLD column. Every other code gets the DS_ prefix.
             SqlCommand kurlarsorgu = new SqlCommand("Select TOP 1 " + sql_kolon(paraKisaltma) + "," + sql_kolon(paraKisaltma2) + " From KURLAR  order by TARIH desc ", ANAMENUForm.baglanti);
             SqlDataReader kurlarOku = kurlarsorgu.ExecuteReader();
             if (kurlarOku.Read())
             {
                 kaynakfiyat = Convert.ToDouble(kurlarOku[0].ToString());
+                if (paraKisaltma == "ONS_GOLD")
+                    kaynakfiyat = (kaynakfiyat / 31.1) * ANAMENUForm.USD;
                 hedeffiyat = Convert.ToDouble(kurlarOku[1].ToString());
+                if (paraKisaltma2 == "ONS_GOLD")
+                    hedeffiyat = (hedeffiyat / 31.1) * ANAMENUForm.USD;
             }
             kurlarOku.Close();
             // The sale price is converted as price × target rate / source rate. It is then rounded
