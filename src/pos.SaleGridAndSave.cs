@@ -66,11 +66,10 @@ namespace FENSAZO
                         this.satisgrid.Rows[this.Row].Cells["FIYAT"].Value = 0;
                     }
                 }
-                // newtutar and oldtutar keep their values between edits. So whenever the last
-                // total edit ended on a value different from where it began, this branch wins over
-                // the gram, count and price branches below it, even when another column was
-                // edited.
-                if (this.newtutar != this.oldtutar)
+                // newtutar and oldtutar keep their values between edits. This branch runs only
+                // when the total column itself was edited to a new value; edits to other columns
+                // go to the gram, count and price branches below it.
+                if (this.satisgrid.CurrentCell.ColumnIndex == 8 && this.newtutar != this.oldtutar)
                 {
                     if (Convert.ToString(this.satisgrid.Rows[this.Row].Cells["URUNTUR"].Value) == "GM" && !(Convert.ToString(this.satisgrid.Rows[this.Row].Cells["ZIYNET1"].Value) == "Y"))
                     {
@@ -121,7 +120,8 @@ namespace FENSAZO
             {
                 // Any conversion or lookup failure sends the cursor to the GRAM column of the
                 // current row.
-                this.satisgrid.CurrentCell = this.satisgrid.Rows[this.Row].Cells[4];
+                int row = this.Row;
+                this.BeginInvoke(new Action(() => this.satisgrid.CurrentCell = this.satisgrid.Rows[row].Cells[4]));
             }
         }
 
