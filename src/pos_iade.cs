@@ -127,6 +127,7 @@ namespace FENSAZO
             // match that query exactly. Only gram (GM) and piece (UM) sales touch stock. satistur
             // is also written as TUR on the return row in iade_data_yaz, so this method must run
             // first.
+            satistur = "";
             if (hareketgrid.CurrentRow.Cells["TUR"].Value.ToString() == "GRAM MAMUL")
             {
                 satistur = "GM";
@@ -300,6 +301,7 @@ namespace FENSAZO
 
                     // Running the lookup again refreshes the grid, so the returned row drops out
                     // of it.
+                    hareketgrid.DataSource = null;
                     if (barcodetxt.Text != "")
                     {
                         barcodetxt_Leave(sender, e);
