@@ -217,9 +217,10 @@ namespace FENSAZO
                     m.ShowDialog();
 
                     // Tag is reset so later opens use the focused line. After the dialog, the bus
-                    // share is recomputed from the current grid total before the lines, payments
+                    // share is recomputed from the reloaded grid total, then the lines, payments
                     // and commissions are reloaded.
                     Tag = "0";
+                    datagetir();
                     otobus_ortolama();
                     datagetir();
                     odeme_getir();
