@@ -284,7 +284,7 @@ namespace FENSAZO
             // Same reordering as the reservation update: "DD.MM.YYYY" becomes "YYYYMMDD". Text
             // shorter than ten characters throws before the insert runs.
             tarih = tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2);
-            SqlCommand kmtsatis2 = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( @BELGENO,@KOD,@KISAUNVAN,@TARIH,@SAAT,'T',@SUBE)", ANAMENUForm.baglanti);
+            SqlCommand kmtsatis2 = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( @BELGENO,@KOD,@KISAUNVAN,@TARIH,@SAAT,'T',@SUBE)", ANAMENUForm.baglanti);
             // A null refno, hesapno or kisaunvan is stored as an empty string rather than sent as
             // a null value.
             kmtsatis2.Parameters.AddWithValue("@BELGENO", refno ?? "");
@@ -295,13 +295,9 @@ namespace FENSAZO
             // format follows the current culture.
             kmtsatis2.Parameters.AddWithValue("@SAAT", System.DateTime.Now.ToShortTimeString());
             kmtsatis2.Parameters.AddWithValue("@SUBE", subetxt.Text);
-            kmtsatis2.ExecuteNonQuery();
-
-            // This reads the highest EVRAKNO in the whole CARIBASLIK table, not a value returned
-            // by the insert above. It relies on the new header being the top row.
-            SqlCommand c1 = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            SqlDataReader reader = c1.ExecuteReader();
-            // If the table yields no row, carievrakno keeps whatever it held before, because the
+            // The insert returns the EVRAKNO of the header it has just written.
+            SqlDataReader reader = kmtsatis2.ExecuteReader();
+            // If the insert yields no row, carievrakno keeps whatever it held before, because the
             // field is static.
             if (reader.Read())
             {
