@@ -16,8 +16,8 @@ namespace FENSAZO
 
         private void pax_cari()
         {
-            // Any exception in this method is discarded, so the caller gets no signal that the
-            // ledger was not written.
+            // Any exception in this method is shown to the user, but the caller gets no signal
+            // that the ledger was not written.
             try
             {
                 // A null EditValue converts to 0, so an empty, zero or negative amount takes the
@@ -142,8 +142,9 @@ namespace FENSAZO
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -264,8 +265,9 @@ namespace FENSAZO
 
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
