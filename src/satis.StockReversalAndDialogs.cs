@@ -415,7 +415,7 @@ namespace FENSAZO
 			// The photo is cleared first, so a row without a code or a file shows no image.
 			resimprew.Image = null;
 			resimprew.Invalidate();
-			if (this.satisgrid.GetFocusedRowCellValue("MADENKOD").ToString() != "")
+			if (Convert.ToString(this.satisgrid.GetFocusedRowCellValue("MADENKOD")) != "")
 			{
 				string path = ANAMENUForm.resimpath + "\\MODEL\\" + this.satisgrid.GetFocusedRowCellValue("MADENKOD").ToString() + ".jpg";
 				if (System.IO.File.Exists(path))
