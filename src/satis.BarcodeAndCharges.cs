@@ -113,13 +113,15 @@ namespace FENSAZO
                                 // SUM over no matching STOKDUR rows returns NULL, which arrives as
                                 // DBNull and makes the double cast throw. The cast also needs the
                                 // sum to come back as SQL float. On failure the error is shown and
-                                // barkodadettxt keeps its previous value for the check below.
+                                // the item is refused.
                                 double num3 = (double)sqlCommand3.ExecuteScalar();
                                 this.barkodadettxt.Value = System.Convert.ToDecimal(num3);
                             }
                             catch (Exception ex)
                             {
                                 MessageBox.Show("Hata : \n" + ex.ToString());
+                                this.barkodtxt.Focus();
+                                return;
                             }
                             // Stock is per branch. Only rows for carihareketfoyu.sube count, so an
                             // item held only in another branch is refused.
@@ -160,13 +162,14 @@ namespace FENSAZO
                                     sqlCommand4.Parameters.AddWithValue("@kod", this.barkodtxt.Text);
                                     sqlCommand4.Parameters.AddWithValue("@parti", barkodpartitxt.Text);
                                     sqlCommand4.Parameters.AddWithValue("@sube", carihareketfoyu.sube);
-                                    // On any failure here the empty catch leaves barkodadettxt at
-                                    // its previous value, so the stock check below tests that
-                                    // value.
+                                    // On any failure here the item is refused as out of stock.
                                     this.barkodadettxt.Value = System.Convert.ToDecimal((double)sqlCommand4.ExecuteScalar());
                                 }
                                 catch
                                 {
+                                    MessageBox.Show("stokta olmayan ürünü satamazsınız, kontrol ediniz");
+                                    this.barkodtxt.Focus();
+                                    return;
                                 }
                                 if (this.barkodadettxt.Value <= decimal.Zero)
                                 {
