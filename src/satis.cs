@@ -450,8 +450,8 @@ namespace FENSAZO
             parametreEkle(sqlCommand1, "@CARIKOD", carihareketfoyu.carifirmakod);
             parametreEkle(sqlCommand1, "@DOVIZ", doviztxt.Text);
             // etiket as last set by barkod: gram × milyem for gram items, the discounted unit
-            // price for piece items.
-            parametreEkle(sqlCommand1, "@ALACAK", string.Format("{0:F}", etiket));
+            // price times the piece count for piece items, matching the customer debit.
+            parametreEkle(sqlCommand1, "@ALACAK", string.Format("{0:F}", tur == "UM" ? etiket * Convert.ToInt16(adeti) : etiket));
             parametreEkle(sqlCommand1, "@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
             parametreEkle(sqlCommand1, "@VADETARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
             parametreEkle(sqlCommand1, "@SUBE", carihareketfoyu.sube);
@@ -684,14 +684,21 @@ namespace FENSAZO
                     uruncins = sqlDataReader1["CINS"].ToString();
                     urunaile = sqlDataReader1["AILE"].ToString();
                 }
+                else
+                {
+                    sqlDataReader1.Close();
+                    MessageBox.Show("ürün bulunamadı, kontrol ediniz..", "fensazo bilgi mesajı", MessageBoxButtons.OK);
+                    barkodtxt.Focus();
+                    return;
+                }
                 sqlDataReader1.Close();
                 SqlCommand sqlCommand4 = new SqlCommand("Select * from INDIRIM Where KOD = @KOD and URUN = @URUN", ANAMENUForm.baglanti);
                 parametreEkle(sqlCommand4, "@KOD", carihareketfoyu.carifirmakod);
                 parametreEkle(sqlCommand4, "@URUN", tur);
                 SqlDataReader sqlDataReader2 = sqlCommand4.ExecuteReader();
-                // mamoran is static and is not reset here. Without a matching INDIRIM row, the
-                // rate from an earlier call still applies, or 0 if none has been read yet in this
-                // process.
+                // mamoran is static and is reset here. Without a matching INDIRIM row, no
+                // discount applies.
+                mamoran = 0;
                 if (sqlDataReader2.Read())
                 {
                     mamoran = Convert.ToDouble(sqlDataReader2["ORAN"].ToString());
