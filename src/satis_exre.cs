@@ -25,21 +25,22 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 DataTable dt = new DataTable();
-                // UNION drops duplicate rows. Column names come from the first SELECT, so EVRAKNO
+                // UNION ALL keeps every row. Column names come from the first SELECT, so EVRAKNO
                 // and KISAUNVAN show as CARIKOD and CARIADI, and KOD='' keeps both column lists
                 // equal.
                 SqlDataAdapter da = new SqlDataAdapter(" SELECT CARIKOD,CARIADI,TARIH,MADEN,PARTI,HARTIP,SUBE,ADET,GRAM,DOVIZ,FIYAT,BORCTUTAR,ALACAKTUTAR,KOD='',ACIKLAMA from CARIHAR " +
                     " Where MADEN = @maden" +
-                    "  union select EVRAKNO,KISAUNVAN,TARIH,MADEN,PARTI,HARTIP,SUBE,ADET,GRAM,DOVIZ,FIYAT,BORCTUTAR,ALACAKTUTAR,KOD,ACIKLAMA from REZHAREKET Where MADEN = @maden", ANAMENUForm.baglanti);
+                    "  union all select EVRAKNO,KISAUNVAN,TARIH,MADEN,PARTI,HARTIP,SUBE,ADET,GRAM,DOVIZ,FIYAT,BORCTUTAR,ALACAKTUTAR,KOD,ACIKLAMA from REZHAREKET Where MADEN = @maden", ANAMENUForm.baglanti);
                 da.SelectCommand.Parameters.AddWithValue("@maden", urunmamulkod ?? "");
                 da.Fill(dt);
                 gramlog_grid.DataSource = dt;
                 
                 ANAMENUForm.baglanti.Close();
             }
-            catch
+            catch (Exception ex)
             {
-
+                ANAMENUForm.baglanti.Close();
+                MessageBox.Show(ex.Message);
             }
         }
 
