@@ -644,7 +644,7 @@ namespace FENSAZO
             // time format.
             cmd44 = new SqlCommand("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,CIKAN,GIREN,CIKANCT,GIRENCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)"
                 + "values (@userid,@atolye,@kod,'" + milyemtxt.Value.ToString() + "','" + string.Format("{0:F}", Cikangram)
-                + "','" + string.Format("{0:F}", Girengram) + "','" + string.Format("{0:F}", Girengram * 5) + "','" + string.Format("{0:F}", Cikangram * 5)
+                + "','" + string.Format("{0:F}", Girengram) + "','" + string.Format("{0:F}", Cikangram * 5) + "','" + string.Format("{0:F}", Girengram * 5)
                 + "','MADEN',@aciklama,@userid,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + sayac44.ToString()
                 + "','"
                 + refno + "','ATOLYE')", ANAMENUForm.baglanti);

@@ -240,6 +240,24 @@ namespace FENSAZO.Tests
             DataTable dt = Sorgu("Select CARIKOD,HARTIP,MADEN,ADET,ALACAKTUTAR From CARIHAR Where HARTIP='IA' and EVRAKNO='" + f.evraknotxt.Text + "'");
             Assert.Equal(new object[] { "C001", "IA", "YZ001", 2, 3000.0 }, dt.Rows[0].ItemArray);
             Assert.Equal(-2.0, Sorgu("Select ACIKAN From STOKDUR").Rows[0][0]);
+
+            // A return into a workshop books its grams and carats there as incoming.
+            Exec("INSERT INTO ATOLYE_TANIMI (KOD,DEPARTMAN) VALUES ('AT1','ATOLYE')");
+            dialoglar.Enqueue(d =>
+            {
+                Yaz(d, "urunturtxt", "UM-ÜRÜN MAMUL");
+                Yaz(d, "hartiptxt", "IA");
+                Yaz(d, "madentxt", "YZ001");
+                Tikla(d, "madentxt_Leave");
+                Yaz(d, "partitxt", "1");
+                Tikla(d, "partitxt_Leave");
+                Yaz(d, "kasatxt", "TL1");
+                Tikla(d, "kasatxt_Leave");
+                Yaz(d, "atolyetxt", "AT1");
+                Tikla(d, "button3_Click");
+            });
+            Tikla(f, "button6_Click");
+            Assert.Equal(new object[] { 7.0, 35.0, 0.0 }, Sorgu("Select GIREN,GIRENCT,CIKANCT From ATOLYE Where ATOLYE='AT1'").Rows[0].ItemArray);
             f.Close();
         }
 
