@@ -81,6 +81,12 @@ namespace FENSAZO
             // "  /  /" is the text of an empty 00/00/0000 box. It is compared as is.
             if (tarih1txt.Text != "  /  /")
             {
+                if (tarih.Length < 10)
+                {
+                    thread1.Abort();
+                    MessageBox.Show("hatalı tarih");
+                    return;
+                }
                 // Reorders dd/MM/yyyy into yyyyMMdd by position: characters 6-9, then 3-4, then
                 // 0-1. For example, DD/MM/YYYY becomes YYYYMMDD.
                 tarihdeger = tarih.Substring(6, 4) +
@@ -150,8 +156,8 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
 
-            System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(@"Select URETICI,KISAUNVAN,TEDARIKCIKODU,URUNKOD,STOKDUR.PARTI,SUBE,BOLUM,BANKO,URUNMAMUL.AILE,URUNMAMUL.TUR,URUNMAMUL.MARKA,URUNMAMUL.CINS,GRUP1,GRUP2,GRUP3,GRUP4,GRUP6,GRUP7,GRUP8,GRUP9,GRUP10,ETIKET,DOVIZ,  SUM(AGIREN - ACIKAN) as ADET, SUM(GGIREN - GCIKAN) as GRAM, MALIYET, MALIYET2,Cast(URUNMAMUL.RESIM as Varbinary) RESIM  from STOKDUR 
- INNER JOIN URUNMAMUL on URUNKOD = KOD and STOKDUR.PARTI = URUNMAMUL.PARTI Where(STOKDUR.AGIREN - STOKDUR.ACIKAN <= 0) " + filtrele + @"  group by URETICI, KISAUNVAN, TEDARIKCIKODU, URUNKOD, STOKDUR.PARTI, SUBE, BOLUM, BANKO, URUNMAMUL.AILE, URUNMAMUL.TUR, URUNMAMUL.MARKA, URUNMAMUL.CINS, METREKARE, METRETUL, GRUP1, GRUP2, GRUP3, GRUP4, GRUP6, GRUP7, GRUP8, GRUP9, GRUP10, MALIYET, MALIYET2, ETIKET, DOVIZ,Cast(URUNMAMUL.RESIM as Varbinary) order by URETICI, KISAUNVAN, URUNKOD, TEDARIKCIKODU, STOKDUR.PARTI, SUBE ", ANAMENUForm.baglanti);
+            System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(@"Select URETICI,KISAUNVAN,TEDARIKCIKODU,URUNKOD,STOKDUR.PARTI,SUBE,BOLUM,BANKO,URUNMAMUL.AILE,URUNMAMUL.TUR,URUNMAMUL.MARKA,URUNMAMUL.CINS,GRUP1,GRUP2,GRUP3,GRUP4,GRUP6,GRUP7,GRUP8,GRUP9,GRUP10,ETIKET,DOVIZ,  SUM(AGIREN - ACIKAN) as ADET, SUM(GGIREN - GCIKAN) as GRAM, MALIYET, MALIYET2,Cast(URUNMAMUL.RESIM as Varbinary(MAX)) RESIM  from STOKDUR 
+ INNER JOIN URUNMAMUL on URUNKOD = KOD and STOKDUR.PARTI = URUNMAMUL.PARTI Where(STOKDUR.AGIREN - STOKDUR.ACIKAN <= 0) " + filtrele + @"  group by URETICI, KISAUNVAN, TEDARIKCIKODU, URUNKOD, STOKDUR.PARTI, SUBE, BOLUM, BANKO, URUNMAMUL.AILE, URUNMAMUL.TUR, URUNMAMUL.MARKA, URUNMAMUL.CINS, METREKARE, METRETUL, GRUP1, GRUP2, GRUP3, GRUP4, GRUP6, GRUP7, GRUP8, GRUP9, GRUP10, MALIYET, MALIYET2, ETIKET, DOVIZ,Cast(URUNMAMUL.RESIM as Varbinary(MAX)) order by URETICI, KISAUNVAN, URUNKOD, TEDARIKCIKODU, STOKDUR.PARTI, SUBE ", ANAMENUForm.baglanti);
             da.SelectCommand.Parameters.AddWithValue("@uretici", hesapnotxt.Text);
 
 
@@ -245,11 +251,11 @@ namespace FENSAZO
 
 
 
-            // Each half of the union takes its own TOP, so the result can hold up to twice kacadet
-            // rows. UNION removes only rows that match in all three columns.
-            System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter("select TOP " + kacadet.Value.ToString() + " MADEN ,SUM(ADET) as MIKTAR,RESIM from CARIHAR Where (TUR = 'UM' or TUR ='GM') and (HARTIP = 'S' or HARTIP = 'VS' or HARTIP = 'KS') "
-            + filtrele + " group by MADEN,RESIM  union select TOP " + kacadet.Value.ToString() + " MADEN ,SUM(ADET) as MIKTAR,RESIM from REZHAREKET Where (TUR = 'UM' or TUR ='GM') and (HARTIP = 'S' or HARTIP = 'VS' or HARTIP = 'KS') "
-            + filtrele + " group by MADEN,RESIM order by MIKTAR DESC  ", ANAMENUForm.baglanti);
+            // Sales from both tables are summed per MADEN before TOP is taken, so each model
+            // appears once and the result holds at most kacadet rows.
+            System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter("select TOP " + kacadet.Value.ToString() + " MADEN ,SUM(MIKTAR) as MIKTAR from (select MADEN ,SUM(ADET) as MIKTAR from CARIHAR Where (TUR = 'UM' or TUR ='GM') and (HARTIP = 'S' or HARTIP = 'VS' or HARTIP = 'KS') "
+            + filtrele + " group by MADEN  union all select MADEN ,SUM(ADET) as MIKTAR from REZHAREKET Where (TUR = 'UM' or TUR ='GM') and (HARTIP = 'S' or HARTIP = 'VS' or HARTIP = 'KS') "
+            + filtrele + " group by MADEN) T group by MADEN order by SUM(MIKTAR) DESC  ", ANAMENUForm.baglanti);
             da.SelectCommand.Parameters.AddWithValue("@carikod", hesapnotxt.Text);
             da.SelectCommand.Parameters.AddWithValue("@model1", modeltxt.Text);
             da.SelectCommand.Parameters.AddWithValue("@model2", model2txt.Text);

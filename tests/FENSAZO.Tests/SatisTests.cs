@@ -315,6 +315,8 @@ namespace FENSAZO.Tests
             var x = Goster(new satis_exre());
             Assert.Equal(2, Alan<DataGridView>(x, "gramlog_grid").Rows.Count);
             x.Close();
+            // A model sold both here and at the tour centre is one row of the best sellers.
+            Exec("INSERT INTO REZHAREKET (MADEN,TUR,HARTIP,ADET,TARIH) VALUES ('YZ001','UM','S',1,'" + Bugun + "')");
 
             // The turnover list and the best-seller statistics print through the report engine
             // (each to a preview, closed as its user would close it).
@@ -329,7 +331,7 @@ namespace FENSAZO.Tests
             Assert.Contains("YZ001", File.ReadAllText(Path.Combine(dir, "satis_grafigi.txt")));
             Dialog<Form>(p => p.Close());
             Tikla(s, "yazicibtn_Click");
-            Assert.Contains("YZ001", File.ReadAllText(Path.Combine(dir, "satisistatislik.txt")));
+            Assert.Contains("YZ001\t4\t", File.ReadAllText(Path.Combine(dir, "satisistatislik.txt")));
             s.Close();
         }
     }
