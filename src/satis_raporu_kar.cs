@@ -54,7 +54,7 @@ namespace FENSAZO
 
         /// <summary>
         /// An invalid date shows a message and returns focus to the box. The report still reloads,
-        /// and any error it raises is swallowed by gosterbtn_Click.
+        /// and any error it raises is shown by gosterbtn_Click.
         /// </summary>
         private void tarih1txt_Leave(object sender, EventArgs e)
         {
@@ -101,8 +101,9 @@ namespace FENSAZO
             {
                 data_getir();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -221,7 +222,8 @@ namespace FENSAZO
             da.SelectCommand.Parameters.AddWithValue("@tarih1", tarih1);
             da.SelectCommand.Parameters.AddWithValue("@tarih2", tarih2);
             da.Fill(DT);
-            // Every matching row is converted and written back before the report query runs.
+            // Every matching row whose rate can be read is converted and written back before the
+            // report query runs.
             foreach (DataRow dr in DT.Rows)
             {
                 
@@ -240,7 +242,15 @@ namespace FENSAZO
                     tutar = Convert.ToDouble(dr["ALACAKTUTAR"].ToString());
                 }
                 tarih = dr["TARIH"].ToString();
-                orj_ex_hesapla();
+                try
+                {
+                    orj_ex_hesapla();
+                }
+                catch
+                {
+                    // A row whose rate cannot be read keeps its stored amounts.
+                    continue;
+                }
                 // Both amounts come back equal, so only the one that matches the row type is kept
                 // and the other is set to zero.
                 if (dr["HARTIP"].ToString() != "IA")
@@ -333,13 +343,15 @@ namespace FENSAZO
                     SqlCommand cmd = new SqlCommand("Select TOP 1 [" + kaynakdoviz.Trim().Replace("]", "]]") + "],[" + hedefdoviz.Trim().Replace("]", "]]") + "] From KURLAR  " +
                                                      "  Where TARIH<=@tarih  order by TARIH desc ", ANAMENUForm.baglanti);
                 cmd.Parameters.AddWithValue("@tarih", tarih);
-                SqlDataReader dr = cmd.ExecuteReader();
-                if (dr.Read())
+                using (SqlDataReader dr = cmd.ExecuteReader())
                 {
-                    kaynakKUR = Convert.ToDouble(dr[0].ToString());
-                    hedefKUR = Convert.ToDouble(dr[1].ToString());
+                    if (dr.Read())
+                    {
+                        kaynakKUR = Convert.ToDouble(dr[0].ToString());
+                        hedefKUR = Convert.ToDouble(dr[1].ToString());
+                    }
+                    dr.Close();
                 }
-                dr.Close();
                 // The amount is converted through both rates. Example: 100 at a source rate of 30
                 // and a target rate of 1 gives 3000.
                 orijinaldoviztutar = tutar * kaynakKUR / hedefKUR;
@@ -354,6 +366,7 @@ namespace FENSAZO
             }
             catch
             {
+                throw;
             }
 
         }
