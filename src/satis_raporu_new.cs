@@ -178,12 +178,13 @@ namespace FENSAZO
 
         /// <summary>
         /// Converts tutar from kaynakdoviz to hedefdoviz using the latest KURLAR row dated on or
-        /// before tarih, and leaves the result in orijinaldoviztutar. Callers must set kaynakdoviz,
-        /// hedefdoviz, tutar and tarih first, because the method clears the three strings when it
-        /// finishes.
+        /// before tarih, and leaves the result in orijinaldoviztutar, or 0 where no rate can be
+        /// read. Callers must set kaynakdoviz, hedefdoviz, tutar and tarih first, because the
+        /// method clears the three strings when it finishes.
         /// </summary>
         private void orj_ex_hesapla()
         {
+            orijinaldoviztutar = 0;
             try
             {
                 double kaynaktutar = 0;
@@ -220,17 +221,23 @@ namespace FENSAZO
                 hedefdoviz = kyntip + hedefdoviz;
                 SqlCommand doviz = new SqlCommand("Select TOP 1 " + kaynakdoviz + "," + hedefdoviz + " From KURLAR   Where TARIH<=@tarih  order by TARIH desc ", ANAMENUForm.baglanti);
                 doviz.Parameters.AddWithValue("@tarih", tarih);
-                SqlDataReader dovizoku = doviz.ExecuteReader();
-                if (dovizoku.Read() == true)
+                using (SqlDataReader dovizoku = doviz.ExecuteReader())
                 {
-                    kaynaktutar = Convert.ToDouble(dovizoku[0].ToString());
-                    hedeftutar = Convert.ToDouble(dovizoku[1].ToString());
+                    if (dovizoku.Read() == true)
+                    {
+                        kaynaktutar = Convert.ToDouble(dovizoku[0].ToString());
+                        hedeftutar = Convert.ToDouble(dovizoku[1].ToString());
+                    }
+                    dovizoku.Close();
                 }
-                dovizoku.Close();
                 // Both rates are quoted against the same base, so source amount times source rate
                 // over target rate gives the target amount: 100 at a rate of 30 into a currency
-                // rated 1 gives 3000. If no KURLAR row matches, both rates stay 0.
-                orijinaldoviztutar = tutar * kaynaktutar / hedeftutar;
+                // rated 1 gives 3000. If no KURLAR row matches, both rates stay 0 and so does the
+                // amount.
+                if (hedeftutar != 0)
+                {
+                    orijinaldoviztutar = tutar * kaynaktutar / hedeftutar;
+                }
                 kaynakdoviz = "";
                 hedefdoviz = "";
                 tarih = "";
@@ -253,7 +260,10 @@ namespace FENSAZO
                     data_getir();
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void satis_raporu_new_Load(object sender, EventArgs e)
