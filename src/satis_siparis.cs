@@ -176,7 +176,7 @@ namespace FENSAZO
                         }
                         else
                         {
-                            SqlCommand c2 = new SqlCommand("INSERT INTO #HAVUZDETAY(DURUM,URUNKOD,GRAM,KRAT,PERSONEL,CILA,MIHLAMA) values('MADEN',@URUNKOD,@GRAM,@KRAT,@PERSONEL,@CILA,@MIHLAMA)", ANAMENUForm.baglanti);
+                            SqlCommand c2 = new SqlCommand("INSERT INTO #HAVUZDETAY(DURUM,URUNKOD,GRAM,KRAT,PERSONEL,CILA,MIHLAMA) values('MADEN',@URUNKOD,-CONVERT(float,@GRAM),-CONVERT(float,@KRAT),@PERSONEL,@CILA,@MIHLAMA)", ANAMENUForm.baglanti);
                             c2.Parameters.AddWithValue("@URUNKOD", dr["URUNKOD"].ToString());
                             c2.Parameters.AddWithValue("@GRAM", dr["GRAM"].ToString());
                             c2.Parameters.AddWithValue("@KRAT", dr["KRAT"].ToString());
