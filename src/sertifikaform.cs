@@ -40,13 +40,13 @@ namespace FENSAZO
                     {
                         if (filtrele == "")
                         {
-                            filtrele = "PARTI =@parti" + i + ")";
+                            filtrele = "PARTI =@secparti" + i + ")";
                         }
                         else
                         {
-                            filtrele = filtrele + " and PARTI =@parti" + i + ")";
+                            filtrele = filtrele + " and PARTI =@secparti" + i + ")";
                         }
-                        parametreler.Add(new SqlParameter("@parti" + i, urungrid.Rows[i].Cells["PARTI"].Value.ToString()));
+                        parametreler.Add(new SqlParameter("@secparti" + i, urungrid.Rows[i].Cells["PARTI"].Value.ToString()));
                     }
                     else
                     {
@@ -98,6 +98,8 @@ namespace FENSAZO
         {
             thread1 = new Thread(new ThreadStart(islem));
             thread1.Start();
+            try
+            {
             DataTable dtprint = new DataTable();
 
             DataTable dimension = new DataTable();
@@ -180,13 +182,13 @@ namespace FENSAZO
             string tarih1 = tarih1txt.Text;
             string tarih2 = tarih2txt.Text;
             // "  /  /" is the text of an empty 00/00/0000 mask.
-            if (tarih1txt.Text != "  /  /")
+            if (tarih1txt.Text != "  /  /" && tarih1.Length == 10)
             {
                 b = b + " and TARIH >= @tarih1";
                 // Reorders dd/MM/yyyy into yyyyMMdd, e.g. "25/03/2021" becomes "20210325".
                 parametreler.Add(new SqlParameter("@tarih1", tarih1.Substring(6, 4) + tarih1.Substring(3, 2) + tarih1.Substring(0, 2)));
             }
-            if (tarih2txt.Text != "  /  /")
+            if (tarih2txt.Text != "  /  /" && tarih2.Length == 10)
             {
                 b = b + " and TARIH <= @tarih2";
                 parametreler.Add(new SqlParameter("@tarih2", tarih2.Substring(6, 4) + tarih2.Substring(3, 2) + tarih2.Substring(0, 2)));
@@ -320,6 +322,12 @@ namespace FENSAZO
             thread1.Abort();
             preview.ReportViewer.ReportSource = cari_sertifika;
             preview.ShowDialog();
+            }
+            catch
+            {
+                thread1.Abort();
+                throw;
+            }
         }
         private void sertifikaform_KeyDown(object sender, KeyEventArgs e)
         {
