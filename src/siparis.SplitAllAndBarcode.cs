@@ -294,6 +294,12 @@ namespace FENSAZO
                     uruncins = dr["CINS"].ToString();
                     urunaile = dr["AILE"].ToString();
                 }
+                else
+                {
+                    dr.Close();
+                    MessageBox.Show("ürün bulunamadı, kontrol ediniz..", "fensazo bilgi mesajı", MessageBoxButtons.OK);
+                    return;
+                }
                 dr.Close();
                 mamoran = Convert.ToDouble(iskontotxt.Text);
                 // This is a percentage discount from iskontotxt, so a label price of 200 with 10
