@@ -103,8 +103,9 @@ namespace FENSAZO
                                     okuyuc.Close();
                                     komut8.ExecuteNonQuery();
                                 }
-                                // The line is written into the new batch with ADET fixed at 1 and
-                                // the divided weight. The source line is then deleted by SIRANO.
+                                // The line is written into the new batch as ADET lines of one piece
+                                // each, with the weight and amounts divided. The source line is then
+                                // deleted by SIRANO.
                                 SqlCommand komut6 = new SqlCommand("INSERT INTO SIPARIS(SIPARISNO,SIPARISPARTI,TUR,KOD,PARTI,ACIKLA1,CINS,ADET,GRAM,OLCU,RENK,FIYAT,TUTAR,DOVIZ,TARIH,TESLIMTARIHI,USERID,FIRSTDATE,CARIKOD,CARIADI,ISCILIKKODU,ISCILIKFIYAT,ORIJINALDOVIZ,ORIJINALTUTAR)values (@SIPARISNO,@SIPARISPARTI,@TUR,@KOD,@PARTI,@ACIKLA1,@CINS,'1',@GRAM,@OLCU,@RENK,@FIYAT,@TUTAR,@DOVIZ,@TARIH,@TESLIMTARIHI,@USERID,@FIRSTDATE,@CARIKOD,@CARIADI,@ISCILIKKODU,@ISCILIKFIYAT,@ORIJINALDOVIZ,@ORIJINALTUTAR)", ANAMENUForm.baglanti);
                                 komut6.Parameters.AddWithValue("@SIPARISNO", siparisnotxt.Text);
                                 komut6.Parameters.AddWithValue("@SIPARISPARTI", siraod.ToString());
@@ -120,7 +121,7 @@ namespace FENSAZO
                                 komut6.Parameters.AddWithValue("@OLCU", grd.GetRowCellValue(satira, grd.Columns["OLCU"])?.ToString() ?? "");
                                 komut6.Parameters.AddWithValue("@RENK", grd.GetRowCellValue(satira, grd.Columns["RENK"]).ToString());
                                 komut6.Parameters.AddWithValue("@FIYAT", String.Format("{0:F}", Convert.ToDouble(grd.GetRowCellValue(satira, grd.Columns["FIYAT"]))));
-                                komut6.Parameters.AddWithValue("@TUTAR", String.Format("{0:F}", grd.GetRowCellValue(satira, grd.Columns["TUTAR"]).ToString()));
+                                komut6.Parameters.AddWithValue("@TUTAR", String.Format("{0:F}", (tutarr / x)));
                                 komut6.Parameters.AddWithValue("@DOVIZ", grd.GetRowCellValue(satira, grd.Columns["DOVIZ"]).ToString());
                                 komut6.Parameters.AddWithValue("@TARIH", DateTime.Now.ToString("yyyyMMdd"));
                                 komut6.Parameters.AddWithValue("@TESLIMTARIHI", teslimtarihtxt.Text.Substring(6, 4) + teslimtarihtxt.Text.Substring(3, 2) + teslimtarihtxt.Text.Substring(0, 2));
@@ -131,8 +132,11 @@ namespace FENSAZO
                                 komut6.Parameters.AddWithValue("@ISCILIKKODU", grd.GetRowCellValue(satira, grd.Columns["ISCILIKKODU"]).ToString());
                                 komut6.Parameters.AddWithValue("@ISCILIKFIYAT", String.Format("{0:F}", Convert.ToDouble(grd.GetRowCellValue(satira, grd.Columns["ISCILIKFIYAT"]))));
                                 komut6.Parameters.AddWithValue("@ORIJINALDOVIZ", grd.GetRowCellValue(satira, grd.Columns["ORIJINALDOVIZ"]).ToString());
-                                komut6.Parameters.AddWithValue("@ORIJINALTUTAR", String.Format("{0:F}", grd.GetRowCellValue(satira, grd.Columns["ORIJINALTUTAR"])?.ToString()));
-                                komut6.ExecuteNonQuery();
+                                komut6.Parameters.AddWithValue("@ORIJINALTUTAR", String.Format("{0:F}", (orjtutarr / x)));
+                                for (int adetsay = 0; adetsay < x; adetsay++)
+                                {
+                                    komut6.ExecuteNonQuery();
+                                }
                                 SqlCommand silkomut = new SqlCommand("Delete From SIPARIS Where SIRANO = @SIRANO", ANAMENUForm.baglanti);
                                 silkomut.Parameters.AddWithValue("@SIRANO", grd.GetRowCellValue(satira, grd.Columns["SIRANO"]).ToString());
                                 silkomut.ExecuteNonQuery();

@@ -441,6 +441,33 @@ namespace FENSAZO.Tests
             Assert.Equal(3, Convert.ToInt32(l.Rows[0]["ADET"]));
         }
 
+        // Splitting by quantity turns the line of 3 rings into 3 one-ring lines of a new part,
+        // each with a third of the weight and the amounts.
+        [Fact]
+        public void SiparisSplitsTheSelectedLineIntoOnePieceLines()
+        {
+            Siparis();
+            var f = Goster(new siparisler());
+            Alan<TextBox>(f, "siparisnotxt").Text = "7";
+            Alan<TextBox>(f, "siparispartitxt").Text = "0";
+            Alan<TextBox>(f, "carikodtxt").Text = "C001";
+            Alan<ComboBox>(f, "kisaunvantxt").Text = "ALTIN AS";
+            Tikla(f, "data_getir");
+            Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd").FocusedRowHandle = 0;
+            Tikla(f, "sEÇİLENİÜRÜNADETİNEGÖREBÖLToolStripMenuItem_Click");
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            DataTable l = Sorgu("Select SIPARISPARTI,ADET,GRAM,TUTAR,ORIJINALTUTAR From SIPARIS");
+            Assert.Equal(3, l.Rows.Count);
+            foreach (DataRow r in l.Rows)
+            {
+                Assert.Equal(1, Convert.ToInt32(r["SIPARISPARTI"]));
+                Assert.Equal(1, Convert.ToInt32(r["ADET"]));
+                Assert.Equal(3.5, Convert.ToDouble(r["GRAM"]));
+                Assert.Equal(180.0, Convert.ToDouble(r["TUTAR"]));
+                Assert.Equal(180.0, Convert.ToDouble(r["ORIJINALTUTAR"]));
+            }
+        }
+
         [Fact]
         public void SiparisHizliPassesAQuickOrderToTheChosenCompany()
         {
