@@ -605,6 +605,7 @@ namespace FENSAZO
                     }
                     else
                     {
+                        sqlDataReader.Close();
                         MessageBox.Show(ANAMENUForm.kayityokmesaji);
                         this.kisaunvantxt.Focus();
                         return;
