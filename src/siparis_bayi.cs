@@ -59,8 +59,8 @@ namespace FENSAZO
 
         /// <summary>
         /// Points baglanti_aktar at the chosen company's database and lists that database's
-        /// customers. SqlConnection refuses a new ConnectionString while it is open. The empty
-        /// catch swallows that, so an already open connection keeps its previous database.
+        /// customers. SqlConnection refuses a new ConnectionString while it is open, so the
+        /// connection is closed first and the chosen database takes effect.
         /// </summary>
         private void kisaunvantxt_Enter(object sender, EventArgs e)
         {
@@ -69,6 +69,7 @@ namespace FENSAZO
                 try
                 {
                     ANAMENUForm.database_aktar = sirkettxt.Text;
+                    ANAMENUForm.baglanti_aktar.Close();
                     try
                     {
                         if (ANAMENUForm.sqltip == "Windows")
@@ -239,9 +240,9 @@ namespace FENSAZO
                                     // the column type.
                                     komut.Parameters.AddWithValue("@gram", System.String.Format("{0:F}", (Convert.ToDouble(row1["GRAM"]))));
                                     komut.Parameters.AddWithValue("@fiyat", System.String.Format("{0:F}", (row1["FIYAT"])));
-                                    komut.Parameters.AddWithValue("@tutar", System.String.Format("{0:F}", (Convert.ToDouble(row1["FIYAT"]))));
+                                    komut.Parameters.AddWithValue("@tutar", System.String.Format("{0:F}", (Convert.ToDouble(row1["TUTAR"]))));
                                     komut.Parameters.AddWithValue("@orijinaldoviz", row1["DOVIZ"].ToString());
-                                    komut.Parameters.AddWithValue("@orijinaltutar", System.String.Format("{0:F}", (Convert.ToDouble(row1["FIYAT"]))));
+                                    komut.Parameters.AddWithValue("@orijinaltutar", System.String.Format("{0:F}", (Convert.ToDouble(row1["TUTAR"]))));
                                     komut.Parameters.AddWithValue("@siparisno", siparisnotmp);
                                     komut.Parameters.AddWithValue("@siparisparti", siparispartitmp);
                                     komut.Parameters.AddWithValue("@kod", row1["KOD"].ToString());
@@ -256,7 +257,8 @@ namespace FENSAZO
                                     SqlCommand komut1 = new SqlCommand("delete from SIPARIS Where SIPARISNO=@siparisno", ANAMENUForm.baglanti_aktar);
                                     komut1.Parameters.AddWithValue("@siparisno", musterisiparisno);
                                     // Value order maps the literals as ISCILIKKODU='',
-                                    // ISCILIKFIYAT='0', SIPARISPARTI='0', AYAR='S925'. TARIH and
+                                    // ISCILIKFIYAT='0', AYAR='S925'; SIPARISPARTI takes the target
+                                    // header's part. TARIH and
                                     // TESLIMTARIHI get today as yyyyMMdd, e.g. 20240131. FIRSTDATE
                                     // also carries the time.
                                     komut1 = new SqlCommand("INSERT INTO SIPARIS(SIPARISNO,TUR,KOD,PARTI,ACIKLA1,CINS,ADET,GRAM,OLCU,RENK,FIYAT,TUTAR"
@@ -265,7 +267,7 @@ namespace FENSAZO
                                    + ",@cins,@adet,@gram,@olcu"
                                    + ",@renk,@fiyat,@tutar"
                                    + ",'EUR','" + System.DateTime.Now.ToString("yyyyMMdd") + "','" + System.DateTime.Now.ToString("yyyyMMdd") + "',@userid,'"
-                                   + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "',@carikod,@cariadi,'','0','0','S925',@kalem,"
+                                   + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "',@carikod,@cariadi,'','0',@siparisparti,'S925',@kalem,"
                                    + "@orijinaldoviz,@orijinaltutar)", ANAMENUForm.baglanti_aktar);
                                     komut1.Parameters.AddWithValue("@siparisno", musterisiparisno);
                                     komut1.Parameters.AddWithValue("@kod", row1["KOD"].ToString());
@@ -284,6 +286,7 @@ namespace FENSAZO
                                     komut1.Parameters.AddWithValue("@carikod", carikodutxt.Text);
                                     komut1.Parameters.AddWithValue("@cariadi", kisaunvantxt.Text);
                                     komut1.Parameters.AddWithValue("@kalem", row1["KALEM"].ToString());
+                                    komut1.Parameters.AddWithValue("@siparisparti", siparispartitmp);
                                     // Inserted lines take ORIJINALDOVIZ from parametredoviz, while
                                     // updated lines copy the source DOVIZ.
                                     komut1.Parameters.AddWithValue("@orijinaldoviz", ANAMENUForm.parametredoviz ?? "");
@@ -307,7 +310,7 @@ namespace FENSAZO
                                     + ",@cins,@adet,@gram,@olcu"
                                     + ",@renk,@fiyat,@tutar"
                                     + ",'EUR','" + System.DateTime.Now.ToString("yyyyMMdd") + "','" + System.DateTime.Now.ToString("yyyyMMdd") + "',@userid,'"
-                                    + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "',@carikod,@cariadi,'','0','0','S925',@kalem,"
+                                    + System.DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "',@carikod,@cariadi,'','0',@siparisparti,'S925',@kalem,"
                                     + "@orijinaldoviz,@orijinaltutar)", ANAMENUForm.baglanti_aktar);
                                 komut1.Parameters.AddWithValue("@siparisno", musterisiparisno);
                                 komut1.Parameters.AddWithValue("@kod", row1["KOD"].ToString());
@@ -324,6 +327,7 @@ namespace FENSAZO
                                 komut1.Parameters.AddWithValue("@carikod", carikodutxt.Text);
                                 komut1.Parameters.AddWithValue("@cariadi", kisaunvantxt.Text);
                                 komut1.Parameters.AddWithValue("@kalem", row1["KALEM"].ToString());
+                                komut1.Parameters.AddWithValue("@siparisparti", siparispartitmp);
                                 komut1.Parameters.AddWithValue("@orijinaldoviz", ANAMENUForm.parametredoviz ?? "");
                                 komut1.Parameters.AddWithValue("@orijinaltutar", string.Format("{0:F2}", row1["ORIJINALTUTAR"]));
                                 komut1.ExecuteNonQuery();

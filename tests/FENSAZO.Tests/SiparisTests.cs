@@ -468,6 +468,53 @@ namespace FENSAZO.Tests
             }
         }
 
+        // Bayi Siparişleri sends order 7 into order 8 of the company chosen last (BY), whose
+        // header is part 2: the line already there takes the source amount, the new line
+        // joins part 2.
+        [Fact]
+        public void SiparisBayiSendsTheOrderIntoTheChosenCompanysOrder()
+        {
+            Siparis();
+            Exec("UPDATE SIPARISBASLIK SET MUSTERISIPARISNO='8'");
+            Exec("INSERT INTO SIPARIS (SIPARISNO,SIPARISPARTI,TUR,KOD,PARTI,ACIKLA1,CINS,ADET,GRAM,FIYAT,TUTAR,DOVIZ,ORIJINALTUTAR,KALEM) VALUES (7,0,'UM','KP0001',1,'KÜPE','ALTIN',2,4,100,200,'USD',200,'N')");
+            using (var firma = new firma_sirket())
+            {
+                firma.Show();
+                firma.kodtxt.Text = "BY";
+                firma.usertxt.Text = "SATICI";
+                firma.sifretxt.Text = "1234";
+                firma.kaydetbtn_Click(null, EventArgs.Empty);
+            }
+            var by = new SqlConnection("server=" + dir + ";database=BY;Integrated Security=true");
+            by.Open();
+            new SqlCommand("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('M01','MERKEZ AS','ALICI - sadece SATILIR-mal ve hizmet','Y');"
+                + "INSERT INTO SIPARISBASLIK (SIPARISNO,SIPARISPARTI,CARIKOD,KISAUNVAN,KAPALI) VALUES (8,2,'M01','MERKEZ AS','N');"
+                + "INSERT INTO SIPARIS (SIPARISNO,SIPARISPARTI,TUR,KOD,PARTI,ADET,FIYAT,TUTAR,ORIJINALTUTAR) VALUES (8,2,'UM','YZ0001',1,1,180,180,180)", by).ExecuteNonQuery();
+            ANAMENUForm.sqltip = "Windows";
+            ANAMENUForm.database = "SP";
+            siparis_bayi.siparisno = "7";
+            siparis_bayi.siparisparti = "0";
+            var f = Goster(new siparis_bayi());
+            Yaz(f, "sirkettxt", "SP");
+            Tikla(f, "kisaunvantxt_Enter");
+            Yaz(f, "sirkettxt", "BY");
+            Tikla(f, "kisaunvantxt_Enter");
+            Yaz(f, "kisaunvantxt", "MERKEZ AS");
+            Tikla(f, "kisaunvantxt_Leave");
+            Tikla(f, "simpleButton2_Click");
+            ANAMENUForm.baglanti_aktar.Close();
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            var l = new DataTable();
+            new SqlDataAdapter("Select KOD,SIPARISPARTI,ADET,TUTAR,ORIJINALTUTAR From SIPARIS Where SIPARISNO=8 order by KOD", by).Fill(l);
+            by.Close();
+            Assert.Equal(2, l.Rows.Count);
+            Assert.Equal("KP0001", l.Rows[0]["KOD"]);
+            Assert.Equal(2, Convert.ToInt32(l.Rows[0]["SIPARISPARTI"]));
+            Assert.Equal(3, Convert.ToInt32(l.Rows[1]["ADET"]));
+            Assert.Equal(540.0, Convert.ToDouble(l.Rows[1]["TUTAR"]));
+            Assert.Equal(540.0, Convert.ToDouble(l.Rows[1]["ORIJINALTUTAR"]));
+        }
+
         [Fact]
         public void SiparisHizliPassesAQuickOrderToTheChosenCompany()
         {
