@@ -35,6 +35,7 @@ namespace FENSAZO
                     int sonuc = (int)komut.ExecuteScalar();
                     if (sonuc == 0)
                     {
+                        carikodtxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         kisaunvantxt.Focus(); return;
                     }
