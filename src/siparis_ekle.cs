@@ -456,9 +456,9 @@ namespace FENSAZO
 
         private void sakla_Click(object sender, EventArgs e)
         {
-            // Any exception in the save is swallowed by the outer catch. The code after it still
-            // sets eklemedevam and closes the form, so a failed save closes the form with no
-            // message.
+            // Any exception in the save is shown by the outer catch, which returns before
+            // eklemedevam is set and the form is closed, so a failed save keeps the form open
+            // with a message.
             try
             {
                 if (kodtxt.Text == "")
@@ -661,9 +661,9 @@ namespace FENSAZO
                 ccm.ExecuteNonQuery();
 
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); return; }
             // Flag read by siparis and proforma_new: 1 after a new line, 0 after an edit. It is
-            // set even when the save threw.
+            // set only when the save did not throw.
             if (siranotxt == "") { siparis.eklemedevam = 1; proforma_new.eklemedevam = 1; }
             else { siparis.eklemedevam = 0; proforma_new.eklemedevam = 0; }
 
@@ -770,6 +770,8 @@ namespace FENSAZO
             if (partitxt.Text == "")
             { partitxt.Text = "1"; }
 
+            if (turtxt.Text.Length < 2) { return; }
+
             if (turtxt.Text.Substring(0, 2) == "UM")
             {
                 ANAMENUForm.baglanti.Close();
@@ -857,8 +859,8 @@ namespace FENSAZO
                         // price.
                         fiyat = fiyat + Convert.ToDouble(gramtxt.Value * iscilikfiyattxt.Value);
 
-                        fiyattxt.Value = (Convert.ToDecimal(fiyat) * ((100 - iskontotxt) / 100)) + gramtxt.Value * iscilikfiyattxt.Value;
-                        tutartxt.Value = Convert.ToDecimal(fiyat) * adettxt.Value + gramtxt.Value * iscilikfiyattxt.Value;
+                        fiyattxt.Value = (Convert.ToDecimal(fiyat) * ((100 - iskontotxt) / 100));
+                        tutartxt.Value = Convert.ToDecimal(fiyat) * adettxt.Value;
                     }
                     else
                     {
@@ -1534,6 +1536,8 @@ namespace FENSAZO
         private void kodtxt_Leave(object sender, EventArgs e)
         {
 
+            if (kodtxt.Text != "" && turtxt.Text.Length < 2) { turtxt.Focus(); return; }
+
             if (kodtxt.Text != "" && turtxt.Text.Substring(0, 2) == "UM")
             {
                 int say = 0;
@@ -1667,10 +1671,10 @@ namespace FENSAZO
 
                         if (dr1.Read())
                         {
-                            double milyem = Convert.ToDouble(dr1["MILYEM"]);
+                            milyem = Convert.ToDouble(dr1["MILYEM"]);
                             tutar = milyem * Convert.ToDouble(gramtxt.Value);
 
-                            kaynakdoviz = dr1["DOVIZ"].ToString();
+                            gramdoviz = dr1["DOVIZ"].ToString();
                         }
                         dr1.Close();
 

@@ -112,6 +112,24 @@ namespace FENSAZO.Tests
             Assert.Equal(396.0, Convert.ToDouble(s.Rows[0]["ORIJINALTUTAR"]));   // 360 EUR × 33 / 30
         }
 
+        // A new one-ring line with labour is priced at the label 200 plus 3.5 g × 10 labour, once.
+        [Fact]
+        public void SiparisEkleAddsTheLabourToTheLinePriceOnce()
+        {
+            siparis_ekle.siranotxt = "";
+            siparis_ekle.iskontotxt = 0;
+            var e = Goster(new siparis_ekle());
+            e.turtxt.Text = "UM-ÜRÜN MAMUL";
+            e.kodtxt.Text = "YZ0001";
+            e.partitxt.Text = "1";
+            e.iscilikkodutxt.Text = "USD";
+            e.iscilikfiyattxt.Value = 10;
+            e.adettxt.Value = 1;
+            Tikla(e, "adettxt_Leave");
+            Assert.Equal(235m, e.fiyattxt.Value);
+            Assert.Equal(235m, e.tutartxt.Value);
+        }
+
         // The order entered on the order screen goes from its tool bar to Sipariş Kıyaslama/Aktarma,
         // which writes each line's gap to the stock: 5 ordered, 2 in stock, 3 to make.
         [Fact]
