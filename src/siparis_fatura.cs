@@ -438,7 +438,7 @@ public class siparis_fatura : Form
 			int value = (int)sqlCommand.ExecuteScalar();
 			if (value > 0)
 			{
-				SqlCommand sqlCommand2 = new SqlCommand("UPDATE SIPARIS SET ACIKLA1=@aciklama,ADET=@adet,GRAM=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "GRAM").ToString()):F}" + ",FIYAT=@fiyat,TUTAR=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "FIYAT").ToString()):F}" + ",ORIJINALDOVIZ=@orijinaldoviz,ORIJINALTUTAR=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "TUTAR").ToString()):F}" + "Where SIPARISNO = @siparisno and SIPARISPARTI = @siparisparti and KOD = @kod", ANAMENUForm.baglanti_aktar);
+				SqlCommand sqlCommand2 = new SqlCommand("UPDATE SIPARIS SET ACIKLA1=@aciklama,ADET=@adet,GRAM=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "GRAM").ToString()):F}" + ",FIYAT=@fiyat,TUTAR=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "TUTAR").ToString()):F}" + ",ORIJINALDOVIZ=@orijinaldoviz,ORIJINALTUTAR=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "TUTAR").ToString()):F}" + "Where SIPARISNO = @siparisno and SIPARISPARTI = @siparisparti and KOD = @kod", ANAMENUForm.baglanti_aktar);
 				sqlCommand2.Parameters.AddWithValue("@aciklama", grd.GetRowCellValue(i, "ACIKLA1").ToString());
 				sqlCommand2.Parameters.AddWithValue("@adet", grd.GetRowCellValue(i, "ADET").ToString());
 				sqlCommand2.Parameters.AddWithValue("@fiyat", grd.GetRowCellValue(i, "FIYAT").ToString());
@@ -528,6 +528,8 @@ public class siparis_fatura : Form
 				}
 				else
 				{
+					num3 = Convert.ToDouble(grd.GetFocusedRowCellValue("FIYAT").ToString());
+					num2 = Convert.ToDouble(grd.GetFocusedRowCellValue("TUTAR").ToString());
 					try
 					{
 						SqlCommand sqlCommand2 = new SqlCommand(" Select GRAM From GRAMMAMULDAG Where SIRANO=@sirano", ANAMENUForm.baglanti);
@@ -819,10 +821,11 @@ public class siparis_fatura : Form
 		int num2 = 0;
 		try
 		{
-			// This count matches on BAGLANTI alone, so an existing entry of any type under this
-			// invoice number is rewritten as the return entry.
-			sqlCommand = new SqlCommand("Select Count(*) from  CARIHAR Where BAGLANTI=@baglanti ", ANAMENUForm.baglanti);
+			// This count matches on BAGLANTI and BAGLANTITUR, so only an existing entry of this
+			// type under this invoice number is rewritten as the return entry.
+			sqlCommand = new SqlCommand("Select Count(*) from  CARIHAR Where BAGLANTI=@baglanti and BAGLANTITUR=@baglantitur ", ANAMENUForm.baglanti);
 			sqlCommand.Parameters.AddWithValue("@baglanti", faturanumarasi);
+			sqlCommand.Parameters.AddWithValue("@baglantitur", turtxt.Text);
 			num2 = (int)sqlCommand.ExecuteScalar();
 		}
 		catch
@@ -847,10 +850,11 @@ public class siparis_fatura : Form
 		}
 		else
 		{
-			sqlCommand.CommandText = "UPDATE CARIHAR SET DOVIZ=@doviz,FIYAT='" + $"{toplam:F2}" + "',ALACAKTUTAR='" + $"{toplam:F2}" + "',GRAM='" + $"{Convert.ToDouble(grd.Columns["GRAM"].SummaryItem.SummaryValue):F2}" + "',ADET='" + $"{Convert.ToInt32(grd.Columns["ADET"].SummaryItem.SummaryValue):F0}" + "',BORCTUTAR='0',HARTIP='A' Where BAGLANTI=@baglanti";
+			sqlCommand.CommandText = "UPDATE CARIHAR SET DOVIZ=@doviz,FIYAT='" + $"{toplam:F2}" + "',ALACAKTUTAR='" + $"{toplam:F2}" + "',GRAM='" + $"{Convert.ToDouble(grd.Columns["GRAM"].SummaryItem.SummaryValue):F2}" + "',ADET='" + $"{Convert.ToInt32(grd.Columns["ADET"].SummaryItem.SummaryValue):F0}" + "',BORCTUTAR='0',HARTIP='A' Where BAGLANTI=@baglanti and BAGLANTITUR=@baglantitur";
 			sqlCommand.Parameters.Clear();
 			sqlCommand.Parameters.AddWithValue("@doviz", grd.GetFocusedRowCellValue("DOVIZ").ToString());
 			sqlCommand.Parameters.AddWithValue("@baglanti", faturanumarasi);
+			sqlCommand.Parameters.AddWithValue("@baglantitur", turtxt.Text);
 			sqlCommand.ExecuteNonQuery();
 		}
 	}
@@ -896,6 +900,7 @@ public class siparis_fatura : Form
 			ANAMENUForm.baglanti.Open();
 		}
 		int num = 0;
+		bool yeniFatura = false;
 		faturanumarasi = "";
 		nettutar = 0.0;
 		bruttutar = 0.0;
@@ -916,6 +921,7 @@ public class siparis_fatura : Form
 			if (faturanumarasi == "" && num == 0)
 			{
 				fatura_numarasi_ver();
+				yeniFatura = true;
 			}
 			if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
 			{
@@ -1052,7 +1058,7 @@ public class siparis_fatura : Form
 							gonderiCommand.ExecuteNonQuery();
 							// "Y" marks the invoice as committed. Any path that leaves it "N" (a
 							// declined prompt or an empty shipment number) runs the rollback
-							// below.
+							// below when the invoice was numbered by this click.
 							text = "Y";
 							foreach (DataGridViewRow item3 in (IEnumerable)faturagrid.Rows)
 							{
@@ -1113,12 +1119,14 @@ public class siparis_fatura : Form
 							MessageBox.Show("gönderi numarası girilmesi zorunludur");
 						}
 					}
-					// Rollback: this deletes the invoice header by number and clears FATURANO and
-					// TUR on every listed order, so the orders can be invoiced again.
-					if (text == "N")
+					// Rollback: this deletes the invoice header numbered by this click, by number
+					// and type, and clears FATURANO and TUR on every listed order, so the orders
+					// can be invoiced again.
+					if (text == "N" && yeniFatura)
 					{
-						SqlCommand silCommand = new SqlCommand("Delete from  SIPARIS_FATURA WHERE FATURANO=@faturano", ANAMENUForm.baglanti);
+						SqlCommand silCommand = new SqlCommand("Delete from  SIPARIS_FATURA WHERE FATURANO=@faturano and TUR=@tur", ANAMENUForm.baglanti);
 						silCommand.Parameters.AddWithValue("@faturano", faturanumarasi);
+						silCommand.Parameters.AddWithValue("@tur", turtxt.Text);
 						silCommand.ExecuteNonQuery();
 						foreach (DataGridViewRow item4 in (IEnumerable)faturagrid.Rows)
 						{
