@@ -155,7 +155,7 @@ namespace FENSAZO
             facad.Fill(facds);
             // Single quotes are doubled so the value cannot end the DataTable.Select string
             // literal. If several rows share the number, the loop keeps the last one.
-            DataRow[] facdr = facds.Tables[0].Select("FATURANO='" + grd.GetFocusedRowCellValue("FATURANO").ToString().Replace("'", "''") + "'");
+            DataRow[] facdr = facds.Tables[0].Select("FATURANO='" + Convert.ToString(grd.GetFocusedRowCellValue("FATURANO")).Replace("'", "''") + "'");
             foreach (DataRow dr in facdr)
             {
                 faturano = dr["FATURANO"].ToString();
@@ -229,40 +229,47 @@ namespace FENSAZO
                     if (System.Windows.Forms.MessageBox.Show("Seçili fatura açılacak, ONAYLIYORMUSUNUZ?", "",
                                     System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == DialogResult.Yes)
                     {
+                        SqlTransaction trn = null;
                         try
                         {
                             if (ANAMENUForm.baglanti.State == System.Data.ConnectionState.Closed)
                             {
                                 ANAMENUForm.baglanti.Open();
                             }
+                            trn = ANAMENUForm.baglanti.BeginTransaction();
                             // The order of steps is: reopen the header and clear its invoice
                             // number, delete the invoice, detach the order lines, then delete the
-                            // account entries linked by BAGLANTI/BAGLANTITUR. There is no
-                            // transaction, so a failure part-way leaves the earlier steps applied,
-                            // and the catch hides it.
-                            SqlCommand kmt = new SqlCommand("UPDATE SIPARISBASLIK SET KAPALI='N',FATURANO='' Where FATURANO=@FATURANO and TUR =@TUR", ANAMENUForm.baglanti);
+                            // account entries linked by BAGLANTI/BAGLANTITUR. The steps run in one
+                            // transaction, so a failure part-way rolls back the earlier steps,
+                            // and the error is shown.
+                            SqlCommand kmt = new SqlCommand("UPDATE SIPARISBASLIK SET KAPALI='N',FATURANO='' Where FATURANO=@FATURANO and TUR =@TUR", ANAMENUForm.baglanti, trn);
                             // The grid is not reloaded here, so the focused row supplies the same
                             // values to every later command, even after its record is deleted.
                             kmt.Parameters.AddWithValue("@FATURANO", grd.GetFocusedRowCellValue("FATURANO").ToString());
                             kmt.Parameters.AddWithValue("@TUR", grd.GetFocusedRowCellValue("TUR").ToString());
                             kmt.ExecuteNonQuery();
 
-                            kmt = new SqlCommand("DELETE SIPARIS_FATURA Where FATURANO=@FATURANO and TUR =@TUR", ANAMENUForm.baglanti);
+                            kmt = new SqlCommand("DELETE SIPARIS_FATURA Where FATURANO=@FATURANO and TUR =@TUR", ANAMENUForm.baglanti, trn);
                             kmt.Parameters.AddWithValue("@FATURANO", grd.GetFocusedRowCellValue("FATURANO").ToString());
                             kmt.Parameters.AddWithValue("@TUR", grd.GetFocusedRowCellValue("TUR").ToString());
                             kmt.ExecuteNonQuery();
 
-                            kmt = new SqlCommand("UPDATE SIPARIS SET FATURANO='',FATURATUR='' Where FATURANO=@FATURANO and FATURATUR =@TUR", ANAMENUForm.baglanti);
+                            kmt = new SqlCommand("UPDATE SIPARIS SET FATURANO='',FATURATUR='' Where FATURANO=@FATURANO and FATURATUR =@TUR", ANAMENUForm.baglanti, trn);
                             kmt.Parameters.AddWithValue("@FATURANO", grd.GetFocusedRowCellValue("FATURANO").ToString());
                             kmt.Parameters.AddWithValue("@TUR", grd.GetFocusedRowCellValue("TUR").ToString());
                             kmt.ExecuteNonQuery();
 
-                            kmt = new SqlCommand("DELETE CARIHAR Where BAGLANTI=@FATURANO and BAGLANTITUR =@TUR", ANAMENUForm.baglanti);
+                            kmt = new SqlCommand("DELETE CARIHAR Where BAGLANTI=@FATURANO and BAGLANTITUR =@TUR", ANAMENUForm.baglanti, trn);
                             kmt.Parameters.AddWithValue("@FATURANO", grd.GetFocusedRowCellValue("FATURANO").ToString());
                             kmt.Parameters.AddWithValue("@TUR", grd.GetFocusedRowCellValue("TUR").ToString());
                             kmt.ExecuteNonQuery();
+                            trn.Commit();
                         }
-                        catch { }
+                        catch (Exception ex)
+                        {
+                            if (trn != null && trn.Connection != null) trn.Rollback();
+                            System.Windows.Forms.MessageBox.Show(ex.Message);
+                        }
                     }
                 }
             }
