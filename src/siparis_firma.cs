@@ -38,6 +38,7 @@ if(ANAMENUForm.database_aktar!="")
 try 
 {
 // Only the sqltip value "Windows" selects integrated security. Any other value uses SQL logon.
+ANAMENUForm.baglanti_aktar.Close();
 if(ANAMENUForm.sqltip=="Windows") {ANAMENUForm.baglanti_aktar.ConnectionString = "server="+ANAMENUForm.server+";database="+ANAMENUForm.database_aktar+";Integrated Security=true";}
 else {ANAMENUForm.baglanti_aktar.ConnectionString = "server="+ANAMENUForm.server+";database="+ANAMENUForm.database_aktar+";User id=<db-user>;password=<db-password>;integrated security=false";}
 } catch{}
@@ -78,19 +79,23 @@ if(ANAMENUForm.baglanti.State == ConnectionState.Closed) {ANAMENUForm.baglanti.O
 DataTable dt1 = new DataTable(); SqlDataAdapter da1 = new SqlDataAdapter("Select * from SIPARIS Where SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti and SIPARISSTOK >0", ANAMENUForm.baglanti); da1.SelectCommand.Parameters.AddWithValue("@siparisno", siparisno ?? ""); da1.SelectCommand.Parameters.AddWithValue("@siparisparti", siparisparti ?? ""); da1.Fill(dt1);
 SqlCommand fisno;
 // The new number is the branch's highest SIPARISNO plus one, so 41 gives 42. An empty table
-// returns no row, the cast fails and the number falls back to 1.
-try{SqlCommand guncellemerkeznot = new SqlCommand("SELECT TOP 1 SIPARISNO+1 FROM SIPARISBASLIK order by SIPARISNO desc", ANAMENUForm.baglanti_aktar);int maxsiparisnotxt = (int)guncellemerkeznot.ExecuteScalar();siparisnotxt = maxsiparisnotxt;}catch {siparisnotxt=1;}
+// returns no row and the number starts at 1.
+SqlTransaction numaratx = ANAMENUForm.baglanti_aktar.BeginTransaction();
+try{
+SqlCommand guncellemerkeznot = new SqlCommand("SELECT TOP 1 SIPARISNO+1 FROM SIPARISBASLIK WITH (UPDLOCK, HOLDLOCK) order by SIPARISNO desc", ANAMENUForm.baglanti_aktar, numaratx);object maxsiparisnotxt = guncellemerkeznot.ExecuteScalar();siparisnotxt = (maxsiparisnotxt == null || maxsiparisnotxt == DBNull.Value) ? 1 : Convert.ToInt32(maxsiparisnotxt);
 // MUSTERISIPARISNO holds the head-office order number, which links the branch order back to its
 // source.
-fisno = new SqlCommand("INSERT INTO SIPARISBASLIK (SIPARISNO,TARIH,TESLIMTARIHI,CARIKOD,KISAUNVAN,ACIKLAMA,DOVIZ,ISKONTO,USERID,FIRSTDATE,KAPALI,YENIDEPARTMAN,SIPARISPARTI,ONAY,TAMIR,MUSTERISIPARISNO)values ('"+siparisnotxt.ToString()+"','"+DateTime.Now.ToString("yyyyMMdd")+"','"+DateTime.Now.ToString("yyyyMMdd")+"',@carikod,@kisaunvan,'FENSAZO OTO SIPARIS','EUR','0',@userid,'"+DateTime.Now.ToString("yyyyMMdd HH:mm:ss")+"','N','OFIS','0','N','N',@musterisiparisno)", ANAMENUForm.baglanti_aktar);
+fisno = new SqlCommand("INSERT INTO SIPARISBASLIK (SIPARISNO,TARIH,TESLIMTARIHI,CARIKOD,KISAUNVAN,ACIKLAMA,DOVIZ,ISKONTO,USERID,FIRSTDATE,KAPALI,YENIDEPARTMAN,SIPARISPARTI,ONAY,TAMIR,MUSTERISIPARISNO)values ('"+siparisnotxt.ToString()+"','"+DateTime.Now.ToString("yyyyMMdd")+"','"+DateTime.Now.ToString("yyyyMMdd")+"',@carikod,@kisaunvan,'FENSAZO OTO SIPARIS','EUR','0',@userid,'"+DateTime.Now.ToString("yyyyMMdd HH:mm:ss")+"','N','OFIS','0','N','N',@musterisiparisno)", ANAMENUForm.baglanti_aktar, numaratx);
 fisno.Parameters.AddWithValue("@carikod", carikodutxt.Text);
 fisno.Parameters.AddWithValue("@kisaunvan", kisaunvantxt.Text);
 fisno.Parameters.AddWithValue("@userid", ANAMENUForm.user + "");
 fisno.Parameters.AddWithValue("@musterisiparisno", siparisno ?? "");
 fisno.ExecuteNonQuery();
+numaratx.Commit();
+}catch {numaratx.Rollback();throw;}
 foreach (DataRow dr1 in dt1.Rows)
 {
-try{SqlCommand ilkmaliyet = new SqlCommand("Select MALIYET2 from URUNMAMUL Where KOD=@kod and PARTI=@parti", ANAMENUForm.baglanti);ilkmaliyet.Parameters.AddWithValue("@kod", dr1["KOD"].ToString());ilkmaliyet.Parameters.AddWithValue("@parti", dr1["PARTI"].ToString());maliyet2 = (double)ilkmaliyet.ExecuteScalar();}catch{}
+try{SqlCommand ilkmaliyet = new SqlCommand("Select MALIYET2 from URUNMAMUL Where KOD=@kod and PARTI=@parti", ANAMENUForm.baglanti);ilkmaliyet.Parameters.AddWithValue("@kod", dr1["KOD"].ToString());ilkmaliyet.Parameters.AddWithValue("@parti", dr1["PARTI"].ToString());maliyet2 = (double)ilkmaliyet.ExecuteScalar();}catch{maliyet2=0;}
 // ADET takes the remaining SIPARISSTOK. FIYAT is the unit cost and TUTAR is cost × SIPARISSTOK,
 // both with two decimals: 12.5 × 4 gives "50.00".
 fisno = new SqlCommand("INSERT INTO SIPARIS(SIPARISNO,TUR,KOD,PARTI,ACIKLA1,CINS,ADET,GRAM,OLCU,RENK,FIYAT,TUTAR,DOVIZ,TARIH,TESLIMTARIHI,USERID,FIRSTDATE,CARIKOD,CARIADI,ISCILIKKODU,ISCILIKFIYAT,SIPARISPARTI,AYAR,KALEM,ORIJINALDOVIZ,ORIJINALTUTAR)values ('"+siparisnotxt.ToString()+"','ÜRÜN MAMUL',@kod,@parti,@acikla1,@cins,@adet,'"+String.Format("{0:F}",Convert.ToDouble(dr1["GRAM"]))+"',@olcu,@renk,'"+String.Format("{0:F}", maliyet2)+"','"+String.Format("{0:F}",maliyet2*Convert.ToInt32(dr1["SIPARISSTOK"]))+"','EUR','"+DateTime.Now.ToString("yyyyMMdd")+"','"+DateTime.Now.ToString("yyyyMMdd")+"',@userid,'"+DateTime.Now.ToString("yyyyMMdd HH:mm:ss")+"',@carikod,@cariadi,'','0','0','S925',@kalem,'USD',@orijinaltutar)", ANAMENUForm.baglanti_aktar);
@@ -158,6 +163,7 @@ if (ANAMENUForm.baglanti.State == ConnectionState.Closed) {ANAMENUForm.baglanti.
 DataTable dt = new DataTable();SqlCommand cm1 = new SqlCommand("USE gsirket Select KOD From SIRKET ", ANAMENUForm.baglanti); SqlDataAdapter da = new SqlDataAdapter(cm1); da.Fill(dt);
 foreach (DataRow dr in dt.Rows){this.sirkettxt.Items.Add(dr[0].ToString());}
 dt.Clear();
+ANAMENUForm.baglanti.Close();
 }
 
 protected override void Dispose(bool disposing)
