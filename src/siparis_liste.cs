@@ -213,7 +213,7 @@ namespace FENSAZO
 
             // Material needs per order line: the detail MIKTAR and ADET are each multiplied by the
             // ordered quantity. Only MADEN and STOK lines are included.
-            SqlDataAdapter da5 = new SqlDataAdapter("Select SIPARIS.KOD,SIPARIS.ACIKLA1,URUNMAMULDETAY.KOD,SUM(URUNMAMULDETAY.MIKTAR*SIPARIS.ADET) as MIKTAR,SUM(URUNMAMULDETAY.ADET*SIPARIS.ADET) as ADET,URUNMAMULDETAY.TAKIP from SIPARIS JOIN URUNMAMUL on(SIPARIS.KOD = URUNMAMUL.KOD) JOIN URUNMAMULDETAY on(URUNMAMUL.KOD = URUNMAMULDETAY.URUNKOD and URUNMAMUL.PARTI = URUNMAMULDETAY.PARTI) Where SIPARISNO =@SIPARISNO and SIPARIS.SIPARISPARTI=@SIPARISPARTI and  ISLEMTIP IN('MADEN','STOK') Group by URUNMAMUL.KOD,SIPARIS.KOD,SIPARIS.ACIKLA1,URUNMAMULDETAY.KOD,URUNMAMULDETAY.TAKIP ", ANAMENUForm.baglanti);
+            SqlDataAdapter da5 = new SqlDataAdapter("Select SIPARIS.KOD,SIPARIS.ACIKLA1,URUNMAMULDETAY.KOD,SUM(URUNMAMULDETAY.MIKTAR*SIPARIS.ADET) as MIKTAR,SUM(URUNMAMULDETAY.ADET*SIPARIS.ADET) as ADET,URUNMAMULDETAY.TAKIP from SIPARIS JOIN URUNMAMUL on(SIPARIS.KOD = URUNMAMUL.KOD and SIPARIS.PARTI = URUNMAMUL.PARTI) JOIN URUNMAMULDETAY on(URUNMAMUL.KOD = URUNMAMULDETAY.URUNKOD and URUNMAMUL.PARTI = URUNMAMULDETAY.PARTI) Where SIPARISNO =@SIPARISNO and SIPARIS.SIPARISPARTI=@SIPARISPARTI and  ISLEMTIP IN('MADEN','STOK') Group by URUNMAMUL.KOD,SIPARIS.KOD,SIPARIS.ACIKLA1,URUNMAMULDETAY.KOD,URUNMAMULDETAY.TAKIP ", ANAMENUForm.baglanti);
             da5.SelectCommand.Parameters.AddWithValue("@SIPARISNO", siparisnotxt.Text);
             da5.SelectCommand.Parameters.AddWithValue("@SIPARISPARTI", siparispartitxt.Text);
             da5.Fill(stok_table);
@@ -292,7 +292,7 @@ namespace FENSAZO
                     row["RESIM"] = file;
                 }
             }
-            SqlDataAdapter da3 = new SqlDataAdapter("select KALIP.ACIKLAMA, SIPARIS.KOD,SIPARIS.ACIKLA1,SUM(SIPARIS.ADET*KALIP.ADET) as KALIPADET from SIPARIS JOIN KALIP on SIPARIS.KOD = KALIP.KOD " + filtre2 + " group by KALIP.ACIKLAMA,SIPARIS.KOD,SIPARIS.ACIKLA1", ANAMENUForm.baglanti);
+            SqlDataAdapter da3 = new SqlDataAdapter("select KALIP.ACIKLAMA, SIPARIS.KOD,SIPARIS.ACIKLA1,SUM(SIPARIS.ADET*KALIP.ADET) as KALIPADET from SIPARIS JOIN KALIP on SIPARIS.KOD = KALIP.KOD JOIN URUNMAMUL on SIPARIS.KOD = URUNMAMUL.KOD and SIPARIS.PARTI = URUNMAMUL.PARTI " + filtre2 + " group by KALIP.ACIKLAMA,SIPARIS.KOD,SIPARIS.ACIKLA1", ANAMENUForm.baglanti);
             da3.SelectCommand.Parameters.AddWithValue("@SIPARISNO", siparisnotxt.Text);
             da3.SelectCommand.Parameters.AddWithValue("@KISAUNVAN", cariaditxt.Text.Trim());
             da3.SelectCommand.Parameters.AddWithValue("@SIPARISPARTI", siparispartitxt.Text);
@@ -319,7 +319,7 @@ namespace FENSAZO
             da5.SelectCommand.Parameters.AddWithValue("@SIPARISPARTI", siparispartitxt.Text);
             da5.Fill(toplam_stok_table);
 
-            SqlDataAdapter da3_1 = new SqlDataAdapter("Select KALIP.ACIKLAMA, SUM(SIPARIS.ADET * KALIP.ADET) as KALIPADET From SIPARIS JOIN KALIP on SIPARIS.KOD = KALIP.KOD " + filtre2 + " Group by KALIP.ACIKLAMA", ANAMENUForm.baglanti);
+            SqlDataAdapter da3_1 = new SqlDataAdapter("Select KALIP.ACIKLAMA, SUM(SIPARIS.ADET * KALIP.ADET) as KALIPADET From SIPARIS JOIN KALIP on SIPARIS.KOD = KALIP.KOD JOIN URUNMAMUL on SIPARIS.KOD = URUNMAMUL.KOD and SIPARIS.PARTI = URUNMAMUL.PARTI " + filtre2 + " Group by KALIP.ACIKLAMA", ANAMENUForm.baglanti);
             da3_1.SelectCommand.Parameters.AddWithValue("@SIPARISNO", siparisnotxt.Text);
             da3_1.SelectCommand.Parameters.AddWithValue("@KISAUNVAN", cariaditxt.Text.Trim());
             da3_1.SelectCommand.Parameters.AddWithValue("@SIPARISPARTI", siparispartitxt.Text);
@@ -362,6 +362,8 @@ namespace FENSAZO
                             SqlCommand quary_firma = new SqlCommand("select KISAUNVAN,TAKIP,CARPAN from GRAMMAMUL Where KOD =@KOD", ANAMENUForm.baglanti);
                             quary_firma.Parameters.AddWithValue("@KOD", row5["KOD"].ToString());
                             SqlDataReader reader_firma = quary_firma.ExecuteReader();
+                            try
+                            {
                             if (reader_firma.Read())
                             {
                                 row5["TEDARIKCIFIRMA"] = reader_firma["KISAUNVAN"].ToString();
@@ -374,7 +376,11 @@ namespace FENSAZO
                                 row5["EBIRIM"] = reader_firma["TAKIP"].ToString();
 
                             }
-                            reader_firma.Close();
+                            }
+                            finally
+                            {
+                                reader_firma.Close();
+                            }
                         }
                         else if (row5["ISLEMTIP"].ToString() == "STOK")
                         {
@@ -430,7 +436,7 @@ namespace FENSAZO
                 whereeklet += " and KAPALI ='N' ";
             }
 
-            SqlDataAdapter da = new SqlDataAdapter("Select FISNOSU=  CAST(SIPARISBASLIK.SIPARISPARTI as VARCHAR)+CAST(SIPARIS.SIPARISNO as VARCHAR),SIPARIS.KALEM,SIPARISBASLIK.TARIH,SIPARIS.PARTI,SIPARIS.ADET,SIPARIS.TUTAR,SIPARIS.GRAM,SIPARISBASLIK.TESLIMTARIHI,SIPARIS.SIPARISNO,SIPARIS.KOD,SIPARISBASLIK.KISAUNVAN,SIPARISBASLIK.DOVIZ,ACIKLA1,SIPARIS.RESIM,SIPARISBASLIK.ACIKLAMA From SIPARISBASLIK JOIN SIPARIS on SIPARISBASLIK.SIPARISNO = SIPARIS.SIPARISNO " +
+            SqlDataAdapter da = new SqlDataAdapter("Select FISNOSU=  CAST(SIPARISBASLIK.SIPARISPARTI as VARCHAR)+CAST(SIPARIS.SIPARISNO as VARCHAR),SIPARIS.KALEM,SIPARISBASLIK.TARIH,SIPARIS.PARTI,SIPARIS.ADET,SIPARIS.TUTAR,SIPARIS.GRAM,SIPARISBASLIK.TESLIMTARIHI,SIPARIS.SIPARISNO,SIPARIS.KOD,SIPARISBASLIK.KISAUNVAN,SIPARISBASLIK.DOVIZ,ACIKLA1,SIPARIS.RESIM,SIPARISBASLIK.ACIKLAMA From SIPARISBASLIK JOIN SIPARIS on SIPARISBASLIK.SIPARISNO = SIPARIS.SIPARISNO and SIPARISBASLIK.SIPARISPARTI = SIPARIS.SIPARISPARTI " +
                                                   "JOIN URUNMAMUL on SIPARIS.KOD = URUNMAMUL.KOD and SIPARIS.PARTI = URUNMAMUL.PARTI Where SIPARISBASLIK.SIPARISNO=@SIPARISNO  and  SIPARISBASLIK.SIPARISPARTI=@SIPARISPARTI "+ whereeklet + " " +
                                                   " group by SIPARISBASLIK.TARIH,SIPARISBASLIK.TESLIMTARIHI, SIPARIS.ADET,SIPARIS.TUTAR,SIPARIS.GRAM,SIPARIS.SIPARISNO,SIPARIS.KOD,SIPARISBASLIK.KISAUNVAN,SIPARISBASLIK.DOVIZ,ACIKLA1,SIPARIS.RESIM,SIPARISBASLIK.ACIKLAMA,SIPARISBASLIK.SIPARISPARTI,SIPARIS.PARTI,SIPARIS.KALEM order BY SIPARIS.KOD ", ANAMENUForm.baglanti);
             da.SelectCommand.Parameters.AddWithValue("@SIPARISNO", siparisnotxt.Text);
@@ -639,6 +645,8 @@ namespace FENSAZO
             // once their data is ready, before a preview or message is shown.
             thread1 = new Thread(new ThreadStart(islem));
             thread1.Start();
+            try
+            {
 
             // siralama must be set before rapor_hazirla_uretim runs, because that method appends
             // it to its query. Index 0 sorts by SIRANO then KOD; any other index sorts by KOD then
@@ -797,8 +805,8 @@ namespace FENSAZO
                 }
                 else if (raporsekli.SelectedIndex == 0)
                 {
-                    // Any error while preparing or showing this report is swallowed, and the user
-                    // just gets no preview.
+                    // Any error while preparing or showing this report ends the wait dialog and is
+                    // shown in a message, and the user gets no preview.
                     try
                     {
                         ANAMENUForm.baglanti.Close();
@@ -850,7 +858,11 @@ namespace FENSAZO
                         pr.Close();
                         siparis.Close();
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        thread1.Abort();
+                        MessageBox.Show(ex.Message);
+                    }
                 }
                 else if (raporsekli.SelectedIndex == 2)
                 {
@@ -975,6 +987,12 @@ namespace FENSAZO
                     }
                     catch { }
                 }
+            }
+            }
+            finally
+            {
+                // Ends the wait dialog on any path that did not end it above.
+                thread1.Abort();
             }
         }
 
