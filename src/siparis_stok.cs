@@ -61,16 +61,18 @@ namespace FENSAZO
                 // Takes the newest rate row dated on or before today. The date is compared as a
                 // yyyyMMdd string.
                 komut.Parameters.AddWithValue("@tarih", DateTime.Now.Date.ToString("yyyyMMdd"));
-                SqlDataReader dr = komut.ExecuteReader();
+                using (SqlDataReader dr = komut.ExecuteReader())
+                {
                if (dr.Read())
                 {
                 anadoviz = Convert.ToDouble(dr[0].ToString());
                 paradoviz = Convert.ToDouble(dr[1].ToString());
                 }
                 dr.Close();
+                }
                 // Converts from the source currency to the target currency. For example, tutar 100
                 // with a source rate of 30 and a target rate of 15 gives 200.
-                orijinaldoviztoplam =(tutar*anadoviz)/paradoviz;
+                orijinaldoviztoplam = paradoviz != 0 ? (tutar*anadoviz)/paradoviz : 0;
                 kaynakdoviz = "";
                 hedefdoviz = "";
             }
