@@ -90,12 +90,11 @@ namespace FENSAZO
                             grup3txt.Text = dr1["GRUP3"].ToString();
                             grup4txt.Text = dr1["GRUP4"].ToString();
                             // Convert.ToDecimal throws on an empty string, so a NULL dimension or
-                            // quantity column stops the load here. The catch below reports it, and
-                            // the remaining fields keep their old values.
-                            uzunluktxt.Value = Convert.ToDecimal(dr1["UZUNLUK"].ToString());
-                            genisliktxt.Value = Convert.ToDecimal(dr1["GENISLIK"].ToString());
-                            yuksekliktxt.Value = Convert.ToDecimal(dr1["YUKSEKLIK"].ToString());
-                            miktartxt.Value = Convert.ToDecimal(dr1["MIKTAR"].ToString());
+                            // quantity column is shown as 0.
+                            uzunluktxt.Value = dr1["UZUNLUK"] == DBNull.Value ? 0 : Convert.ToDecimal(dr1["UZUNLUK"].ToString());
+                            genisliktxt.Value = dr1["GENISLIK"] == DBNull.Value ? 0 : Convert.ToDecimal(dr1["GENISLIK"].ToString());
+                            yuksekliktxt.Value = dr1["YUKSEKLIK"] == DBNull.Value ? 0 : Convert.ToDecimal(dr1["YUKSEKLIK"].ToString());
+                            miktartxt.Value = dr1["MIKTAR"] == DBNull.Value ? 0 : Convert.ToDecimal(dr1["MIKTAR"].ToString());
                             oranlartxt.Text = dr1["ORANLAR"].ToString();
                             parlamatxt.Text = dr1["PARLAMA"].ToString();
                             simetritxt.Text = dr1["SIMETRI"].ToString();
