@@ -232,7 +232,9 @@ namespace FENSAZO
                     sf.birimtxt.Items.Add(birim2txt.Text);
                     sf.birimtxt.Text = takipseklitxt.Text;
                     // The multiplier is passed with three decimals.
-                    sf.carpantxt.Text = string.Format("{0:N3}", System.Convert.ToDouble(carpantxt.Text));
+                    sf.carpantxt.Text = carpantxt.Text.Trim() == ""
+                        ? ""
+                        : string.Format("{0:N3}", System.Convert.ToDouble(carpantxt.Text));
                     sf.ShowDialog();
                     stok_yenile();
                 }
@@ -254,12 +256,13 @@ namespace FENSAZO
                         ANAMENUForm.baglanti);
                 komut.Parameters.AddWithValue("@kisaunvan", ukisaunvantxt.Text);
                 int sayi = (int) komut.ExecuteScalar();
-                // When no ISCILIK row matches, ucarikodu and ukisaunvan keep their previous
-                // values.
+                // When no ISCILIK row matches, ucarikodu and ukisaunvan are cleared.
                 if (sayi == 0)
                 {
+                    ucarikodu = "";
+                    ukisaunvan = "";
                     System.Windows.Forms.MessageBox.Show(ANAMENUForm.kayityokmesaji);
-                    kisaunvantxt.Focus();
+                    ukisaunvantxt.Focus();
                 }
                 else
                 {
@@ -358,6 +361,8 @@ namespace FENSAZO
             {
                 SetDefaultPrinter(d3["ETIKETYAZICISI"].ToString());
             }
+
+            d3.Close();
 
             frm.ReportViewer.ReportSource = oRpt;
             frm.ReportViewer.PrintReport();
