@@ -205,6 +205,7 @@ namespace FENSAZO
         /// </summary>
         private void sakla_Click(object sender, EventArgs e)
         {
+            bool kaydedildi = false;
             try
             {
                 // Required fields are checked in this order. The first empty one gets focus and
@@ -227,6 +228,8 @@ namespace FENSAZO
                     // The update goes ahead only when ANAMENUForm.sonuc is not "0" after this
                     // call. When it is "0", nothing is written and no message is shown here.
                     ANAMENUForm.yetkiler(6, 1, 4);
+                    // Without the right to change it, the stored card is still handed back.
+                    kaydedildi = ANAMENUForm.sonuc == "0";
                     if (ANAMENUForm.sonuc != "0")
                     {
                         // Reopening resets the shared connection before the long update runs on
@@ -280,6 +283,7 @@ namespace FENSAZO
                         Komut15.Parameters.AddWithValue("@FLORASAN", florasantxt.Text);
                         Komut15.Parameters.AddWithValue("@KOD", kodtxt.Text);
                         Komut15.ExecuteNonQuery();
+                        kaydedildi = true;
                         // The MERGE takes no parameters, so the old ones are cleared first.
                         Komut15.Parameters.Clear();
                         // Copies PACKING1 from TAS into every URUNMAMULDETAY row with a matching
@@ -363,6 +367,7 @@ namespace FENSAZO
                         Komut15.Parameters.AddWithValue("@SIMETRI", simetritxt.Text);
                         Komut15.Parameters.AddWithValue("@FLORASAN", florasantxt.Text);
                         Komut15.ExecuteNonQuery();
+                        kaydedildi = true;
                         // The record is reloaded through kodtxt_Leave after the connection is
                         // closed, so the screen shows what was stored.
                         ANAMENUForm.baglanti.Close();
@@ -376,10 +381,11 @@ namespace FENSAZO
                 MessageBox.Show(ANAMENUForm.hatamesaji + ex.ToString());
             }
 
-            // This runs outside the try, so it also runs after an error or a denied permission.
+            // This runs outside the try, but only once the record has been written, or the
+            // stored card may not be changed.
             // With tag 1 the code is handed back through the static kodu and the form closes. tag
             // and kodu are static, so every instance shares them.
-            if (tag == 1)
+            if (tag == 1 && kaydedildi)
             {
                 kodu = kodtxt.Text;
                 this.Close();
