@@ -40,6 +40,8 @@ namespace FENSAZO
 
         private void kasa_yeniden()
         {
+            // Edit mode keeps the reference number of the row being edited.
+            refno = oldrefno;
             try
             {
                 // Closing first gives a freshly opened shared connection, whatever state an
@@ -93,12 +95,13 @@ namespace FENSAZO
             {
                 tahsilislemtipi = "A";
             }
-            // There are four cases keyed on the old and new type. Old and new both non-A update
-            // the cash row in place. Old non-A with new A deletes it. Old A with new non-A inserts
-            // a new one below. Old and new both A leave KASAHAR untouched.
-            if (oldhartip != "A")
+            // There are four cases keyed on whether the old and new types have a cash row
+            // (neither A nor KT). Old and new both cash update the cash row in place. Old cash
+            // with new non-cash deletes it. Old non-cash with new cash inserts a new one below.
+            // Old and new both non-cash leave KASAHAR untouched.
+            if (oldhartip != "A" && oldhartip != "KT")
             {
-                if (tahsilislemtipi != "A")
+                if (tahsilislemtipi != "A" && tahsilislemtipi != "KT")
                 {
                     SqlCommand ekle;
                     ekle = new SqlCommand();
@@ -148,7 +151,7 @@ namespace FENSAZO
                 }
             }
 
-            if (oldhartip == "A" && tahsilislemtipi != "A")
+            if ((oldhartip == "A" || oldhartip == "KT") && tahsilislemtipi != "A" && tahsilislemtipi != "KT")
             {
                 kasa_guncelle();
             }
@@ -311,6 +314,7 @@ namespace FENSAZO
                     // No commission row means no BANKAHAR rows are written. In data_yaz the
                     // customer row is still inserted afterwards, because this return only leaves
                     // banka_guncelle_kart.
+                    oku2.Close();
                     return;
                 }
                 oku2.Close();
@@ -351,8 +355,8 @@ namespace FENSAZO
             ekle.Parameters.AddWithValue("@tarih", tahsiltarih.Substring(6, 4) + tahsiltarih.Substring(3, 2) + tahsiltarih.Substring(0, 2));
             ekle.Parameters.AddWithValue("@vadetarih", tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2));
             ekle.Parameters.AddWithValue("@sube", tahsilsube ?? "");
-            ekle.Parameters.AddWithValue("@refno", oldrefno);
-            ekle.Parameters.AddWithValue("@baglanti", oldrefno);
+            ekle.Parameters.AddWithValue("@refno", refno ?? "");
+            ekle.Parameters.AddWithValue("@baglanti", refno ?? "");
             ekle.Parameters.AddWithValue("@banka", kasabankatxt.Text);
             ekle.Parameters.AddWithValue("@masraf", masraftxt.Text);
             ekle.ExecuteNonQuery();
@@ -370,8 +374,8 @@ namespace FENSAZO
             ekle.Parameters.AddWithValue("@tarih", tahsiltarih.Substring(6, 4) + tahsiltarih.Substring(3, 2) + tahsiltarih.Substring(0, 2));
             ekle.Parameters.AddWithValue("@vadetarih", tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2));
             ekle.Parameters.AddWithValue("@sube", tahsilsube ?? "");
-            ekle.Parameters.AddWithValue("@refno", oldrefno);
-            ekle.Parameters.AddWithValue("@baglanti", oldrefno);
+            ekle.Parameters.AddWithValue("@refno", refno ?? "");
+            ekle.Parameters.AddWithValue("@baglanti", refno ?? "");
             ekle.Parameters.AddWithValue("@banka", kasabankatxt.Text);
             ekle.ExecuteNonQuery();
         }

@@ -143,6 +143,41 @@ namespace FENSAZO.Tests
             Assert.Equal(-100.0, Convert.ToDouble(bakiye.Select("DOVIZ='TRL'")[0]["BAKIYE"]));
         }
 
+        // A card collection whose instalment has no commission rate is posted without bank rows,
+        // and changed to cash it gets its cash row.
+        [Fact]
+        public void ACardCollectionWithoutACommissionRateIsPostedAndChangedToCash()
+        {
+            Exec("INSERT INTO BANKA (KOD,BANKA,DOVIZ,TUR) VALUES ('B1','ZIRAAT','TRL','MEVDUAT')");
+            var foy = Foy("C001");
+            Dialog<tahsilfisiform>(fis =>
+            {
+                Dialog<tahsil_yeniform>(y =>
+                {
+                    Alan<ComboBox>(y, "islemtipitxt").Text = "KREDİ KARTI";
+                    Alan<TextBox>(y, "kasabankatxt").Text = "B1";
+                    Tikla(y, "kasabankatxt_Leave");
+                    Alan<DevExpress.XtraEditors.CalcEdit>(y, "tutartxt").Value = 400;
+                    Tikla(y, "sakla_Click");
+                });
+                Tikla(fis, "Yeni_Click");
+                Dialog<tahsil_yeniform>(y =>
+                {
+                    Alan<ComboBox>(y, "islemtipitxt").Text = "NAKİT";
+                    Alan<TextBox>(y, "kasabankatxt").Text = "TL1";
+                    Tikla(y, "kasabankatxt_Leave");
+                    Tikla(y, "sakla_Click");
+                });
+                Tikla(fis, "duzelt_Click");
+                fis.Close();
+            });
+            Tikla(foy, "tahsilatbtn_Click");
+            Assert.Contains("banka bilgisi bulunamadı", mesajlar);
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='NA' AND ALACAKTUTAR=400"));
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM KASAHAR WHERE KASA='TL1' AND ALACAK=400"));
+            Assert.Equal(0, Say("SELECT COUNT(*) FROM BANKAHAR"));
+        }
+
         [Fact]
         public void LabourPurchaseFromTheSheetRefusesNoTickThenPostsTheTickedRowUnderItsNewHeader()
         {
