@@ -68,6 +68,8 @@ namespace FENSAZO
 
         private void Sec_Click(object sender, EventArgs e)
         {
+            if (grd.GetFocusedRowCellValue("KOD") == null)
+                return;
             DialogResult = DialogResult.Yes;
             // This needs a focused row. DialogResult is set before Close so the caller sees Yes.
             kod = grd.GetFocusedRowCellValue("KOD").ToString();
@@ -119,6 +121,7 @@ namespace FENSAZO
             }
             else
             {
+                e.Handled = true;
                 if (grd.FindFilterText == "")
                 {
                     grd.FindFilterText = e.KeyChar.ToString();
