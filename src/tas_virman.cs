@@ -184,7 +184,10 @@ namespace FENSAZO
 						milyemtxt.Text="1";
 						tas_virman.tur=dr1["TUR"].ToString();
 						tas_virman.aile=dr1["AILE"].ToString();
-						crattxt.Text=string.Format("{0:F3}", TUTARTXT.Text);
+						if (birimtxt.Text == "GRAM" || birimtxt.Text == "GR")
+						{ crattxt.Text=string.Format("{0:F3}", TUTARTXT.Text); }
+						else
+						{ crattxt.Text=string.Format("{0:F3}", Convert.ToDouble(TUTARTXT.Text) * Convert.ToDouble(carpantxt.Text)); }
 					}
 					else
 					{
