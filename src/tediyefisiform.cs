@@ -87,14 +87,14 @@ namespace FENSAZO
             // those in data_yukle.
             cmd21.CommandText = "Select SIRANO,TUR = CASE TUR WHEN 'O' THEN 'ÖDEME'end,HARTIP = CASE HARTIP WHEN 'NO' THEN 'NAKİT' ELSE ";
             cmd21.CommandText = cmd21.CommandText + " case HARTIP When 'CO' then 'ÇEK ÖDEME'ELSE case HARTIP When 'SO' then 'SENET ÖDEME' ";
-            cmd21.CommandText = cmd21.CommandText + " else case HARTIP When 'KO' then 'KREDİ KARTI ' else case HARTIP When 'B' then 'BORÇLANDIR' end end end end end,DOVIZ,ACIKLAMA,ACIKLAMA2,BORCTUTAR,TARIH,SUBE,REFNO,REFERANS From CARIHAR ";
+            cmd21.CommandText = cmd21.CommandText + " else case HARTIP When 'KO' then 'KREDİ KARTI ' else case HARTIP When 'B' then 'BORÇLANDIR' end end end end end,DOVIZ,ACIKLAMA,ACIKLAMA2,BORCTUTAR,TARIH,SUBE,REFNO,REFERANS,KARSIHESAPID,KASAID From CARIHAR ";
             cmd21.CommandText = cmd21.CommandText + "Where EVRAKNO =@evrakno and CARIKOD=@carikod";
             cmd21.Parameters.AddWithValue("@evrakno", evraknosu.ToString());
             cmd21.Parameters.AddWithValue("@carikod", hesapnotxt.Text);
             SqlDataAdapter adp21 = new SqlDataAdapter(cmd21);
             adp21.Fill(ds);
-            // This result has no KASAID or KARSIHESAPID, so those grid columns stay empty until
-            // data_yukle reloads the voucher.
+            // This result also carries KASAID and KARSIHESAPID, so those grid columns are filled
+            // as in data_yukle.
             tediyegrid.DataSource = ds.Tables[0];
             ANAMENUForm.baglanti.Close();
         }
@@ -151,7 +151,7 @@ namespace FENSAZO
             cmd21.CommandType = System.Data.CommandType.Text;
             cmd21.CommandText = "Select SIRANO,TUR = CASE TUR WHEN 'O' THEN 'ÖDEME'end,HARTIP = CASE HARTIP WHEN 'NO' THEN 'NAKİT' ELSE ";
             cmd21.CommandText = cmd21.CommandText + " case HARTIP When 'CO' then 'ÇEK ÖDEME'ELSE case HARTIP When 'SO' then 'SENET ÖDEME' ";
-            cmd21.CommandText = cmd21.CommandText + " else case HARTIP When 'KO' then 'KREDİ KARTI' else case HARTIP When 'B' then 'BORÇLANDIR' end end end end end,DOVIZ,ACIKLAMA,ACIKLAMA2,BORCTUTAR,TARIH,SUBE,KASA,REFNO,REFERANS From CARIHAR ";
+            cmd21.CommandText = cmd21.CommandText + " else case HARTIP When 'KO' then 'KREDİ KARTI' else case HARTIP When 'B' then 'BORÇLANDIR' end end end end end,DOVIZ,ACIKLAMA,ACIKLAMA2,BORCTUTAR,TARIH,SUBE,KASA,REFNO,REFERANS,KARSIHESAPID,KASAID From CARIHAR ";
             cmd21.CommandText = cmd21.CommandText + "Where EVRAKNO =@evrakno and CARIKOD=@carikod";
             cmd21.Parameters.AddWithValue("@evrakno", evraknosu.ToString());
             cmd21.Parameters.AddWithValue("@carikod", hesapnotxt.Text);
@@ -178,18 +178,18 @@ namespace FENSAZO
                 // The masked date reads dd/MM/yyyy. Characters 6-9, 3-4 and 0-1 are rearranged
                 // into a yyyyMMdd string for TARIH. Text shorter than ten characters throws here.
                 tari = tari.Substring(6,4) + tari.Substring(3 ,2) + tari.Substring(0, 2);
-                komut.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'O',@sube)";
+                komut.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'O',@sube); SELECT CAST(SCOPE_IDENTITY() AS int)";
                 komut.Parameters.AddWithValue("@belgeno", belgenotxt.Text);
                 komut.Parameters.AddWithValue("@kod", hesapnotxt.Text);
                 komut.Parameters.AddWithValue("@kisaunvan", kisaunvantxt.Text);
                 komut.Parameters.AddWithValue("@tarih", tari);
                 komut.Parameters.AddWithValue("@saat", DateTime.Now.ToShortTimeString());
                 komut.Parameters.AddWithValue("@sube", subetxt.Text);
-                komut.ExecuteNonQuery();
-                // The new voucher number is read back as the highest EVRAKNO in the whole table,
-                // not filtered by KOD. This depends on the row just inserted holding the highest
-                // number.
-                SqlCommand al = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
+                evraknotxt.Text = Convert.ToString(komut.ExecuteScalar());
+                // The new voucher number is read back from the identity value of the row just
+                // inserted by this command.
+                SqlCommand al = new SqlCommand("Select EVRAKNO From CARIBASLIK Where EVRAKNO = @evrakno", ANAMENUForm.baglanti);
+                al.Parameters.AddWithValue("@evrakno", evraknotxt.Text);
                 SqlDataReader _path = al.ExecuteReader();
                 if (_path.Read())
                 {
@@ -226,8 +226,8 @@ namespace FENSAZO
                         return;
                     }
                     // An untouched mask reads "  /  /". A partly typed date passes this check and
-                    // only fails when parsed further on, where the empty catch ends the click with
-                    // no message.
+                    // only fails when parsed further on, where the catch ends the click with an
+                    // error message.
                     if (tarihtxt.Text == "  /  /")
                     {
                         MessageBox.Show("tarih girilmemiş kontrol ediniz...!", "fensazo hata mesajı", MessageBoxButtons.OK);
@@ -250,8 +250,9 @@ namespace FENSAZO
                     data_yukle();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "fensazo hata mesajı", MessageBoxButtons.OK);
             }
         }
         /// <summary>
@@ -556,8 +557,9 @@ namespace FENSAZO
                     data_yukle();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "fensazo hata mesajı", MessageBoxButtons.OK);
             }
         }
 

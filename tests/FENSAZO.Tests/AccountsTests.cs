@@ -178,6 +178,22 @@ namespace FENSAZO.Tests
             Assert.Equal(0, Say("SELECT COUNT(*) FROM BANKAHAR"));
         }
 
+        // A payment voucher reached with the browse button has its line deleted with its cash row.
+        [Fact]
+        public void APaymentLineReachedByBrowsingIsDeletedWithItsCashRow()
+        {
+            Exec("INSERT INTO CARIBASLIK (BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) VALUES ('','C001','ALTIN AS','20240101','10:00','O','ANA')");
+            Exec("INSERT INTO KASAHAR (KASA,DOVIZ,BORC,HARTIP,SUBE) VALUES ('TL1','TRL',100,'N','ANA')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,EVRAKNO,TUR,HARTIP,DOVIZ,BORCTUTAR,REFNO,KASAID) VALUES ('C001','1','O','NO','TRL',100,'2401011',1)");
+            carihareketfoyu.carifirmakod = "C001";
+            var fis = Goster(new tediyefisiform());
+            Tikla(fis, "button5_Click");
+            Assert.Equal("1", fis.evraknotxt.Text);
+            Tikla(fis, "button2_Click");
+            Assert.Equal(0, Say("SELECT COUNT(*) FROM CARIHAR"));
+            Assert.Equal(0, Say("SELECT COUNT(*) FROM KASAHAR"));
+        }
+
         [Fact]
         public void LabourPurchaseFromTheSheetRefusesNoTickThenPostsTheTickedRowUnderItsNewHeader()
         {
