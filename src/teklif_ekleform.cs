@@ -202,6 +202,7 @@ namespace FENSAZO
                         this.ayartxt.Text = srr["AYAR"].ToString();
                         this.boytxt.Text = srr["BOY"].ToString();
                         this.mussiparisnotxt.Text = srr["MUSSIPARISNO"].ToString();
+                        this.aciltxt.Checked = srr["ACIL"].ToString() == "Y";
                         // The saved line keeps a single rate, so both the GM and the UM rate
                         // fields take ORAN.
                         this.teklifaltoran = Convert.ToDouble(srr["ORAN"].ToString());
@@ -293,9 +294,10 @@ namespace FENSAZO
         {
             if (this.turtxt.Text != "")
             {
-                // Only the exact text M.URUN_MAMUL, which turtxt_KeyPress writes, makes the type
-                // UM. Any other non-empty text makes it GM. An empty box leaves tur as it was.
-                if (this.turtxt.Text == "M.URUN_MAMUL")
+                // The text M.URUN_MAMUL, which turtxt_KeyPress writes, or UM-ÜRÜN MAMUL, which the
+                // load writes for a saved UM line, makes the type UM. Any other non-empty text
+                // makes it GM. An empty box leaves tur as it was.
+                if (this.turtxt.Text == "M.URUN_MAMUL" || this.turtxt.Text == "UM-ÜRÜN MAMUL")
                 {
                     tur = "UM";
                 }
@@ -596,8 +598,9 @@ namespace FENSAZO
                 tekyaz.Parameters.AddWithValue("@ISCILIK", isciliktxt.Text);
                 tekyaz.Parameters.AddWithValue("@ISDOVIZ", isdoviztxt.Text);
                 tekyaz.Parameters.AddWithValue("@DOVIZ", doviztxt.Text);
-                // The delivery date is computed here as today plus ten days, in yyyyMMdd.
-                tekyaz.Parameters.AddWithValue("@TESLIMTARIHI", DateTime.Now.Date.AddDays(10).ToString("yyyyMMdd"));
+                // The delivery date is the deadline for an urgent line, otherwise the entered date,
+                // in yyyyMMdd.
+                tekyaz.Parameters.AddWithValue("@TESLIMTARIHI", Convert.ToDateTime(aciltxt.Checked ? deadline.Text : tarihtxt.Text).ToString("yyyyMMdd"));
                 tekyaz.Parameters.AddWithValue("@ONSALTIN", this.teklifonsaltin.ToString());
                 tekyaz.Parameters.AddWithValue("@ONSGUMUS", this.teklifonsgumus.ToString());
                 tekyaz.Parameters.AddWithValue("@PARITA", paritatxt.Text);
@@ -659,7 +662,7 @@ namespace FENSAZO
 
                 // Editing updates the row by SIRANO and marks it DEGISTI='Y'. Date, ounce price,
                 // parity and REFNO are left as saved.
-                degyaz.CommandText = "update SIPARIS SET TUR=@TUR,KOD=@KOD,PARTI=@PARTI,GRAM=@GRAM,ADET=@ADET,MILYEM=@MILYEM,ACIKLA1=@ACIKLA1,FIYAT=@FIYAT,TUTAR=@TUTAR,ISCILIK=@ISCILIK,ISDOVIZ=@ISDOVIZ,DOVIZ=@DOVIZ,URUNTUR=@URUNTUR,ORAN=@ORAN,DEGISTI='Y',YUZUKNO=@YUZUKNO,UZUNLUK=@UZUNLUK,KALINLIK=@KALINLIK,GENISLIK=@GENISLIK Where SIRANO = @SIRANO";
+                degyaz.CommandText = "update SIPARIS SET TUR=@TUR,KOD=@KOD,PARTI=@PARTI,GRAM=@GRAM,ADET=@ADET,MILYEM=@MILYEM,ACIKLA1=@ACIKLA1,FIYAT=@FIYAT,TUTAR=@TUTAR,ISCILIK=@ISCILIK,ISDOVIZ=@ISDOVIZ,DOVIZ=@DOVIZ,URUNTUR=@URUNTUR,ORAN=@ORAN,DEGISTI='Y',YUZUKNO=@YUZUKNO,UZUNLUK=@UZUNLUK,KALINLIK=@KALINLIK,GENISLIK=@GENISLIK,AYAR=@AYAR,MUSSIPARISNO=@MUSSIPARISNO,ACIL=@ACIL,GRAMHAS=@GRAMHAS Where SIRANO = @SIRANO";
                 degyaz.Parameters.AddWithValue("@TUR", tur);
                 degyaz.Parameters.AddWithValue("@KOD", this.kodtxt.Text);
                 degyaz.Parameters.AddWithValue("@PARTI", this.partitxt.Text);
@@ -678,6 +681,10 @@ namespace FENSAZO
                 degyaz.Parameters.AddWithValue("@UZUNLUK", uzunluktxt.Text);
                 degyaz.Parameters.AddWithValue("@KALINLIK", kalinliktxt.Text);
                 degyaz.Parameters.AddWithValue("@GENISLIK", genisliktxt.Text);
+                degyaz.Parameters.AddWithValue("@AYAR", ayartxt.Text);
+                degyaz.Parameters.AddWithValue("@MUSSIPARISNO", mussiparisnotxt.Text);
+                degyaz.Parameters.AddWithValue("@ACIL", aciltxt.Checked ? "Y" : "N");
+                degyaz.Parameters.AddWithValue("@GRAMHAS", string.Format("{0:F2}", gramhastxt.Text));
                 degyaz.Parameters.AddWithValue("@SIRANO", teklifform.sirano);
                 degyaz.ExecuteNonQuery();
 
@@ -1061,8 +1068,12 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Open();
                     int i = this.olcugrid.RowCount;
 
-
-                    if (i > 0)
+                    DataTable olcutablo = this.olcugrid.DataSource as DataTable;
+                    if (olcutablo != null)
+                    {
+                        olcutablo.Rows.Add(ycaptxt.Text, yolcu1txt.Text, yolcu2txt.Text, yolcu3txt.Text, yadettxt.Text, yaciklamatxt.Text);
+                    }
+                    else if (i > 0)
                     {
                         this.olcugrid.Rows.Add();
                         this.olcugrid.Rows[i].Cells["CAP"].Value = ycaptxt.Text;
@@ -1121,7 +1132,12 @@ namespace FENSAZO
                     }
 
                     int i = this.model_grid.RowCount;
-                    if (i > 0)
+                    DataTable ozellikTablo = this.model_grid.DataSource as DataTable;
+                    if (ozellikTablo != null)
+                    {
+                        ozellikTablo.Rows.Add(islemtxt.Text, birimtxt.Text, ozellikaciklamatxt.Text);
+                    }
+                    else if (i > 0)
                     {
                         model_grid.Rows.Add();
                         this.model_grid.Rows[i].Cells["ISLEM"].Value = islemtxt.Text;

@@ -213,7 +213,8 @@ namespace FENSAZO.Tests
         }
 
         // Editing a quote line whose features and measurements were saved: the one of each deleted
-        // from the line's lists is gone from the saved line, the other stays.
+        // from the line's lists is gone from the saved line, the other stays. The ring line stays
+        // UM when the type box is left, and the karat typed on it is saved.
         [Fact]
         public void TeklifLineEditDropsTheDeletedFeatureAndMeasurement()
         {
@@ -236,6 +237,8 @@ namespace FENSAZO.Tests
                         g.CurrentCell = g.Rows[0].Cells[g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
                         Tikla(l, sil);
                     }
+                    Tikla(l, "urunturtxt_Leave");
+                    Yaz(l, "ayartxt", "18K");
                     Tikla(l, "button1_Click");
                 });
                 Tikla(t, "değiştirToolStripMenuItem_Click");
@@ -247,6 +250,25 @@ namespace FENSAZO.Tests
             Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
             Assert.Equal("CILA", Sorgu("Select ISLEM From SIPARISOZELLIK_EKLE").Rows.Cast<DataRow>().Single()[0]);
             Assert.Equal(17.0, Convert.ToDouble(Sorgu("Select CAP From SIPARISOLCU").Rows.Cast<DataRow>().Single()[0]));
+            DataRow s = Sorgu("Select TUR,AYAR From SIPARIS").Rows[0];
+            Assert.Equal("UM", s["TUR"]);
+            Assert.Equal("18K", s["AYAR"]);
+        }
+
+        // A new quote line is saved with the delivery date typed on it.
+        [Fact]
+        public void TeklifNewLineKeepsTheTypedDeliveryDate()
+        {
+            Exec("INSERT INTO ONS (SIPARISNO,FIRMAKOD,FIRMAADI,DOVIZ,ONSALTIN,ONSGUMUS,PARITA,ALTORAN,MAMORAN,TARIH) VALUES (1,'C001','ALTIN AS','USD',2000,25,1,80,80,'" + DateTime.Now.ToString("yyyyMMdd") + "')");
+            teklifform.siparisno = "1";
+            teklifform.wishfirmakod = "C001";
+            teklifform.wishfirmaadi = "ALTIN AS";
+            var l = Goster(new teklif_ekleform());
+            Yaz(l, "kodtxt", "YZ0001");
+            Yaz(l, "partitxt", "1");
+            Yaz(l, "tarihtxt", "20/03/2030");
+            Tikla(l, "button1_Click");
+            Assert.Equal(new DateTime(2030, 3, 20), Convert.ToDateTime(Sorgu("Select TESLIMTARIHI From SIPARIS").Rows[0][0]));
         }
 
         // An order of customer C001: order 7, part 0, one ring line.
