@@ -75,7 +75,7 @@ namespace FENSAZO
             if (bul.Text!="")
             {
                 DataTable tablo = new DataTable();
-                SqlCommand komut = new SqlCommand("Select SIPARISNO,FIRMAKOD,FIRMAADI,DETAY,TARIH From ONS Where SIPARISNO LIKE('%' + @bul + '%') or FIRMAKOD LIKE('%' + @bul + '%') or FIRMAADI LIKE('%' + @bul + '%') or DETAY LIKE('%' + @bul + '%') or TARIH LIKE('%' + @bul + '%') order by SIPARISNO desc", ANAMENUForm.baglanti);
+                SqlCommand komut = new SqlCommand("Select SIPARISNO,FIRMAKOD,FIRMAADI,DOVIZ,DETAY,TARIH From ONS Where SIPARISNO LIKE('%' + @bul + '%') or FIRMAKOD LIKE('%' + @bul + '%') or FIRMAADI LIKE('%' + @bul + '%') or DETAY LIKE('%' + @bul + '%') or TARIH LIKE('%' + @bul + '%') order by SIPARISNO desc", ANAMENUForm.baglanti);
                 komut.Parameters.AddWithValue("@bul", bul.Text);
                 SqlDataAdapter adt = new SqlDataAdapter(komut);
                 adt.Fill(tablo);
@@ -89,6 +89,8 @@ namespace FENSAZO
         /// </summary>
         private void Sec_Click(object sender, EventArgs e)
         {
+            if (teklifgrid.CurrentRow == null)
+                return;
             teklifgrid.AutoGenerateColumns = false;
             DialogResult = DialogResult.Yes;
             DataTable dt = new DataTable();
