@@ -145,9 +145,11 @@ namespace FENSAZO
             else
             {
                 // The wait dialog runs ShowDialog on its own thread so it keeps painting while
-                // this thread fills the tables. Both exits below end it with Abort.
+                // this thread fills the tables. Every exit below ends it with Abort.
                 thread1 = new Thread(new ThreadStart(islem));
                 thread1.Start();
+                try
+                {
                 DataTable dtsp = new DataTable();
                 DataTable tas = new DataTable();
                 DataTable maden = new DataTable();
@@ -182,8 +184,13 @@ namespace FENSAZO
                 {
                     // The mask gives "dd/mm/yyyy", so characters 6–9 are the year, 3–4 the month
                     // and 0–1 the day. The parameter is sent as "yyyymmdd" text, e.g. "dd/mm/yyyy"
-                    // becomes "yyyymmdd". A partly typed date that is shorter than 10 characters
-                    // makes Substring throw.
+                    // becomes "yyyymmdd". A partly typed date is rejected before Substring.
+                    if (tarih1.Replace(" ", "").Length != 10)
+                    {
+                        thread1.Abort();
+                        MessageBox.Show("tarih eksik girilmiş, kontrol ediniz..!!", "bilgi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     tarih1deger = tarih1.Substring(6, 4) + tarih1.Substring(3, 2) + tarih1.Substring(0, 2);
                     if (hesapsiparis == "")
                     {
@@ -196,6 +203,12 @@ namespace FENSAZO
                 }
                 if (tarih2txt.Text != "  /  /")
                 {
+                    if (tarih2.Replace(" ", "").Length != 10)
+                    {
+                        thread1.Abort();
+                        MessageBox.Show("tarih eksik girilmiş, kontrol ediniz..!!", "bilgi", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
                     tarih2deger = tarih2.Substring(6, 4) + tarih2.Substring(3, 2) + tarih2.Substring(0, 2);
                     if (hesapsiparis == "")
                     {
@@ -349,6 +362,12 @@ namespace FENSAZO
                 thread1.Abort();
                 prev.ReportViewer.ReportSource = crystalReport1;
                 prev.ShowDialog();
+                }
+                catch
+                {
+                    thread1.Abort();
+                    throw;
+                }
                 
             }
 
@@ -412,8 +431,10 @@ namespace FENSAZO
             }
             else
             {
-                // This uses the shared connection in whatever state earlier handlers left it. Any
+                // The shared connection is reopened first, as in the other handlers. Any
                 // failure leaves the fields unchanged.
+                ANAMENUForm.baglanti.Close();
+                ANAMENUForm.baglanti.Open();
                 try
                 {
                     SqlCommand yaz = new SqlCommand(
