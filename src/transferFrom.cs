@@ -79,7 +79,7 @@ namespace FENSAZO
             // is read as dd/MM/yyyy and sent as yyyyMMdd, so "DD/MM/YYYY" becomes "YYYYMMDD".
             if (tarih2txt.Text != "  /  /") { if (stl == "") { stl = "TARIH<=@tarih2"; } else { stl = stl + " and TARIH<=@tarih2"; } tcmd.Parameters.AddWithValue("@tarih2", zz2.Substring(6, 4) + zz2.Substring(3, 2) + zz2.Substring(0, 2)); }
             //-----------------------------------------
-            if (turtxt.Text != "") { if (stl == "") { stl = "TUR=@tur"; } else { stl = stl + " and TUR=@tur"; } tcmd.Parameters.AddWithValue("@tur", turtxt.Text.Substring(0, 2)); }
+            if (turtxt.Text != "") { if (stl == "") { stl = "TUR=@tur"; } else { stl = stl + " and TUR=@tur"; } tcmd.Parameters.AddWithValue("@tur", turtxt.Text.Substring(0, Math.Min(2, turtxt.Text.Length))); }
             if (kaynaktxt.Text != "") { if (stl == "") { stl = "OLDSUBE=@oldsube"; } else { stl = stl + " and OLDSUBE=@oldsube"; } tcmd.Parameters.AddWithValue("@oldsube", kaynaktxt.Text); }
             if (hedeftxt.Text != "") { if (stl == "") { stl = "SUBE=@sube"; } else { stl = stl + " and SUBE=@sube"; } tcmd.Parameters.AddWithValue("@sube", hedeftxt.Text); }
             if (useridtxt.Text != "") { if (stl == "") { stl = "USERID=@userid"; } else { stl = stl + " and USERID=@userid"; } tcmd.Parameters.AddWithValue("@userid", useridtxt.Text); }
@@ -255,6 +255,7 @@ namespace FENSAZO
 
         private void resimprew_Click(object sender, EventArgs e)
         {
+            if (transfergrid.CurrentRow == null) return;
             if (File.Exists(ANAMENUForm.resimpath + @"\MODEL\" + transfergrid.CurrentRow.Cells["KOD"].Value.ToString() + ".jpg"))
             {
                 // The .jpg path is handed to the shell, which opens it with the program associated
