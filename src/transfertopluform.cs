@@ -195,9 +195,14 @@ namespace FENSAZO
                 // Value is set to x before each row, so it reaches at most RowCount - 1. With an
                 // empty grid the loop does nothing and the success message is still shown.
                 progressBar1.Maximum = transfergrid.RowCount;
-                // Each statement commits on its own with no transaction. An exception part-way
-                // through leaves earlier rows fully moved, and can leave the current row logged or
-                // taken from the source without being added to the target.
+                // All rows are moved in one transaction. An exception part-way through rolls back
+                // every statement, so no row is left logged or taken from the source without
+                // being added to the target.
+                SqlTransaction islem = ANAMENUForm.baglanti.BeginTransaction();
+                cmd.Transaction = islem;
+                veriler.Transaction = islem;
+                try
+                {
                 for (int x = 0; x < transfergrid.RowCount; x++)
                 {
                     progsayi.Update();
@@ -226,7 +231,7 @@ namespace FENSAZO
                         // GM rows are taken out by product, branch and AYAR, with PARTI ignored.
                         // Other rows below are matched by product, PARTI and branch, with AYAR
                         // ignored.
-                        cmd.CommandText = "Update STOKDUR SET ACIKAN = ACIKAN + @adet, GCIKAN = GCIKAN + @gram Where URUNKOD=@urunkod and SUBE = @sube and AYAR=@ayar ";
+                        cmd.CommandText = "Update STOKDUR SET ACIKAN = AGIREN, GCIKAN = GGIREN Where URUNKOD=@urunkod and SUBE = @sube and AYAR=@ayar and (AGIREN-ACIKAN) > 0 ";
                         cmd.Parameters.AddWithValue("@adet", transfergrid.Rows[x].Cells["ADET"].Value);
                         cmd.Parameters.AddWithValue("@gram", Convert.ToDouble(transfergrid.Rows[x].Cells["GRAM"].Value.ToString()));
                         cmd.Parameters.AddWithValue("@urunkod", transfergrid.Rows[x].Cells["URUNKOD"].Value.ToString());
@@ -237,7 +242,7 @@ namespace FENSAZO
                     else
                     {
                         cmd.Parameters.Clear();
-                        cmd.CommandText = "Update STOKDUR SET ACIKAN = ACIKAN + @adet, GCIKAN = GCIKAN + @gram Where URUNKOD=@urunkod and PARTI=@parti and SUBE = @sube";
+                        cmd.CommandText = "Update STOKDUR SET ACIKAN = AGIREN, GCIKAN = GGIREN Where URUNKOD=@urunkod and PARTI=@parti and SUBE = @sube and (AGIREN-ACIKAN) > 0";
                         cmd.Parameters.AddWithValue("@adet", transfergrid.Rows[x].Cells["ADET"].Value);
                         cmd.Parameters.AddWithValue("@gram", transfergrid.Rows[x].Cells["GRAM"].Value ?? DBNull.Value);
                         cmd.Parameters.AddWithValue("@urunkod", transfergrid.Rows[x].Cells["URUNKOD"].Value.ToString());
@@ -247,17 +252,16 @@ namespace FENSAZO
                     }
                     if (transfergrid.Rows[x].Cells["TUR"].Value.ToString() == "GM")
                     {
-                        // Whether the target already holds this product decides between adding to
-                        // the existing row and inserting a new one.
+                        // Whether the target already holds this product with this AYAR decides
+                        // between adding to the existing row and inserting a new one.
                         veriler.Parameters.Clear();
-                        veriler.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @urunkod and SUBE=@sube";
+                        veriler.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @urunkod and SUBE=@sube and AYAR=@ayar";
                         veriler.Parameters.AddWithValue("@urunkod", transfergrid.Rows[x].Cells["URUNKOD"].Value.ToString());
                         veriler.Parameters.AddWithValue("@sube", hedeftxt.Text);
+                        veriler.Parameters.AddWithValue("@ayar", transfergrid.Rows[x].Cells["AYAR"].Value.ToString());
                         int varmi = (int)veriler.ExecuteScalar();
                         if (varmi > 0)
                         {
-                            ANAMENUForm.baglanti.Close();
-                            ANAMENUForm.baglanti.Open();
                             cmd.Parameters.Clear();
                             cmd.CommandText = "Update STOKDUR SET AGIREN = AGIREN + @adet, GGIREN = GGIREN + @gram Where URUNKOD=@urunkod and SUBE = @sube and AYAR=@ayar";
                             cmd.Parameters.AddWithValue("@adet", transfergrid.Rows[x].Cells["ADET"].Value);
@@ -270,6 +274,7 @@ namespace FENSAZO
                         else
                         {
                             SqlCommand komut = new SqlCommand("Select * from GRAMMAMUL Where KOD = @kod", ANAMENUForm.baglanti);
+                            komut.Transaction = islem;
                             komut.Parameters.AddWithValue("@kod", transfergrid.Rows[x].Cells["URUNKOD"].Value.ToString());
                             SqlDataReader dr = komut.ExecuteReader();
                             if (dr.Read())
@@ -278,11 +283,10 @@ namespace FENSAZO
                                 transferinsertcins = dr["CINS"].ToString();
                                 transferinsertaile = dr["AILE"].ToString();
                             }
-                            // The reader opened just above is never closed, and the connection
-                            // cannot run another command while a reader is open on it, so closing
-                            // and reopening the connection is what lets the insert below execute.
-                            ANAMENUForm.baglanti.Close();
-                            ANAMENUForm.baglanti.Open();
+                            // The connection cannot run another command while a reader is open on
+                            // it, so closing the reader opened just above lets the insert below
+                            // execute.
+                            dr.Close();
                             cmd.Parameters.Clear();
                             // A new GM stock row is created with an empty PARTI and the grid's
                             // AYAR. The outgoing columns start at zero, so the row's balance
@@ -310,8 +314,6 @@ namespace FENSAZO
                         int varmi = (int)veriler.ExecuteScalar();
                         if (varmi > 0)
                         {
-                            ANAMENUForm.baglanti.Close();
-                            ANAMENUForm.baglanti.Open();
                             cmd.Parameters.Clear();
                             cmd.CommandText = "Update STOKDUR SET AGIREN = AGIREN + @adet, GGIREN = GGIREN + @gram Where URUNKOD=@urunkod and PARTI =@parti and SUBE = @sube";
                             cmd.Parameters.AddWithValue("@adet", transfergrid.Rows[x].Cells["ADET"].Value);
@@ -324,6 +326,7 @@ namespace FENSAZO
                         else
                         {
                             SqlCommand komut = new SqlCommand("Select * from URUNMAMUL Where KOD = @kod", ANAMENUForm.baglanti);
+                            komut.Transaction = islem;
                             komut.Parameters.AddWithValue("@kod", transfergrid.Rows[x].Cells["URUNKOD"].Value.ToString());
                             SqlDataReader dr = komut.ExecuteReader();
                             if (dr.Read())
@@ -332,10 +335,9 @@ namespace FENSAZO
                                 transferinsertcins = dr["CINS"].ToString();
                                 transferinsertaile = dr["AILE"].ToString();
                             }
-                            // Same as the GM branch: this reopen releases the open reader so the
-                            // insert below can use the connection.
-                            ANAMENUForm.baglanti.Close();
-                            ANAMENUForm.baglanti.Open();
+                            // Same as the GM branch: closing the reader lets the insert below use
+                            // the connection.
+                            dr.Close();
                             cmd.Parameters.Clear();
                             // A new non-GM row keeps the source PARTI and sets no AYAR, which
                             // matches the key the update above uses.
@@ -352,6 +354,13 @@ namespace FENSAZO
                             cmd.ExecuteNonQuery();
                         }
                     }
+                }
+                islem.Commit();
+                }
+                catch
+                {
+                    islem.Rollback();
+                    throw;
                 }
                 MessageBox.Show("transfer işlemi başarıyla gerçekleştirilmiştir...", "fensazo bilgi mesajı", MessageBoxButtons.OK);
                 kaynaktxt.Focus();
