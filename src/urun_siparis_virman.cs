@@ -308,6 +308,9 @@ namespace FENSAZO
                     }
                     else
                     {
+                        tanimtxt.Text = "";
+                        aciklamatxt.Text = "";
+                        milyem = "1";
                         MessageBox.Show("hammadde kodu bulunamadı, kontrol ediniz..");
                         hammaddetxt.Focus();
                     }
