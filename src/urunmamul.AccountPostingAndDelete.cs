@@ -83,7 +83,7 @@ namespace FENSAZO
 
                     komut1 = new SqlCommand("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,ALACAKTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF,MADEN,PARTI,URUNMAMULDETAYID)values ( @CARIKOD,@CARIADI,'ANA',@DOVIZ,'ISA',@TARIH,'O',@ACIKLAMA,@ACIKLAMA2,@FIYAT,@ALACAKTUTAR,'URUNMAMUL',@KASA,'N',@EVRAKNO,'',@REFERANS,@REFNO,@ODEMETARIHI,@FIRSTUSER,@FIRSTTIME,@MASRAF,@MADEN,@PARTI,@URUNMAMULDETAYID)", ANAMENUForm.baglanti);
                     cari_parametre_ekle(komut1);
-                    komut1.Parameters.AddWithValue("@DOVIZ", udoviztxt.Text);
+                    komut1.Parameters.AddWithValue("@DOVIZ", uisdoviztxt.Text);
                     komut1.Parameters.AddWithValue("@ACIKLAMA", kodtxt.Text);
                     // FIYAT uses uisciliktxt and ALACAKTUTAR uses uaisciliktxt, each per unit of
                     // quantity. For example, quantity 10 with labour 2.5 gives "25.00".
@@ -161,17 +161,6 @@ namespace FENSAZO
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                if (ANAMENUForm.urunmamul_iscilik == "Y")
-                {
-                    try { 
-                    // The URUNMAMULDETAYID!='' guard keeps an empty ID from matching rows that
-                    // have no link. Any error here is swallowed.
-                    SqlCommand komut = new SqlCommand("delete from CARIHAR Where URUNMAMULDETAYID=@ID and URUNMAMULDETAYID!='' ", ANAMENUForm.baglanti);
-                    komut.Parameters.AddWithValue("@ID", grd.GetFocusedRowCellValue("ID").ToString());
-                    komut.ExecuteNonQuery();
-                    }
-                    catch { }
-                }
                 // SUM over no rows is NULL. Its text is "", which fails ToInt32 and leaves
                 // stokdurum at 0. Any result that does not parse as an integer also leaves 0. Only
                 // a balance above zero blocks the deletion, while zero or negative lets it
@@ -207,6 +196,18 @@ namespace FENSAZO
                     komut.CommandText = "Delete From URUNMAMULDETAY Where ID = @ID";
                     komut.Parameters.AddWithValue("@ID", grd.GetFocusedRowCellValue("ID").ToString());
                     komut.ExecuteNonQuery();
+
+                    if (ANAMENUForm.urunmamul_iscilik == "Y")
+                    {
+                        try { 
+                        // The URUNMAMULDETAYID!='' guard keeps an empty ID from matching rows that
+                        // have no link. Any error here is swallowed.
+                        SqlCommand komutCari = new SqlCommand("delete from CARIHAR Where URUNMAMULDETAYID=@ID and URUNMAMULDETAYID!='' ", ANAMENUForm.baglanti);
+                        komutCari.Parameters.AddWithValue("@ID", grd.GetFocusedRowCellValue("ID").ToString());
+                        komutCari.ExecuteNonQuery();
+                        }
+                        catch { }
+                    }
 
                     try
                     { 

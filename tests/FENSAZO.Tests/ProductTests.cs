@@ -88,6 +88,24 @@ namespace FENSAZO.Tests
             Assert.Contains("H001.1", File.ReadAllText(Path.Combine(dir, "hali_rapor.txt")));
         }
 
+        // A production line whose deletion the user declines keeps its supplier posting.
+        [Fact]
+        public void DeclinedLineDeleteKeepsItsSupplierPosting()
+        {
+            ANAMENUForm.urunmamul_iscilik = "Y";
+            Exec("INSERT INTO URUNMAMULDETAY (URUNKOD,PARTI,ISLEMTIP,KOD,MIKTAR,TTUTAR,REFNO) VALUES ('T300',1,'İŞÇİLİK','CILA',1,25,'')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,HARTIP,DOVIZ,ALACAKTUTAR,URUNMAMULDETAYID) VALUES ('S01','ISA','USD',25,1)");
+            var kart = Goster(new urunmamul());
+            Yaz(kart, "kodtxt", "T300");
+            Yaz(kart, "partitxt", "1");
+            Tikla(kart, "uretim_yenile");
+            cevap = DialogResult.No;
+            try { Tikla(kart, "simpleButton28_Click"); }
+            finally { ANAMENUForm.urunmamul_iscilik = ""; }
+            Assert.Equal(1, Say("Select Count(*) From URUNMAMULDETAY"));
+            Assert.Equal(1, Say("Select Count(*) From CARIHAR"));
+        }
+
         [Fact]
         public void LookUpHandsBackTheChosenLot()
         {
