@@ -604,8 +604,13 @@ namespace FENSAZO
 				ANAMENUForm.baglanti.Close();
 				ANAMENUForm.baglanti.Open();
 				// Setting Checked raises katalogtxt_CheckedChanged, which clears all three web
-				// boxes when the model has no main photo. The update below runs either way.
+				// boxes when the model has no main photo. The update below then does not run.
 				katalogtxt.Checked = true;
+				if (!katalogtxt.Checked)
+				{
+					kodtxt.Focus();
+					return;
+				}
 				// Both statements run as one batch on the same code. The chosen lot gets KATALOG
 				// 'Y' and every other lot of the model gets 'N', so only this lot of the model
 				// stays in the web catalogue.
