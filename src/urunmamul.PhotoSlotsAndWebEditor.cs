@@ -277,6 +277,8 @@ namespace FENSAZO
     /// </summary>
     void toolStripButton1_Click(object sender, EventArgs e)
     {
+      if (GetCurrentDocument.SelectionFont == null)
+        return;
       Font font = new Font(GetCurrentDocument.SelectionFont.FontFamily, GetCurrentDocument.SelectionFont.SizeInPoints, FontStyle.Bold);
       Font font2 = new Font(GetCurrentDocument.SelectionFont.FontFamily, GetCurrentDocument.SelectionFont.SizeInPoints, FontStyle.Regular);
       if (GetCurrentDocument.SelectionFont.Bold == true)
@@ -290,6 +292,8 @@ namespace FENSAZO
     /// </summary>
     void toolStripComboBox1_SelectedIndexChanged(object sender, EventArgs e)
     {
+      if (GetCurrentDocument.SelectionFont == null)
+        return;
       Font font = new Font(toolStripComboBox1.SelectedItem.ToString(), GetCurrentDocument.SelectionFont.Size, GetCurrentDocument.SelectionFont.Style);
       GetCurrentDocument.SelectionFont = font;
     }
@@ -304,6 +308,8 @@ namespace FENSAZO
 
     void toolStripButton2_Click(object sender, EventArgs e)
     {
+      if (GetCurrentDocument.SelectionFont == null)
+        return;
       Font font = new Font(GetCurrentDocument.SelectionFont.FontFamily, GetCurrentDocument.SelectionFont.SizeInPoints, FontStyle.Italic);
       Font font2 = new Font(GetCurrentDocument.SelectionFont.FontFamily, GetCurrentDocument.SelectionFont.SizeInPoints, FontStyle.Regular);
       if (GetCurrentDocument.SelectionFont.Italic == true)
@@ -314,6 +320,8 @@ namespace FENSAZO
 
     void toolStripButton3_Click(object sender, EventArgs e)
     {
+      if (GetCurrentDocument.SelectionFont == null)
+        return;
       Font font = new Font(GetCurrentDocument.SelectionFont.FontFamily, GetCurrentDocument.SelectionFont.SizeInPoints, FontStyle.Underline);
       Font font2 = new Font(GetCurrentDocument.SelectionFont.FontFamily, GetCurrentDocument.SelectionFont.SizeInPoints, FontStyle.Regular);
       if (GetCurrentDocument.SelectionFont.Underline == true)
@@ -324,6 +332,8 @@ namespace FENSAZO
 
     void toolStripButton4_Click(object sender, EventArgs e)
     {
+      if (GetCurrentDocument.SelectionFont == null)
+        return;
       Font font = new Font(GetCurrentDocument.SelectionFont.FontFamily, GetCurrentDocument.SelectionFont.SizeInPoints, FontStyle.Strikeout);
       Font font2 = new Font(GetCurrentDocument.SelectionFont.FontFamily, GetCurrentDocument.SelectionFont.SizeInPoints, FontStyle.Regular);
       if (GetCurrentDocument.SelectionFont.Strikeout == true)
@@ -346,6 +356,8 @@ namespace FENSAZO
     void toolStripButton7_Click(object sender, EventArgs e)
     {
       // Grows the selection by 2 points, for example from 10 pt to 12 pt, keeping name and style.
+      if (GetCurrentDocument.SelectionFont == null)
+        return;
       float a = GetCurrentDocument.SelectionFont.SizeInPoints + 2;
       Font font = new Font(GetCurrentDocument.SelectionFont.Name, a, GetCurrentDocument.SelectionFont.Style);
       GetCurrentDocument.SelectionFont = font;
@@ -354,6 +366,8 @@ namespace FENSAZO
     void toolStripButton8_Click(object sender, EventArgs e)
     {
       // Shrinks the selection by 2 points, for example from 12 pt to 10 pt.
+      if (GetCurrentDocument.SelectionFont == null)
+        return;
       float a = GetCurrentDocument.SelectionFont.SizeInPoints - 2;
       Font font = new Font(GetCurrentDocument.SelectionFont.Name, a, GetCurrentDocument.SelectionFont.Style);
       GetCurrentDocument.SelectionFont = font;
@@ -593,6 +607,7 @@ namespace FENSAZO
       // Unpinning writes an empty value for "mamul_fiyat" rather than removing the key.
       ini.WriteIni("", "mamul_fiyat", "");
       mamul_fiyat.Visible = false;
+      fiyattxt.Enabled = true;
     }
 
     void ailetxt_Enter(object sender, EventArgs e)
@@ -621,6 +636,8 @@ namespace FENSAZO
     /// </summary>
     void toolStripButton13_Click(object sender, EventArgs e)
     {
+      if (GetCurrentDocument2.SelectionFont == null)
+        return;
       Font font = new Font(GetCurrentDocument2.SelectionFont.FontFamily, GetCurrentDocument2.SelectionFont.SizeInPoints, FontStyle.Bold);
       Font font2 = new Font(GetCurrentDocument2.SelectionFont.FontFamily, GetCurrentDocument2.SelectionFont.SizeInPoints, FontStyle.Regular);
       if (GetCurrentDocument2.SelectionFont.Bold == true)
@@ -631,6 +648,8 @@ namespace FENSAZO
 
     void toolStripButton14_Click(object sender, EventArgs e)
     {
+      if (GetCurrentDocument2.SelectionFont == null)
+        return;
       Font font = new Font(GetCurrentDocument2.SelectionFont.FontFamily, GetCurrentDocument2.SelectionFont.SizeInPoints, FontStyle.Italic);
       Font font2 = new Font(GetCurrentDocument2.SelectionFont.FontFamily, GetCurrentDocument2.SelectionFont.SizeInPoints, FontStyle.Regular);
       if (GetCurrentDocument2.SelectionFont.Italic == true)
@@ -641,6 +660,8 @@ namespace FENSAZO
 
     void toolStripButton15_Click(object sender, EventArgs e)
     {
+      if (GetCurrentDocument2.SelectionFont == null)
+        return;
       Font font = new Font(GetCurrentDocument2.SelectionFont.FontFamily, GetCurrentDocument2.SelectionFont.SizeInPoints, FontStyle.Underline);
       Font font2 = new Font(GetCurrentDocument2.SelectionFont.FontFamily, GetCurrentDocument2.SelectionFont.SizeInPoints, FontStyle.Regular);
       if (GetCurrentDocument2.SelectionFont.Underline == true)
@@ -651,6 +672,8 @@ namespace FENSAZO
 
     void toolStripButton16_Click(object sender, EventArgs e)
     {
+      if (GetCurrentDocument2.SelectionFont == null)
+        return;
       Font font = new Font(GetCurrentDocument2.SelectionFont.FontFamily, GetCurrentDocument2.SelectionFont.SizeInPoints, FontStyle.Strikeout);
       Font font2 = new Font(GetCurrentDocument2.SelectionFont.FontFamily, GetCurrentDocument2.SelectionFont.SizeInPoints, FontStyle.Regular);
       if (GetCurrentDocument2.SelectionFont.Strikeout == true)
@@ -672,6 +695,8 @@ namespace FENSAZO
     void toolStripButton19_Click(object sender, EventArgs e)
     {
       // Plus 2 points, as in toolStripButton7_Click.
+      if (GetCurrentDocument2.SelectionFont == null)
+        return;
       float a = GetCurrentDocument2.SelectionFont.SizeInPoints + 2;
       Font font = new Font(GetCurrentDocument2.SelectionFont.Name, a, GetCurrentDocument2.SelectionFont.Style);
       GetCurrentDocument2.SelectionFont = font;
@@ -680,6 +705,8 @@ namespace FENSAZO
     void toolStripButton20_Click(object sender, EventArgs e)
     {
       // Minus 2 points, as in toolStripButton8_Click.
+      if (GetCurrentDocument2.SelectionFont == null)
+        return;
       float a = GetCurrentDocument2.SelectionFont.SizeInPoints - 2;
       Font font = new Font(GetCurrentDocument2.SelectionFont.Name, a, GetCurrentDocument2.SelectionFont.Style);
       GetCurrentDocument2.SelectionFont = font;
