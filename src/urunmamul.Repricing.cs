@@ -158,39 +158,42 @@ namespace FENSAZO
                                 }
 
 
-                                double malyet = 0, malyet2 = 0;
-                                // This runs once per MADEN row. The sums cover every detail row of
-                                // the product and batch, so earlier STOK updates in this pass are
-                                // included.
-                                SqlCommand cmd = new SqlCommand("select SUM(TTUTAR) as MALIYET,SUM(GTUTAR) AS MALIYET2 from URUNMAMULDETAY Where URUNKOD=@URUNKOD and PARTI=@PARTI", ANAMENUForm.baglanti);
-                                cmd.Parameters.AddWithValue("@URUNKOD", kodtxt.Text);
-                                cmd.Parameters.AddWithValue("@PARTI", partitxt.Text);
-                                System.Data.SqlClient.SqlDataReader dr = cmd.ExecuteReader();
-                                if (dr.Read())
-                                {
-                                    // SUM returns NULL when no GTUTAR values exist. The conversion
-                                    // then throws, and the value falls back to 0.
-                                    try { malyet2 = Convert.ToDouble(dr["MALIYET2"]); }
-                                    catch { malyet2 = 0; }
-
-                                    // MALIYET has no such fallback, so a NULL sum ends the whole
-                                    // run through the outer catch.
-                                    malyet = Convert.ToDouble(dr["MALIYET"]);
-                                }
-                                dr.Close();
-
-                                // ETIKET is computed in SQL from the row's own CARPAN column times
-                                // the new cost. For example, CARPAN 1.5 and cost 23400 give 35100.
-                                cmd = new SqlCommand("UPDATE URUNMAMUL SET MALIYET=@MALIYET,MALIYET2=@MALIYET2,ETIKET= CARPAN* @MALIYET,FIYATTARIH=@FIYATTARIH Where KOD=@KOD and PARTI=@PARTI", ANAMENUForm.baglanti);
-                                cmd.Parameters.AddWithValue("@MALIYET", malyet);
-                                cmd.Parameters.AddWithValue("@MALIYET2", malyet2);
-                                cmd.Parameters.AddWithValue("@FIYATTARIH", DateTime.Now.ToString("yyyyMMdd HH:mm:ss"));
-                                cmd.Parameters.AddWithValue("@KOD", kodtxt.Text);
-                                cmd.Parameters.AddWithValue("@PARTI", partitxt.Text);
-                                cmd.ExecuteNonQuery();
-
                             }
 
+                        }
+
+                        // A product without STOK or MADEN rows keeps its cost and label price.
+                        if (dt.Rows.Count > 0)
+                        {
+                            double malyet = 0, malyet2 = 0;
+                            // This runs once after every detail row is updated. The sums cover
+                            // every detail row of the product and batch, STOK and MADEN alike.
+                            SqlCommand cmd = new SqlCommand("select SUM(TTUTAR) as MALIYET,SUM(GTUTAR) AS MALIYET2 from URUNMAMULDETAY Where URUNKOD=@URUNKOD and PARTI=@PARTI", ANAMENUForm.baglanti);
+                            cmd.Parameters.AddWithValue("@URUNKOD", kodtxt.Text);
+                            cmd.Parameters.AddWithValue("@PARTI", partitxt.Text);
+                            System.Data.SqlClient.SqlDataReader dr = cmd.ExecuteReader();
+                            if (dr.Read())
+                            {
+                                // SUM returns NULL when no GTUTAR values exist. The conversion
+                                // then throws, and the value falls back to 0.
+                                try { malyet2 = Convert.ToDouble(dr["MALIYET2"]); }
+                                catch { malyet2 = 0; }
+
+                                // MALIYET has no such fallback, so a NULL sum ends the whole
+                                // run through the outer catch.
+                                malyet = Convert.ToDouble(dr["MALIYET"]);
+                            }
+                            dr.Close();
+
+                            // ETIKET is computed in SQL from the row's own CARPAN column times
+                            // the new cost. For example, CARPAN 1.5 and cost 23400 give 35100.
+                            cmd = new SqlCommand("UPDATE URUNMAMUL SET MALIYET=@MALIYET,MALIYET2=@MALIYET2,ETIKET= CARPAN* @MALIYET,FIYATTARIH=@FIYATTARIH Where KOD=@KOD and PARTI=@PARTI", ANAMENUForm.baglanti);
+                            cmd.Parameters.AddWithValue("@MALIYET", malyet);
+                            cmd.Parameters.AddWithValue("@MALIYET2", malyet2);
+                            cmd.Parameters.AddWithValue("@FIYATTARIH", DateTime.Now.ToString("yyyyMMdd HH:mm:ss"));
+                            cmd.Parameters.AddWithValue("@KOD", kodtxt.Text);
+                            cmd.Parameters.AddWithValue("@PARTI", partitxt.Text);
+                            cmd.ExecuteNonQuery();
                         }
                     }
 
@@ -224,7 +227,7 @@ namespace FENSAZO
 
         /// <summary>
         /// This reprices MADEN rows of every product and batch where AGIREN exceeds ACIKAN, using
-        /// the current metal rates. Any error is swallowed without a message, and rows already
+        /// the current metal rates. Any error shows a failure message, and rows already
         /// updated stay updated.
         /// </summary>
         void kur_guncelle()
@@ -347,7 +350,7 @@ namespace FENSAZO
 
                 }
                 catch
-                { }
+                { MessageBox.Show("işlem başarız oldu"); }
             }
 
 

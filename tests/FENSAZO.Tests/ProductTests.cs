@@ -106,6 +106,23 @@ namespace FENSAZO.Tests
             Assert.Equal(1, Say("Select Count(*) From CARIHAR"));
         }
 
+        // Repricing a product made of stones alone prices the stones anew, and its cost and label
+        // price with them: 3 carats at 50 cost 150, labelled 300 at multiplier 2.
+        [Fact]
+        public void RepricingAStoneOnlyProductUpdatesItsCostAndLabel()
+        {
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,CARPAN,MALIYET,ETIKET) VALUES ('T400',1,2,10,20)");
+            Exec("INSERT INTO TAS (KOD,SATISFIYAT) VALUES ('PIR',50)");
+            Exec("INSERT INTO URUNMAMULDETAY (URUNKOD,PARTI,ISLEMTIP,KOD,MIKTAR,TTUTAR) VALUES ('T400',1,'STOK','PIR',3,30)");
+            var kart = Goster(new urunmamul());
+            Yaz(kart, "kodtxt", "T400");
+            Yaz(kart, "partitxt", "1");
+            Tikla(kart, "button34_Click");
+            DataRow r = Sorgu("Select MALIYET,ETIKET From URUNMAMUL").Rows[0];
+            Assert.Equal(150.0, Convert.ToDouble(r["MALIYET"]));
+            Assert.Equal(300.0, Convert.ToDouble(r["ETIKET"]));
+        }
+
         [Fact]
         public void LookUpHandsBackTheChosenLot()
         {
