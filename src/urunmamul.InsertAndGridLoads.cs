@@ -125,6 +125,8 @@ namespace FENSAZO
             web1aciklamahtml_1 = WEB1_ACIKLAMAtxt.Text;
             if (web1aciklamahtml_1 != "") { web1aciklamahtml_1 = goldst_html_ceviri.TextToHtml(WEB1_ACIKLAMAtxt); }
 
+            if (fiyattxt.Text == "") { fiyattxt.Text = "0"; }
+            if (fiyat2txt.Text == "") { fiyat2txt.Text = "0"; }
             if (database.State == ConnectionState.Closed) { database.Open(); }
             refno = DateTime.Now.Date.ToString("yyMMdd");
             SqlCommand cmd; int fisno;
