@@ -114,7 +114,7 @@ namespace FENSAZO
 
 
 
-                        if (dr5["ISLEMTIP"].ToString() == "STOK")
+                        if (dr5["ISLEMTIP"].ToString() == "STOK" && Convert.ToInt32(dr5["ADET"]) != 0)
                         {
 
                             // The previous row's parameters are cleared so they do not carry into
@@ -868,7 +868,7 @@ namespace FENSAZO
 
                         p82.Value = ozelfiyat;
                         p86.Value = ozelaciklamatxt;
-                        p83.Value = doviztxt.Text;
+                        p83.Value = doviztxtsertifika;
                         p81.Value = musteritxt;
 
 
