@@ -2030,7 +2030,9 @@ namespace FENSAZO
                     int num4 = 0;
                     try
                     {
-                        SqlCommand sqlCommand4 = new SqlCommand(" Select top 1 FISNO From HAVUZ order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
+                        SqlCommand sqlCommand4 = new SqlCommand(" Select top 1 FISNO From HAVUZ Where REFNO = @refno and USERID = @user order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
+                        sqlCommand4.Parameters.AddWithValue("@refno", (object)isemirekleform.refno ?? "");
+                        sqlCommand4.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
                         num4 = (int)sqlCommand4.ExecuteScalar();
                     }
                     catch
