@@ -657,10 +657,12 @@ namespace FENSAZO
                             int numaraac = 0;
                             try
                             {
-                                // The highest FISNO is taken as the number of the row just
-                                // inserted, and every property and size row below hangs on it. A
-                                // failed read uses 1.
-                                SqlCommand comx= new SqlCommand(" Select top 1 FISNO From HAVUZ order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
+                                // The highest FISNO among this user's rows with this reference
+                                // is taken as the number of the row just inserted, and every
+                                // property and size row below hangs on it. A failed read uses 1.
+                                SqlCommand comx= new SqlCommand(" Select top 1 FISNO From HAVUZ Where REFNO = @refno and USERID = @user order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
+                                comx.Parameters.AddWithValue("@refno", refno);
+                                comx.Parameters.AddWithValue("@user", ANAMENUForm.user);
                                 numaraac = (int)comx.ExecuteScalar();
                             }
                             catch
