@@ -43,11 +43,11 @@ namespace FENSAZO
 				// with both blank every row is returned.
 				if (text == "")
 				{
-					text = " Where HAVUZHAREKET.TARIH <= @tarih2";
+					text = " Where HAVUZHAREKET.TARIH < DATEADD(day, 1, CAST(@tarih2 AS datetime))";
 				}
 				else
 				{
-					text = text + " and HAVUZHAREKET.TARIH <= @tarih2";
+					text = text + " and HAVUZHAREKET.TARIH < DATEADD(day, 1, CAST(@tarih2 AS datetime))";
 				}
 			}
 			DataTable dataTable = new DataTable();
