@@ -176,6 +176,20 @@ namespace FENSAZO.Tests
             Yaz(liste, "kaynaktxt", "ANA");
             Tikla(liste, "tarihtxt_Leave");
             Assert.Equal(3, ((System.Data.DataTable)Alan<DataGridView>(liste, "transfergrid").DataSource).Rows.Count);
+
+            // A key kept in two showcases leaves the source at nothing, and a GM item that the
+            // target holds under another carat gets a row of its own.
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,AYAR) VALUES ('KP300',1,'ANA','ANA','ANA','UM',4,0,2,0,''),('KP300',1,'ANA','VITRIN','ANA','UM',2,0,1,0,''),('ALTIN22',0,'ANA','ANA','ANA','GM',10,0,1,0,'22'),('ALTIN22',0,'SUBE2','ANA','ANA','GM',5,0,1,0,'14')");
+            Dialog<transfertopluform>(d =>
+            {
+                Alan<TextBox>(d, "kaynaktxt").Text = "ANA"; Tikla(d, "kaynaktxt_Leave");
+                Alan<TextBox>(d, "hedeftxt").Text = "SUBE2"; Tikla(d, "hedeftxt_Leave");
+                Tikla(d, "transferbtn_Click");
+                d.Close();
+            });
+            Tikla(liste, "button3_Click");
+            Assert.Equal(0.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='ANA'"), 3);
+            Assert.Equal(1, Say("Select Count(*) From STOKDUR Where URUNKOD='ALTIN22' and SUBE='SUBE2' and AYAR='22' and GGIREN=10"));
         }
 
         [Fact]
