@@ -1230,7 +1230,7 @@ public class kurlarform : Form
 
     private void paladyumtxt_TextChanged(object sender, EventArgs e)
     {
-        if (this.paladyumtxt.Text != "")
+        if (this.paladyumtxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
         {
             this.xpd_alistxt.Text = $"{(Convert.ToDouble(this.paladyumtxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xpd_satistxt.Text = $"{(Convert.ToDouble(this.paladyumtxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
@@ -1246,7 +1246,7 @@ public class kurlarform : Form
 
     private void platintxt_TextChanged(object sender, EventArgs e)
     {
-        if (this.platintxt.Text != "")
+        if (this.platintxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
         {
             this.xpt_alistxt.Text = $"{(Convert.ToDouble(this.platintxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xpt_satistxt.Text = $"{(Convert.ToDouble(this.platintxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
@@ -1436,7 +1436,7 @@ public class kurlarform : Form
 
     private void silvertxt_TextChanged(object sender, EventArgs e)
     {
-        if (this.silvertxt.Text != "")
+        if (this.silvertxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
         {
             this.xag_alistxt.Text = $"{(Convert.ToDouble(this.silvertxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xag_satistxt.Text = $"{(Convert.ToDouble(this.silvertxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
@@ -1472,7 +1472,7 @@ public class kurlarform : Form
 
     private void rhodiumtxt_TextChanged(object sender, EventArgs e)
     {
-        if (this.rhodiumtxt.Text != "")
+        if (this.rhodiumtxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
         {
             this.xrd_alistxt.Text = $"{(Convert.ToDouble(this.rhodiumtxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xrd_satistxt.Text = $"{(Convert.ToDouble(this.rhodiumtxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
