@@ -166,7 +166,7 @@ namespace FENSAZO
             if (tarih1txt.Text != "  /  /")
             {
                 if (tarihfiltre == "")
-                { tarihfiltre = " Where TARIH >= '" + tarih1.Substring(6, 4) + tarih1.Substring(3, 2) + tarih1.Substring(0, 2) + "'"; }
+                { tarihfiltre = " and TARIH >= '" + tarih1.Substring(6, 4) + tarih1.Substring(3, 2) + tarih1.Substring(0, 2) + "'"; }
                 else
                 { tarihfiltre = tarihfiltre + " and TARIH >= '" + tarih1.Substring(6, 4) + tarih1.Substring(3, 2) + tarih1.Substring(0, 2) + "'"; }
             }
@@ -174,7 +174,7 @@ namespace FENSAZO
             if (tarih2txt.Text != "  /  /")
             {
                 if (tarihfiltre == "")
-                { tarihfiltre = " Where TARIH <= '" + tarih2.Substring(6, 4) + tarih2.Substring(3, 2) + tarih2.Substring(0, 2) + "'"; }
+                { tarihfiltre = " and TARIH <= '" + tarih2.Substring(6, 4) + tarih2.Substring(3, 2) + tarih2.Substring(0, 2) + "'"; }
                 else
                 { tarihfiltre = tarihfiltre + " and TARIH <= '" + tarih2.Substring(6, 4) + tarih2.Substring(3, 2) + tarih2.Substring(0, 2) + "'"; }
             }
@@ -186,7 +186,7 @@ namespace FENSAZO
             previewform raporpre = new previewform();           
             // One person can come back up to three times, once per role. The loop below folds
             // those rows into one.
-            SqlDataAdapter raporlamadr = new SqlDataAdapter("Select PERSONEL,SUM(PSADE)as GRAM From HAVUZDETAY Where PSADE > 0 Group by PERSONEL union all Select MIHLAMA,SUM(PMIHLAMA) as GRAM From HAVUZDETAY Where PMIHLAMA > 0 Group by MIHLAMA union all Select CILA,SUM(PCILA) as GRAM From HAVUZDETAY Where PCILA > 0 Group by CILA", ANAMENUForm.baglanti);
+            SqlDataAdapter raporlamadr = new SqlDataAdapter("Select PERSONEL,SUM(PSADE)as GRAM From HAVUZDETAY Where PSADE > 0" + tarihfiltre + " Group by PERSONEL union all Select MIHLAMA,SUM(PMIHLAMA) as GRAM From HAVUZDETAY Where PMIHLAMA > 0" + tarihfiltre + " Group by MIHLAMA union all Select CILA,SUM(PCILA) as GRAM From HAVUZDETAY Where PCILA > 0" + tarihfiltre + " Group by CILA", ANAMENUForm.baglanti);
             uretimpenformans ozelrapor = new uretimpenformans();
             raporlamadr.Fill(raporlamatablo);
             temp_olustur();
@@ -302,6 +302,8 @@ namespace FENSAZO
         /// </summary>
         private void yazicibtn_Click(object sender, EventArgs e)
         {
+            try
+            {
             if (urunmamulchk.Checked)
             {
                 data_getir2();
@@ -309,6 +311,13 @@ namespace FENSAZO
             else 
             {
                 data_getir();            
+            }
+            }
+            catch
+            {
+                // The wait dialog is ended when a query or a date fails before its Abort.
+                thread1.Abort();
+                throw;
             }
         }
 

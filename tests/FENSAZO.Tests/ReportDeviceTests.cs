@@ -48,6 +48,21 @@ namespace FENSAZO.Tests
             Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
         }
 
+        // The weight report totals only the work within the chosen dates.
+        [Fact]
+        public void ProductionWeightReportKeepsToTheDateRange()
+        {
+            Exec("INSERT INTO HAVUZDETAY (PERSONEL,PSADE,TARIH) VALUES ('ALI',3,'20240110'),('ALI',5,'20240220')");
+            var f = Goster(new uretim_penformans());
+            Yaz(f, "tarih1txt", "01/01/2024");
+            Yaz(f, "tarih2txt", "31/01/2024");
+            string sayfa = null;
+            Dialog<previewform>(p => { sayfa = p.ReportViewer.Controls[0].Text; p.Close(); });
+            Tikla(f, "yazicibtn_Click");
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            Assert.Contains("ALI\t3", sayfa);
+        }
+
         [Fact]
         public void RfidScreenListsTheGramGoodsOfEachTagRead()
         {
