@@ -266,6 +266,7 @@ namespace FENSAZO
             }
             else
             {
+                e.Handled = true;
                 if (grd.FindFilterText == "")
                 {
                     grd.FindFilterText = e.KeyChar.ToString();

@@ -206,10 +206,12 @@ namespace FENSAZO
             }
             else if (grd.FindFilterText == "")
             {
+                e.Handled = true;
                 grd.FindFilterText = e.KeyChar.ToString();
             }
             else
             {
+                e.Handled = true;
                 grd.FindFilterText = grd.FindFilterText = grd.FindFilterText + e.KeyChar.ToString();
             }
 
