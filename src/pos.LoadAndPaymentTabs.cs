@@ -409,6 +409,7 @@ namespace FENSAZO
         /// </summary>
         private void hurdamadentxt_Leave(object sender, EventArgs e)
         {
+            SqlDataReader var = null;
             try
             {
                 if (hurdamadentxt.Text != "")
@@ -417,7 +418,7 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Open();
                     SqlCommand olustur = new SqlCommand("Select * from GRAMMAMUL Where KOD = @kod", ANAMENUForm.baglanti);
                     olustur.Parameters.AddWithValue("@kod", hurdamadentxt.Text);
-                    SqlDataReader var = olustur.ExecuteReader();
+                    var = olustur.ExecuteReader();
 
                     if (var.Read())
                     {
@@ -450,6 +451,10 @@ namespace FENSAZO
                 }
             }
             catch { }
+            finally
+            {
+                if (var != null) var.Close();
+            }
         }
 
         private void button14_Click(object sender, EventArgs e)
@@ -898,6 +903,7 @@ namespace FENSAZO
                     else
                     {
                         tmadentxt.Focus();
+                        var.Close();
                         return;
                     }
                     var.Close();
