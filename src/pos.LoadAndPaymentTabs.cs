@@ -145,7 +145,7 @@ namespace FENSAZO
                 // to yyyyMMdd. Text shorter than ten characters throws
                 // ArgumentOutOfRangeException.
                 tarihsaat = tarihsaat.Substring(6, 4)+tarihsaat.Substring(3, 2)+tarihsaat.Substring(0, 2);
-                SqlCommand cariislem1_kayit = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE,SIPARISNO)values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'S',@sube,@siparisno)", ANAMENUForm.baglanti);
+                SqlCommand cariislem1_kayit = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE,SIPARISNO) OUTPUT INSERTED.EVRAKNO values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'S',@sube,@siparisno)", ANAMENUForm.baglanti);
                 cariislem1_kayit.Parameters.AddWithValue("@belgeno", belgenotxt.Text);
                 cariislem1_kayit.Parameters.AddWithValue("@kod", hesapnotxt.Text);
                 cariislem1_kayit.Parameters.AddWithValue("@kisaunvan", kisaunvantxt.Text);
@@ -154,11 +154,8 @@ namespace FENSAZO
                 cariislem1_kayit.Parameters.AddWithValue("@saat", DateTime.Now.ToShortTimeString());
                 cariislem1_kayit.Parameters.AddWithValue("@sube", subetxt.Text);
                 cariislem1_kayit.Parameters.AddWithValue("@siparisno", siparisnotxt.Text);
-                cariislem1_kayit.ExecuteNonQuery();
-                // The highest EVRAKNO in the whole table is taken as the number of the header just
-                // inserted.
-                SqlCommand odeme_kontrol = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                SqlDataReader contr = odeme_kontrol.ExecuteReader();
+                // The insert returns the EVRAKNO of the header it has just written.
+                SqlDataReader contr = cariislem1_kayit.ExecuteReader();
                 if (contr.Read())
                 {
                     evraknotxt.Text = contr["EVRAKNO"].ToString();
