@@ -214,7 +214,7 @@ namespace FENSAZO
 
         /// <summary>
         /// Writes one CARIBASLIK header (HARTIP 'B') for the reversal and replaces evraknotxt with
-        /// the newest EVRAKNO.
+        /// its EVRAKNO.
         /// </summary>
         private void baslik_kayit()
         {
@@ -226,13 +226,10 @@ namespace FENSAZO
             // BELGENO gets evraknotxt as it stood before this call, and REZHAREKETDETAYID links
             // the header to the sale detail through ID. SAAT is the short time string of the
             // current culture.
-            SqlCommand baslikyaz = komut_hazirla("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE,REZHAREKETDETAYID)values (@p0,@p1,@p2,@p3,@p4,'B',@p5,@p6)", evraknotxt, hesapnotxt, kisaunvantxt, tarih, System.DateTime.Now.ToShortTimeString(), subetxt.Text, ID.ToString());
-            baslikyaz.ExecuteNonQuery();
-
-            // The highest EVRAKNO in CARIBASLIK is taken as the number of the header just written
-            // and copied back into evraknotxt.
-            SqlCommand refnooku = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            SqlDataReader dr = refnooku.ExecuteReader();
+            SqlCommand baslikyaz = komut_hazirla("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE,REZHAREKETDETAYID) OUTPUT INSERTED.EVRAKNO values (@p0,@p1,@p2,@p3,@p4,'B',@p5,@p6)", evraknotxt, hesapnotxt, kisaunvantxt, tarih, System.DateTime.Now.ToShortTimeString(), subetxt.Text, ID.ToString());
+            // The insert returns the EVRAKNO of the header it has just written, and it is copied
+            // back into evraknotxt.
+            SqlDataReader dr = baslikyaz.ExecuteReader();
             if (dr.Read()) { evraknotxt = dr["EVRAKNO"].ToString(); }
             // The reader has to be closed here. While a SqlDataReader is open, no other command
             // can run on the same connection unless multiple active result sets are enabled.
