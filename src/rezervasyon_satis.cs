@@ -542,6 +542,7 @@ namespace FENSAZO
                 // ShowDialog blocks, so the bus step, the reloads and the commission recalculation
                 // below run only after the sales sheet is closed.
                 scf.ShowDialog();
+                datagetir();
                 otobus_ortolama();
                 datagetir();
                 odeme_getir();
