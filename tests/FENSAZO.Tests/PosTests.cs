@@ -278,6 +278,21 @@ namespace FENSAZO.Tests
             Assert.Equal("TEDİYE", k["TIP"]);
             Assert.Empty(hatalar);
             f.Close();
+
+            // the return screen: a sale once returned drops out of its list
+            Musteri(f = Ac());
+            Okut(f, "CEYREK");
+            Tikla(f, "sakla_Click");
+            f.Close();
+            var iade = Goster(new pos_iade());
+            Yaz(iade, "barcodetxt", "CEYREK");
+            Tikla(iade, "barcodetxt_Leave");
+            var liste = Alan<DataGridView>(iade, "hareketgrid");
+            Assert.Equal(1, liste.RowCount);
+            Tikla(iade, "button12_Click");
+            Assert.Equal(0, liste.RowCount);
+            Assert.Equal(2, Say("Select Count(*) From KASAHAR Where TIP='TEDİYE'"));
+            iade.Close();
         }
         [Fact]
         public void ADiscountIsSpreadOverTheSaleAndACashSaleGoesToTheTill()
