@@ -149,8 +149,10 @@ namespace FENSAZO
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                SqlDataReader dr = new SqlCommand("Select TOP 1 " + sql_kolon("DS_" + doviztxt.Text) + "," + sql_kolon("DS_" + iadedoviztxt.Text) + " From KURLAR order by TARIH desc", ANAMENUForm.baglanti).ExecuteReader();
-                if (dr.Read()) hesap = tutar * Convert.ToDouble(dr[1]) / Convert.ToDouble(dr[0]);
+                string hd = doviztxt.Text == "HAS" ? "ONS_GOLD" : "DS_" + doviztxt.Text;
+                string id = iadedoviztxt.Text == "HAS" ? "ONS_GOLD" : "DS_" + iadedoviztxt.Text;
+                SqlDataReader dr = new SqlCommand("Select TOP 1 " + sql_kolon(hd) + "," + sql_kolon(id) + " From KURLAR order by TARIH desc", ANAMENUForm.baglanti).ExecuteReader();
+                if (dr.Read()) hesap = tutar * Convert.ToDouble(dr[1]) * (id == "ONS_GOLD" ? ANAMENUForm.USD / 31.1 : 1) / (Convert.ToDouble(dr[0]) * (hd == "ONS_GOLD" ? ANAMENUForm.USD / 31.1 : 1));
                 dr.Close();
             }
             odeme_satiri(string.Format("{0:N2}", tutar), iadedoviztxt.Text, string.Format("{0:N2}", hesap), iadekodtxt.Text, "IA", iadetur, string.Format("{0:N2}", iadegram), iadeadet.ToString(), "İADE " + iadekodtxt.Text);

@@ -460,8 +460,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
                 var kd = kaynakdoviz;
                 var hd = doviztxt.Text;
-                hd = "DS_" + hd;
-                kd = "DS_" + kd;
+                hd = hd == "HAS" ? "ONS_GOLD" : "DS_" + hd;
+                kd = kd == "HAS" ? "ONS_GOLD" : "DS_" + kd;
                 var cmdsatis =
                     new SqlCommand("Select TOP 1 [" + hd.Replace("]", "]]") + "],[" + kd.Replace("]", "]]") + "] From KURLAR  order by TARIH desc ",
                         ANAMENUForm.baglanti);
@@ -471,8 +471,8 @@ namespace FENSAZO
                 // by the previous conversion.
                 if (dr.Read())
                 {
-                    kaynakfiyat = Convert.ToDouble(dr[0].ToString());
-                    hedeffiyat = Convert.ToDouble(dr[1].ToString());
+                    kaynakfiyat = Convert.ToDouble(dr[0].ToString()) * (hd == "ONS_GOLD" ? ANAMENUForm.USD / 31.1 : 1);
+                    hedeffiyat = Convert.ToDouble(dr[1].ToString()) * (kd == "ONS_GOLD" ? ANAMENUForm.USD / 31.1 : 1);
                 }
 
                 // The reader must be closed before the shared connection can run another command.
@@ -514,8 +514,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
                 var kd = indirimdoviztxt.Text;
                 var hd = doviztxt.Text;
-                hd = "DS_" + hd;
-                kd = "DS_" + kd;
+                hd = hd == "HAS" ? "ONS_GOLD" : "DS_" + hd;
+                kd = kd == "HAS" ? "ONS_GOLD" : "DS_" + kd;
 
                 var cmdsatis =
                     new SqlCommand("Select TOP 1 [" + hd.Replace("]", "]]") + "],[" + kd.Replace("]", "]]") + "] From KURLAR  order by TARIH desc ",
@@ -523,8 +523,8 @@ namespace FENSAZO
                 var dr = cmdsatis.ExecuteReader();
                 if (dr.Read())
                 {
-                    kaynakfiyat = Convert.ToDouble(dr[0].ToString());
-                    hedeffiyat = Convert.ToDouble(dr[1].ToString());
+                    kaynakfiyat = Convert.ToDouble(dr[0].ToString()) * (hd == "ONS_GOLD" ? ANAMENUForm.USD / 31.1 : 1);
+                    hedeffiyat = Convert.ToDouble(dr[1].ToString()) * (kd == "ONS_GOLD" ? ANAMENUForm.USD / 31.1 : 1);
                 }
 
                 dr.Close();
@@ -551,8 +551,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
                 var kd = indirimdoviztxt.Text;
                 var hd = doviztxt.Text;
-                hd = "DS_" + hd;
-                kd = "DS_" + kd;
+                hd = hd == "HAS" ? "ONS_GOLD" : "DS_" + hd;
+                kd = kd == "HAS" ? "ONS_GOLD" : "DS_" + kd;
 
                 var cmdsatis =
                     new SqlCommand("Select TOP 1 [" + hd.Replace("]", "]]") + "],[" + kd.Replace("]", "]]") + "] From KURLAR  order by TARIH desc ",
@@ -560,7 +560,7 @@ namespace FENSAZO
                 var dr = cmdsatis.ExecuteReader();
                 if (dr.Read())
                 {
-                    kaynakfiyat = Convert.ToDouble(dr[0].ToString());
+                    kaynakfiyat = Convert.ToDouble(dr[0].ToString()) * (hd == "ONS_GOLD" ? ANAMENUForm.USD / 31.1 : 1);
                     hedeffiyat = Convert.ToDouble(indirimkurtxt.Text);
                 }
 
