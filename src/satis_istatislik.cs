@@ -95,6 +95,12 @@ namespace FENSAZO
             }
             if (tarih2txt.Text != "  /  /")
             {
+                if (tarih2.Length < 10)
+                {
+                    thread1.Abort();
+                    MessageBox.Show("hatalı tarih");
+                    return;
+                }
                 tarihdeger2 = tarih2.Substring(6, 4) +
                                          tarih2.Substring(3, 2) + tarih2.Substring(0, 2);
                 filtrele = filtrele + " and TARIH <= @tarih2";
@@ -233,12 +239,24 @@ namespace FENSAZO
 
             if (tarih1txt.Text != "  /  /")
             {
+                if (tarih.Length < 10)
+                {
+                    thread1.Abort();
+                    MessageBox.Show("hatalı tarih");
+                    return;
+                }
                 tarihdeger = tarih.Substring(6, 4) +
                                         tarih.Substring(3, 2) + tarih.Substring(0, 2);
                 filtrele = filtrele + " and TARIH >= @tarih1";
             }
             if (tarih2txt.Text != "  /  /")
             {
+                if (tarih2.Length < 10)
+                {
+                    thread1.Abort();
+                    MessageBox.Show("hatalı tarih");
+                    return;
+                }
                 tarihdeger2 = tarih2.Substring(6, 4) +
                                          tarih2.Substring(3, 2) + tarih2.Substring(0, 2);
                 filtrele = filtrele + " and TARIH <= @tarih2";
