@@ -626,7 +626,9 @@ namespace FENSAZO
                     form1.birimtxt.Items.Add(takipseklitxt.Text);
                     form1.birimtxt.Items.Add(birim2txt.Text);
                     form1.birimtxt.Text = takipseklitxt.Text;
-                    form1.carpantxt.Text = String.Format("{0:N3}", Convert.ToDouble(carpantxt.Text));
+                    form1.carpantxt.Text = carpantxt.Text.Trim() == ""
+                        ? ""
+                        : String.Format("{0:N3}", Convert.ToDouble(carpantxt.Text));
                     form1.hammaddetxt.Text = kodtxt.Text;
                     form1.ShowDialog();
                     // The transfer changes stock movements, so the branch grid is reloaded after
