@@ -36,6 +36,7 @@ namespace FENSAZO
             }
             foreach (DataRow veri in dt2.Rows) { sirkettxt.Items.Add(veri[0].ToString()); }
             dt2.Clear();
+            ANAMENUForm.baglanti.Close();
         }
         private void kisaunvantxt_Enter(object sender, EventArgs e)
         {

@@ -20,7 +20,7 @@ namespace FENSAZO
         /// <summary>
         /// Fills the company list from the SIRKET table. Each KOD is later used as a database name
         /// in kisaunvantxt_Enter. USE changes the database of the shared connection's session, not
-        /// just of this one query.
+        /// just of this one query, so the connection is closed afterwards.
         /// </summary>
         private void siparis_bayi_Load(object sender, EventArgs e)
         {
@@ -39,6 +39,7 @@ namespace FENSAZO
             // Clearing the table does not touch the combo items, because they were copied out as
             // strings.
             tablo_sirket.Clear();
+            ANAMENUForm.baglanti.Close();
         }
 
         /// <summary>
