@@ -760,7 +760,7 @@ namespace FENSAZO
                         {
                             // Rows are grouped by YENIDEPARTMAN and only the first group is read,
                             // so ADET is the summed quantity of that group.
-                            SqlCommand urunkodal = new SqlCommand("SELECT SUM(ADET) as ADET,YENIDEPARTMAN FROM SIPARISBASLIK INNER JOIN SIPARIS on SIPARISBASLIK.SIPARISNO = SIPARIS.SIPARISNO Where SIPARISBASLIK.SIPARISNO = @siparisno and KAPALI= 'N' group by YENIDEPARTMAN ", ANAMENUForm.baglanti);
+                            SqlCommand urunkodal = new SqlCommand("SELECT SUM(ADET) as ADET,YENIDEPARTMAN FROM SIPARISBASLIK INNER JOIN SIPARIS on SIPARISBASLIK.SIPARISNO = SIPARIS.SIPARISNO and SIPARISBASLIK.SIPARISPARTI = SIPARIS.SIPARISPARTI Where SIPARISBASLIK.SIPARISNO = @siparisno and KAPALI= 'N' group by YENIDEPARTMAN ", ANAMENUForm.baglanti);
                             urunkodal.Parameters.AddWithValue("@siparisno", fisnotxt.Text);
                             SqlDataReader hambilgi = urunkodal.ExecuteReader();
                             if (hambilgi.Read())
