@@ -289,12 +289,23 @@ namespace FENSAZO.Tests
             string sayfa = null;
             Dialog<Form>(p => { sayfa = ((previewform)p).ReportViewer.Controls[0].Text; p.Close(); });
             Tikla(f, "yazicibtn_Click");
-            f.Close();
             Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
             string dosya = Path.Combine(dir, "siparis_listesi.txt");
             Assert.True(File.Exists(dosya), string.Join(", ", Directory.GetFiles(dir)));
             Assert.Contains("YZ0001", File.ReadAllText(dosya));
             Assert.Contains("YZ0001", sayfa);
+
+            // The summary of part 0 leaves out the lines of part 1 of the same order number.
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ACIKLAMA1,TUR) VALUES ('KP0001',1,'KÜPE','KUPE')");
+            Exec("INSERT INTO SIPARISBASLIK (SIPARISNO,SIPARISPARTI,KISAUNVAN,KAPALI) VALUES (7,1,'ALTIN AS','N')");
+            Exec("INSERT INTO SIPARIS (SIPARISNO,SIPARISPARTI,TUR,KOD,PARTI,ADET) VALUES (7,1,'UM','KP0001',1,2)");
+            Alan<DevExpress.XtraEditors.RadioGroup>(f, "raporsekli").SelectedIndex = 3;
+            Dialog<Form>(p => p.Close());
+            Tikla(f, "yazicibtn_Click");
+            f.Close();
+            string ozet = File.ReadAllText(Path.Combine(dir, "siparis_listesi_ozet.txt"));
+            Assert.Contains("YZ0001", ozet);
+            Assert.DoesNotContain("KP0001", ozet);
         }
 
         // Paket Ayır with both date boxes left blank lists only the transferred and packed orders,
