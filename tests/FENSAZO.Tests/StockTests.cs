@@ -71,6 +71,12 @@ namespace FENSAZO.Tests
             });
             Tikla(kart, "hesapsec_Click");
             Assert.Equal(1.0, Convert.ToDouble(crat), 3);
+
+            // A card stored before its size columns were added has them empty and still loads.
+            Exec("UPDATE TAS SET UZUNLUK=NULL,MIKTAR=NULL Where KOD='P001'");
+            Alan<DevExpress.XtraEditors.CalcEdit>(kart, "uzunluktxt").Value = 5;
+            Tikla(kart, "kodtxt_Leave");
+            Assert.Equal(0m, Alan<DevExpress.XtraEditors.CalcEdit>(kart, "uzunluktxt").Value);
         }
 
         [Fact]
