@@ -940,13 +940,14 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// Replaces the features with those stored for this code and size (BOY). Rows.Clear and
-        /// Rows.Add throw on a bound grid, and the empty catch turns that into no change.
+        /// Replaces the features with those stored for this code and size (BOY). A grid bound by
+        /// the code lookup is unbound first, since Rows.Clear and Rows.Add throw on a bound grid.
         /// </summary>
         private void boytxt_Leave(object sender, EventArgs e)
         {
             try
             {
+                model_grid.DataSource = null;
                 model_grid.Rows.Clear();
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
