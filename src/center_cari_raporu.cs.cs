@@ -519,6 +519,7 @@ namespace FENSAZO
                     int bulunan = (int)komut.ExecuteScalar();
                     if (bulunan == 0)
                     {
+                        carikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         kisaunvantxt.Focus();
                         return;

@@ -288,8 +288,9 @@ namespace FENSAZO
 
                     if (sayi == 0)
                     {
-                        // If no customer card exists, focus goes back to the box and the account
-                        // code is left as it was.
+                        // If no customer card exists, the account code is cleared and focus goes
+                        // back to the box.
+                        otobuscarikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         otobuskisaunvantxt.Focus();
                         return;

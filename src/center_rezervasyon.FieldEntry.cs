@@ -640,6 +640,7 @@ namespace FENSAZO
                     int Sonuc = (int)cmd.ExecuteScalar();
                     if (Sonuc == 0)
                     {
+                        acentecarikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         acentetxt.Focus();
                         return;
@@ -743,6 +744,7 @@ namespace FENSAZO
                     int Sonuc = (int)cmd.ExecuteScalar();
                     if (Sonuc == 0)
                     {
+                        altacente2carikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         altacente2txt.Focus();
                         return;

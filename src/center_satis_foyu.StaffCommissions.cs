@@ -158,6 +158,7 @@ namespace FENSAZO
                     // account card.
                     if (kont == 0)
                     {
+                        kom2carikodu.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz"); kom2txt.Focus(); return;
                     }
                     SqlCommand sor = new SqlCommand("Select * From MUSTERI Where KISAUNVAN = @kisaunvan", ANAMENUForm.baglanti);

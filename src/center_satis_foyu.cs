@@ -533,6 +533,7 @@ namespace FENSAZO
                     int adet = (int)sayac.ExecuteScalar();
                     if (adet == 0)
                     {
+                        kom3carikodu.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         kom3txt.Focus();
                         return;

@@ -68,6 +68,7 @@ namespace FENSAZO
                     // in.
                     if (varmi == 0)
                     {
+                        carikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         kisaunvantxt.Focus();
                         return;

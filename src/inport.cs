@@ -657,6 +657,7 @@ namespace FENSAZO
                     int sira = (Int32)cmd3.ExecuteScalar();
                     if (sira == 0)
                     {
+                        ureticitxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz"); kisaunvantxt.Focus(); return;
                     }
 

@@ -103,6 +103,7 @@ namespace FENSAZO
                     int MyReader2 = (int)cmd.ExecuteScalar();
                     if (MyReader2 == 0)
                     {
+                        carikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz"); kisaunvantxt.Focus(); return;
                     }
 

@@ -630,6 +630,7 @@ namespace FENSAZO
                     int say = (int)cmd2.ExecuteScalar();
                     if (say == 0)
                     {
+                        acentecarikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         acentetxt.Focus();
                         return;

@@ -123,6 +123,7 @@ namespace FENSAZO
                     int sonuc = (int)komut.ExecuteScalar();
                     if (sonuc == 0)
                     {
+                        carikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         kisaunvantxt.Focus(); return;
                     }

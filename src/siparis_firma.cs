@@ -133,7 +133,7 @@ if(kisaunvantxt.Text!="")
 try 
 {
 SqlCommand cmd110e = new SqlCommand("Select Count(*) From MUSTERI Where KISAUNVAN = @kisaunvan", ANAMENUForm.baglanti_aktar); cmd110e.Parameters.AddWithValue("@kisaunvan", kisaunvantxt.Text.Trim()); int sonuc010e=(int) cmd110e.ExecuteScalar();
-if(sonuc010e==0){MessageBox.Show("cari kart bulunamadı, kontrol ediniz");kisaunvantxt.Focus();return;}
+if(sonuc010e==0){this.carikodutxt.Text="";MessageBox.Show("cari kart bulunamadı, kontrol ediniz");kisaunvantxt.Focus();return;}
 SqlCommand cmd1 = new SqlCommand("Select * From MUSTERI Where KISAUNVAN = @kisaunvan", ANAMENUForm.baglanti_aktar); cmd1.Parameters.AddWithValue("@kisaunvan", kisaunvantxt.Text); SqlDataReader dr1 = cmd1.ExecuteReader();
 if(dr1.Read())
 {

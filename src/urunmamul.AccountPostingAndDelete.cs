@@ -427,6 +427,7 @@ namespace FENSAZO
                     int CUser = (int)cmandcont.ExecuteScalar();
                     if (CUser == 0)
                     {
+                        ureticitxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         kisaunvantxt.Focus();
                         return;

@@ -150,6 +150,7 @@ namespace FENSAZO
                     var varmi = (int)komut.ExecuteScalar();
                     if (varmi == 0)
                     {
+                        carikodutxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         kisaunvantxt.Focus();
                         return;

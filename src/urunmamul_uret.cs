@@ -679,6 +679,7 @@ namespace FENSAZO
                     int kontrolcari = (int)yenicarikontrol.ExecuteScalar();
                     if (kontrolcari == 0)
                     {
+                        ureticitxt.Text = "";
                         MessageBox.Show("cari kart bulunamadı, kontrol ediniz");
                         kisaunvantxt.Focus();
                         return;
