@@ -411,6 +411,8 @@ public class siparis_fatura : Form
 		{
 			try
 			{
+				// SqlConnection refuses a new ConnectionString while it is open.
+				ANAMENUForm.baglanti_aktar.Close();
 				if (ANAMENUForm.sqltip == "Windows")
 				{
 					ANAMENUForm.baglanti_aktar.ConnectionString = "server=" + ANAMENUForm.server + ";database=" + grd.GetFocusedRowCellValue("SUBEGELEN").ToString() + ";Integrated Security=true";
