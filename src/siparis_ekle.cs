@@ -891,8 +891,8 @@ namespace FENSAZO
                         {
 
                             fiyat = fiyat + Convert.ToDouble(gramtxt.Value * iscilikfiyattxt.Value);
-                            fiyattxt.Value = ((Convert.ToDecimal(fiyat) * ((100 - iskontotxt) / 100))) + gramtxt.Value * iscilikfiyattxt.Value;
-                            tutartxt.Value = Convert.ToDecimal(fiyat) * adettxt.Value + gramtxt.Value * iscilikfiyattxt.Value;
+                            fiyattxt.Value = ((Convert.ToDecimal(fiyat) * ((100 - iskontotxt) / 100)));
+                            tutartxt.Value = Convert.ToDecimal(fiyat) * adettxt.Value;
                         }
                         else
                         {
