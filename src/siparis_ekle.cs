@@ -1052,7 +1052,7 @@ namespace FENSAZO
 
         private void partitxt_Leave(object sender, EventArgs e)
         {
-            if (kodtxt.Text != "" && turtxt.Text.Substring(0, 2) == "UM")
+            if (kodtxt.Text != "" && turtxt.Text.Length > 1 && turtxt.Text.Substring(0, 2) == "UM")
             {
                 if (partitxt.Text != "")
                 {
