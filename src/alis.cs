@@ -928,17 +928,14 @@ namespace FENSAZO
                 // The masked date dd/MM/yyyy is reordered to yyyyMMdd for TARIH. Positions 6–9
                 // hold the year, 3–4 the month and 0–1 the day.
                 text = text.Substring(6, 4) + text.Substring(3, 2) + text.Substring(0, 2);
-                sqlCommand.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( @belgeno,@kod,@kisaunvan,@tarih,'" + DateTime.Now.ToShortTimeString() + "','A',@sube)";
+                sqlCommand.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( @belgeno,@kod,@kisaunvan,@tarih,'" + DateTime.Now.ToShortTimeString() + "','A',@sube)";
                 parametre(sqlCommand, "@belgeno", this.belgenotxt.Text);
                 parametre(sqlCommand, "@kod", this.hesapnotxt.Text);
                 parametre(sqlCommand, "@kisaunvan", this.kisaunvantxt.Text);
                 parametre(sqlCommand, "@tarih", text);
                 parametre(sqlCommand, "@sube", this.subetxt.Text);
-                sqlCommand.ExecuteNonQuery();
-                // This reads back the highest EVRAKNO in the whole CARIBASLIK table, not only this
-                // account's.
-                SqlCommand sqlCommand2 = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                SqlDataReader sqlDataReader = sqlCommand2.ExecuteReader();
+                // The insert returns the EVRAKNO of the header it has just written.
+                SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (sqlDataReader.Read())
                 {
                     this.evraknotxt.Text = sqlDataReader["EVRAKNO"].ToString();
