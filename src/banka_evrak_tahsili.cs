@@ -119,18 +119,16 @@ namespace FENSAZO
                         // columns.
                         tarih = tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2);
 
-                        insertReferansTable = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '',@kod,@kisaunvan,@tarih,@saat,'T',@sube)" , ANAMENUForm.baglanti);
+                        insertReferansTable = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '',@kod,@kisaunvan,@tarih,@saat,'T',@sube)" , ANAMENUForm.baglanti);
                         insertReferansTable.Parameters.AddWithValue("@kod", personelcarikodu);
                         insertReferansTable.Parameters.AddWithValue("@kisaunvan", personelkisaunvan);
                         insertReferansTable.Parameters.AddWithValue("@tarih", tarih);
                         insertReferansTable.Parameters.AddWithValue("@saat", DateTime.Now.ToShortTimeString());
                         insertReferansTable.Parameters.AddWithValue("@sube", subetxt.Text);
-                        insertReferansTable.ExecuteNonQuery();
 
-                        // The highest EVRAKNO is taken as the header just inserted, and it links
-                        // the CARIHAR row below to it.
-                        personelguncelle = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                        SqlDataReader gun = personelguncelle.ExecuteReader();
+                        // The insert returns the EVRAKNO of the header it has just written, and it
+                        // links the CARIHAR row below to it.
+                        SqlDataReader gun = insertReferansTable.ExecuteReader();
                         if (gun.Read())
                         {
                             evrakno = gun["EVRAKNO"].ToString();
