@@ -56,7 +56,7 @@ namespace FENSAZO
                 tarih = tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2);
 
 
-                command2.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( " +
+                command2.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( " +
                 "'',@kod,@kisaunvan,@tarih,@saat,'T',@sube)";
                 command2.Parameters.AddWithValue("@kod", carikodutxt.Text);
                 command2.Parameters.AddWithValue("@kisaunvan", musteriadilbl.Text);
@@ -64,20 +64,14 @@ namespace FENSAZO
                 command2.Parameters.AddWithValue("@saat", System.DateTime.Now.ToShortTimeString());
                 command2.Parameters.AddWithValue("@sube", subetxt.Text);
 
-                command2.ExecuteNonQuery();
-
-                SqlCommand com = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-
-
-
-                SqlDataReader dr3 = com.ExecuteReader();
+                SqlDataReader dr3 = command2.ExecuteReader();
 
                 if (dr3.Read())
                 {
 
-                    // The highest EVRAKNO is the header just inserted. Convert.ToInt16 accepts
-                    // values up to 32767. Any exception in this method, including a larger value,
-                    // sets evraknotxt to 1.
+                    // The insert returns the EVRAKNO of the header it has just written.
+                    // Convert.ToInt16 accepts values up to 32767. Any exception in this method,
+                    // including a larger value, sets evraknotxt to 1.
                     evraknotxt = Convert.ToInt16(dr3["EVRAKNO"].ToString());
                 }
                 dr3.Close();
@@ -467,7 +461,7 @@ namespace FENSAZO
 
             // Main rows carry ISLEMID '0' and an empty MASRAFID. Fee rows carry ISLEMID '9' and
             // the main row's FISNO in MASRAFID, which is how the two are told apart.
-            command = new SqlCommand("INSERT INTO BANKAHAR(CARIKOD,CARIADI,ACIKLAMA,KASA,DOVIZ,BORC,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,MASRAF,EXDOVIZ,EXTUTAR,MASRAFID,ISLEMID,MASRAF2,TUTARMASRAF)values ( " +
+            command = new SqlCommand("INSERT INTO BANKAHAR(CARIKOD,CARIADI,ACIKLAMA,KASA,DOVIZ,BORC,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,MASRAF,EXDOVIZ,EXTUTAR,MASRAFID,ISLEMID,MASRAF2,TUTARMASRAF) OUTPUT INSERTED.FISNO values ( " +
                  "@carikod,@cariadi,@aciklama,@kasa,@doviz,'0',@alacak,'TAHSİL','N',@tarih,@vadetarih,@sube,@refno,@banka,@masraf,@exdoviz,@extutar,'','0',@masraf2,@tutarmasraf)", ANAMENUForm.baglanti);
             command.Parameters.AddWithValue("@carikod", carikodutxt.Text);
             command.Parameters.AddWithValue("@cariadi", musteriadilbl.Text);
@@ -486,15 +480,10 @@ namespace FENSAZO
             command.Parameters.AddWithValue("@extutar", extutartxt.Value.ToString());
             command.Parameters.AddWithValue("@masraf2", masraf2txt.Text);
             command.Parameters.AddWithValue("@tutarmasraf", tutarmasraftxt.Value.ToString());
-            command.ExecuteNonQuery();
-            command.Parameters.Clear();
-
-
-            command.CommandText = "Select TOP 1 FISNO from BANKAHAR order by FISNO desc";
-            // The highest FISNO is taken as the id of the row just inserted. bankaid then links
-            // the fee row (MASRAFID) and the ledger row (BANKAID) written later, so this read must
-            // stay right after the main insert and before cari_data_yaz runs.
+            // The insert returns the FISNO of the row it has just written. bankaid then links
+            // the fee row (MASRAFID) and the ledger row (BANKAID) written later.
             bankaid = (int)command.ExecuteScalar();
+            command.Parameters.Clear();
 
 
             // The transfer fee becomes a separate BANKAHAR row with no customer and the fee
@@ -659,7 +648,7 @@ namespace FENSAZO
                         tarih = tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2);
 
 
-                        command = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( " +
+                        command = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( " +
                         "'',@kod,@kisaunvan,@tarih,@saat,'T',@sube)", ANAMENUForm.baglanti);
                         command.Parameters.AddWithValue("@kod", personelcarikodu);
                         command.Parameters.AddWithValue("@kisaunvan", personelkisaunvan);
@@ -667,14 +656,8 @@ namespace FENSAZO
                         command.Parameters.AddWithValue("@saat", System.DateTime.Now.ToShortTimeString());
                         command.Parameters.AddWithValue("@sube", subetxt.Text);
 
-                        command.ExecuteNonQuery();
-
-                        // Here the highest EVRAKNO, read right after the header insert, is used as
-                        // this header's number on the commission row.
-                        command = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-
-
-
+                        // The insert returns the EVRAKNO of the header it has just written, used
+                        // as this header's number on the commission row.
                         SqlDataReader okur = command.ExecuteReader();
 
                         if (okur.Read())
@@ -683,6 +666,7 @@ namespace FENSAZO
                             evrakno = okur["EVRAKNO"].ToString();
                         }
                         okur.Close();
+                        command.Parameters.Clear();
 
 
 
