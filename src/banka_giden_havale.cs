@@ -103,18 +103,17 @@ namespace FENSAZO
                 // The mask gives "dd/MM/yyyy". Characters 6-9 are the year, 3-4 the month and 0-1
                 // the day, which yields "yyyyMMdd" with no culture parsing.
                 dong = dong.Substring(6, 4) + dong.Substring(3, 2) + dong.Substring(0, 2);
-                CMD.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '',@kod,@kisaunvan,'" + dong + "','" + System.DateTime.Now.ToShortTimeString() + "','O',@sube)";
+                CMD.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '',@kod,@kisaunvan,'" + dong + "','" + System.DateTime.Now.ToShortTimeString() + "','O',@sube)";
                 CMD.Parameters.AddWithValue("@kod", carikodutxt.Text);
                 CMD.Parameters.AddWithValue("@kisaunvan", cariadilbltxt.Text);
                 CMD.Parameters.AddWithValue("@sube", subetxt.Text);
-                CMD.ExecuteNonQuery();
 
-                SqlCommand evraknot = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                SqlDataReader evrakn = evraknot.ExecuteReader();
+                SqlDataReader evrakn = CMD.ExecuteReader();
                 if (evrakn.Read())
                 {
-                    // The highest EVRAKNO is the header just inserted. Int16 parsing throws above
-                    // 32767, and that, like any other failure here, lands in the catch below.
+                    // The insert returns the EVRAKNO of the header it has just written. Int16
+                    // parsing throws above 32767, and that, like any other failure here, lands in
+                    // the catch below.
                     evraknotxt = Convert.ToInt16(evrakn["EVRAKNO"].ToString());
                 }
 
@@ -338,7 +337,7 @@ namespace FENSAZO
             // A "{0:N3}" format applied to a string argument returns the text unchanged, so the
             // amount is simply tutartxt.Text parsed as a double. The main row gets ISLEMID '1' and
             // an empty MASRAFID.
-            SqlCommand KOMUT = new SqlCommand("INSERT INTO BANKAHAR(CARIKOD,CARIADI,ACIKLAMA,KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,MASRAF,EXDOVIZ,EXTUTAR,MASRAFID,ISLEMID,MASRAF2,TUTARMASRAF)values ( @carikod,@cariadi,@aciklama,@kasa,@doviz," + fiyat.ToString() + "," + Convert.ToDouble(string.Format("{0:N3}", tutartxt.Text)) + ",'TEDİYE','N','" + Convert.ToDateTime(tarihtxt.Text).ToString("yyyyMMdd") + "','" + System.DateTime.Now.Date.ToString("yyyyMMdd") + "',@sube,'" + kasarefno + "',@banka,@masraf,@exdoviz,'" + extutartxt.Value.ToString() + "','','1',@masraf2,'" + tutarmasraftxt.Value.ToString() + "')", ANAMENUForm.baglanti);
+            SqlCommand KOMUT = new SqlCommand("INSERT INTO BANKAHAR(CARIKOD,CARIADI,ACIKLAMA,KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,MASRAF,EXDOVIZ,EXTUTAR,MASRAFID,ISLEMID,MASRAF2,TUTARMASRAF) OUTPUT INSERTED.FISNO values ( @carikod,@cariadi,@aciklama,@kasa,@doviz," + fiyat.ToString() + "," + Convert.ToDouble(string.Format("{0:N3}", tutartxt.Text)) + ",'TEDİYE','N','" + Convert.ToDateTime(tarihtxt.Text).ToString("yyyyMMdd") + "','" + System.DateTime.Now.Date.ToString("yyyyMMdd") + "',@sube,'" + kasarefno + "',@banka,@masraf,@exdoviz,'" + extutartxt.Value.ToString() + "','','1',@masraf2,'" + tutarmasraftxt.Value.ToString() + "')", ANAMENUForm.baglanti);
             KOMUT.Parameters.AddWithValue("@carikod", carikodutxt.Text);
             KOMUT.Parameters.AddWithValue("@cariadi", cariadilbltxt.Text);
             KOMUT.Parameters.AddWithValue("@aciklama", aciklamatxt.Text);
@@ -349,12 +348,9 @@ namespace FENSAZO
             KOMUT.Parameters.AddWithValue("@masraf", masraftxt.Text);
             KOMUT.Parameters.AddWithValue("@exdoviz", exdoviztxt.Text);
             KOMUT.Parameters.AddWithValue("@masraf2", masraf2txt.Text);
-            KOMUT.ExecuteNonQuery();
 
-            // Takes the highest FISNO as the row just inserted. This holds only if FISNO grows
-            // with each insert and no other row was added in between.
-            KOMUT.CommandText = "Select TOP 1 FISNO from BANKAHAR order by FISNO desc";
-            // The cast requires FISNO to come back as an int.
+            // The insert returns the FISNO of the row it has just written. The cast requires
+            // FISNO to come back as an int.
             bankaid = (int)KOMUT.ExecuteScalar();
 
             // A fee row is written only for a positive fee amount.
