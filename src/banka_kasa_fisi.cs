@@ -79,7 +79,7 @@ namespace FENSAZO
             // The bank row takes the amount as BORC with ALACAK 0. The cash row below takes it as
             // ALACAK with BORC 0, so the two sides mirror each other.
             command = new SqlCommand("" +
-            "INSERT INTO BANKAHAR(ACIKLAMA,KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,ISLEMID)" +
+            "INSERT INTO BANKAHAR(ACIKLAMA,KASA,DOVIZ,ALACAK,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,ISLEMID) OUTPUT INSERTED.FISNO " +
             "values ( @ACIKLAMA,@KASA,@DOVIZ," + bak.ToString() + "," +
             Convert.ToDouble(string.Format("{0:N3}", tutartxt.Text)).ToString() + ",'TEDİYE','N','" + string.Format("{0:yyyyMMdd}", Convert.ToDateTime(tarihtxt.Text)) + "','" +
             System.DateTime.Now.Date.ToString("yyyyMMdd") + "',@SUBE,'" + otoref + "',@BANKA,'2')", ANAMENUForm.baglanti);
@@ -88,11 +88,8 @@ namespace FENSAZO
             command.Parameters.AddWithValue("@DOVIZ", doviztxt.Text);
             command.Parameters.AddWithValue("@SUBE", subetxt.Text);
             command.Parameters.AddWithValue("@BANKA", bankatxt.Text);
-            command.ExecuteNonQuery();
-            command.Parameters.Clear();
-            command.CommandText = "Select TOP 1 FISNO from BANKAHAR order by FISNO desc";
-            // Fetch the newest FISNO right after the BANKAHAR insert and before the KASAHAR
-            // insert. The cash row stores it as BANKAID, and edits later find that row through it.
+            // The BANKAHAR insert returns the FISNO of the row it has just written. The cash row
+            // stores it as BANKAID, and edits later find that row through it.
             bankaid = (int)command.ExecuteScalar();
             command = new SqlCommand("" +
                "INSERT INTO KASAHAR(ACIKLAMA,KASA,DOVIZ,BORC,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BANKA,DURUM,BANKAID)" +
