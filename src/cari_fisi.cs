@@ -142,7 +142,7 @@ namespace FENSAZO
         {
             if (evraknotxt.Text != "") return;
             ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open();
-            SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,@hartip,@sube)", ANAMENUForm.baglanti);
+            SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,@hartip,@sube)", ANAMENUForm.baglanti);
             cmd.Parameters.AddWithValue("@belgeno", belgenotxt.Text);
             cmd.Parameters.AddWithValue("@kod", hesapnotxt.Text);
             cmd.Parameters.AddWithValue("@kisaunvan", kisaunvantxt.Text);
@@ -150,8 +150,7 @@ namespace FENSAZO
             cmd.Parameters.AddWithValue("@saat", DateTime.Now.ToShortTimeString());
             cmd.Parameters.AddWithValue("@hartip", baslikhartip);
             cmd.Parameters.AddWithValue("@sube", subetxt.Text);
-            cmd.ExecuteNonQuery();
-            evraknotxt.Text = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti).ExecuteScalar().ToString();
+            evraknotxt.Text = cmd.ExecuteScalar().ToString();
             ANAMENUForm.baglanti.Close();
         }
 
