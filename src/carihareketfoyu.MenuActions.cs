@@ -84,7 +84,7 @@ namespace FENSAZO
                             // BELGENO is left empty and SAAT is the current short time. HARTIP is
                             // built only from the fixed "O"/"T" values above, never from user
                             // text.
-                            SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '',@kod,@kisaunvan,@tarih,'" + System.DateTime.Now.ToShortTimeString() + "','" + borcalaca + "',@sube)", ANAMENUForm.baglanti);
+                            SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '',@kod,@kisaunvan,@tarih,'" + System.DateTime.Now.ToShortTimeString() + "','" + borcalaca + "',@sube)", ANAMENUForm.baglanti);
                             cmd.Parameters.AddWithValue("@kod", this.carifirmakodutxt.Text.ToString());
                             cmd.Parameters.AddWithValue("@kisaunvan", this.carifirmaaditxt.Text.ToString());
                             // Reorders a dd.MM.yyyy-style string (day at 0-1, month at 3-4, year
@@ -92,15 +92,13 @@ namespace FENSAZO
                             // ArgumentOutOfRangeException.
                             cmd.Parameters.AddWithValue("@tarih", row["TARIH"].ToString().Substring(6, 4) + row["TARIH"].ToString().Substring(3, 2) + row["TARIH"].ToString().Substring(0, 2));
                             cmd.Parameters.AddWithValue("@sube", this.subetxt.Text.ToString());
-                            cmd.ExecuteNonQuery();
 
 
                             {
-                                // Takes the highest EVRAKNO as the number of the header inserted
-                                // just above. The ledger row below carries it so the two stay
+                                // The insert returns the EVRAKNO of the header it has just
+                                // written. The ledger row below carries it so the two stay
                                 // linked.
-                                kontrol = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                                SqlDataReader read01 = kontrol.ExecuteReader();
+                                SqlDataReader read01 = cmd.ExecuteReader();
                                 if (read01.Read())
                                 {
                                     evrakno = read01["EVRAKNO"].ToString();
