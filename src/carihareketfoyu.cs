@@ -256,16 +256,14 @@ namespace FENSAZO
       ANAMENUForm.baglanti.Open();
       // BELGENO is always '0' and HARTIP always 'S' here. TARIH is stored as a yyyyMMdd string,
       // and SAAT comes from ToShortTimeString, so its format follows the current culture.
-      SqlCommand sqlCommand = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '0',@kod,@kisaunvan,@tarih,@saat,'S',@sube)", ANAMENUForm.baglanti);
+      SqlCommand sqlCommand = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '0',@kod,@kisaunvan,@tarih,@saat,'S',@sube)", ANAMENUForm.baglanti);
       sqlCommand.Parameters.AddWithValue("@kod", this.carifirmakodutxt.Text);
       sqlCommand.Parameters.AddWithValue("@kisaunvan", this.carifirmaaditxt.Text);
       sqlCommand.Parameters.AddWithValue("@tarih", DateTime.Now.Date.ToString("yyyyMMdd"));
       sqlCommand.Parameters.AddWithValue("@saat", DateTime.Now.ToShortTimeString());
       sqlCommand.Parameters.AddWithValue("@sube", this.subetxt.Text);
-      sqlCommand.ExecuteNonQuery();
-      // The new header's number is read back as the highest EVRAKNO in CARIBASLIK. This takes that
-      // newest row to be the one just inserted above.
-      SqlDataReader sqlDataReader = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti).ExecuteReader();
+      // The insert returns the EVRAKNO of the header it has just written.
+      SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
       if (sqlDataReader.Read())
         this.evraknotxt.Text = sqlDataReader["EVRAKNO"].ToString();
       sqlDataReader.Close();
