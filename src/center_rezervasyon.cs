@@ -233,19 +233,17 @@ namespace FENSAZO
             // than ten characters throws ArgumentOutOfRangeException.
             tarih = tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2);
 
-            SqlCommand komut1 = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values (@BELGENO,@KOD,@KISAUNVAN,@TARIH,@SAAT,'T',@SUBE)", ANAMENUForm.baglanti);
+            SqlCommand komut1 = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values (@BELGENO,@KOD,@KISAUNVAN,@TARIH,@SAAT,'T',@SUBE)", ANAMENUForm.baglanti);
             komut1.Parameters.AddWithValue("@BELGENO", refno ?? "");
             komut1.Parameters.AddWithValue("@KOD", hesapno ?? "");
             komut1.Parameters.AddWithValue("@KISAUNVAN", kisaunvan ?? "");
             komut1.Parameters.AddWithValue("@TARIH", tarih);
             komut1.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
             komut1.Parameters.AddWithValue("@SUBE", subetxt.Text);
-            komut1.ExecuteNonQuery();
 
-            // The highest EVRAKNO in the table is taken as the number of the header just inserted.
-            // If the query returns no row, carievrakno keeps its previous value.
-            SqlCommand komut2 = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            SqlDataReader oku2 = komut2.ExecuteReader();
+            // The insert returns the EVRAKNO of the header it has just written. If it returns no
+            // row, carievrakno keeps its previous value.
+            SqlDataReader oku2 = komut1.ExecuteReader();
             if (oku2.Read())
             {
                 carievrakno = oku2["EVRAKNO"].ToString();
