@@ -179,15 +179,13 @@ namespace FENSAZO
             SqlCommand komut = new SqlCommand("Delete From CARIBASLIK Where BELGENO=@belgeno", ANAMENUForm.baglanti);
             komut.Parameters.AddWithValue("@belgeno", evraknotxt.Text);
             komut.ExecuteNonQuery();
-            komut = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values (@belgeno,@kod,@kisaunvan,@tarih,@saat,'T',@sube)", ANAMENUForm.baglanti);
+            komut = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values (@belgeno,@kod,@kisaunvan,@tarih,@saat,'T',@sube)", ANAMENUForm.baglanti);
             komut.Parameters.AddWithValue("@belgeno", evraknotxt.Text);
             komut.Parameters.AddWithValue("@kod", acentecarikodu ?? "");
             komut.Parameters.AddWithValue("@kisaunvan", acente ?? "");
             komut.Parameters.AddWithValue("@tarih", tarihtxt.Text.Substring(6, 4) + tarihtxt.Text.Substring(3, 2) + tarihtxt.Text.Substring(0, 2));
             komut.Parameters.AddWithValue("@saat", DateTime.Now.ToShortTimeString());
             komut.Parameters.AddWithValue("@sube", satissube ?? "");
-            komut.ExecuteNonQuery();
-            komut = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc", ANAMENUForm.baglanti);
             carievrakno = Convert.ToString(komut.ExecuteScalar());
         }
     }
