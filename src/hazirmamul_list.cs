@@ -287,21 +287,19 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
 
                 // evraknotxt is cleared when each transfer starts, so it is empty only for the
-                // first row. Only then is a CARIBASLIK header written and the highest
-                // EVRAKNO read back. Later rows of the same transfer reuse that number.
+                // first row. Only then is a CARIBASLIK header written and its EVRAKNO
+                // returned by the insert. Later rows of the same transfer reuse that number.
                 if (evraknotxt == "")
                 {
-                    SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'A',@sube)", ANAMENUForm.baglanti);
+                    SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'A',@sube)", ANAMENUForm.baglanti);
                     cmd.Parameters.AddWithValue("@belgeno", belgenotxt ?? "");
                     cmd.Parameters.AddWithValue("@kod", Convert.ToString(tedarikgrid.Rows[i].Cells["CARIKOD"].Value));
                     cmd.Parameters.AddWithValue("@kisaunvan", Convert.ToString(tedarikgrid.Rows[i].Cells["CARIADI"].Value));
                     cmd.Parameters.AddWithValue("@tarih", DateTime.Now.Date.ToString("yyyyMMdd"));
                     cmd.Parameters.AddWithValue("@saat", DateTime.Now.ToShortTimeString());
                     cmd.Parameters.AddWithValue("@sube", Convert.ToString(tedarikgrid.Rows[i].Cells["SUBE"].Value));
-                    cmd.ExecuteNonQuery();
 
-                    SqlCommand cmd4 = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                    SqlDataReader dr4 = cmd4.ExecuteReader();
+                    SqlDataReader dr4 = cmd.ExecuteReader();
 
                     if (dr4.Read())
                     {
