@@ -192,8 +192,8 @@ namespace FENSAZO
             }
         }
         /// <summary>
-        /// Writes a CARIBASLIK header for the customer and takes the highest EVRAKNO as the number
-        /// of that header. evrakno is cleared first, so an empty table leaves it empty.
+        /// Writes a CARIBASLIK header for the customer and takes the EVRAKNO the insert returns as
+        /// the number of that header. evrakno is cleared first, so a failed read leaves it empty.
         /// </summary>
         void baslik_kayit()
         {
@@ -213,16 +213,14 @@ namespace FENSAZO
             //Cari hareket Başlık Kayıtı
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            SqlCommand carikbid = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '',@KOD,@KISAUNVAN,@TARIH,@SAAT,@HARTIP,@SUBE)", ANAMENUForm.baglanti);
+            SqlCommand carikbid = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '',@KOD,@KISAUNVAN,@TARIH,@SAAT,@HARTIP,@SUBE)", ANAMENUForm.baglanti);
             carikbid.Parameters.AddWithValue("@KOD", carikodutxt.Text);
             carikbid.Parameters.AddWithValue("@KISAUNVAN", kisaunvantxt.Text);
             carikbid.Parameters.AddWithValue("@TARIH", tarihtxt.Text.Substring(6, 4) + tarihtxt.Text.Substring(3, 2) + tarihtxt.Text.Substring(0, 2));
             carikbid.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
             carikbid.Parameters.AddWithValue("@HARTIP", hartip1);
             carikbid.Parameters.AddWithValue("@SUBE", subetxt.Text);
-            carikbid.ExecuteNonQuery();
-            SqlCommand carimaxevrakno = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            SqlDataReader readercari = carimaxevrakno.ExecuteReader();
+            SqlDataReader readercari = carikbid.ExecuteReader();
             if (readercari.Read())
             {
                 evrakno = readercari["EVRAKNO"].ToString();
@@ -490,17 +488,14 @@ namespace FENSAZO
 
                             string tarihtmp = tarihtxt.Text;
                             tarihtmp = tarihtmp.Substring(6, 4) + tarihtmp.Substring(3, 2) + tarihtmp.Substring(0, 2);
-                            refekntpers = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '',@KOD,@KISAUNVAN,@TARIH,@SAAT,'T',@SUBE)", ANAMENUForm.baglanti);
+                            refekntpers = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '',@KOD,@KISAUNVAN,@TARIH,@SAAT,'T',@SUBE)", ANAMENUForm.baglanti);
                             refekntpers.Parameters.AddWithValue("@KOD", personelcarikodu ?? "");
                             refekntpers.Parameters.AddWithValue("@KISAUNVAN", personelkisaunvan);
                             refekntpers.Parameters.AddWithValue("@TARIH", tarihtmp);
                             refekntpers.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
                             refekntpers.Parameters.AddWithValue("@SUBE", subetxt.Text);
-                            refekntpers.ExecuteNonQuery();
-                            // The header just inserted supplies evrakno, taken as the highest
-                            // EVRAKNO.
-                            persknt = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                            SqlDataReader readercari3 = persknt.ExecuteReader();
+                            // The header just inserted supplies evrakno, returned by the insert.
+                            SqlDataReader readercari3 = refekntpers.ExecuteReader();
                             if (readercari3.Read())
                             {
                                 evrakno = readercari3["EVRAKNO"].ToString();
@@ -566,15 +561,13 @@ namespace FENSAZO
 
                         string tarihtmp = tarihtxt.Text;
                         tarihtmp = tarihtmp.Substring(6, 4) + tarihtmp.Substring(3, 2) + tarihtmp.Substring(0, 2);
-                        refekntpers = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '',@KOD,@KISAUNVAN,@TARIH,@SAAT,'T',@SUBE)", ANAMENUForm.baglanti);
+                        refekntpers = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '',@KOD,@KISAUNVAN,@TARIH,@SAAT,'T',@SUBE)", ANAMENUForm.baglanti);
                         refekntpers.Parameters.AddWithValue("@KOD", apersonelcarikodutxt.Text);
                         refekntpers.Parameters.AddWithValue("@KISAUNVAN", apersonelkisaunvantxt.Text);
                         refekntpers.Parameters.AddWithValue("@TARIH", tarihtmp);
                         refekntpers.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
                         refekntpers.Parameters.AddWithValue("@SUBE", subetxt.Text);
-                        refekntpers.ExecuteNonQuery();
-                        persknt = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-                        SqlDataReader readercari4 = persknt.ExecuteReader();
+                        SqlDataReader readercari4 = refekntpers.ExecuteReader();
                         if (readercari4.Read())
                         {
                             evrakno = readercari4["EVRAKNO"].ToString();
