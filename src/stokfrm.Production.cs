@@ -182,17 +182,13 @@ namespace FENSAZO
 
             System.Data.SqlClient.SqlCommand komut3 =
                 new System.Data.SqlClient.SqlCommand(
-                    "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '0',@kod,@kisaunvan,@tarih,@saat,'T','ANA')",
+                    "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '0',@kod,@kisaunvan,@tarih,@saat,'T','ANA')",
                     ANAMENUForm.baglanti);
             komut3.Parameters.AddWithValue("@kod", ucarikodu ?? "");
             komut3.Parameters.AddWithValue("@kisaunvan", ukisaunvantxt.Text);
             komut3.Parameters.AddWithValue("@tarih", System.DateTime.Now.Date.ToString("yyyyMMdd"));
             komut3.Parameters.AddWithValue("@saat", System.DateTime.Now.ToShortTimeString());
-            komut3.ExecuteNonQuery();
-            System.Data.SqlClient.SqlCommand komut4 =
-                new System.Data.SqlClient.SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ",
-                    ANAMENUForm.baglanti);
-            System.Data.SqlClient.SqlDataReader d3 = komut4.ExecuteReader();
+            System.Data.SqlClient.SqlDataReader d3 = komut3.ExecuteReader();
             if (d3.Read())
             {
                 evraknotxt = d3["EVRAKNO"].ToString();
