@@ -251,7 +251,7 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
 
             string tarih = odemetarihitxt.Text;
-            ekle.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,CARIADI,DOVIZ,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BAGLANTI,ODENDI,MASRAF,FATURANO)values (@aciklama,@kasa,@carikod,@cariadi,@doviz,@alacak,'TAHSİL',@hartip,@tarih,@vadetarih,@sube,@refno,@baglanti,'N',@masraf,@faturano)";
+            ekle.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,CARIADI,DOVIZ,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BAGLANTI,ODENDI,MASRAF,FATURANO) OUTPUT INSERTED.FISNO values (@aciklama,@kasa,@carikod,@cariadi,@doviz,@alacak,'TAHSİL',@hartip,@tarih,@vadetarih,@sube,@refno,@baglanti,'N',@masraf,@faturano)";
             ekle.Parameters.AddWithValue("@aciklama", aciklamatxt.Text);
             ekle.Parameters.AddWithValue("@kasa", kasabankatxt.Text);
             ekle.Parameters.AddWithValue("@carikod", tahsilcarikodu ?? "");
@@ -270,16 +270,8 @@ namespace FENSAZO
             ekle.Parameters.AddWithValue("@baglanti", refno ?? "");
             ekle.Parameters.AddWithValue("@masraf", masraftxt.Text);
             ekle.Parameters.AddWithValue("@faturano", referanstxt.Text);
-            ekle.ExecuteNonQuery();
-
-            try
-            {
-                SqlCommand parabirimi = new SqlCommand("Select TOP 1 FISNO from KASAHAR order by FISNO desc", ANAMENUForm.baglanti);
-                // The highest FISNO in KASAHAR is taken as the id of the row just inserted. Any
-                // failure leaves kasaid at its previous value.
-                kasaid = (int)parabirimi.ExecuteScalar();
-            }
-            catch { }
+            // The insert returns the FISNO of the row it has just written, kept as kasaid.
+            kasaid = (int)ekle.ExecuteScalar();
 
 
 
@@ -1135,17 +1127,14 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
             }
             // The header has an empty BELGENO, HARTIP 'O' and the current date and time.
-            SqlCommand ekle = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '',@kod,@kisaunvan,@tarih,@saat,'O',@sube)", ANAMENUForm.baglanti);
+            SqlCommand ekle = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '',@kod,@kisaunvan,@tarih,@saat,'O',@sube)", ANAMENUForm.baglanti);
             ekle.Parameters.AddWithValue("@kod", karsicarikodutxt.Text);
             ekle.Parameters.AddWithValue("@kisaunvan", karsikisaunvantxt.Text);
             ekle.Parameters.AddWithValue("@tarih", System.DateTime.Now.ToString("yyyyMMdd"));
             ekle.Parameters.AddWithValue("@saat", System.DateTime.Now.ToShortTimeString());
             ekle.Parameters.AddWithValue("@sube", tahsilsube ?? "");
-            ekle.ExecuteNonQuery();
-            // The highest EVRAKNO in CARIBASLIK is taken as the number of the header just
-            // inserted.
-            SqlCommand komut = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            SqlDataReader oku = komut.ExecuteReader();
+            // The insert returns the EVRAKNO of the header it has just written.
+            SqlDataReader oku = ekle.ExecuteReader();
             if (oku.Read())
             {
                 evrakno = oku["EVRAKNO"].ToString();
