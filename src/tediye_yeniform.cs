@@ -59,8 +59,8 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// Opens a CARIBASLIK header with an empty BELGENO and type 'T'. Its number is then read
-        /// back as the highest EVRAKNO, so the read has to follow the insert directly.
+        /// Opens a CARIBASLIK header with an empty BELGENO and type 'T'. Its number is the EVRAKNO
+        /// the insert returns.
         /// </summary>
         private void baslik_kayit()
         {
@@ -68,7 +68,7 @@ namespace FENSAZO
             {
                 ANAMENUForm.baglanti.Open();
             }
-            SqlCommand cmdb = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values (" + " '',"
+            SqlCommand cmdb = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values (" + " '',"
             + "@kod,"
               + "@kisaunvan,"
               + "'" + DateTime.Now.ToString("yyyyMMdd") + "',"
@@ -78,10 +78,8 @@ namespace FENSAZO
             parametre_ekle(cmdb, "@kod", karsicarikodutxt.Text);
             parametre_ekle(cmdb, "@kisaunvan", karsikisaunvantxt.Text);
             parametre_ekle(cmdb, "@sube", odemesube);
-            cmdb.ExecuteNonQuery();
 
-            SqlCommand cmcbaslikno = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            SqlDataReader drcbaslikno = cmcbaslikno.ExecuteReader();
+            SqlDataReader drcbaslikno = cmdb.ExecuteReader();
 
             if (drcbaslikno.Read())
             {
@@ -582,7 +580,7 @@ namespace FENSAZO
 
             // kasaya ekrandaki bilgileri yazalım
             string adate = odemetarihitxt.Text;
-            cmdkasahar.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,CARIADI,DOVIZ,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BAGLANTI,ODENDI,MASRAF)values ( "
+            cmdkasahar.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,CARIADI,DOVIZ,BORC,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BAGLANTI,ODENDI,MASRAF) OUTPUT INSERTED.FISNO values ( "
                  + "@aciklama,"
                  + "@kasa,"
                  + "@carikod,"
@@ -608,22 +606,14 @@ namespace FENSAZO
             parametre_ekle(cmdkasahar, "@sube", odemesube);
             parametre_ekle(cmdkasahar, "@refno", refno);
             parametre_ekle(cmdkasahar, "@masraf", masraftxt.Text);
-            cmdkasahar.ExecuteNonQuery();
-            try
-            {
-                // The newest FISNO is taken as this row's number for CARIHAR.KASAID. If the value
-                // is not an int, the exception is swallowed and kasaid keeps its earlier value.
-                SqlCommand cmdkasaid = new SqlCommand
-                ("Select TOP 1 FISNO from KASAHAR order by FISNO desc", ANAMENUForm.baglanti);
-                kasaid = (int)cmdkasaid.ExecuteScalar();
-            }
-            catch
-            { }            
+            // The insert returns the FISNO of the row it has just written, kept for
+            // CARIHAR.KASAID.
+            kasaid = (int)cmdkasahar.ExecuteScalar();
         }
         /// <summary>
         /// Save order for a new payment: the REFERANS slip first, then the cash row, then the
         /// account row. The cash row and the account row both carry refno. CARIHAR.KASAID takes the
-        /// FISNO read back after the cash insert, so the cash insert has to come before the account
+        /// FISNO the cash insert returns, so the cash insert has to come before the account
         /// insert.
         /// </summary>
         private void data_yaz()
