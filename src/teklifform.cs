@@ -964,9 +964,10 @@ public class teklifform : Form
 						// The deadline text is parsed with the current culture and stored as
 						// yyyyMMdd.
 						DateTime dateTime = Convert.ToDateTime(isemridedline);
+						int num2 = 0;
 						try
 						{
-							sqlCommand3.CommandText = "INSERT INTO HAVUZ(TARIH,USERID,ACIKLA1,ACIKLA2,ACIKLA3,ACIKLA4,ACIKLA5,KAPALI,BASILDI,URUNKOD,PARTI,TUR,TASLAR,KIME,TTARIH) values(@TARIH,@USERID,@ACIKLA1,@ACIKLA2,@ACIKLA3,@ACIKLA4,@ACIKLA5,'N','N',@URUNKOD,@PARTI,@TUR,@TASLAR,@KIME,@TTARIH)";
+							sqlCommand3.CommandText = "INSERT INTO HAVUZ(TARIH,USERID,ACIKLA1,ACIKLA2,ACIKLA3,ACIKLA4,ACIKLA5,KAPALI,BASILDI,URUNKOD,PARTI,TUR,TASLAR,KIME,TTARIH) OUTPUT INSERTED.FISNO values(@TARIH,@USERID,@ACIKLA1,@ACIKLA2,@ACIKLA3,@ACIKLA4,@ACIKLA5,'N','N',@URUNKOD,@PARTI,@TUR,@TASLAR,@KIME,@TTARIH)";
 							sqlCommand3.Parameters.AddWithValue("@TARIH", DateTime.Now.ToString("yyyyMMdd"));
 							sqlCommand3.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
 							sqlCommand3.Parameters.AddWithValue("@ACIKLA1", teklifgrid.SelectedRows[i].Cells["ACIKLA1"].Value.ToString());
@@ -981,23 +982,15 @@ public class teklifform : Form
 							// The work order recipient is the account code of the quote line.
 							sqlCommand3.Parameters.AddWithValue("@KIME", teklifgrid.SelectedRows[i].Cells["CARIKOD"].Value.ToString());
 							sqlCommand3.Parameters.AddWithValue("@TTARIH", dateTime.ToString("yyyyMMdd"));
-							sqlCommand3.ExecuteNonQuery();
+							num2 = Convert.ToInt32(sqlCommand3.ExecuteScalar());
 						}
 						catch
 						{
 						}
-						int num2 = 0;
-						SqlCommand sqlCommand4 = new SqlCommand("select TOP 1 FISNO from HAVUZ   order by TARIH DESC,FISNO DESC ", ANAMENUForm.baglanti);
-						SqlDataReader sqlDataReader2 = sqlCommand4.ExecuteReader();
-						if (sqlDataReader2.Read())
-						{
-							num2 = Convert.ToInt32(sqlDataReader2["FISNO"].ToString());
-						}
 						ANAMENUForm.baglanti.Close();
 						ANAMENUForm.baglanti.Open();
 						sqlCommand3.Parameters.Clear();
-						// Each selected row is linked to the newest HAVUZ number read just after
-						// its insert.
+						// Each selected row is linked to the HAVUZ number its insert returned.
 						sqlCommand3.CommandText = "UPDATE SIPARIS SET ISEMRI='Y', ISEMRINO=" + num2 + " Where SIRANO =@SIRANO";
 						sqlCommand3.Parameters.AddWithValue("@SIRANO", teklifgrid.SelectedRows[i].Cells["SIRANOO"].Value.ToString());
 						sqlCommand3.ExecuteNonQuery();
