@@ -126,23 +126,21 @@ namespace FENSAZO
         }
         
         /// <summary>
-        /// Opens an account header with BELGENO '0' and HARTIP 'A'. It then takes the highest
-        /// EVRAKNO in CARIBASLIK as this header's number. If the table returns no row,
-        /// iscilikevrakno keeps its previous value.
+        /// Opens an account header with BELGENO '0' and HARTIP 'A'. It then takes the EVRAKNO the
+        /// insert returns as this header's number. If the insert returns no row, iscilikevrakno
+        /// keeps its previous value.
         /// </summary>
         private void baslik_kayit_cari()
         {
             SqlCommand komut;
-            komut = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '0',@KOD,@KISAUNVAN,@TARIH,@SAAT,'A','ANA')", ANAMENUForm.baglanti);
+            komut = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '0',@KOD,@KISAUNVAN,@TARIH,@SAAT,'A','ANA')", ANAMENUForm.baglanti);
             komut.Parameters.AddWithValue("@KOD", iscilikcarikodu ?? "");
             komut.Parameters.AddWithValue("@KISAUNVAN", iscilikkisaunvan ?? "");
             komut.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
             komut.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            komut.ExecuteNonQuery();
-            SqlCommand cm = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            SqlDataReader rd = cm.ExecuteReader();
+            SqlDataReader rd = komut.ExecuteReader();
             if (rd.Read())
             {
                 iscilikevrakno = rd["EVRAKNO"].ToString();
