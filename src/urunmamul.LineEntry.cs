@@ -647,22 +647,20 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// Inserts a CARIBASLIK header with BELGENO '0' and HARTIP 'S'. It then reads the highest
-        /// EVRAKNO as this header's number for the entries that follow.
+        /// Inserts a CARIBASLIK header with BELGENO '0' and HARTIP 'S'. It then reads the EVRAKNO
+        /// the insert returns as this header's number for the entries that follow.
         /// </summary>
         private void baslik_kayit()
         {
-            SqlCommand cmd_dk; SqlDataReader dr_dk;
+            SqlDataReader dr_dk;
 
-            SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '0',@kod,@kisaunvan,'"
+            SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '0',@kod,@kisaunvan,'"
                     + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','S','ANA')", ANAMENUForm.baglanti);
             cmd.Parameters.AddWithValue("@kod", sqldeger(iscilikcarikodu));
             cmd.Parameters.AddWithValue("@kisaunvan", sqldeger(iscilikkisaunvan));
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            cmd.ExecuteNonQuery();
-            cmd_dk = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            dr_dk = cmd_dk.ExecuteReader();
+            dr_dk = cmd.ExecuteReader();
             if (dr_dk.Read())
             {
                 iscilikevrakno = dr_dk["EVRAKNO"].ToString();
@@ -674,17 +672,15 @@ namespace FENSAZO
         /// </summary>
         private void iscilik_baslik_kayit()
         {
-            SqlCommand cmd_dk; SqlDataReader dr_dk;
+            SqlDataReader dr_dk;
 
-            SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE)values ( '0',@kod,@kisaunvan,'"
+            SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( '0',@kod,@kisaunvan,'"
                     + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','S','ANA')", ANAMENUForm.baglanti);
             cmd.Parameters.AddWithValue("@kod", sqldeger(iscilikcarikodu));
             cmd.Parameters.AddWithValue("@kisaunvan", sqldeger(iscilikkisaunvan));
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            cmd.ExecuteNonQuery();
-            cmd_dk = new SqlCommand("Select TOP 1 EVRAKNO From CARIBASLIK order by EVRAKNO desc ", ANAMENUForm.baglanti);
-            dr_dk = cmd_dk.ExecuteReader();
+            dr_dk = cmd.ExecuteReader();
             if (dr_dk.Read())
             {
                 iscilikevrakno = dr_dk["EVRAKNO"].ToString();
