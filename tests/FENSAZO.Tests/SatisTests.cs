@@ -222,20 +222,26 @@ namespace FENSAZO.Tests
             // The purchase screen's return button takes a piece back onto the account.
             var f = Goster(new alis());
             var acilan = new List<string>();
-            dialoglar.Enqueue(d =>
+            // One IA return of YZ001 lot 1 paid from TL1, into the workshop given if any.
+            Action<string> iade = atolye =>
             {
-                acilan.Add(d.GetType().Name);
-                Yaz(d, "urunturtxt", "UM-ÜRÜN MAMUL");
-                Yaz(d, "hartiptxt", "IA");
-                Yaz(d, "madentxt", "YZ001");
-                Tikla(d, "madentxt_Leave");
-                Yaz(d, "partitxt", "1");
-                Tikla(d, "partitxt_Leave");
-                Yaz(d, "kasatxt", "TL1");
-                Tikla(d, "kasatxt_Leave");
-                Tikla(d, "button3_Click");
-            });
-            Tikla(f, "button6_Click");
+                dialoglar.Enqueue(d =>
+                {
+                    acilan.Add(d.GetType().Name);
+                    Yaz(d, "urunturtxt", "UM-ÜRÜN MAMUL");
+                    Yaz(d, "hartiptxt", "IA");
+                    Yaz(d, "madentxt", "YZ001");
+                    Tikla(d, "madentxt_Leave");
+                    Yaz(d, "partitxt", "1");
+                    Tikla(d, "partitxt_Leave");
+                    Yaz(d, "kasatxt", "TL1");
+                    Tikla(d, "kasatxt_Leave");
+                    if (atolye != null) Yaz(d, "atolyetxt", atolye);
+                    Tikla(d, "button3_Click");
+                });
+                Tikla(f, "button6_Click");
+            };
+            iade(null);
             Assert.Contains("satis_iadeform", acilan);
             DataTable dt = Sorgu("Select CARIKOD,HARTIP,MADEN,ADET,ALACAKTUTAR From CARIHAR Where HARTIP='IA' and EVRAKNO='" + f.evraknotxt.Text + "'");
             Assert.Equal(new object[] { "C001", "IA", "YZ001", 2, 3000.0 }, dt.Rows[0].ItemArray);
@@ -243,20 +249,7 @@ namespace FENSAZO.Tests
 
             // A return into a workshop books its grams and carats there as incoming.
             Exec("INSERT INTO ATOLYE_TANIMI (KOD,DEPARTMAN) VALUES ('AT1','ATOLYE')");
-            dialoglar.Enqueue(d =>
-            {
-                Yaz(d, "urunturtxt", "UM-ÜRÜN MAMUL");
-                Yaz(d, "hartiptxt", "IA");
-                Yaz(d, "madentxt", "YZ001");
-                Tikla(d, "madentxt_Leave");
-                Yaz(d, "partitxt", "1");
-                Tikla(d, "partitxt_Leave");
-                Yaz(d, "kasatxt", "TL1");
-                Tikla(d, "kasatxt_Leave");
-                Yaz(d, "atolyetxt", "AT1");
-                Tikla(d, "button3_Click");
-            });
-            Tikla(f, "button6_Click");
+            iade("AT1");
             Assert.Equal(new object[] { 7.0, 35.0, 0.0 }, Sorgu("Select GIREN,GIRENCT,CIKANCT From ATOLYE Where ATOLYE='AT1'").Rows[0].ItemArray);
             f.Close();
         }

@@ -278,6 +278,19 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO SIPARIS (SIPARISNO,SIPARISPARTI,TUR,KOD,PARTI,ACIKLA1,CINS,ADET,GRAM,FIYAT,TUTAR,ALACAKTUTAR,DOVIZ,TARIH,TESLIMTARIHI,CARIKOD,CARIADI,AYAR,ORIJINALDOVIZ,ORIJINALTUTAR,KALEM) VALUES (7,0,'UM','YZ0001',1,'TEKTAŞ YÜZÜK','ALTIN',3,10.5,180,540,0,'USD','" + DateTime.Now.ToString("yyyyMMdd") + "','" + DateTime.Now.AddDays(30).ToString("yyyyMMdd") + "','C001','ALTIN AS','14K','USD',540,'N')");
         }
 
+        // Order 7's part 0, listed on the orders screen.
+        siparisler SiparisListele()
+        {
+            Siparis();
+            var f = Goster(new siparisler());
+            Alan<TextBox>(f, "siparisnotxt").Text = "7";
+            Alan<TextBox>(f, "siparispartitxt").Text = "0";
+            Alan<TextBox>(f, "carikodtxt").Text = "C001";
+            Alan<ComboBox>(f, "kisaunvantxt").Text = "ALTIN AS";
+            Tikla(f, "data_getir");
+            return f;
+        }
+
         [Fact]
         public void SiparisListePrintsTheChosenOrder()
         {
@@ -466,13 +479,7 @@ namespace FENSAZO.Tests
         [Fact]
         public void SiparisMovesTheSelectedLineToANewPartOfTheOrder()
         {
-            Siparis();
-            var f = Goster(new siparisler());
-            Alan<TextBox>(f, "siparisnotxt").Text = "7";
-            Alan<TextBox>(f, "siparispartitxt").Text = "0";
-            Alan<TextBox>(f, "carikodtxt").Text = "C001";
-            Alan<ComboBox>(f, "kisaunvantxt").Text = "ALTIN AS";
-            Tikla(f, "data_getir");
+            var f = SiparisListele();
             var grd = Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd");
             Assert.Equal(1, grd.RowCount);
             grd.FocusedRowHandle = 0;
@@ -497,13 +504,7 @@ namespace FENSAZO.Tests
         [Fact]
         public void SiparisSplitsTheSelectedLineIntoOnePieceLines()
         {
-            Siparis();
-            var f = Goster(new siparisler());
-            Alan<TextBox>(f, "siparisnotxt").Text = "7";
-            Alan<TextBox>(f, "siparispartitxt").Text = "0";
-            Alan<TextBox>(f, "carikodtxt").Text = "C001";
-            Alan<ComboBox>(f, "kisaunvantxt").Text = "ALTIN AS";
-            Tikla(f, "data_getir");
+            var f = SiparisListele();
             Alan<DevExpress.XtraGrid.Views.Grid.GridView>(f, "grd").FocusedRowHandle = 0;
             Tikla(f, "sEÇİLENİÜRÜNADETİNEGÖREBÖLToolStripMenuItem_Click");
             Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));

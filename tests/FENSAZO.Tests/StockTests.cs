@@ -169,14 +169,19 @@ namespace FENSAZO.Tests
             Assert.Equal(1, Say("Select Count(*) From TRANSFER Where KOD='YZ100' and OLDSUBE='ANA' and SUBE='SUBE2' and ADET=1"));
             Assert.Equal("YUZUK", Sorgu("Select URUNTUR From STOKDUR Where URUNKOD='YZ100' and SUBE='SUBE2'").Rows[0][0]);
 
-            Dialog<transfertopluform>(d =>
+            // The bulk transfer from ANA to SUBE2, opened from the list.
+            Action toplu = () =>
             {
-                Alan<TextBox>(d, "kaynaktxt").Text = "ANA"; Tikla(d, "kaynaktxt_Leave");
-                Alan<TextBox>(d, "hedeftxt").Text = "SUBE2"; Tikla(d, "hedeftxt_Leave");
-                Tikla(d, "transferbtn_Click");
-                d.Close();
-            });
-            Tikla(liste, "button3_Click");
+                Dialog<transfertopluform>(d =>
+                {
+                    Alan<TextBox>(d, "kaynaktxt").Text = "ANA"; Tikla(d, "kaynaktxt_Leave");
+                    Alan<TextBox>(d, "hedeftxt").Text = "SUBE2"; Tikla(d, "hedeftxt_Leave");
+                    Tikla(d, "transferbtn_Click");
+                    d.Close();
+                });
+                Tikla(liste, "button3_Click");
+            };
+            toplu();
             Assert.Equal(0.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='ANA'"), 3);
             Assert.Equal(5.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='SUBE2'"), 3);
             Yaz(liste, "kaynaktxt", "ANA");
@@ -186,14 +191,7 @@ namespace FENSAZO.Tests
             // A key kept in two showcases leaves the source at nothing, and a GM item that the
             // target holds under another carat gets a row of its own.
             Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,AYAR) VALUES ('KP300',1,'ANA','ANA','ANA','UM',4,0,2,0,''),('KP300',1,'ANA','VITRIN','ANA','UM',2,0,1,0,''),('ALTIN22',0,'ANA','ANA','ANA','GM',10,0,1,0,'22'),('ALTIN22',0,'SUBE2','ANA','ANA','GM',5,0,1,0,'14')");
-            Dialog<transfertopluform>(d =>
-            {
-                Alan<TextBox>(d, "kaynaktxt").Text = "ANA"; Tikla(d, "kaynaktxt_Leave");
-                Alan<TextBox>(d, "hedeftxt").Text = "SUBE2"; Tikla(d, "hedeftxt_Leave");
-                Tikla(d, "transferbtn_Click");
-                d.Close();
-            });
-            Tikla(liste, "button3_Click");
+            toplu();
             Assert.Equal(0.0, Sayi("Select SUM(AGIREN-ACIKAN) From STOKDUR Where SUBE='ANA'"), 3);
             Assert.Equal(1, Say("Select Count(*) From STOKDUR Where URUNKOD='ALTIN22' and SUBE='SUBE2' and AYAR='22' and GGIREN=10"));
         }
