@@ -528,11 +528,17 @@ public class kurlarform : Form
         this.goldtxt.Text = $"{this.goldtxt.Text:F}";
     }
 
+    // The four USD boxes that the ounce prices are turned into gram rates with all hold a value.
+    bool usd_dolu()
+    {
+        return this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "";
+    }
+
     private void goldtxt_TextChanged(object sender, EventArgs e)
     {
         // A blank ounce box or a blank USD box is skipped, so clearing one leaves the last
         // computed gram values on screen.
-        if (this.goldtxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
+        if (this.goldtxt.Text != "" && usd_dolu())
         {
             this.xau_alistxt.Text = $"{(Convert.ToDouble(this.goldtxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xau_satistxt.Text = $"{(Convert.ToDouble(this.goldtxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
@@ -1230,7 +1236,7 @@ public class kurlarform : Form
 
     private void paladyumtxt_TextChanged(object sender, EventArgs e)
     {
-        if (this.paladyumtxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
+        if (this.paladyumtxt.Text != "" && usd_dolu())
         {
             this.xpd_alistxt.Text = $"{(Convert.ToDouble(this.paladyumtxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xpd_satistxt.Text = $"{(Convert.ToDouble(this.paladyumtxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
@@ -1246,7 +1252,7 @@ public class kurlarform : Form
 
     private void platintxt_TextChanged(object sender, EventArgs e)
     {
-        if (this.platintxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
+        if (this.platintxt.Text != "" && usd_dolu())
         {
             this.xpt_alistxt.Text = $"{(Convert.ToDouble(this.platintxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xpt_satistxt.Text = $"{(Convert.ToDouble(this.platintxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
@@ -1436,7 +1442,7 @@ public class kurlarform : Form
 
     private void silvertxt_TextChanged(object sender, EventArgs e)
     {
-        if (this.silvertxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
+        if (this.silvertxt.Text != "" && usd_dolu())
         {
             this.xag_alistxt.Text = $"{(Convert.ToDouble(this.silvertxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xag_satistxt.Text = $"{(Convert.ToDouble(this.silvertxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
@@ -1472,7 +1478,7 @@ public class kurlarform : Form
 
     private void rhodiumtxt_TextChanged(object sender, EventArgs e)
     {
-        if (this.rhodiumtxt.Text != "" && this.usd_alistxt.Text != "" && this.usd_satistxt.Text != "" && this.usd_efektif_alistxt.Text != "" && this.usd_efektif_satistxt.Text != "")
+        if (this.rhodiumtxt.Text != "" && usd_dolu())
         {
             this.xrd_alistxt.Text = $"{(Convert.ToDouble(this.rhodiumtxt.Text) / 31.1) * Convert.ToDouble(this.usd_alistxt.Text):F4}";
             this.xrd_satistxt.Text = $"{(Convert.ToDouble(this.rhodiumtxt.Text) / 31.1) * Convert.ToDouble(this.usd_satistxt.Text):F4}";
