@@ -46,6 +46,12 @@ namespace FENSAZO
         }
 
 
+        // A date box filled only in part is refused; "  /  /" is the text of an empty box.
+        private bool tarih_eksik()
+        {
+            return (tarih1txt.Text != "  /  /" && tarih1txt.Text.Length < 10) || (tarih2txt.Text != "  /  /" && tarih2txt.Text.Length < 10);
+        }
+
         private void grafik_data_getir()
         {
             // The wait form is started before any query. It is ended by Abort after the report
@@ -77,16 +83,16 @@ namespace FENSAZO
             }
             string tarih = tarih1txt.Text; string tarih2 = tarih2txt.Text;
             string tarihdeger = ""; string tarihdeger2 = "";
+            if (tarih_eksik())
+            {
+                thread1.Abort();
+                MessageBox.Show("hatalı tarih");
+                return;
+            }
 
             // "  /  /" is the text of an empty 00/00/0000 box. It is compared as is.
             if (tarih1txt.Text != "  /  /")
             {
-                if (tarih.Length < 10)
-                {
-                    thread1.Abort();
-                    MessageBox.Show("hatalı tarih");
-                    return;
-                }
                 // Reorders dd/MM/yyyy into yyyyMMdd by position: characters 6-9, then 3-4, then
                 // 0-1. For example, DD/MM/YYYY becomes YYYYMMDD.
                 tarihdeger = tarih.Substring(6, 4) +
@@ -95,12 +101,6 @@ namespace FENSAZO
             }
             if (tarih2txt.Text != "  /  /")
             {
-                if (tarih2.Length < 10)
-                {
-                    thread1.Abort();
-                    MessageBox.Show("hatalı tarih");
-                    return;
-                }
                 tarihdeger2 = tarih2.Substring(6, 4) +
                                          tarih2.Substring(3, 2) + tarih2.Substring(0, 2);
                 filtrele = filtrele + " and TARIH <= @tarih2";
@@ -236,27 +236,21 @@ namespace FENSAZO
             }
             string tarih = tarih1txt.Text; string tarih2 = tarih2txt.Text;
             string tarihdeger = ""; string tarihdeger2 = "";
+            if (tarih_eksik())
+            {
+                thread1.Abort();
+                MessageBox.Show("hatalı tarih");
+                return;
+            }
 
             if (tarih1txt.Text != "  /  /")
             {
-                if (tarih.Length < 10)
-                {
-                    thread1.Abort();
-                    MessageBox.Show("hatalı tarih");
-                    return;
-                }
                 tarihdeger = tarih.Substring(6, 4) +
                                         tarih.Substring(3, 2) + tarih.Substring(0, 2);
                 filtrele = filtrele + " and TARIH >= @tarih1";
             }
             if (tarih2txt.Text != "  /  /")
             {
-                if (tarih2.Length < 10)
-                {
-                    thread1.Abort();
-                    MessageBox.Show("hatalı tarih");
-                    return;
-                }
                 tarihdeger2 = tarih2.Substring(6, 4) +
                                          tarih2.Substring(3, 2) + tarih2.Substring(0, 2);
                 filtrele = filtrele + " and TARIH <= @tarih2";
