@@ -154,6 +154,11 @@ namespace FENSAZO
             if ((oldhartip == "A" || oldhartip == "KT") && tahsilislemtipi != "A" && tahsilislemtipi != "KT")
             {
                 kasa_guncelle();
+                // The collection row is linked to its new cash row, so that deleting it removes both.
+                SqlCommand bagla = new SqlCommand("UPDATE CARIHAR SET KASAID = @kasaid Where SIRANO = @sirano", ANAMENUForm.baglanti);
+                bagla.Parameters.AddWithValue("@kasaid", kasaid.ToString());
+                bagla.Parameters.AddWithValue("@sirano", "" + tahsilfisiform.sirano);
+                bagla.ExecuteNonQuery();
             }
 
             if (tahsilislemtipi == "KT")

@@ -144,7 +144,7 @@ namespace FENSAZO.Tests
         }
 
         // A card collection whose instalment has no commission rate is posted without bank rows,
-        // and changed to cash it gets its cash row.
+        // and changed to cash it gets its cash row, which goes with the line when it is deleted.
         [Fact]
         public void ACardCollectionWithoutACommissionRateIsPostedAndChangedToCash()
         {
@@ -169,12 +169,16 @@ namespace FENSAZO.Tests
                     Tikla(y, "sakla_Click");
                 });
                 Tikla(fis, "duzelt_Click");
+                Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='NA' AND ALACAKTUTAR=400"));
+                Assert.Equal(1, Say("SELECT COUNT(*) FROM KASAHAR WHERE KASA='TL1' AND ALACAK=400"));
+                // Deleting the changed line takes its new cash row with it.
+                Tikla(fis, "Sil_Click");
+                Assert.Equal(0, Say("SELECT COUNT(*) FROM CARIHAR"));
+                Assert.Equal(0, Say("SELECT COUNT(*) FROM KASAHAR"));
                 fis.Close();
             });
             Tikla(foy, "tahsilatbtn_Click");
             Assert.Contains("banka bilgisi bulunamadı", mesajlar);
-            Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND HARTIP='NA' AND ALACAKTUTAR=400"));
-            Assert.Equal(1, Say("SELECT COUNT(*) FROM KASAHAR WHERE KASA='TL1' AND ALACAK=400"));
             Assert.Equal(0, Say("SELECT COUNT(*) FROM BANKAHAR"));
         }
 
