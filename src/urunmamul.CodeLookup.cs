@@ -113,22 +113,21 @@ namespace FENSAZO
 					aciklama4txt.Text = reader["ACIKLAMA4"].ToString();
 					doviztxt.Text = reader["DOVIZ"].ToString();
 					ayartxt.Text = reader["AYAR"].ToString();
-					// A NULL column reads as an empty string, which Convert.ToDecimal rejects. The
-					// first failure skips every later assignment in this block, and those editors
-					// keep what they showed before.
+					// A NULL column is shown as 0. Any other conversion failure skips every later
+					// assignment in this block, and those editors keep what they showed before.
 					try 
                     {
-						FIYAT_N11txt.Value = Convert.ToDecimal(reader["FIYAT_N11"].ToString());
-						FIYAT_HEPSIBURADAtxt.Value = Convert.ToDecimal(reader["FIYAT_HEPSIBURADA"].ToString());
-						FIYAT_GITTIGIDIYORtxt.Value = Convert.ToDecimal(reader["FIYAT_GITTIGIDIYOR"].ToString());
-						FIYAT_EPTTAVMtxt.Value = Convert.ToDecimal(reader["FIYAT_EPTTAVM"].ToString());
-						FIYAT_AMAZONtxt.Value = Convert.ToDecimal(reader["FIYAT_AMAZON"].ToString());
-						FIYAT_CICEKSEPETItxt.Value = Convert.ToDecimal(reader["FIYAT_CICEKSEPETI"].ToString());
-						FIYAT_TRENDYOLtxt.Value = Convert.ToDecimal(reader["FIYAT_TRENDYOL"].ToString());
-						E_FIYAT1txt.Value = Convert.ToDecimal(reader["E_FIYAT1"].ToString());
-						E_FIYAT2txt.Value = Convert.ToDecimal(reader["E_FIYAT2"].ToString());
-						E_ESKIFIYATtxt.Value = Convert.ToDecimal(reader["E_ESKIFIYAT"].ToString());
-						FIYAT_PAZARAMAtxt.Value = Convert.ToDecimal(reader["FIYAT_PAZARAMA"].ToString());
+						FIYAT_N11txt.Value = fiyat_oku(reader["FIYAT_N11"]);
+						FIYAT_HEPSIBURADAtxt.Value = fiyat_oku(reader["FIYAT_HEPSIBURADA"]);
+						FIYAT_GITTIGIDIYORtxt.Value = fiyat_oku(reader["FIYAT_GITTIGIDIYOR"]);
+						FIYAT_EPTTAVMtxt.Value = fiyat_oku(reader["FIYAT_EPTTAVM"]);
+						FIYAT_AMAZONtxt.Value = fiyat_oku(reader["FIYAT_AMAZON"]);
+						FIYAT_CICEKSEPETItxt.Value = fiyat_oku(reader["FIYAT_CICEKSEPETI"]);
+						FIYAT_TRENDYOLtxt.Value = fiyat_oku(reader["FIYAT_TRENDYOL"]);
+						E_FIYAT1txt.Value = fiyat_oku(reader["E_FIYAT1"]);
+						E_FIYAT2txt.Value = fiyat_oku(reader["E_FIYAT2"]);
+						E_ESKIFIYATtxt.Value = fiyat_oku(reader["E_ESKIFIYAT"]);
+						FIYAT_PAZARAMAtxt.Value = fiyat_oku(reader["FIYAT_PAZARAMA"]);
 					} 
                     catch 
                     {
@@ -228,17 +227,16 @@ namespace FENSAZO
                         {
 							int index = 0;
 
-							// Only a list with a selected item is unchecked and reloaded. A list
-							// with SelectedIndex -1 keeps its current text and does not receive
-							// the stored value.
+							// Only a list with a selected item is unchecked first. Every list
+							// then receives the stored value.
 							index = grup1_txt.SelectedIndex;
 							if (index >= 0)
 							{
 								grup1_txt.SetItemChecked(index, false);
 								grup1_txt.Text = "";
 								grup1_txt.ClearSelected();
-								grup1_txt.Text = reader["GRUP1_"].ToString();
 							}
+							grup1_txt.Text = reader["GRUP1_"].ToString();
 
 							index = grup2_txt.SelectedIndex;
 							if (index >= 0)
@@ -246,8 +244,8 @@ namespace FENSAZO
 								grup2_txt.SetItemChecked(index, false);
 								grup2_txt.Text = "";
 								grup2_txt.ClearSelected();
-								grup2_txt.Text = reader["GRUP2_"].ToString();
 							}
+							grup2_txt.Text = reader["GRUP2_"].ToString();
 
 							index = grup3_txt.SelectedIndex;
 							if (index >= 0)
@@ -255,8 +253,8 @@ namespace FENSAZO
 								grup3_txt.SetItemChecked(index, false);
 								grup3_txt.Text = "";
 								grup3_txt.ClearSelected();
-								grup3_txt.Text = reader["GRUP3_"].ToString();
 							}
+							grup3_txt.Text = reader["GRUP3_"].ToString();
 
 							index = grup4_txt.SelectedIndex;
 							if (index >= 0)
@@ -264,8 +262,8 @@ namespace FENSAZO
 								grup4_txt.SetItemChecked(index, false);
 								grup4_txt.Text = "";
 								grup4_txt.ClearSelected();
-								grup4_txt.Text = reader["GRUP4_"].ToString();
 							}
+							grup4_txt.Text = reader["GRUP4_"].ToString();
 
 							index = grup5_txt.SelectedIndex;
 							if (index >= 0)
@@ -273,8 +271,8 @@ namespace FENSAZO
 								grup5_txt.SetItemChecked(index, false);
 								grup5_txt.Text = "";
 								grup5_txt.ClearSelected();
-								grup5_txt.Text = reader["GRUP5_"].ToString();
 							}
+							grup5_txt.Text = reader["GRUP5_"].ToString();
 
 							index = grup6_txt.SelectedIndex;
 							if (index >= 0)
@@ -282,8 +280,8 @@ namespace FENSAZO
 								grup6_txt.SetItemChecked(index, false);
 								grup6_txt.Text = "";
 								grup6_txt.ClearSelected();
-								grup6_txt.Text = reader["GRUP6_"].ToString();
 							}
+							grup6_txt.Text = reader["GRUP6_"].ToString();
 
 							index = grup7_txt.SelectedIndex;
 							if (index >= 0)
@@ -291,8 +289,8 @@ namespace FENSAZO
 								grup7_txt.SetItemChecked(index, false);
 								grup7_txt.Text = "";
 								grup7_txt.ClearSelected();
-								grup7_txt.Text = reader["GRUP7_"].ToString();
 							}
+							grup7_txt.Text = reader["GRUP7_"].ToString();
 
 							index = grup8_txt.SelectedIndex;
 							if (index >= 0)
@@ -300,8 +298,8 @@ namespace FENSAZO
 								grup8_txt.SetItemChecked(index, false);
 								grup8_txt.Text = "";
 								grup8_txt.ClearSelected();
-								grup8_txt.Text = reader["GRUP8_"].ToString();
 							}
+							grup8_txt.Text = reader["GRUP8_"].ToString();
 
 							index = grup9_txt.SelectedIndex;
 							if (index >= 0)
@@ -309,8 +307,8 @@ namespace FENSAZO
 								grup9_txt.SetItemChecked(index, false);
 								grup9_txt.Text = "";
 								grup9_txt.ClearSelected();
-								grup9_txt.Text = reader["GRUP9_"].ToString();
 							}
+							grup9_txt.Text = reader["GRUP9_"].ToString();
 
 							index = grup10_txt.SelectedIndex;
 							if (index >= 0)
@@ -318,8 +316,8 @@ namespace FENSAZO
 								grup10_txt.SetItemChecked(index, false);
 								grup10_txt.Text = "";
 								grup10_txt.ClearSelected();
-								grup10_txt.Text = reader["GRUP10_"].ToString();
 							}
+							grup10_txt.Text = reader["GRUP10_"].ToString();
 
 							index = grup11_txt.SelectedIndex;
 							if (index >= 0)
@@ -327,8 +325,8 @@ namespace FENSAZO
 								grup11_txt.SetItemChecked(index, false);
 								grup11_txt.Text = "";
 								grup11_txt.ClearSelected();
-								grup11_txt.Text = reader["GRUP11_"].ToString();
 							}
+							grup11_txt.Text = reader["GRUP11_"].ToString();
 
 							index = grup12_txt.SelectedIndex;
 							if (index >= 0)
@@ -336,8 +334,8 @@ namespace FENSAZO
 								grup12_txt.SetItemChecked(index, false);
 								grup12_txt.Text = "";
 								grup12_txt.ClearSelected();
-								grup12_txt.Text = reader["GRUP12_"].ToString();
 							}
+							grup12_txt.Text = reader["GRUP12_"].ToString();
 
 							index = grup13_txt.SelectedIndex;
 							if (index >= 0)
@@ -345,8 +343,8 @@ namespace FENSAZO
 								grup13_txt.SetItemChecked(index, false);
 								grup13_txt.Text = "";
 								grup13_txt.ClearSelected();
-								grup13_txt.Text = reader["GRUP13_"].ToString();
 							}
+							grup13_txt.Text = reader["GRUP13_"].ToString();
 
 							index = grup14_txt.SelectedIndex;
 							if (index >= 0)
@@ -354,8 +352,8 @@ namespace FENSAZO
 								grup14_txt.SetItemChecked(index, false);
 								grup14_txt.Text = "";
 								grup14_txt.ClearSelected();
-								grup14_txt.Text = reader["GRUP14_"].ToString();
 							}
+							grup14_txt.Text = reader["GRUP14_"].ToString();
 
 							index = grup15_txt.SelectedIndex;
 							if (index >= 0)
@@ -363,8 +361,8 @@ namespace FENSAZO
 								grup15_txt.SetItemChecked(index, false);
 								grup15_txt.Text = "";
 								grup15_txt.ClearSelected();
-								grup15_txt.Text = reader["GRUP15_"].ToString();
 							}
+							grup15_txt.Text = reader["GRUP15_"].ToString();
 
 							index = grup16_txt.SelectedIndex;
 							if (index >= 0)
@@ -372,8 +370,8 @@ namespace FENSAZO
 								grup16_txt.SetItemChecked(index, false);
 								grup16_txt.Text = "";
 								grup16_txt.ClearSelected();
-								grup16_txt.Text = reader["GRUP16_"].ToString();
 							}
+							grup16_txt.Text = reader["GRUP16_"].ToString();
 						}
 						catch 
                         {
@@ -540,67 +538,67 @@ namespace FENSAZO
                 {
 					grup1_txt.Text = "";
 					int index = grup1_txt.SelectedIndex;
-					grup1_txt.SetItemChecked(index, false);
+					if (index >= 0) grup1_txt.SetItemChecked(index, false);
 
 					grup2_txt.Text = "";
 					index = grup2_txt.SelectedIndex;
-					grup2_txt.SetItemChecked(index, false);
+					if (index >= 0) grup2_txt.SetItemChecked(index, false);
 
 					grup3_txt.Text = "";
 					index = grup3_txt.SelectedIndex;
-					grup3_txt.SetItemChecked(index, false);
+					if (index >= 0) grup3_txt.SetItemChecked(index, false);
 
 					grup4_txt.Text = "";
 					index = grup4_txt.SelectedIndex;
-					grup4_txt.SetItemChecked(index, false);
+					if (index >= 0) grup4_txt.SetItemChecked(index, false);
 
 					grup5_txt.Text = "";
 					index = grup5_txt.SelectedIndex;
-					grup5_txt.SetItemChecked(index, false);
+					if (index >= 0) grup5_txt.SetItemChecked(index, false);
 
 					grup6_txt.Text = "";
 					index = grup6_txt.SelectedIndex;
-					grup6_txt.SetItemChecked(index, false);
+					if (index >= 0) grup6_txt.SetItemChecked(index, false);
 
 					grup7_txt.Text = "";
 					index = grup7_txt.SelectedIndex;
-					grup7_txt.SetItemChecked(index, false);
+					if (index >= 0) grup7_txt.SetItemChecked(index, false);
 
 					grup8_txt.Text = "";
 					index = grup8_txt.SelectedIndex;
-					grup8_txt.SetItemChecked(index, false);
+					if (index >= 0) grup8_txt.SetItemChecked(index, false);
 
 					grup9_txt.Text = "";
 					index = grup9_txt.SelectedIndex;
-					grup9_txt.SetItemChecked(index, false);
+					if (index >= 0) grup9_txt.SetItemChecked(index, false);
 
 					grup10_txt.Text = "";
 					index = grup10_txt.SelectedIndex;
-					grup10_txt.SetItemChecked(index, false);
+					if (index >= 0) grup10_txt.SetItemChecked(index, false);
 
 					grup11_txt.Text = "";
 					index = grup11_txt.SelectedIndex;
-					grup11_txt.SetItemChecked(index, false);
+					if (index >= 0) grup11_txt.SetItemChecked(index, false);
 
 					grup12_txt.Text = "";
 					index = grup12_txt.SelectedIndex;
-					grup12_txt.SetItemChecked(index, false);
+					if (index >= 0) grup12_txt.SetItemChecked(index, false);
 
 					grup13_txt.Text = "";
 					index = grup13_txt.SelectedIndex;
-					grup13_txt.SetItemChecked(index, false);
+					if (index >= 0) grup13_txt.SetItemChecked(index, false);
 
 					grup14_txt.Text = "";
 					index = grup14_txt.SelectedIndex;
-					grup14_txt.SetItemChecked(index, false);
+					if (index >= 0) grup14_txt.SetItemChecked(index, false);
 
 					grup15_txt.Text = "";
 					index = grup15_txt.SelectedIndex;
-					grup15_txt.SetItemChecked(index, false);
+					if (index >= 0) grup15_txt.SetItemChecked(index, false);
 
 					grup16_txt.Text = "";
 					index = grup16_txt.SelectedIndex;
-					grup16_txt.SetItemChecked(index, false);
+					if (index >= 0) grup16_txt.SetItemChecked(index, false);
 				}
 				catch 
                 {
@@ -618,6 +616,11 @@ namespace FENSAZO
 			// The shared connection is left closed when the handler ends. Anything that throws
 			// before this point skips the close.
 			ANAMENUForm.baglanti.Close();
+		}
+
+		private static decimal fiyat_oku(object deger)
+		{
+			return deger == DBNull.Value ? 0m : Convert.ToDecimal(deger.ToString());
 		}
 
         /// <summary>
