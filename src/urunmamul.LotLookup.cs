@@ -68,23 +68,23 @@ namespace FENSAZO
                     olcutxt.Text = dr["OLCU"].ToString();
                     siparispartitxt.Text = dr["SIPARISPARTI"].ToString();
 
-                    // A NULL column reads as an empty string, and Convert.ToDecimal throws on
-                    // that. The first failing price stops the rest of this block, and the later
-                    // price fields keep their previous values.
+                    // A NULL column is read as zero, as for a new lot. A value that still fails
+                    // to convert stops the rest of this block, and the later price fields keep
+                    // their previous values.
                     try
                     {
-                        FIYAT_N11txt.Value = Convert.ToDecimal(dr["FIYAT_N11"].ToString());
-                        FIYAT_HEPSIBURADAtxt.Value = Convert.ToDecimal(dr["FIYAT_HEPSIBURADA"].ToString());
-                        FIYAT_GITTIGIDIYORtxt.Value = Convert.ToDecimal(dr["FIYAT_GITTIGIDIYOR"].ToString());
-                        FIYAT_EPTTAVMtxt.Value = Convert.ToDecimal(dr["FIYAT_EPTTAVM"].ToString());
-                        FIYAT_AMAZONtxt.Value = Convert.ToDecimal(dr["FIYAT_AMAZON"].ToString());
-                        FIYAT_CICEKSEPETItxt.Value = Convert.ToDecimal(dr["FIYAT_CICEKSEPETI"].ToString());
-                        FIYAT_TRENDYOLtxt.Value = Convert.ToDecimal(dr["FIYAT_TRENDYOL"].ToString());
+                        FIYAT_N11txt.Value = fiyat_oku(dr["FIYAT_N11"]);
+                        FIYAT_HEPSIBURADAtxt.Value = fiyat_oku(dr["FIYAT_HEPSIBURADA"]);
+                        FIYAT_GITTIGIDIYORtxt.Value = fiyat_oku(dr["FIYAT_GITTIGIDIYOR"]);
+                        FIYAT_EPTTAVMtxt.Value = fiyat_oku(dr["FIYAT_EPTTAVM"]);
+                        FIYAT_AMAZONtxt.Value = fiyat_oku(dr["FIYAT_AMAZON"]);
+                        FIYAT_CICEKSEPETItxt.Value = fiyat_oku(dr["FIYAT_CICEKSEPETI"]);
+                        FIYAT_TRENDYOLtxt.Value = fiyat_oku(dr["FIYAT_TRENDYOL"]);
 
-                        E_FIYAT1txt.Value = Convert.ToDecimal(dr["E_FIYAT1"].ToString());
-                        E_FIYAT2txt.Value = Convert.ToDecimal(dr["E_FIYAT2"].ToString());
-                        E_ESKIFIYATtxt.Value = Convert.ToDecimal(dr["E_ESKIFIYAT"].ToString());
-                        FIYAT_PAZARAMAtxt.Value = Convert.ToDecimal(dr["FIYAT_PAZARAMA"].ToString());
+                        E_FIYAT1txt.Value = fiyat_oku(dr["E_FIYAT1"]);
+                        E_FIYAT2txt.Value = fiyat_oku(dr["E_FIYAT2"]);
+                        E_ESKIFIYATtxt.Value = fiyat_oku(dr["E_ESKIFIYAT"]);
+                        FIYAT_PAZARAMAtxt.Value = fiyat_oku(dr["FIYAT_PAZARAMA"]);
                     }
                     catch { }
 
