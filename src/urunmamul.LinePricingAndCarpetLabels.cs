@@ -110,7 +110,8 @@ namespace FENSAZO
                         }
                         utakipt = uadettxt.Value * ucarpan;
                     }
-                    uttutartxt.Text = string.Format("{0:N6}", (Convert.ToDouble(ufiyattxt.Text) * Convert.ToDouble(umiktartxt.Text)));
+                    if (ufiyattxt.Text != "")
+                        uttutartxt.Text = string.Format("{0:N6}", (Convert.ToDouble(ufiyattxt.Text) * Convert.ToDouble(umiktartxt.Text)));
                 }
 
             }
@@ -219,8 +220,8 @@ namespace FENSAZO
                 // dr[0] is the currency column and dr[1] the metal column, so fiyat is the metal
                 // rate divided by the currency rate, rounded to 6 places through N6 text. For
                 // example, a metal rate of 2400 and a currency rate of 30 give 80.000000. With no
-                // KURLAR row both stay 0 and the division throws DivideByZeroException.
-                fiyat = Convert.ToDecimal(string.Format("{0:N6}", doviz / maden));
+                // KURLAR row or a zero currency rate, fiyat stays 0.
+                fiyat = maden != 0 ? Convert.ToDecimal(string.Format("{0:N6}", doviz / maden)) : 0;
                 if (database=="ZER")
                 {
                     umtutar = (fiyat) * (Convert.ToDecimal(umilyemtxt.Text) + uahmilyemtxt2);
