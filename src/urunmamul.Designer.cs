@@ -22,9 +22,9 @@ namespace FENSAZO
         {
             cmd.Parameters.AddWithValue("@URUNKOD", dr["URUNKOD"].ToString());
             cmd.Parameters.AddWithValue("@PARTI", dr["PARTI"].ToString());
-            cmd.Parameters.AddWithValue("@ADET", string.Format("{0:F0}", dr["ADET"].ToString()));
+            cmd.Parameters.AddWithValue("@ADET", dr["ADET"]);
             cmd.Parameters.AddWithValue("@ETIKET", dr["ETIKET"].ToString());
-            cmd.Parameters.AddWithValue("@MIKTAR", string.Format("{0:F4}", dr["MIKTAR"].ToString()));
+            cmd.Parameters.AddWithValue("@MIKTAR", dr["MIKTAR"]);
             cmd.Parameters.AddWithValue("@TAKIP", dr["TAKIP"].ToString());
             cmd.Parameters.AddWithValue("@RENK", dr["RENK"].ToString());
             cmd.Parameters.AddWithValue("@SAFLIK", dr["SAFLIK"].ToString());
@@ -307,7 +307,7 @@ namespace FENSAZO
             }
             else
             {
-                SqlDataAdapter da4 = new SqlDataAdapter("Select KOD,PARTI,AYAR,KODU = KOD +'.'+CAST(PARTI as VARCHAR),RFIDBARKOD =CAST(ID as VARCHAR),ETIKET=ETIKET*" + ANAMENUForm.USD.ToString() + ",* From URUNMAMUL Where KOD =@KOD and PARTI=@PARTI", ANAMENUForm.baglanti);
+                SqlDataAdapter da4 = new SqlDataAdapter("Select KOD,PARTI,AYAR,KODU = KOD +'.'+CAST(PARTI as VARCHAR),RFIDBARKOD =CAST(ID as VARCHAR),ETIKET=ETIKET*" + ANAMENUForm.USD.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",* From URUNMAMUL Where KOD =@KOD and PARTI=@PARTI", ANAMENUForm.baglanti);
                 da4.SelectCommand.Parameters.AddWithValue("@KOD", kodtxt.Text);
                 da4.SelectCommand.Parameters.AddWithValue("@PARTI", partitxt.Text);
                 da4.Fill(dtable);
