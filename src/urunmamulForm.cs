@@ -246,9 +246,9 @@ namespace FENSAZO
                                 Uislemtiptxt.Text = var["DURUM"].ToString();
                                 ukodtxt.Text = var["URUNKOD"].ToString();
                                 ukodtxt_Leave(sender, e);
-                                // The quantity field takes GRAM when the tracking unit is "GR" and
-                                // KRAT for any other unit.
-                                if (utakiptxt.Text == "GR")
+                                // The quantity field takes GRAM when the tracking unit is "GR" or
+                                // "GRAM" and KRAT for any other unit.
+                                if (utakiptxt.Text == "GR" || utakiptxt.Text == "GRAM")
                                 {
                                     umiktartxt.Text = var["GRAM"].ToString();
                                 }
@@ -293,7 +293,7 @@ namespace FENSAZO
                                 Uislemtiptxt.Text = var["ISLEMTIP"].ToString();
                                 ukodtxt.Text = var["KOD"].ToString();
                                 ukodtxt_Leave(sender, e);
-                                if (utakiptxt.Text == "GR")
+                                if (utakiptxt.Text == "GR" || utakiptxt.Text == "GRAM")
                                 {
                                     umiktartxt.Text = var["GRAM"].ToString();
                                 }
@@ -471,8 +471,10 @@ namespace FENSAZO
                                     }
                                     else
                                     {
-                                        SqlCommand testg = new SqlCommand("INSERT INTO #HAVUZDETAY(DURUM,URUNKOD,GRAM,KRAT,PERSONEL,CILA,MIHLAMA) values('MADEN',@urunkod,@gram,@krat,@personel,@cila,@mihlama)", ANAMENUForm.baglanti);
+                                        SqlCommand testg = new SqlCommand("INSERT INTO #HAVUZDETAY(DURUM,URUNKOD,GRAM,KRAT,ADET,PERSONEL,CILA,MIHLAMA) values('STOK',@urunkod,@gram,@krat,@adet,@personel,@cila,@mihlama)", ANAMENUForm.baglanti);
                                         havuzParametreleri(testg, var);
+                                        testg.Parameters["@gram"].Value = "-" + var["GRAM"].ToString();
+                                        testg.Parameters["@krat"].Value = "-" + var["KRAT"].ToString();
 
                                         testg.ExecuteNonQuery();
                                     }
@@ -554,8 +556,8 @@ namespace FENSAZO
 
                 Int32 kontrol = (Int32)test.ExecuteScalar();
 
-                // A count of one stops the run before the closed-order and stock checks.
-                if (kontrol==1)
+                // A count of one or more stops the run before the closed-order and stock checks.
+                if (kontrol>=1)
                 {
                     MessageBox.Show("daha önce üretim yapılmış");
                     isemrinotxt.Focus();
