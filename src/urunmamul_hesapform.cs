@@ -217,8 +217,10 @@ namespace FENSAZO
         private void fiyattxt_Leave(object sender, EventArgs e)
         {
             // When focus leaves the price box, it is normalised to two decimals, so 7 becomes
-            // 7.00.
-            this.fiyattxt.Text = string.Format("{0:F}", Convert.ToDouble(fiyattxt.Text));
+            // 7.00, and an empty or non-numeric box becomes 0.00, as the box is reset after a save.
+            double fiyat;
+            double.TryParse(fiyattxt.Text, out fiyat);
+            this.fiyattxt.Text = string.Format("{0:F}", fiyat);
         }
     }
 }
