@@ -81,6 +81,9 @@ namespace FENSAZO
             raporpre.ReportViewer.ReportSource = ozelrapor;
             raporpre.ReportViewer.ParameterFieldInfo = rocparam;
             raporpre.ShowDialog();           
+            raporpre.Dispose();
+            ozelrapor.Close();
+            ozelrapor.Dispose();
             // Runs once the preview dialog closes. The form then closes too, so each opening
             // prints one sheet.
             ANAMENUForm.baglanti.Close();
