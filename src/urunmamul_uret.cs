@@ -150,14 +150,14 @@ namespace FENSAZO
                 }
 
             }
+            if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
+            {
+                ANAMENUForm.baglanti.Open();
+            }
             // Unticked: all pieces go to the current lot in one step. Ticked: one piece goes to
             // each new lot.
             if (partiyedagittxt.Checked == false)
             {
-                if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
-                {
-                    ANAMENUForm.baglanti.Open();
-                }
                 urunmamul.uretildi = 1;
                 // Throws if the count is not a whole number within Int16 range.
                 urunmamul.uretilenadet = Convert.ToInt16(adettxt.Text);
@@ -256,7 +256,7 @@ namespace FENSAZO
                     parametre_ekle(Command1, "@aciklama", "<ÜRÜN MAMUL ÜRETİMİ><" + urunmamul.urunmamulkod + "." + sayac.ToString() + ">><DURUM:ÜRETİM>");
                     parametre_ekle(Command1, "@kod", urunmamul.urunmamulkod);
                     parametre_ekle(Command1, "@gram", string.Format("{0:F}", urunmamul.urunmamulgram));
-                    parametre_ekle(Command1, "@adet", adettxt.Text);
+                    parametre_ekle(Command1, "@adet", "1");
                     Command1.ExecuteNonQuery();
                   
                     SqlCommand stoktomogel = new SqlCommand();
@@ -383,7 +383,7 @@ namespace FENSAZO
             }
             #region detay
             // This step runs even when no product record was found above. Any failure is
-            // swallowed, so some detail rows may be missing after an error partway through.
+            // passed on to the caller, so no stock is written for a partly copied lot.
             try
             {
                 DataTable dtp = new DataTable();
@@ -417,6 +417,7 @@ namespace FENSAZO
             }
             catch
             {
+                throw;
             }
             #endregion
         }
