@@ -50,7 +50,7 @@ namespace FENSAZO
 
 		private void urunrehgrid_KeyDown(object sender, KeyEventArgs e)
 		{
-			if (e.KeyCode == Keys.Return)
+			if (e.KeyCode == Keys.Return && urunrehgrid.CurrentRow != null)
 			{
 				urunrehgrid.AutoGenerateColumns = false;
 				DialogResult = DialogResult.Yes;
@@ -75,6 +75,10 @@ namespace FENSAZO
 
 		private void urunrehgrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0 || urunrehgrid.CurrentRow == null)
+			{
+				return;
+			}
 			urunrehgrid.AutoGenerateColumns = false;
 			DialogResult = DialogResult.Yes;
 			DataSet dataSet = new DataSet();
