@@ -14,6 +14,7 @@ namespace FENSAZO
 
         private void simpleButton13_Click(object sender, EventArgs e)
         {
+            double fiyat;
             if (kisaunvantxt.Text == "")
             {
                 MessageBox.Show("müşteri seçilmemiş, kontrol ediniz...!!!");
@@ -24,7 +25,7 @@ namespace FENSAZO
                 MessageBox.Show("müşteri fiyat dövizi seçilmemiş, kontrol ediniz...!!!");
                 doviztxt.Focus();
             }
-            else if (fiyattxt.Text != "" && Convert.ToDouble(fiyattxt.Text) > 0 )
+            else if (fiyattxt.Text != "" && double.TryParse(fiyattxt.Text, out fiyat) && fiyat > 0 )
             {
                 try
                 {
@@ -35,8 +36,8 @@ namespace FENSAZO
                     // A row is keyed by customer code, product code and lot; the count decides
                     // between updating that row and inserting a new one.
                     SqlCommand komut = new SqlCommand("Select Count(*) From URUNMAMUL_OZEL Where CARIKODU = @CARIKODU and KOD=@KOD and PARTI=@PARTI", ANAMENUForm.baglanti);
-                    // The code comes from kisaunvantxt_Leave; it is blank or left from an earlier
-                    // customer if that lookup did not set it.
+                    // The code comes from kisaunvantxt_Leave; it is blank if that lookup did not
+                    // set it.
                     komut.Parameters.AddWithValue("@CARIKODU", carikodutxt.Text);
                     komut.Parameters.AddWithValue("@KOD", Convert.ToString(urunmamul.urunmamulkod));
                     komut.Parameters.AddWithValue("@PARTI", Convert.ToString(urunmamul.urunmamulparti));
@@ -73,7 +74,11 @@ namespace FENSAZO
                     datalari_yukle();
                     kisaunvantxt.Focus();
                 }
-                catch { }
+                catch (Exception hata)
+                {
+                    ANAMENUForm.baglanti.Close();
+                    MessageBox.Show(" HATA : " + hata);
+                }
             }
         }
 
