@@ -123,6 +123,63 @@ namespace FENSAZO.Tests
             Assert.Equal(300.0, Convert.ToDouble(r["ETIKET"]));
         }
 
+        // A lot stored before the Pazarama price existed has none; it shows 0 there, not the price
+        // of the lot shown before it, which a save would write into it.
+        [Fact]
+        public void ALotWithoutAStoredPriceDoesNotShowThePreviousLotsPrice()
+        {
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ONAY,ANATUR,FIYAT_PAZARAMA) VALUES ('T500',1,'Y','0',4)");
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ONAY,ANATUR,FIYAT_PAZARAMA) VALUES ('T500',2,'Y','0',NULL)");
+            var kart = Goster(new urunmamul());
+            Yaz(kart, "kodtxt", "T500");
+            Yaz(kart, "partitxt", "1");
+            Tikla(kart, "modeltxt_Leave", kart, EventArgs.Empty);
+            Assert.Equal(4m, Alan<DevExpress.XtraEditors.CalcEdit>(kart, "FIYAT_PAZARAMAtxt").Value);
+            Yaz(kart, "partitxt", "2");
+            Tikla(kart, "modeltxt_Leave", kart, EventArgs.Empty);
+            Assert.Equal(0m, Alan<DevExpress.XtraEditors.CalcEdit>(kart, "FIYAT_PAZARAMAtxt").Value);
+        }
+
+        // Production from a customer order stops when other products were already made for the
+        // order lot, however many there are.
+        [Fact]
+        public void OrderProductionRefusesAnOrderLotAlreadyProduced()
+        {
+            ANAMENUForm.parametresiparisaktif = "Y";
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ISEMRINO,SIPARISPARTI) VALUES ('A1',1,'S1','1'),('A2',2,'S1','1')");
+            var kart = Goster(new urunmamul());
+            Yaz(kart, "kodtxt", "T600");
+            Yaz(kart, "partitxt", "3");
+            Yaz(kart, "isemrinotxt", "S1");
+            Yaz(kart, "siparispartitxt", "1");
+            try { Tikla(kart, "button19_Click", kart, EventArgs.Empty); }
+            finally { ANAMENUForm.parametresiparisaktif = ""; }
+            Assert.Equal("daha önce üretim yapılmış", mesajlar.Last());
+        }
+
+        // Production of 2 pieces of lot 1 spread over lots puts one piece on each of lots 2 and 3,
+        // and each lot's reference row counts that one piece.
+        [Fact]
+        public void ProductionSpreadOverLotsPutsOnePieceOnEachLot()
+        {
+            Exec("INSERT INTO YETKILER (USERID,ANA,DETAY,GORUNTULEME,EKLEME,SILME,DEGISTIRME) VALUES ('TEST','5','2','1','1','1','1')");
+            Exec("INSERT INTO SUBE (KOD) VALUES ('ANA')");
+            var kart = Goster(new urunmamul());
+            Yaz(kart, "kodtxt", "T700");
+            Yaz(kart, "partitxt", "1");
+            cevap = DialogResult.No;
+            Dialog<urunmamul_uret>(u =>
+            {
+                Yaz(u, "adettxt", "2");
+                Yaz(u, "subetxt", "ANA");
+                Alan<DevExpress.XtraEditors.CheckEdit>(u, "partiyedagittxt").Checked = true;
+                Tikla(u, "button2_Click", u, EventArgs.Empty);
+            });
+            Tikla(kart, "uretbtn_Click", kart, EventArgs.Empty);
+            Assert.Equal(new[] { 1, 1 }, Sorgu("Select ADET From REFERANS Where DEPARTMAN='ÜRÜNMAMUL'").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+            Assert.Equal(2, Say("Select Count(*) From STOKDUR Where URUNKOD='T700' and PARTI IN (2,3) and AGIREN=1"));
+        }
+
         [Fact]
         public void LookUpHandsBackTheChosenLot()
         {
