@@ -180,6 +180,81 @@ namespace FENSAZO.Tests
             Assert.Equal(2, Say("Select Count(*) From STOKDUR Where URUNKOD='T700' and PARTI IN (2,3) and AGIREN=1"));
         }
 
+        // Leaving the count of a stone line whose price is still empty leaves its total empty.
+        [Fact]
+        public void CountOfALineWithoutAPriceLeavesItsTotalEmpty()
+        {
+            var kart = Goster(new urunmamul());
+            Yaz(kart, "Uislemtiptxt", "STOK");
+            Yaz(kart, "ufiyattxt", "");
+            Alan<DevExpress.XtraEditors.CalcEdit>(kart, "uadettxt").Value = 2;
+            Tikla(kart, "uadettxt_Leave", kart, EventArgs.Empty);
+            Assert.Equal("", Alan<TextBox>(kart, "uttutartxt").Text);
+        }
+
+        // The calculation form writes a price as two decimals, and a cleared one as 0.00, which
+        // it then saves.
+        [Fact]
+        public void CalculationFormSavesAClearedPriceAsZero()
+        {
+            var h = Goster(new urunmamul_hesap());
+            Yaz(h, "fiyattxt", "7");
+            Tikla(h, "fiyattxt_Leave", h, EventArgs.Empty);
+            Assert.Equal("7.00", Alan<TextBox>(h, "fiyattxt").Text);
+            Yaz(h, "fiyattxt", "");
+            Tikla(h, "fiyattxt_Leave", h, EventArgs.Empty);
+            Yaz(h, "fiyat2txt", "0");
+            Tikla(h, "ekle_Click", h, EventArgs.Empty);
+            Assert.Equal(0.0, Convert.ToDouble(Sorgu("Select FIYAT From URUNMAMULHESAP").Rows[0][0]));
+        }
+
+        // A customer's special price is saved under the customer found by name.
+        [Fact]
+        public void SpecialPriceIsSavedUnderTheCustomerFoundByName()
+        {
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI) VALUES ('M001','ALICI AHMET','MUSTERI')");
+            urunmamul.urunmamulkod = "T900";
+            urunmamul.urunmamulparti = "1";
+            var f = Goster(new urunmamul_ozel_fiyat());
+            Yaz(f, "kisaunvantxt", "ALICI AHMET");
+            Tikla(f, "kisaunvantxt_Leave", f, EventArgs.Empty);
+            Yaz(f, "doviztxt", "USD");
+            Yaz(f, "fiyattxt", "125.5");
+            Tikla(f, "simpleButton13_Click", f, EventArgs.Empty);
+            Assert.Equal(125.5, Convert.ToDouble(Sorgu("Select FIYAT From URUNMAMUL_OZEL Where CARIKODU='M001' and KOD='T900'").Rows[0][0]));
+        }
+
+        // The product type picker picks a row that is double-clicked, and nothing on Enter in an
+        // empty list or on a double-click of a column header.
+        [Fact]
+        public void ProductTypePickerPicksOnlyARow()
+        {
+            var p = Goster(new uruntipform());
+            Tikla(p, "urunrehgrid_KeyDown", p, new KeyEventArgs(Keys.Return));
+            Exec("INSERT INTO URUNTIP (KOD) VALUES ('T1')");
+            p = Goster(new uruntipform());
+            Tikla(p, "urunrehgrid_CellDoubleClick", p, new DataGridViewCellEventArgs(0, -1));
+            Assert.NotEqual(DialogResult.Yes, p.DialogResult);
+            Tikla(p, "urunrehgrid_CellDoubleClick", p, new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal("T1", uruntipform.uruntipkod);
+        }
+
+        // The info sheet prints the product with the note typed for it.
+        [Fact]
+        public void InfoSheetPrintsTheProductWithItsNote()
+        {
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,MODEL) VALUES ('T800',1,'KOLYE')");
+            urunmamul_infoform.infokod = "T800";
+            urunmamul_infoform.infoparti = "1";
+            var f = Goster(new urunmamul_infoform());
+            Yaz(f, "infotxt", "NOT 1");
+            string sayfa = null;
+            Dialog<previewform>(p => { sayfa = p.ReportViewer.Controls[0].Text; p.Close(); });
+            Tikla(f, "yazicibtn_Click");
+            Assert.Contains("KOLYE", sayfa);
+            Assert.Contains("NOT 1", sayfa);
+        }
+
         [Fact]
         public void LookUpHandsBackTheChosenLot()
         {
