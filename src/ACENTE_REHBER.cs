@@ -107,7 +107,7 @@ namespace FENSAZO
 
                     // Only checks that the date parses in the current culture; the result is
                     // discarded.
-                    DateTime aaa = Convert.ToDateTime(tarih1txt.Text);
+                    Convert.ToDateTime(tarih1txt.Text);
                 }
                 catch
                 {
@@ -123,7 +123,7 @@ namespace FENSAZO
             {
                 try
                 {
-                    DateTime aaa = Convert.ToDateTime(tarih2txt.Text);
+                    Convert.ToDateTime(tarih2txt.Text);
                 }
                 catch
                 {
