@@ -128,9 +128,9 @@ namespace FENSAZO
         {
             // Every typed character is upper-cased before the focused control receives it. This
             // works because KeyPreview lets the form see each key first.
-            String aaa = e.KeyChar.ToString().ToUpper();
-            Char[] bbb = aaa.ToCharArray();
-            e.KeyChar = bbb[0];
+            String harf = e.KeyChar.ToString().ToUpper();
+            Char[] harfler = harf.ToCharArray();
+            e.KeyChar = harfler[0];
             if (this.ActiveControl == gramtxt || this.ActiveControl == krattxt) 
             {
                 // Letters are swallowed in the amount boxes. The comma check below runs afterwards

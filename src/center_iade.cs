@@ -167,9 +167,9 @@ namespace FENSAZO
             if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                 ANAMENUForm.baglanti.Open();
             DataTable tis = new DataTable();
-            SqlCommand asd = new SqlCommand("Select KOD From SUBE ", ANAMENUForm.baglanti);
-            SqlDataAdapter ftr = new SqlDataAdapter(asd);
-            ftr.Fill(tis);
+            SqlCommand subekomut = new SqlCommand("Select KOD From SUBE ", ANAMENUForm.baglanti);
+            SqlDataAdapter subeadaptor = new SqlDataAdapter(subekomut);
+            subeadaptor.Fill(tis);
             foreach (DataRow dr in tis.Rows)
             {
                 subetxt.Properties.Items.Add(dr[0].ToString());

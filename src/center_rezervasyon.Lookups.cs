@@ -169,10 +169,10 @@ namespace FENSAZO
 
                     // Row handles are positions. This refocuses whatever row sits at the same
                     // position after komisyon_yukle runs.
-                    int rowseddd = grd.FocusedRowHandle;
+                    int rowhandle = grd.FocusedRowHandle;
                     komisyon_yukle();
-                    grd.FocusedRowHandle = rowseddd;
-                    grd.SelectRow(rowseddd);
+                    grd.FocusedRowHandle = rowhandle;
+                    grd.SelectRow(rowhandle);
                 }
                 catch (Exception ex)
                 {

@@ -299,8 +299,8 @@ namespace FENSAZO
 
         private void button4_Click(object sender, EventArgs e)
         {
-            kredi_reh asd = new kredi_reh();
-            if (asd.ShowDialog() == DialogResult.Yes)
+            kredi_reh rehber = new kredi_reh();
+            if (rehber.ShowDialog() == DialogResult.Yes)
             {
                 // Setting the code does not load the record. Loading happens in kodtxt_Leave when
                 // focus later leaves this box.

@@ -107,8 +107,8 @@ namespace FENSAZO
                             // Photos are looked up by stock code under the MODEL folder, for
                             // example code AB12 gives MODEL\AB12.jpg. A card with no file shows an
                             // empty picture.
-                            String cttt = ANAMENUForm.resimpath + "\\MODEL\\" + kodtxt.Text + ".jpg";
-                            if (File.Exists(cttt))
+                            String resimyol = ANAMENUForm.resimpath + "\\MODEL\\" + kodtxt.Text + ".jpg";
+                            if (File.Exists(resimyol))
                             {
                                 // Image.FromFile keeps the file locked while the image is alive.
                                 // simpleButton3_Click has to release it before it can replace the

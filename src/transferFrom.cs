@@ -243,11 +243,11 @@ namespace FENSAZO
             if (transfergrid.CurrentRow.Cells["KOD"].Value.ToString() != "")
             {
                 // Photos are looked up as <resimpath>\MODEL\<KOD>.jpg.
-                string zres222 = ANAMENUForm.resimpath + @"\MODEL\" + transfergrid.CurrentRow.Cells["KOD"].Value.ToString() + ".jpg";
+                string resimyol = ANAMENUForm.resimpath + @"\MODEL\" + transfergrid.CurrentRow.Cells["KOD"].Value.ToString() + ".jpg";
 
-                if (File.Exists(zres222))
+                if (File.Exists(resimyol))
                 {
-                    resimprew.Image = Image.FromFile(zres222);
+                    resimprew.Image = Image.FromFile(resimyol);
                 }
                 else { resimprew.Image = null; resimprew.Invalidate(); }
             }

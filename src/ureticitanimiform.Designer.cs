@@ -114,14 +114,14 @@ namespace FENSAZO
                 Cmd.Parameters.AddWithValue("@ACIKLAMA", ureticigrid.CurrentRow.Cells["ACIKLAMA"].Value.ToString());
                 Cmd.ExecuteNonQuery();
 
-                System.Data.DataSet Ddd = new System.Data.DataSet();
-                SqlCommand Cmddd = new SqlCommand();
-                Cmddd.Connection = ANAMENUForm.baglanti;
-                Cmddd.CommandType = CommandType.Text;
-                Cmddd.CommandText = " Select ACIKLAMA From URETICI ";
-                System.Data.SqlClient.SqlDataAdapter Daaa = new System.Data.SqlClient.SqlDataAdapter(Cmddd);
-                Daaa.Fill(Ddd);
-                ureticigrid.DataSource = Ddd.Tables[0];
+                System.Data.DataSet ListeDs = new System.Data.DataSet();
+                SqlCommand ListeCmd = new SqlCommand();
+                ListeCmd.Connection = ANAMENUForm.baglanti;
+                ListeCmd.CommandType = CommandType.Text;
+                ListeCmd.CommandText = " Select ACIKLAMA From URETICI ";
+                System.Data.SqlClient.SqlDataAdapter ListeDa = new System.Data.SqlClient.SqlDataAdapter(ListeCmd);
+                ListeDa.Fill(ListeDs);
+                ureticigrid.DataSource = ListeDs.Tables[0];
             }
         }
 
