@@ -586,7 +586,7 @@ namespace FENSAZO
 
             if (e.Control && e.Alt && e.KeyCode == Keys.F9)
             {
-                Form1 agirlikayarlam = new Form1();
+                teraziayarform agirlikayarlam = new teraziayarform();
                 agirlikayarlam.ShowDialog();
             }
 

@@ -333,7 +333,7 @@ namespace FENSAZO.Tests
                 Hata();
             }
             menu.Dispose();
-            Assert.Equal(new[] { "firma_sirket", "maden", "kredi_tanimi", "parametreform", "subeform", "kurlarform", "useraddForm", "yetki_ekleform", "Form1" }, acilan);
+            Assert.Equal(new[] { "firma_sirket", "maden", "kredi_tanimi", "parametreform", "subeform", "kurlarform", "useraddForm", "yetki_ekleform", "teraziayarform" }, acilan);
         }
     }
 }

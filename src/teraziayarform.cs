@@ -9,14 +9,14 @@ namespace FENSAZO
     // Scale settings (Ctrl+Alt+F9 on the main menu): the serial port of the logged-in user's scale,
     // kept in the user's MUSTERI row (TERAZIPORT, TERAZIHIZ, TERAZIBIT, TERAZIPARITE,
     // TERAZISTOPBIT, TERAZIAKISDENETIMI) and in ANAMENUForm.terazi*, which the weighing screens read.
-    public partial class Form1 : Form
+    public partial class teraziayarform : Form
     {
-        public Form1()
+        public teraziayarform()
         {
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void teraziayarform_Load(object sender, EventArgs e)
         {
             foreach (string p in SerialPort.GetPortNames()) portcombo.Items.Add(p);
             kullanicilbl.Text = ANAMENUForm.userid + " " + ANAMENUForm.user;
@@ -118,10 +118,10 @@ namespace FENSAZO
             this.Controls.Add(this.cikisbtn);
             this.ClientSize = new Size(300, 245);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.Name = "Form1";
+            this.Name = "teraziayarform";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "TERAZİ AYARLARI";
-            this.Load += new EventHandler(this.Form1_Load);
+            this.Load += new EventHandler(this.teraziayarform_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
