@@ -126,7 +126,7 @@ namespace FENSAZO
                         // These parameters are added once and reused by every CommandText set in
                         // the loop. A null user is stored as an empty string.
                         KOMUT.Parameters.AddWithValue("@ATOLYE", atolyetxt.Text);
-                        KOMUT.Parameters.AddWithValue("@USERID", (object)ANAMENUForm.user ?? "");
+                        KOMUT.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
                         for (int x = 0; x < havuzgrid.RowCount; x++)
                         {
                             // "Y" is the SEC column's TrueValue.
@@ -153,14 +153,14 @@ namespace FENSAZO
                                 // TGRAM*5 as CIKANCT to 4 decimals. For example, 12.5 g gives
                                 // 12.500 and 62.5000. MILYEM is fixed at 1.
                                 System.Data.SqlClient.SqlCommand SQLCOMUT1 = new System.Data.SqlClient.SqlCommand("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@USERID,@ATOLYE,@KOD,'1','" + 0.ToString() + "','" + string.Format("{0:F3}", Convert.ToDouble(havuzgrid.Rows[x].Cells["TGRAM"].Value.ToString())) + "','0','" + string.Format("{0:F4}", Convert.ToDouble(havuzgrid.Rows[x].Cells["TGRAM"].Value.ToString()) * 5) + "','MADEN','TAKOZ DÖNÜŞÜM İŞEMİ',@USERID,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + fs.ToString() + "','" + FIS + "','TAKOZ')", ANAMENUForm.baglanti);
-                                SQLCOMUT1.Parameters.AddWithValue("@USERID", (object)ANAMENUForm.user ?? "");
+                                SQLCOMUT1.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
                                 SQLCOMUT1.Parameters.AddWithValue("@ATOLYE", atolyetxt.Text);
                                 SQLCOMUT1.Parameters.AddWithValue("@KOD", havuzgrid.Rows[x].Cells["KOD"].Value.ToString());
                                 SQLCOMUT1.ExecuteNonQuery();
                                 // The second movement has the same amounts and numbers, with its
                                 // own description.
                                 System.Data.SqlClient.SqlCommand SQLCOMUT2 = new System.Data.SqlClient.SqlCommand("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@USERID,@ATOLYE,@KOD,@MILYEM,'" + 0.ToString() + "','" + string.Format("{0:F3}", Convert.ToDouble(havuzgrid.Rows[x].Cells["TGRAM"].Value.ToString())) + "','" + 0.ToString() + "','" + string.Format("{0:F4}", Convert.ToDouble(havuzgrid.Rows[x].Cells["TGRAM"].Value.ToString()) * 5) + "','MADEN','TAKOZ İŞEMİ',@USERID,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + fs.ToString() + "','" + FIS + "','TAKOZ')", ANAMENUForm.baglanti);
-                                SQLCOMUT2.Parameters.AddWithValue("@USERID", (object)ANAMENUForm.user ?? "");
+                                SQLCOMUT2.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
                                 SQLCOMUT2.Parameters.AddWithValue("@ATOLYE", atolyetxt.Text);
                                 SQLCOMUT2.Parameters.AddWithValue("@KOD", havuzgrid.Rows[x].Cells["KOD"].Value.ToString());
                                 SQLCOMUT2.Parameters.AddWithValue("@MILYEM", "1");

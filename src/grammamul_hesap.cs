@@ -17,9 +17,9 @@ namespace FENSAZO
         /// </summary>
         private void urunmamul_hesapform_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Down)
-                this.SelectNextControl((Control)this.ActiveControl, true, (bool)this.Enabled, true, true);
+                this.SelectNextControl(this.ActiveControl, true, this.Enabled, true, true);
             if (e.KeyCode == Keys.Up)
-                this.SelectNextControl((Control)this.ActiveControl, false, (bool)this.Enabled, true, true);
+                this.SelectNextControl(this.ActiveControl, false, this.Enabled, true, true);
             if (e.KeyCode == Keys.Escape)
                 Close();
         }

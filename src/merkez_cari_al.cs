@@ -233,7 +233,7 @@ namespace FENSAZO
                             dttarih = DateTime.Now;
                             cmd_ref.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,SAAT,DEPARTMAN,ACIKLAMA,KAYNAK)" + "values (@user,'" + refno + "','" + result_ref3 + "','" + tarih_ref + "','" +
                             dttarih.ToLongTimeString() + "','URUNMAMUL','URUNMAMUL URUN EKLEME','')";
-                            cmd_ref.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+                            cmd_ref.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
                             cmd_ref.ExecuteNonQuery();
 
 

@@ -97,10 +97,10 @@ namespace FENSAZO
         {
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down)
 
-                this.SelectNextControl((Control)this.ActiveControl, true, true, true, true);
+                this.SelectNextControl(this.ActiveControl, true, true, true, true);
 
             if (e.KeyCode == Keys.Up)
-                this.SelectNextControl((Control)this.ActiveControl, false, true, true, true);
+                this.SelectNextControl(this.ActiveControl, false, true, true, true);
 
             if (e.KeyCode == Keys.Escape)
                 Close();
@@ -130,7 +130,7 @@ namespace FENSAZO
                 {
                     SqlCommand cmt = new SqlCommand("UPDATE SIPARIS SET SIPARISSTOK=@siparisstok,LASTUSER=@lastuser,LASTDATE=@lastdate  Where SIRANO = @sirano",ANAMENUForm.baglanti);
                     cmt.Parameters.AddWithValue("@siparisstok", grd.GetFocusedRowCellValue("SIPARISSTOK").ToString());
-                    cmt.Parameters.AddWithValue("@lastuser", (object)ANAMENUForm.user ?? "");
+                    cmt.Parameters.AddWithValue("@lastuser", ANAMENUForm.user ?? "");
                     cmt.Parameters.AddWithValue("@lastdate", DateTime.Now.ToString("yyyyMMdd HH:mm:ss"));
                     cmt.Parameters.AddWithValue("@sirano", grd.GetFocusedRowCellValue("SIRANO").ToString());
                     cmt.ExecuteNonQuery();
