@@ -232,18 +232,18 @@ namespace FENSAZO
             SqlCommand sqlCommand2 = sqlCommand1;
             sqlCommand2.CommandText = " select PACKING1,MIKTAR,TAKIP from URUNMAMULDETAY ";
             sqlCommand2.CommandText = sqlCommand2.CommandText + " Where URUNKOD = @kod and PARTI = @parti and ISLEMTIP='MADEN' ORDER by ID ";
-            sqlCommand2.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
-            sqlCommand2.Parameters.AddWithValue("@parti", (object)this.partitxt.Text);
+            sqlCommand2.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
+            sqlCommand2.Parameters.AddWithValue("@parti", this.partitxt.Text);
             new SqlDataAdapter(sqlCommand1).Fill(dataSet1);
-            this.uretimgrid.DataSource = (object)dataSet1.Tables[0];
+            this.uretimgrid.DataSource = dataSet1.Tables[0];
             double num1 = 0.0;
-            foreach (DataGridViewRow row in (IEnumerable)this.uretimgrid.Rows)
+            foreach (DataGridViewRow row in this.uretimgrid.Rows)
             {
                 // A DBNull quantity turns into "" and is skipped. Any non-numeric text throws.
                 if (row.Cells["MIKTAR"].Value.ToString() != "")
                     num1 += Convert.ToDouble(row.Cells["MIKTAR"].Value.ToString());
             }
-            this.madentoplam.Text = string.Format("{0:n3}", (object)num1);
+            this.madentoplam.Text = string.Format("{0:n3}", num1);
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
             DataSet dataSet2 = new DataSet();
@@ -253,18 +253,18 @@ namespace FENSAZO
             SqlCommand sqlCommand4 = sqlCommand3;
             sqlCommand4.CommandText = " select PACKING1,ADET,MIKTAR,TAKIP from URUNMAMULDETAY ";
             sqlCommand4.CommandText = sqlCommand4.CommandText + " Where URUNKOD = @kod and PARTI = @parti and ISLEMTIP='STOK' ORDER by ID ";
-            sqlCommand4.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
-            sqlCommand4.Parameters.AddWithValue("@parti", (object)this.partitxt.Text);
+            sqlCommand4.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
+            sqlCommand4.Parameters.AddWithValue("@parti", this.partitxt.Text);
             new SqlDataAdapter(sqlCommand3).Fill(dataSet2);
-            this.tasgrid.DataSource = (object)dataSet2.Tables[0];
+            this.tasgrid.DataSource = dataSet2.Tables[0];
             double num2 = 0.0;
             // In this grid the MIKTAR data column is the one named MIKTAR1.
-            foreach (DataGridViewRow row in (IEnumerable)this.tasgrid.Rows)
+            foreach (DataGridViewRow row in this.tasgrid.Rows)
             {
                 if (row.Cells["MIKTAR1"].Value.ToString() != "")
                     num2 += Convert.ToDouble(row.Cells["MIKTAR1"].Value.ToString());
             }
-            this.tastoplam.Text = string.Format("{0:n3}", (object)num2);
+            this.tastoplam.Text = string.Format("{0:n3}", num2);
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             string str1 = "";
             SqlCommand sqlCommand = new SqlCommand(" select SUM(ADET) as MIKTAR from HAVUZ " + " Where URUNKOD = @kod and KAPALI='N' ", ANAMENUForm.baglanti);
-            sqlCommand.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
+            sqlCommand.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
             SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
             if (sqlDataReader.Read())
                 str1 = sqlDataReader["MIKTAR"].ToString();
@@ -304,7 +304,7 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             string str = "";
             SqlCommand sqlCommand = new SqlCommand("select sum(AGIREN-ACIKAN) as MIKTAR From STOKDUR" + " Where URUNKOD = @kod", ANAMENUForm.baglanti);
-            sqlCommand.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
+            sqlCommand.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
             SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
             if (sqlDataReader.Read())
             {
@@ -385,26 +385,26 @@ namespace FENSAZO
                 SqlCommand sqlCommand = new SqlCommand("Select KISAUNVAN From MUSTERI Where KATAGORI ='PERSONEL'  order by KISAUNVAN", ANAMENUForm.baglanti);
                 new SqlDataAdapter(sqlCommand).Fill(dataTable);
                 foreach (DataRow row in dataTable.Rows)
-                    this.personeltxt.Items.Add((object)row[0].ToString());
+                    this.personeltxt.Items.Add(row[0].ToString());
                 // Clear removes the rows but keeps the columns, so later fills into this table add
                 // their own columns after the ones already there.
                 dataTable.Clear();
                 sqlCommand.CommandText = "Select KISAUNVAN From MUSTERI Where KATAGORI LIKE('MUSTERI%') or KATAGORI LIKE('ALICI%')   order by KISAUNVAN";
                 new SqlDataAdapter(sqlCommand).Fill(dataTable);
                 foreach (DataRow row in dataTable.Rows)
-                    this.musteritxt.Items.Add((object)row[0].ToString());
+                    this.musteritxt.Items.Add(row[0].ToString());
                 dataTable.Clear();
                 SqlCommand sqlCommand1 = new SqlCommand(" Select KOD From GRAM_MILYEM ", ANAMENUForm.baglanti);
                 new SqlDataAdapter(sqlCommand1).Fill(dataTable);
                 foreach (DataRow row in dataTable.Rows)
-                    this.ayartxt.Items.Add((object)row["KOD"].ToString());
+                    this.ayartxt.Items.Add(row["KOD"].ToString());
                 dataTable.Clear();
                 sqlCommand.CommandText = "Select KOD From ATOLYE_TANIMI Where DEPARTMAN = 'ATOLYE'";
                 new SqlDataAdapter(sqlCommand).Fill(dataTable);
                 // Read by name, because this table still holds columns from earlier fills, so KOD
                 // is not at index 0.
                 foreach (DataRow row in dataTable.Rows)
-                    this.departmantxt.Items.Add((object)row["KOD"].ToString());
+                    this.departmantxt.Items.Add(row["KOD"].ToString());
                 dataTable.Clear();
             }
             catch
@@ -456,11 +456,11 @@ namespace FENSAZO
                         sqlCommand1.Connection = ANAMENUForm.baglanti;
                         ANAMENUForm.baglanti.Open();
                         sqlCommand1.CommandText = "Select Count(*) From URUNMAMUL Where KOD = @kod";
-                        sqlCommand1.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
+                        sqlCommand1.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
                         if ((int)sqlCommand1.ExecuteScalar() > 0)
                         {
                             SqlCommand sqlCommand2 = new SqlCommand("Select KOD,BOY From URUNMAMUL Where KOD = @kod", ANAMENUForm.baglanti);
-                            sqlCommand2.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
+                            sqlCommand2.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
                             SqlDataReader sqlDataReader1 = sqlCommand2.ExecuteReader();
                             if (sqlDataReader1.Read())
                             {
@@ -474,7 +474,7 @@ namespace FENSAZO
                                 }
                                 else
                                 {
-                                    this.resim.Image = (Image)null;
+                                    this.resim.Image = null;
                                     this.resim.Invalidate();
                                 }
                                 // BOY must be set before the feature query below, which filters on
@@ -487,7 +487,7 @@ namespace FENSAZO
                             ANAMENUForm.baglanti.Open();
                             DataTable dataTable1 = new DataTable();
                             SqlDataAdapter kalipAdapter = new SqlDataAdapter("Select * From KALIP Where KOD = @kod", ANAMENUForm.baglanti);
-                            kalipAdapter.SelectCommand.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
+                            kalipAdapter.SelectCommand.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
                             kalipAdapter.Fill(dataTable1);
                             // Cleared first so a new product's moulds do not append to the
                             // previous list.
@@ -501,22 +501,22 @@ namespace FENSAZO
                                 if (index > 0)
                                 {
                                     this.kalipgrid.Rows.Add();
-                                    this.kalipgrid.Rows[index].Cells["ACIKLAMAX"].Value = (object)row["ACIKLAMA"].ToString();
-                                    this.kalipgrid.Rows[index].Cells["ADETI"].Value = (object)row["ADET"].ToString();
+                                    this.kalipgrid.Rows[index].Cells["ACIKLAMAX"].Value = row["ACIKLAMA"].ToString();
+                                    this.kalipgrid.Rows[index].Cells["ADETI"].Value = row["ADET"].ToString();
                                 }
                                 else
                                 {
                                     this.kalipgrid.Rows.Add();
-                                    this.kalipgrid.Rows[0].Cells["ACIKLAMAX"].Value = (object)row["ACIKLAMA"].ToString();
-                                    this.kalipgrid.Rows[0].Cells["ADETI"].Value = (object)row["ADET"].ToString();
+                                    this.kalipgrid.Rows[0].Cells["ACIKLAMAX"].Value = row["ACIKLAMA"].ToString();
+                                    this.kalipgrid.Rows[0].Cells["ADETI"].Value = row["ADET"].ToString();
                                 }
                             }
                             ANAMENUForm.baglanti.Close();
                             ANAMENUForm.baglanti.Open();
                             DataSet dataSet = new DataSet();
                             SqlDataAdapter ozellikAdapter = new SqlDataAdapter("Select * From OZELLIK_EKLE Where KOD = @kod and BOY=@boy", ANAMENUForm.baglanti);
-                            ozellikAdapter.SelectCommand.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
-                            ozellikAdapter.SelectCommand.Parameters.AddWithValue("@boy", (object)this.boytxt.Text);
+                            ozellikAdapter.SelectCommand.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
+                            ozellikAdapter.SelectCommand.Parameters.AddWithValue("@boy", this.boytxt.Text);
                             ozellikAdapter.Fill(dataSet);
                             // Cleared first for the same reason as the mould grid.
                             this.model_grid.Rows.Clear();
@@ -526,16 +526,16 @@ namespace FENSAZO
                                 if (index > 0)
                                 {
                                     this.model_grid.Rows.Add();
-                                    this.model_grid.Rows[index].Cells["ISLEM"].Value = (object)row["ISLEM"].ToString();
-                                    this.model_grid.Rows[index].Cells["BIRIM"].Value = (object)row["BIRIM"].ToString();
-                                    this.model_grid.Rows[index].Cells["ACIKLAMA"].Value = (object)row["ACIKLAMA"].ToString();
+                                    this.model_grid.Rows[index].Cells["ISLEM"].Value = row["ISLEM"].ToString();
+                                    this.model_grid.Rows[index].Cells["BIRIM"].Value = row["BIRIM"].ToString();
+                                    this.model_grid.Rows[index].Cells["ACIKLAMA"].Value = row["ACIKLAMA"].ToString();
                                 }
                                 else
                                 {
                                     this.model_grid.Rows.Add();
-                                    this.model_grid.Rows[0].Cells["ISLEM"].Value = (object)row["ISLEM"].ToString();
-                                    this.model_grid.Rows[0].Cells["BIRIM"].Value = (object)row["BIRIM"].ToString();
-                                    this.model_grid.Rows[0].Cells["ACIKLAMA"].Value = (object)row["ACIKLAMA"].ToString();
+                                    this.model_grid.Rows[0].Cells["ISLEM"].Value = row["ISLEM"].ToString();
+                                    this.model_grid.Rows[0].Cells["BIRIM"].Value = row["BIRIM"].ToString();
+                                    this.model_grid.Rows[0].Cells["ACIKLAMA"].Value = row["ACIKLAMA"].ToString();
                                 }
                             }
                         }
@@ -544,7 +544,7 @@ namespace FENSAZO
                             // On an unknown code the type and the code stay, and the fields from
                             // the last product are cleared, so the user can correct the code.
                             int num1 = (int)MessageBox.Show("model bulunamadı, kontrol ediniz.");
-                            this.resim.Image = (Image)null;
+                            this.resim.Image = null;
                             this.resim.Invalidate();
                             this.partitxt.Text = "";
                             this.acikla4txt.Text = "";
@@ -570,11 +570,11 @@ namespace FENSAZO
                         sqlCommand1.Connection = ANAMENUForm.baglanti;
                         ANAMENUForm.baglanti.Open();
                         sqlCommand1.CommandText = "Select Count(*) From GRAMMAMUL Where KOD = @kod";
-                        sqlCommand1.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
+                        sqlCommand1.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
                         if ((int)sqlCommand1.ExecuteScalar() > 0)
                         {
                             SqlCommand sqlCommand2 = new SqlCommand("Select * From GRAMMAMUL Where KOD = @kod", ANAMENUForm.baglanti);
-                            sqlCommand2.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
+                            sqlCommand2.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
                             SqlDataReader sqlDataReader = sqlCommand2.ExecuteReader();
                             if (sqlDataReader.Read())
                             {
@@ -608,7 +608,7 @@ namespace FENSAZO
                                 }
                                 else
                                 {
-                                    this.resim.Image = (Image)null;
+                                    this.resim.Image = null;
                                     this.resim.Invalidate();
                                 }
                             }
@@ -618,7 +618,7 @@ namespace FENSAZO
                             ANAMENUForm.baglanti.Open();
                             DataTable dataTable1 = new DataTable();
                             SqlDataAdapter kalipAdapter = new SqlDataAdapter("Select * From KALIP Where KOD = @kod", ANAMENUForm.baglanti);
-                            kalipAdapter.SelectCommand.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
+                            kalipAdapter.SelectCommand.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
                             kalipAdapter.Fill(dataTable1);
                             this.kalipgrid.Rows.Clear();
                             foreach (DataRow row in dataTable1.Rows)
@@ -627,14 +627,14 @@ namespace FENSAZO
                                 if (index > 0)
                                 {
                                     this.kalipgrid.Rows.Add();
-                                    this.kalipgrid.Rows[index].Cells["ACIKLAMAX"].Value = (object)row["ACIKLAMA"].ToString();
-                                    this.kalipgrid.Rows[index].Cells["ADETI"].Value = (object)row["ADET"].ToString();
+                                    this.kalipgrid.Rows[index].Cells["ACIKLAMAX"].Value = row["ACIKLAMA"].ToString();
+                                    this.kalipgrid.Rows[index].Cells["ADETI"].Value = row["ADET"].ToString();
                                 }
                                 else
                                 {
                                     this.kalipgrid.Rows.Add();
-                                    this.kalipgrid.Rows[0].Cells["ACIKLAMAX"].Value = (object)row["ACIKLAMA"].ToString();
-                                    this.kalipgrid.Rows[0].Cells["ADETI"].Value = (object)row["ADET"].ToString();
+                                    this.kalipgrid.Rows[0].Cells["ACIKLAMAX"].Value = row["ACIKLAMA"].ToString();
+                                    this.kalipgrid.Rows[0].Cells["ADETI"].Value = row["ADET"].ToString();
                                 }
                             }
                             ANAMENUForm.baglanti.Close();
@@ -642,8 +642,8 @@ namespace FENSAZO
                             DataSet dataSet = new DataSet();
                             this.model_grid.Rows.Clear();
                             SqlCommand ozellikKomut = new SqlCommand("Select ISLEM,BIRIM,ACIKLAMA,BOY From OZELLIK_EKLE Where KOD = @kod and BOY=@boy", ANAMENUForm.baglanti);
-                            ozellikKomut.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
-                            ozellikKomut.Parameters.AddWithValue("@boy", (object)this.boytxt.Text);
+                            ozellikKomut.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
+                            ozellikKomut.Parameters.AddWithValue("@boy", this.boytxt.Text);
                             new SqlDataAdapter(ozellikKomut).Fill(dataSet);
                             foreach (DataRow row in dataSet.Tables[0].Rows)
                             {
@@ -651,23 +651,23 @@ namespace FENSAZO
                                 if (index > 0)
                                 {
                                     this.model_grid.Rows.Add();
-                                    this.model_grid.Rows[index].Cells["ISLEM"].Value = (object)row["ISLEM"].ToString();
-                                    this.model_grid.Rows[index].Cells["BIRIM"].Value = (object)row["BIRIM"].ToString();
-                                    this.model_grid.Rows[index].Cells["ACIKLAMA"].Value = (object)row["ACIKLAMA"].ToString();
+                                    this.model_grid.Rows[index].Cells["ISLEM"].Value = row["ISLEM"].ToString();
+                                    this.model_grid.Rows[index].Cells["BIRIM"].Value = row["BIRIM"].ToString();
+                                    this.model_grid.Rows[index].Cells["ACIKLAMA"].Value = row["ACIKLAMA"].ToString();
                                 }
                                 else
                                 {
                                     this.model_grid.Rows.Add();
-                                    this.model_grid.Rows[0].Cells["ISLEM"].Value = (object)row["ISLEM"].ToString();
-                                    this.model_grid.Rows[0].Cells["BIRIM"].Value = (object)row["BIRIM"].ToString();
-                                    this.model_grid.Rows[0].Cells["ACIKLAMA"].Value = (object)row["ACIKLAMA"].ToString();
+                                    this.model_grid.Rows[0].Cells["ISLEM"].Value = row["ISLEM"].ToString();
+                                    this.model_grid.Rows[0].Cells["BIRIM"].Value = row["BIRIM"].ToString();
+                                    this.model_grid.Rows[0].Cells["ACIKLAMA"].Value = row["ACIKLAMA"].ToString();
                                 }
                             }
                         }
                         else
                         {
                             int num1 = (int)MessageBox.Show("model bulunamadı, kontrol ediniz.");
-                            this.resim.Image = (Image)null;
+                            this.resim.Image = null;
                             this.resim.Invalidate();
                             this.partitxt.Text = "";
                             this.acikla4txt.Text = "";
@@ -719,16 +719,16 @@ namespace FENSAZO
                 sqlCommand1.Connection = ANAMENUForm.baglanti;
                 ANAMENUForm.baglanti.Open();
                 sqlCommand1.CommandText = "Select Count(*) From URUNMAMUL Where KOD = @kod and PARTI =@parti";
-                sqlCommand1.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
-                sqlCommand1.Parameters.AddWithValue("@parti", (object)this.partitxt.Text);
+                sqlCommand1.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
+                sqlCommand1.Parameters.AddWithValue("@parti", this.partitxt.Text);
                 if ((int)sqlCommand1.ExecuteScalar() > 0)
                 {
                     // uretim_yenile closes and reopens the shared connection, so it has to run
                     // before the reader below is opened.
                     this.uretim_yenile();
                     SqlCommand sqlCommand2 = new SqlCommand("Select * From URUNMAMUL Where KOD = @kod and PARTI =@parti", ANAMENUForm.baglanti);
-                    sqlCommand2.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
-                    sqlCommand2.Parameters.AddWithValue("@parti", (object)this.partitxt.Text);
+                    sqlCommand2.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
+                    sqlCommand2.Parameters.AddWithValue("@parti", this.partitxt.Text);
                     SqlDataReader sqlDataReader = sqlCommand2.ExecuteReader();
                     if (sqlDataReader.Read())
                     {
@@ -836,7 +836,7 @@ namespace FENSAZO
                     // The REFERANS row is written before HAVUZ, so a failure later in the save
                     // still uses up this number.
                     sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + num2.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','İŞ EMRİ EKLEME','ATÖLYE İŞLEMLERİ','" + num1.ToString() + "')";
-                    sqlCommand.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+                    sqlCommand.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
                     int num3 = (int)sqlCommand.ExecuteNonQuery();
                     // Clears @user so this command can be reused for the HAVUZ insert, which
                     // declares its own parameter set.
@@ -857,7 +857,7 @@ namespace FENSAZO
                         try
                         {
                             SqlCommand musteriKomut = new SqlCommand("Select * from MUSTERI Where KISAUNVAN= @unvan ", ANAMENUForm.baglanti);
-                            musteriKomut.Parameters.AddWithValue("@unvan", (object)this.musteritxt.Text);
+                            musteriKomut.Parameters.AddWithValue("@unvan", this.musteritxt.Text);
                             SqlDataReader sqlDataReader = musteriKomut.ExecuteReader();
                             if (sqlDataReader.Read())
                             {
@@ -878,59 +878,59 @@ namespace FENSAZO
                     if (this.olcugrid.RowCount > 0)
                     {
                         int num4 = 0;
-                        foreach (DataGridViewRow row in (IEnumerable)this.olcugrid.Rows)
+                        foreach (DataGridViewRow row in this.olcugrid.Rows)
                             num4 += Convert.ToInt32(row.Cells["YADET"].Value.ToString());
                         this.adettxt.Text = Convert.ToString(num4);
                     }
                     sqlCommand.CommandText = "INSERT INTO HAVUZ(USERID,DEPARTMAN,PERSONEL,KIME,ACIKLA1,ACIKLA2,ACIKLA3,ADET,TTARIH,TUR,URUNKOD,PARTI,ACIKLA4,ACIKLA5,ACIKLA6,TASLAR,TASADET,BITGRAM,TARIH,SAAT,ACIL,REFNO,STOK,URUNTUR,URUNCINS,URUNAILE,URUNMARKA,PSADE,PCILA,PMIHLAMA,CARIKODU,YENIDEPARTMAN,YUZUKNO,UZUNLUK,KALINLIK,GENISLIK,MUSSIPARISNO,AYAR,CEPTEL,PIRLANTA,GARANTIBELGESI,KUTU)values (@USERID,@DEPARTMAN,@PERSONEL,@KIME,@ACIKLA1,@ACIKLA2,@ACIKLA3,@ADET,@TTARIH,@TUR,@URUNKOD,@PARTI,@ACIKLA4,@ACIKLA5,@ACIKLA6,@TASLAR,'0',@BITGRAM,@TARIH,@SAAT,@ACIL,@REFNO,@STOK,@URUNTUR,@URUNCINS,@URUNAILE,@URUNMARKA,@PSADE,@PCILA,@PMIHLAMA,@CARIKODU,@YENIDEPARTMAN,@YUZUKNO,@UZUNLUK,@KALINLIK,@GENISLIK,@MUSSIPARISNO,@AYAR,@CEPTEL,@PIRLANTA,@GARANTIBELGESI,@KUTU)";
-                    sqlCommand.Parameters.AddWithValue("@USERID", (object)ANAMENUForm.user ?? "");
-                    sqlCommand.Parameters.AddWithValue("@DEPARTMAN", (object)this.departmantxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PERSONEL", (object)this.personeltxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@KIME", (object)this.musteritxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA1", (object)this.acikla1txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA2", (object)this.acikla2txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA3", (object)this.acikla3txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ADET", (object)this.adettxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
+                    sqlCommand.Parameters.AddWithValue("@DEPARTMAN", this.departmantxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PERSONEL", this.personeltxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@KIME", this.musteritxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA1", this.acikla1txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA2", this.acikla2txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA3", this.acikla3txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ADET", this.adettxt.Text);
                     // Reorders the picker text by position: characters 6–9 become the year, 3–4
                     // the month and 0–1 the day. So a "dd.MM.yyyy" text becomes "yyyyMMdd". This
                     // holds only for a day-first short date with two-digit day and month and a
                     // four-digit year.
-                    sqlCommand.Parameters.AddWithValue("@TTARIH", (object)(text.Substring(6, 4) + text.Substring(3, 2) + text.Substring(0, 2)));
-                    sqlCommand.Parameters.AddWithValue("@TUR", (object)str10);
-                    sqlCommand.Parameters.AddWithValue("@URUNKOD", (object)this.urunkodtxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PARTI", (object)this.partitxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA4", (object)this.acikla4txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA5", (object)this.acikla5txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA6", (object)this.acikla6txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@TASLAR", (object)this.taslartxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@BITGRAM", (object)isemirekleform.bitmisgram ?? "");
-                    sqlCommand.Parameters.AddWithValue("@TARIH", (object)DateTime.Now.Date.ToString("yyyyMMdd"));
+                    sqlCommand.Parameters.AddWithValue("@TTARIH", text.Substring(6, 4) + text.Substring(3, 2) + text.Substring(0, 2));
+                    sqlCommand.Parameters.AddWithValue("@TUR", str10);
+                    sqlCommand.Parameters.AddWithValue("@URUNKOD", this.urunkodtxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PARTI", this.partitxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA4", this.acikla4txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA5", this.acikla5txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA6", this.acikla6txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@TASLAR", this.taslartxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@BITGRAM", isemirekleform.bitmisgram ?? "");
+                    sqlCommand.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
                     // Stored in the current culture's short time format.
-                    sqlCommand.Parameters.AddWithValue("@SAAT", (object)DateTime.Now.ToShortTimeString());
-                    sqlCommand.Parameters.AddWithValue("@ACIL", (object)isemirekleform.aacil ?? "");
-                    sqlCommand.Parameters.AddWithValue("@REFNO", (object)isemirekleform.refno ?? "");
-                    sqlCommand.Parameters.AddWithValue("@STOK", (object)str);
-                    sqlCommand.Parameters.AddWithValue("@URUNTUR", (object)this.turutxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@URUNCINS", (object)this.cinstxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@URUNAILE", (object)this.ailetxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@URUNMARKA", (object)this.markatxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PSADE", (object)this.psadetxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PCILA", (object)this.pcilatxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PMIHLAMA", (object)this.pmihlamatxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@CARIKODU", (object)isemirekleform.musterikodu ?? "");
-                    sqlCommand.Parameters.AddWithValue("@YENIDEPARTMAN", (object)ANAMENUForm.departman ?? "");
-                    sqlCommand.Parameters.AddWithValue("@YUZUKNO", (object)this.yuzuknotxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@UZUNLUK", (object)this.uzunluktxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@KALINLIK", (object)this.kalinliktxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@GENISLIK", (object)this.genisliktxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@MUSSIPARISNO", (object)this.mussiparisnotxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@AYAR", (object)this.ayartxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@CEPTEL", (object)this.cepteltxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
+                    sqlCommand.Parameters.AddWithValue("@ACIL", isemirekleform.aacil ?? "");
+                    sqlCommand.Parameters.AddWithValue("@REFNO", isemirekleform.refno ?? "");
+                    sqlCommand.Parameters.AddWithValue("@STOK", str);
+                    sqlCommand.Parameters.AddWithValue("@URUNTUR", this.turutxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@URUNCINS", this.cinstxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@URUNAILE", this.ailetxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@URUNMARKA", this.markatxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PSADE", this.psadetxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PCILA", this.pcilatxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PMIHLAMA", this.pmihlamatxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@CARIKODU", isemirekleform.musterikodu ?? "");
+                    sqlCommand.Parameters.AddWithValue("@YENIDEPARTMAN", ANAMENUForm.departman ?? "");
+                    sqlCommand.Parameters.AddWithValue("@YUZUKNO", this.yuzuknotxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@UZUNLUK", this.uzunluktxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@KALINLIK", this.kalinliktxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@GENISLIK", this.genisliktxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@MUSSIPARISNO", this.mussiparisnotxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@AYAR", this.ayartxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@CEPTEL", this.cepteltxt.Text);
                     // The check edits map checked to "Y" and both unchecked and grayed to "N",
                     // through their ValueChecked, ValueUnchecked and ValueGrayed settings.
-                    sqlCommand.Parameters.AddWithValue("@PIRLANTA", (object)((DevExpress.XtraEditors.BaseEdit)this.pirlantachk).EditValue?.ToString() ?? "");
-                    sqlCommand.Parameters.AddWithValue("@GARANTIBELGESI", (object)((DevExpress.XtraEditors.BaseEdit)this.garantibelgesitxt).EditValue?.ToString() ?? "");
-                    sqlCommand.Parameters.AddWithValue("@KUTU", (object)((DevExpress.XtraEditors.BaseEdit)this.kututxt).EditValue?.ToString() ?? "");
+                    sqlCommand.Parameters.AddWithValue("@PIRLANTA", ((DevExpress.XtraEditors.BaseEdit)this.pirlantachk).EditValue?.ToString() ?? "");
+                    sqlCommand.Parameters.AddWithValue("@GARANTIBELGESI", ((DevExpress.XtraEditors.BaseEdit)this.garantibelgesitxt).EditValue?.ToString() ?? "");
+                    sqlCommand.Parameters.AddWithValue("@KUTU", ((DevExpress.XtraEditors.BaseEdit)this.kututxt).EditValue?.ToString() ?? "");
                     int num5 = (int)sqlCommand.ExecuteNonQuery();
                     try
                     {
@@ -952,8 +952,8 @@ namespace FENSAZO
                         // every child row below is keyed by it. A failed query, or no row at all
                         // (a null cast to int throws), falls back to 1.
                         SqlCommand sqlCommand4 = new SqlCommand(" Select top 1 FISNO From HAVUZ Where REFNO = @refno and USERID = @user order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
-                        sqlCommand4.Parameters.AddWithValue("@refno", (object)isemirekleform.refno ?? "");
-                        sqlCommand4.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+                        sqlCommand4.Parameters.AddWithValue("@refno", isemirekleform.refno ?? "");
+                        sqlCommand4.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
                         num6 = (int)sqlCommand4.ExecuteScalar();
                     }
                     catch
@@ -1001,8 +1001,8 @@ namespace FENSAZO
                             }
                             // Every attempt is logged with GITTI "Y" or "N".
                             SqlCommand smsKomut = new SqlCommand("INSERT INTO SMS(TEL,TARIH,GITTI,USERID)values(@tel,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','" + gitti + "',@userid) ", ANAMENUForm.baglanti);
-                            smsKomut.Parameters.AddWithValue("@tel", (object)this.cepteltxt.Text);
-                            smsKomut.Parameters.AddWithValue("@userid", (object)ANAMENUForm.userid ?? "");
+                            smsKomut.Parameters.AddWithValue("@tel", this.cepteltxt.Text);
+                            smsKomut.Parameters.AddWithValue("@userid", ANAMENUForm.userid ?? "");
                             int num7 = (int)smsKomut.ExecuteNonQuery();
                             if (gitti == "Y")
                             {
@@ -1027,13 +1027,13 @@ namespace FENSAZO
                         for (int index = 0; index < this.olcugrid.RowCount; ++index)
                         {
                             SqlCommand olcuKomut = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + num6.ToString() + "',@tur,@cap,@olcu1,@olcu2,@olcu3,@adet,@aciklama)", ANAMENUForm.baglanti);
-                            olcuKomut.Parameters.AddWithValue("@tur", (object)this.olcugrid.Rows[index].Cells["TUR"].Value.ToString());
-                            olcuKomut.Parameters.AddWithValue("@cap", (object)this.olcugrid.Rows[index].Cells["CAP"].Value.ToString());
-                            olcuKomut.Parameters.AddWithValue("@olcu1", (object)this.olcugrid.Rows[index].Cells["OLCU1"].Value.ToString());
-                            olcuKomut.Parameters.AddWithValue("@olcu2", (object)this.olcugrid.Rows[index].Cells["OLCU2"].Value.ToString());
-                            olcuKomut.Parameters.AddWithValue("@olcu3", (object)this.olcugrid.Rows[index].Cells["OLCU3"].Value.ToString());
-                            olcuKomut.Parameters.AddWithValue("@adet", (object)this.olcugrid.Rows[index].Cells["YADET"].Value.ToString());
-                            olcuKomut.Parameters.AddWithValue("@aciklama", (object)this.olcugrid.Rows[index].Cells["YACIKLAMA"].Value.ToString());
+                            olcuKomut.Parameters.AddWithValue("@tur", this.olcugrid.Rows[index].Cells["TUR"].Value.ToString());
+                            olcuKomut.Parameters.AddWithValue("@cap", this.olcugrid.Rows[index].Cells["CAP"].Value.ToString());
+                            olcuKomut.Parameters.AddWithValue("@olcu1", this.olcugrid.Rows[index].Cells["OLCU1"].Value.ToString());
+                            olcuKomut.Parameters.AddWithValue("@olcu2", this.olcugrid.Rows[index].Cells["OLCU2"].Value.ToString());
+                            olcuKomut.Parameters.AddWithValue("@olcu3", this.olcugrid.Rows[index].Cells["OLCU3"].Value.ToString());
+                            olcuKomut.Parameters.AddWithValue("@adet", this.olcugrid.Rows[index].Cells["YADET"].Value.ToString());
+                            olcuKomut.Parameters.AddWithValue("@aciklama", this.olcugrid.Rows[index].Cells["YACIKLAMA"].Value.ToString());
                             int num7 = (int)olcuKomut.ExecuteNonQuery();
                         }
                     }
@@ -1042,7 +1042,7 @@ namespace FENSAZO
                         ANAMENUForm.baglanti.Close();
                         ANAMENUForm.baglanti.Open();
                         SqlCommand olcuKomut = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + num6.ToString() + "',@tur,'','','','','1','ADET BİLGİSİ')", ANAMENUForm.baglanti);
-                        olcuKomut.Parameters.AddWithValue("@tur", (object)this.turutxt.Text);
+                        olcuKomut.Parameters.AddWithValue("@tur", this.turutxt.Text);
                         int num7 = (int)olcuKomut.ExecuteNonQuery();
                     }
                     // Mould and feature rows are saved in the order they appear in the grids,
@@ -1052,8 +1052,8 @@ namespace FENSAZO
                         for (int index = 0; index < this.kalipgrid.RowCount; ++index)
                         {
                             SqlCommand kalipKomut = new SqlCommand("insert into HAVUZ_KALIP (FISNO,ACIKLAMA,ADET)values ('" + num6.ToString() + "',@aciklama,@adet)", ANAMENUForm.baglanti);
-                            kalipKomut.Parameters.AddWithValue("@aciklama", (object)this.kalipgrid.Rows[index].Cells["ACIKLAMAX"].Value.ToString());
-                            kalipKomut.Parameters.AddWithValue("@adet", (object)this.kalipgrid.Rows[index].Cells["ADETI"].Value.ToString());
+                            kalipKomut.Parameters.AddWithValue("@aciklama", this.kalipgrid.Rows[index].Cells["ACIKLAMAX"].Value.ToString());
+                            kalipKomut.Parameters.AddWithValue("@adet", this.kalipgrid.Rows[index].Cells["ADETI"].Value.ToString());
                             int num7 = (int)kalipKomut.ExecuteNonQuery();
                         }
                     }
@@ -1062,9 +1062,9 @@ namespace FENSAZO
                         for (int index = 0; index < this.model_grid.RowCount; ++index)
                         {
                             SqlCommand ozellikKomut = new SqlCommand("insert into HAVUZOZELLIK_EKLE (FISNO,ISLEM,ACIKLAMA,BIRIM)values ('" + num6.ToString() + "',@islem,@aciklama,@birim)", ANAMENUForm.baglanti);
-                            ozellikKomut.Parameters.AddWithValue("@islem", (object)this.model_grid.Rows[index].Cells["ISLEM"].Value.ToString());
-                            ozellikKomut.Parameters.AddWithValue("@aciklama", (object)this.model_grid.Rows[index].Cells["ACIKLAMA"].Value.ToString());
-                            ozellikKomut.Parameters.AddWithValue("@birim", (object)this.model_grid.Rows[index].Cells["BIRIM"].Value.ToString());
+                            ozellikKomut.Parameters.AddWithValue("@islem", this.model_grid.Rows[index].Cells["ISLEM"].Value.ToString());
+                            ozellikKomut.Parameters.AddWithValue("@aciklama", this.model_grid.Rows[index].Cells["ACIKLAMA"].Value.ToString());
+                            ozellikKomut.Parameters.AddWithValue("@birim", this.model_grid.Rows[index].Cells["BIRIM"].Value.ToString());
                             int num7 = (int)ozellikKomut.ExecuteNonQuery();
                         }
                     }
@@ -1072,7 +1072,7 @@ namespace FENSAZO
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show("hatalı yada eksik işlem var, kayıt işlemi yapılamadı!" + (ex == null ? (string)null : ex.ToString()));
+                int num = (int)MessageBox.Show("hatalı yada eksik işlem var, kayıt işlemi yapılamadı!" + (ex == null ? null : ex.ToString()));
                 this.departmantxt.Focus();
                 return;
             }
@@ -1083,7 +1083,7 @@ namespace FENSAZO
             if (Application.OpenForms["isemriform"] as isemriform == null)
             {
                 isemriform isemriForm = new isemriform();
-                isemriForm.Tag = (object)3;
+                isemriForm.Tag = 3;
                 int num = (int)isemriForm.ShowDialog();
             }
             isemirekleform.musterikodu = "";
@@ -1192,11 +1192,11 @@ namespace FENSAZO
             sqlCommand1.Connection = ANAMENUForm.baglanti;
             ANAMENUForm.baglanti.Open();
             sqlCommand1.CommandText = "Select Count(*) From ATOLYE_TANIMI Where KOD = @kod";
-            sqlCommand1.Parameters.AddWithValue("@kod", (object)this.departmantxt.Text);
+            sqlCommand1.Parameters.AddWithValue("@kod", this.departmantxt.Text);
             if ((int)sqlCommand1.ExecuteScalar() > 0)
             {
                 SqlCommand sqlCommand2 = new SqlCommand("Select * From ATOLYE_TANIMI Where KOD = @kod", ANAMENUForm.baglanti);
-                sqlCommand2.Parameters.AddWithValue("@kod", (object)this.departmantxt.Text);
+                sqlCommand2.Parameters.AddWithValue("@kod", this.departmantxt.Text);
                 SqlDataReader sqlDataReader = sqlCommand2.ExecuteReader();
                 if (sqlDataReader.Read())
                     this.personeltxt.Text = sqlDataReader["YETKILI"].ToString();
@@ -1281,7 +1281,7 @@ namespace FENSAZO
                 sqlCommand1.Connection = ANAMENUForm.baglanti;
                 ANAMENUForm.baglanti.Open();
                 sqlCommand1.CommandText = "Select Count(*) From MUSTERI Where KISAUNVAN = @unvan";
-                sqlCommand1.Parameters.AddWithValue("@unvan", (object)this.musteritxt.Text);
+                sqlCommand1.Parameters.AddWithValue("@unvan", this.musteritxt.Text);
                 if ((int)sqlCommand1.ExecuteScalar() < 1)
                 {
                     if (MessageBox.Show("müşteri bulunamadı, şimdi açılsın istiyormusunuz?", "ONAY", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -1329,7 +1329,7 @@ namespace FENSAZO
             int num = (int)sqlCommand1.ExecuteScalar();
             isemirekleform.refno = isemirekleform.refno + num.ToString();
             sqlCommand1.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + num.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','CARİ TANIMLAMA','CARİ İŞLEMLERİ','')";
-            sqlCommand1.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+            sqlCommand1.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
             int num1 = (int)sqlCommand1.ExecuteNonQuery();
         }
 
@@ -1344,7 +1344,7 @@ namespace FENSAZO
             SqlCommand sqlCommand = new SqlCommand("Select ACIKLAMA From AILE ", ANAMENUForm.baglanti);
             new SqlDataAdapter(sqlCommand).Fill(dataSet1);
             foreach (DataRow row in dataSet1.Tables[0].Rows)
-                this.ailetxt.Items.Add((object)row[0].ToString());
+                this.ailetxt.Items.Add(row[0].ToString());
             // Clear keeps the table, whose single ACIKLAMA column matches the next query, so
             // Tables[0] is reused.
             dataSet1.Clear();
@@ -1353,8 +1353,8 @@ namespace FENSAZO
             new SqlDataAdapter(sqlCommand).Fill(dataSet1);
             foreach (DataRow row in dataSet1.Tables[0].Rows)
             {
-                this.turutxt.Items.Add((object)row[0].ToString());
-                this.yturtxt.Items.Add((object)row[0].ToString());
+                this.turutxt.Items.Add(row[0].ToString());
+                this.yturtxt.Items.Add(row[0].ToString());
             }
             dataSet1.Clear();
             DataSet dataSet2 = new DataSet();
@@ -1362,20 +1362,20 @@ namespace FENSAZO
             sqlCommand.CommandText = "Select ACIKLAMA From CINS ";
             new SqlDataAdapter(sqlCommand).Fill(dataSet2);
             foreach (DataRow row in dataSet2.Tables[0].Rows)
-                this.cinstxt.Items.Add((object)row[0].ToString());
+                this.cinstxt.Items.Add(row[0].ToString());
             dataSet2.Clear();
             DataSet dataSet3 = new DataSet();
             sqlCommand.CommandType = CommandType.Text;
             sqlCommand.CommandText = "Select ACIKLAMA From MARKA ";
             new SqlDataAdapter(sqlCommand).Fill(dataSet3);
             foreach (DataRow row in dataSet3.Tables[0].Rows)
-                this.markatxt.Items.Add((object)row[0].ToString());
+                this.markatxt.Items.Add(row[0].ToString());
             dataSet3.Clear();
             if (this.urunkodtxt.Text != "")
             {
                 // Product lookup runs before lot lookup, matching the order of the fields.
-                this.modeltxt_Leave((object)null, e);
-                this.uruntxt_Leave((object)null, e);
+                this.modeltxt_Leave(null, e);
+                this.uruntxt_Leave(null, e);
             }
             try
             {
@@ -1494,7 +1494,7 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand = new SqlCommand("Select Count(*) From OLCU Where CAP = @deger", ANAMENUForm.baglanti);
-                sqlCommand.Parameters.AddWithValue("@deger", (object)this.ycaptxt.Text);
+                sqlCommand.Parameters.AddWithValue("@deger", this.ycaptxt.Text);
                 if ((int)sqlCommand.ExecuteScalar() > 0)
                 {
                     sqlCommand.CommandText = "Select * From OLCU Where CAP = @deger";
@@ -1532,7 +1532,7 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand = new SqlCommand("Select Count(*) From OLCU Where OLCU1 = @deger", ANAMENUForm.baglanti);
-                sqlCommand.Parameters.AddWithValue("@deger", (object)this.yolcu1txt.Text);
+                sqlCommand.Parameters.AddWithValue("@deger", this.yolcu1txt.Text);
                 if ((int)sqlCommand.ExecuteScalar() > 0)
                 {
                     sqlCommand.CommandText = "Select * From OLCU Where OLCU1 = @deger";
@@ -1580,28 +1580,28 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             DataTable dataTable = new DataTable();
             SqlCommand sqlCommand = new SqlCommand("Select CAP From OLCU  Where TUR= @tur order by TUR,CAP", ANAMENUForm.baglanti);
-            sqlCommand.Parameters.AddWithValue("@tur", (object)this.yturtxt.Text);
+            sqlCommand.Parameters.AddWithValue("@tur", this.yturtxt.Text);
             new SqlDataAdapter(sqlCommand).Fill(dataTable);
             foreach (DataRow row in dataTable.Rows)
-                this.ycaptxt.Items.Add((object)row["CAP"].ToString());
+                this.ycaptxt.Items.Add(row["CAP"].ToString());
             dataTable.Clear();
             this.yolcu1txt.Items.Clear();
             sqlCommand.CommandText = "Select OLCU1 From OLCU Where TUR= @tur and OLCU1<>'' order by TUR,CAP";
             new SqlDataAdapter(sqlCommand).Fill(dataTable);
             foreach (DataRow row in dataTable.Rows)
-                this.yolcu1txt.Items.Add((object)row["OLCU1"].ToString());
+                this.yolcu1txt.Items.Add(row["OLCU1"].ToString());
             dataTable.Clear();
             this.yolcu2txt.Items.Clear();
             sqlCommand.CommandText = "Select OLCU2 From OLCU Where TUR= @tur and OLCU2<>'' order by TUR,CAP";
             new SqlDataAdapter(sqlCommand).Fill(dataTable);
             foreach (DataRow row in dataTable.Rows)
-                this.yolcu2txt.Items.Add((object)row["OLCU2"].ToString());
+                this.yolcu2txt.Items.Add(row["OLCU2"].ToString());
             dataTable.Clear();
             this.yolcu3txt.Items.Clear();
             sqlCommand.CommandText = "Select OLCU3 From OLCU Where TUR= @tur and OLCU3<>'' order by TUR,CAP";
             new SqlDataAdapter(sqlCommand).Fill(dataTable);
             foreach (DataRow row in dataTable.Rows)
-                this.yolcu3txt.Items.Add((object)row["OLCU3"].ToString());
+                this.yolcu3txt.Items.Add(row["OLCU3"].ToString());
             dataTable.Clear();
         }
 
@@ -1632,7 +1632,7 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand = new SqlCommand("Select Count(*) From OLCU Where OLCU3 = @deger", ANAMENUForm.baglanti);
-                sqlCommand.Parameters.AddWithValue("@deger", (object)this.yolcu3txt.Text);
+                sqlCommand.Parameters.AddWithValue("@deger", this.yolcu3txt.Text);
                 if ((int)sqlCommand.ExecuteScalar() > 0)
                 {
                     sqlCommand.CommandText = "Select * From OLCU Where OLCU3 = @deger";
@@ -1669,7 +1669,7 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand = new SqlCommand("Select Count(*) From OLCU Where OLCU2 = @deger", ANAMENUForm.baglanti);
-                sqlCommand.Parameters.AddWithValue("@deger", (object)this.yolcu2txt.Text);
+                sqlCommand.Parameters.AddWithValue("@deger", this.yolcu2txt.Text);
                 if ((int)sqlCommand.ExecuteScalar() > 0)
                 {
                     sqlCommand.CommandText = "Select * From OLCU Where OLCU2 = @deger";
@@ -1729,24 +1729,24 @@ namespace FENSAZO
                     if (rowCount > 0)
                     {
                         this.olcugrid.Rows.Add();
-                        this.olcugrid.Rows[rowCount].Cells["TUR"].Value = (object)this.yturtxt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["CAP"].Value = (object)this.ycaptxt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["OLCU1"].Value = (object)this.yolcu1txt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["OLCU2"].Value = (object)this.yolcu2txt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["OLCU3"].Value = (object)this.yolcu3txt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["YADET"].Value = (object)this.yadettxt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["YACIKLAMA"].Value = (object)this.yaciklamatxt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["TUR"].Value = this.yturtxt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["CAP"].Value = this.ycaptxt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["OLCU1"].Value = this.yolcu1txt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["OLCU2"].Value = this.yolcu2txt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["OLCU3"].Value = this.yolcu3txt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["YADET"].Value = this.yadettxt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["YACIKLAMA"].Value = this.yaciklamatxt.Text;
                     }
                     else
                     {
                         this.olcugrid.Rows.Add();
-                        this.olcugrid.Rows[rowCount].Cells["TUR"].Value = (object)this.yturtxt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["CAP"].Value = (object)this.ycaptxt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["OLCU1"].Value = (object)this.yolcu1txt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["OLCU2"].Value = (object)this.yolcu2txt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["OLCU3"].Value = (object)this.yolcu3txt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["YADET"].Value = (object)this.yadettxt.Text;
-                        this.olcugrid.Rows[rowCount].Cells["YACIKLAMA"].Value = (object)this.yaciklamatxt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["TUR"].Value = this.yturtxt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["CAP"].Value = this.ycaptxt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["OLCU1"].Value = this.yolcu1txt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["OLCU2"].Value = this.yolcu2txt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["OLCU3"].Value = this.yolcu3txt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["YADET"].Value = this.yadettxt.Text;
+                        this.olcugrid.Rows[rowCount].Cells["YACIKLAMA"].Value = this.yaciklamatxt.Text;
                     }
                     this.yaciklamatxt.Text = "";
                     this.ycaptxt.Text = "";
@@ -1775,10 +1775,10 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             DataTable dataTable = new DataTable();
             SqlCommand sqlCommand = new SqlCommand("Select ISLEM From OZELLIK  Where TUR= @tur order by ISLEM", ANAMENUForm.baglanti);
-            sqlCommand.Parameters.AddWithValue("@tur", (object)this.turutxt.Text);
+            sqlCommand.Parameters.AddWithValue("@tur", this.turutxt.Text);
             new SqlDataAdapter(sqlCommand).Fill(dataTable);
             foreach (DataRow row in dataTable.Rows)
-                this.islemtxt.Items.Add((object)row["ISLEM"].ToString());
+                this.islemtxt.Items.Add(row["ISLEM"].ToString());
             dataTable.Clear();
         }
 
@@ -1795,8 +1795,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand = new SqlCommand("Select ACIKLAMA,BIRIM From OZELLIK  Where TUR= @tur and ISLEM=@islem order by ISLEM", ANAMENUForm.baglanti);
-                sqlCommand.Parameters.AddWithValue("@tur", (object)this.turutxt.Text);
-                sqlCommand.Parameters.AddWithValue("@islem", (object)this.islemtxt.Text);
+                sqlCommand.Parameters.AddWithValue("@tur", this.turutxt.Text);
+                sqlCommand.Parameters.AddWithValue("@islem", this.islemtxt.Text);
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (!sqlDataReader.Read())
                     return;
@@ -1828,16 +1828,16 @@ namespace FENSAZO
                     if (rowCount > 0)
                     {
                         this.model_grid.Rows.Add();
-                        this.model_grid.Rows[rowCount].Cells["ISLEM"].Value = (object)this.islemtxt.Text;
-                        this.model_grid.Rows[rowCount].Cells["BIRIM"].Value = (object)this.birimtxt.Text;
-                        this.model_grid.Rows[rowCount].Cells["ACIKLAMA"].Value = (object)this.ozellikaciklamatxt.Text;
+                        this.model_grid.Rows[rowCount].Cells["ISLEM"].Value = this.islemtxt.Text;
+                        this.model_grid.Rows[rowCount].Cells["BIRIM"].Value = this.birimtxt.Text;
+                        this.model_grid.Rows[rowCount].Cells["ACIKLAMA"].Value = this.ozellikaciklamatxt.Text;
                     }
                     else
                     {
                         this.model_grid.Rows.Add();
-                        this.model_grid.Rows[0].Cells["ISLEM"].Value = (object)this.islemtxt.Text;
-                        this.model_grid.Rows[0].Cells["BIRIM"].Value = (object)this.birimtxt.Text;
-                        this.model_grid.Rows[0].Cells["ACIKLAMA"].Value = (object)this.ozellikaciklamatxt.Text;
+                        this.model_grid.Rows[0].Cells["ISLEM"].Value = this.islemtxt.Text;
+                        this.model_grid.Rows[0].Cells["BIRIM"].Value = this.birimtxt.Text;
+                        this.model_grid.Rows[0].Cells["ACIKLAMA"].Value = this.ozellikaciklamatxt.Text;
                     }
                     ANAMENUForm.baglanti.Close();
                     this.islemtxt.Text = "";
@@ -1914,7 +1914,7 @@ namespace FENSAZO
             int val1 = 0;
             if (this.olcugrid.RowCount > 0)
             {
-                foreach (DataGridViewRow row in (IEnumerable)this.olcugrid.Rows)
+                foreach (DataGridViewRow row in this.olcugrid.Rows)
                     val1 += Convert.ToInt32(row.Cells["YADET"].Value.ToString());
                 this.adettxt.Text = Convert.ToString(val1);
             }
@@ -1956,7 +1956,7 @@ namespace FENSAZO
                     int value2 = (int)sqlCommand.ExecuteScalar();
                     isemirekleform.refno = isemirekleform.refno + value2.ToString();
                     sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + value2.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','İŞ EMRİ EKLEME','ATÖLYE İŞLEMLERİ','" + num.ToString() + "')";
-                    sqlCommand.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+                    sqlCommand.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
                     int num2 = (int)sqlCommand.ExecuteNonQuery();
                     sqlCommand.Parameters.Clear();
                     string str10 = "";
@@ -1970,7 +1970,7 @@ namespace FENSAZO
                         try
                         {
                             SqlCommand musteriKomut = new SqlCommand("Select * from MUSTERI Where KISAUNVAN= @unvan ", ANAMENUForm.baglanti);
-                            musteriKomut.Parameters.AddWithValue("@unvan", (object)this.musteritxt.Text);
+                            musteriKomut.Parameters.AddWithValue("@unvan", this.musteritxt.Text);
                             SqlDataReader sqlDataReader = musteriKomut.ExecuteReader();
                             if (sqlDataReader.Read())
                             {
@@ -1989,50 +1989,50 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
                     sqlCommand.CommandText = "INSERT INTO HAVUZ(USERID,DEPARTMAN,PERSONEL,KIME,ACIKLA1,ACIKLA2,ACIKLA3,ADET,TTARIH,TUR,URUNKOD,PARTI,ACIKLA4,ACIKLA5,ACIKLA6,TASLAR,TASADET,BITGRAM,TARIH,SAAT,ACIL,REFNO,STOK,URUNTUR,URUNCINS,URUNAILE,URUNMARKA,PSADE,PCILA,PMIHLAMA,CARIKODU,YENIDEPARTMAN,YUZUKNO,UZUNLUK,KALINLIK,GENISLIK,MUSSIPARISNO,AYAR,CEPTEL)values (@USERID,@DEPARTMAN,@PERSONEL,@KIME,@ACIKLA1,@ACIKLA2,@ACIKLA3,'1',@TTARIH,@TUR,@URUNKOD,@PARTI,@ACIKLA4,@ACIKLA5,@ACIKLA6,@TASLAR,'0',@BITGRAM,@TARIH,@SAAT,@ACIL,@REFNO,@STOK,@URUNTUR,@URUNCINS,@URUNAILE,@URUNMARKA,@PSADE,@PCILA,@PMIHLAMA,@CARIKODU,@YENIDEPARTMAN,@YUZUKNO,@UZUNLUK,@KALINLIK,@GENISLIK,@MUSSIPARISNO,@AYAR,@CEPTEL)";
-                    sqlCommand.Parameters.AddWithValue("@USERID", (object)ANAMENUForm.user ?? "");
-                    sqlCommand.Parameters.AddWithValue("@DEPARTMAN", (object)this.departmantxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PERSONEL", (object)this.personeltxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@KIME", (object)this.musteritxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA1", (object)this.acikla1txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA2", (object)this.acikla2txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA3", (object)this.acikla3txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@TTARIH", (object)(text1.Substring(6, 4) + text1.Substring(3, 2) + text1.Substring(0, 2)));
-                    sqlCommand.Parameters.AddWithValue("@TUR", (object)str10);
-                    sqlCommand.Parameters.AddWithValue("@URUNKOD", (object)this.urunkodtxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PARTI", (object)this.partitxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA4", (object)this.acikla4txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA5", (object)this.acikla5txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@ACIKLA6", (object)this.acikla6txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@TASLAR", (object)this.taslartxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@BITGRAM", (object)isemirekleform.bitmisgram ?? "");
-                    sqlCommand.Parameters.AddWithValue("@TARIH", (object)DateTime.Now.Date.ToString("yyyyMMdd"));
-                    sqlCommand.Parameters.AddWithValue("@SAAT", (object)DateTime.Now.ToShortTimeString());
-                    sqlCommand.Parameters.AddWithValue("@ACIL", (object)isemirekleform.aacil ?? "");
-                    sqlCommand.Parameters.AddWithValue("@REFNO", (object)isemirekleform.refno ?? "");
-                    sqlCommand.Parameters.AddWithValue("@STOK", (object)str);
-                    sqlCommand.Parameters.AddWithValue("@URUNTUR", (object)this.turutxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@URUNCINS", (object)this.cinstxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@URUNAILE", (object)this.ailetxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@URUNMARKA", (object)this.markatxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PSADE", (object)this.psadetxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PCILA", (object)this.pcilatxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@PMIHLAMA", (object)this.pmihlamatxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@CARIKODU", (object)isemirekleform.musterikodu ?? "");
-                    sqlCommand.Parameters.AddWithValue("@YENIDEPARTMAN", (object)ANAMENUForm.departman ?? "");
-                    sqlCommand.Parameters.AddWithValue("@YUZUKNO", (object)this.yuzuknotxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@UZUNLUK", (object)this.uzunluktxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@KALINLIK", (object)this.kalinliktxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@GENISLIK", (object)this.genisliktxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@MUSSIPARISNO", (object)this.mussiparisnotxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@AYAR", (object)this.ayartxt.Text);
-                    sqlCommand.Parameters.AddWithValue("@CEPTEL", (object)this.cepteltxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
+                    sqlCommand.Parameters.AddWithValue("@DEPARTMAN", this.departmantxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PERSONEL", this.personeltxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@KIME", this.musteritxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA1", this.acikla1txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA2", this.acikla2txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA3", this.acikla3txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@TTARIH", text1.Substring(6, 4) + text1.Substring(3, 2) + text1.Substring(0, 2));
+                    sqlCommand.Parameters.AddWithValue("@TUR", str10);
+                    sqlCommand.Parameters.AddWithValue("@URUNKOD", this.urunkodtxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PARTI", this.partitxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA4", this.acikla4txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA5", this.acikla5txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@ACIKLA6", this.acikla6txt.Text);
+                    sqlCommand.Parameters.AddWithValue("@TASLAR", this.taslartxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@BITGRAM", isemirekleform.bitmisgram ?? "");
+                    sqlCommand.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
+                    sqlCommand.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
+                    sqlCommand.Parameters.AddWithValue("@ACIL", isemirekleform.aacil ?? "");
+                    sqlCommand.Parameters.AddWithValue("@REFNO", isemirekleform.refno ?? "");
+                    sqlCommand.Parameters.AddWithValue("@STOK", str);
+                    sqlCommand.Parameters.AddWithValue("@URUNTUR", this.turutxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@URUNCINS", this.cinstxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@URUNAILE", this.ailetxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@URUNMARKA", this.markatxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PSADE", this.psadetxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PCILA", this.pcilatxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@PMIHLAMA", this.pmihlamatxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@CARIKODU", isemirekleform.musterikodu ?? "");
+                    sqlCommand.Parameters.AddWithValue("@YENIDEPARTMAN", ANAMENUForm.departman ?? "");
+                    sqlCommand.Parameters.AddWithValue("@YUZUKNO", this.yuzuknotxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@UZUNLUK", this.uzunluktxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@KALINLIK", this.kalinliktxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@GENISLIK", this.genisliktxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@MUSSIPARISNO", this.mussiparisnotxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@AYAR", this.ayartxt.Text);
+                    sqlCommand.Parameters.AddWithValue("@CEPTEL", this.cepteltxt.Text);
                     int num3 = (int)sqlCommand.ExecuteNonQuery();
                     int num4 = 0;
                     try
                     {
                         SqlCommand sqlCommand4 = new SqlCommand(" Select top 1 FISNO From HAVUZ Where REFNO = @refno and USERID = @user order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
-                        sqlCommand4.Parameters.AddWithValue("@refno", (object)isemirekleform.refno ?? "");
-                        sqlCommand4.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+                        sqlCommand4.Parameters.AddWithValue("@refno", isemirekleform.refno ?? "");
+                        sqlCommand4.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
                         num4 = (int)sqlCommand4.ExecuteScalar();
                     }
                     catch
@@ -2072,8 +2072,8 @@ namespace FENSAZO
                                 gitti = "N";
                             }
                             SqlCommand smsKomut = new SqlCommand("INSERT INTO SMS(TEL,TARIH,GITTI,USERID)values(@tel,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','" + gitti + "',@userid) ", ANAMENUForm.baglanti);
-                            smsKomut.Parameters.AddWithValue("@tel", (object)this.cepteltxt.Text);
-                            smsKomut.Parameters.AddWithValue("@userid", (object)ANAMENUForm.userid ?? "");
+                            smsKomut.Parameters.AddWithValue("@tel", this.cepteltxt.Text);
+                            smsKomut.Parameters.AddWithValue("@userid", ANAMENUForm.userid ?? "");
                             int num5 = (int)smsKomut.ExecuteNonQuery();
                             if (gitti == "Y")
                             {
@@ -2086,15 +2086,15 @@ namespace FENSAZO
                     }
                     // Each single-piece order gets one default size row.
                     SqlCommand sqlCommand5 = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + num4.ToString() + "',@tur,'','','','','1','ADET BİLGİSİ')", ANAMENUForm.baglanti);
-                    sqlCommand5.Parameters.AddWithValue("@tur", (object)this.turutxt.Text);
+                    sqlCommand5.Parameters.AddWithValue("@tur", this.turutxt.Text);
                     int num7 = (int)sqlCommand5.ExecuteNonQuery();
                     if (this.kalipgrid.RowCount > 0)
                     {
                         for (int index2 = 0; index2 < this.kalipgrid.RowCount; ++index2)
                         {
                             SqlCommand sqlCommand4 = new SqlCommand("insert into HAVUZ_KALIP (FISNO,ACIKLAMA,ADET)values ('" + num4.ToString() + "',@aciklama,@adet)", ANAMENUForm.baglanti);
-                            sqlCommand4.Parameters.AddWithValue("@aciklama", (object)this.kalipgrid.Rows[index2].Cells["ACIKLAMAX"].Value.ToString());
-                            sqlCommand4.Parameters.AddWithValue("@adet", (object)this.kalipgrid.Rows[index2].Cells["ADETI"].Value.ToString());
+                            sqlCommand4.Parameters.AddWithValue("@aciklama", this.kalipgrid.Rows[index2].Cells["ACIKLAMAX"].Value.ToString());
+                            sqlCommand4.Parameters.AddWithValue("@adet", this.kalipgrid.Rows[index2].Cells["ADETI"].Value.ToString());
                             int num5 = (int)sqlCommand4.ExecuteNonQuery();
                         }
                     }
@@ -2103,16 +2103,16 @@ namespace FENSAZO
                         for (int index2 = 0; index2 < this.model_grid.RowCount; ++index2)
                         {
                             SqlCommand sqlCommand4 = new SqlCommand("insert into HAVUZOZELLIK_EKLE (FISNO,ISLEM,ACIKLAMA,BIRIM)values ('" + num4.ToString() + "',@islem,@aciklama,@birim)", ANAMENUForm.baglanti);
-                            sqlCommand4.Parameters.AddWithValue("@islem", (object)this.model_grid.Rows[index2].Cells["ISLEM"].Value.ToString());
-                            sqlCommand4.Parameters.AddWithValue("@aciklama", (object)this.model_grid.Rows[index2].Cells["ACIKLAMA"].Value.ToString());
-                            sqlCommand4.Parameters.AddWithValue("@birim", (object)this.model_grid.Rows[index2].Cells["BIRIM"].Value.ToString());
+                            sqlCommand4.Parameters.AddWithValue("@islem", this.model_grid.Rows[index2].Cells["ISLEM"].Value.ToString());
+                            sqlCommand4.Parameters.AddWithValue("@aciklama", this.model_grid.Rows[index2].Cells["ACIKLAMA"].Value.ToString());
+                            sqlCommand4.Parameters.AddWithValue("@birim", this.model_grid.Rows[index2].Cells["BIRIM"].Value.ToString());
                             int num5 = (int)sqlCommand4.ExecuteNonQuery();
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    int num = (int)MessageBox.Show("hatalı yada eksik işlem var, kayıt işlemi yapılamadı!" + (ex == null ? (string)null : ex.ToString()));
+                    int num = (int)MessageBox.Show("hatalı yada eksik işlem var, kayıt işlemi yapılamadı!" + (ex == null ? null : ex.ToString()));
                     this.departmantxt.Focus();
                     return;
                 }
@@ -2121,7 +2121,7 @@ namespace FENSAZO
             if (Application.OpenForms["isemriform"] as isemriform == null)
             {
                 isemriform isemriForm = new isemriform();
-                isemriForm.Tag = (object)3;
+                isemriForm.Tag = 3;
                 int num = (int)isemriForm.ShowDialog();
             }
             isemirekleform.musterikodu = "";
@@ -2139,8 +2139,8 @@ namespace FENSAZO
             if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                 ANAMENUForm.baglanti.Open();
             SqlCommand sqlCommand = new SqlCommand("UPDATE MUSTERI SET CEPTEL=@ceptel Where KISAUNVAN=@unvan", ANAMENUForm.baglanti);
-            sqlCommand.Parameters.AddWithValue("@ceptel", (object)this.cepteltxt.Text);
-            sqlCommand.Parameters.AddWithValue("@unvan", (object)this.musteritxt.Text);
+            sqlCommand.Parameters.AddWithValue("@ceptel", this.cepteltxt.Text);
+            sqlCommand.Parameters.AddWithValue("@unvan", this.musteritxt.Text);
             int num = (int)sqlCommand.ExecuteNonQuery();
         }
 
@@ -2261,14 +2261,14 @@ namespace FENSAZO
                     if (rowCount > 0)
                     {
                         this.kalipgrid.Rows.Add();
-                        this.kalipgrid.Rows[rowCount].Cells["ACIKLAMAX"].Value = (object)this.kalipnotxt.Text;
-                        this.kalipgrid.Rows[rowCount].Cells["ADETI"].Value = (object)this.kalipadettxt.Text;
+                        this.kalipgrid.Rows[rowCount].Cells["ACIKLAMAX"].Value = this.kalipnotxt.Text;
+                        this.kalipgrid.Rows[rowCount].Cells["ADETI"].Value = this.kalipadettxt.Text;
                     }
                     else
                     {
                         this.kalipgrid.Rows.Add();
-                        this.kalipgrid.Rows[rowCount].Cells["ACIKLAMAX"].Value = (object)this.kalipnotxt.Text;
-                        this.kalipgrid.Rows[rowCount].Cells["ADETI"].Value = (object)this.kalipadettxt.Text;
+                        this.kalipgrid.Rows[rowCount].Cells["ACIKLAMAX"].Value = this.kalipnotxt.Text;
+                        this.kalipgrid.Rows[rowCount].Cells["ADETI"].Value = this.kalipadettxt.Text;
                     }
                     ANAMENUForm.baglanti.Close();
                     this.islemtxt.Text = "";
@@ -2304,8 +2304,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
                 DataSet dataSet = new DataSet();
                 SqlCommand sqlCommand = new SqlCommand("Select ISLEM,BIRIM,ACIKLAMA,BOY From OZELLIK_EKLE Where KOD = @kod and BOY=@boy", ANAMENUForm.baglanti);
-                sqlCommand.Parameters.AddWithValue("@kod", (object)this.urunkodtxt.Text);
-                sqlCommand.Parameters.AddWithValue("@boy", (object)this.boytxt.Text);
+                sqlCommand.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
+                sqlCommand.Parameters.AddWithValue("@boy", this.boytxt.Text);
                 new SqlDataAdapter(sqlCommand).Fill(dataSet);
                 foreach (DataRow row in dataSet.Tables[0].Rows)
                 {
@@ -2313,16 +2313,16 @@ namespace FENSAZO
                     if (index > 0)
                     {
                         this.model_grid.Rows.Add();
-                        this.model_grid.Rows[index].Cells["ISLEM"].Value = (object)row["ISLEM"].ToString();
-                        this.model_grid.Rows[index].Cells["BIRIM"].Value = (object)row["BIRIM"].ToString();
-                        this.model_grid.Rows[index].Cells["ACIKLAMA"].Value = (object)row["ACIKLAMA"].ToString();
+                        this.model_grid.Rows[index].Cells["ISLEM"].Value = row["ISLEM"].ToString();
+                        this.model_grid.Rows[index].Cells["BIRIM"].Value = row["BIRIM"].ToString();
+                        this.model_grid.Rows[index].Cells["ACIKLAMA"].Value = row["ACIKLAMA"].ToString();
                     }
                     else
                     {
                         this.model_grid.Rows.Add();
-                        this.model_grid.Rows[0].Cells["ISLEM"].Value = (object)row["ISLEM"].ToString();
-                        this.model_grid.Rows[0].Cells["BIRIM"].Value = (object)row["BIRIM"].ToString();
-                        this.model_grid.Rows[0].Cells["ACIKLAMA"].Value = (object)row["ACIKLAMA"].ToString();
+                        this.model_grid.Rows[0].Cells["ISLEM"].Value = row["ISLEM"].ToString();
+                        this.model_grid.Rows[0].Cells["BIRIM"].Value = row["BIRIM"].ToString();
+                        this.model_grid.Rows[0].Cells["ACIKLAMA"].Value = row["ACIKLAMA"].ToString();
                     }
                 }
             }
@@ -2551,35 +2551,35 @@ namespace FENSAZO
             ((ISupportInitialize)this.garantibelgesitxt.Properties).BeginInit();
             ((ISupportInitialize)this.kututxt.Properties).BeginInit();
             this.SuspendLayout();
-            componentResourceManager.ApplyResources((object)this.label1, "label1");
+            componentResourceManager.ApplyResources(this.label1, "label1");
             this.label1.BackColor = Color.GreenYellow;
             this.label1.Name = "label1";
             this.personeltxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.personeltxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.personeltxt.ContextMenuStrip = this.contextMenuStrip2;
             this.personeltxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.personeltxt, "personeltxt");
+            componentResourceManager.ApplyResources(this.personeltxt, "personeltxt");
             this.personeltxt.Name = "personeltxt";
             this.personeltxt.Sorted = true;
-            this.toolTip1.SetToolTip((Control)this.personeltxt, componentResourceManager.GetString("personeltxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.personeltxt, componentResourceManager.GetString("personeltxt.ToolTip"));
             this.contextMenuStrip2.Items.AddRange(new ToolStripItem[1]
             {
          (ToolStripItem) this.toolStripMenuItem1
             });
             this.contextMenuStrip2.Name = "contextMenuStrip1";
-            componentResourceManager.ApplyResources((object)this.contextMenuStrip2, "contextMenuStrip2");
+            componentResourceManager.ApplyResources(this.contextMenuStrip2, "contextMenuStrip2");
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            componentResourceManager.ApplyResources((object)this.toolStripMenuItem1, "toolStripMenuItem1");
+            componentResourceManager.ApplyResources(this.toolStripMenuItem1, "toolStripMenuItem1");
             this.toolStripMenuItem1.Click += new EventHandler(this.toolStripMenuItem1_Click);
             this.musteritxt.AllowDrop = true;
             this.musteritxt.AutoCompleteMode = AutoCompleteMode.Suggest;
             this.musteritxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.musteritxt.ContextMenuStrip = this.contextMenuStrip3;
             this.musteritxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.musteritxt, "musteritxt");
+            componentResourceManager.ApplyResources(this.musteritxt, "musteritxt");
             this.musteritxt.Name = "musteritxt";
             this.musteritxt.Sorted = true;
-            this.toolTip1.SetToolTip((Control)this.musteritxt, componentResourceManager.GetString("musteritxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.musteritxt, componentResourceManager.GetString("musteritxt.ToolTip"));
             this.musteritxt.KeyDown += new KeyEventHandler(this.musteritxt_KeyDown);
             this.musteritxt.Leave += new EventHandler(this.musteritxt_Leave);
             this.contextMenuStrip3.Items.AddRange(new ToolStripItem[1]
@@ -2587,41 +2587,41 @@ namespace FENSAZO
          (ToolStripItem) this.toolStripMenuItem2
             });
             this.contextMenuStrip3.Name = "contextMenuStrip1";
-            componentResourceManager.ApplyResources((object)this.contextMenuStrip3, "contextMenuStrip3");
+            componentResourceManager.ApplyResources(this.contextMenuStrip3, "contextMenuStrip3");
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            componentResourceManager.ApplyResources((object)this.toolStripMenuItem2, "toolStripMenuItem2");
+            componentResourceManager.ApplyResources(this.toolStripMenuItem2, "toolStripMenuItem2");
             this.toolStripMenuItem2.Click += new EventHandler(this.toolStripMenuItem2_Click);
-            componentResourceManager.ApplyResources((object)this.label2, "label2");
+            componentResourceManager.ApplyResources(this.label2, "label2");
             this.label2.BackColor = Color.GreenYellow;
             this.label2.Name = "label2";
-            componentResourceManager.ApplyResources((object)this.label3, "label3");
+            componentResourceManager.ApplyResources(this.label3, "label3");
             this.label3.BackColor = Color.GreenYellow;
             this.label3.Name = "label3";
-            componentResourceManager.ApplyResources((object)this.label4, "label4");
+            componentResourceManager.ApplyResources(this.label4, "label4");
             this.label4.BackColor = Color.GreenYellow;
             this.label4.Name = "label4";
-            componentResourceManager.ApplyResources((object)this.acikla1txt, "acikla1txt");
+            componentResourceManager.ApplyResources(this.acikla1txt, "acikla1txt");
             this.acikla1txt.Name = "acikla1txt";
-            this.toolTip1.SetToolTip((Control)this.acikla1txt, componentResourceManager.GetString("acikla1txt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.label5, "label5");
+            this.toolTip1.SetToolTip(this.acikla1txt, componentResourceManager.GetString("acikla1txt.ToolTip"));
+            componentResourceManager.ApplyResources(this.label5, "label5");
             this.label5.BackColor = Color.GreenYellow;
             this.label5.Name = "label5";
-            componentResourceManager.ApplyResources((object)this.acikla2txt, "acikla2txt");
+            componentResourceManager.ApplyResources(this.acikla2txt, "acikla2txt");
             this.acikla2txt.Name = "acikla2txt";
-            componentResourceManager.ApplyResources((object)this.label6, "label6");
+            componentResourceManager.ApplyResources(this.label6, "label6");
             this.label6.BackColor = Color.GreenYellow;
             this.label6.ForeColor = Color.Red;
             this.label6.Name = "label6";
             this.acikla3txt.ForeColor = Color.Red;
-            componentResourceManager.ApplyResources((object)this.acikla3txt, "acikla3txt");
+            componentResourceManager.ApplyResources(this.acikla3txt, "acikla3txt");
             this.acikla3txt.Name = "acikla3txt";
-            this.toolTip1.SetToolTip((Control)this.acikla3txt, componentResourceManager.GetString("acikla3txt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.adettxt, "adettxt");
+            this.toolTip1.SetToolTip(this.acikla3txt, componentResourceManager.GetString("acikla3txt.ToolTip"));
+            componentResourceManager.ApplyResources(this.adettxt, "adettxt");
             this.adettxt.Name = "adettxt";
-            this.toolTip1.SetToolTip((Control)this.adettxt, componentResourceManager.GetString("adettxt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.label7, "label7");
+            this.toolTip1.SetToolTip(this.adettxt, componentResourceManager.GetString("adettxt.ToolTip"));
+            componentResourceManager.ApplyResources(this.label7, "label7");
             this.label7.Name = "label7";
-            componentResourceManager.ApplyResources((object)this.label8, "label8");
+            componentResourceManager.ApplyResources(this.label8, "label8");
             this.label8.BackColor = Color.GreenYellow;
             this.label8.Name = "label8";
             this.turtxt.AutoCompleteMode = AutoCompleteMode.Suggest;
@@ -2630,12 +2630,12 @@ namespace FENSAZO
             this.turtxt.FormattingEnabled = true;
             this.turtxt.Items.AddRange(new object[2]
             {
-         (object) componentResourceManager.GetString("turtxt.Items"),
-         (object) componentResourceManager.GetString("turtxt.Items1")
+         componentResourceManager.GetString("turtxt.Items"),
+         componentResourceManager.GetString("turtxt.Items1")
             });
-            componentResourceManager.ApplyResources((object)this.turtxt, "turtxt");
+            componentResourceManager.ApplyResources(this.turtxt, "turtxt");
             this.turtxt.Name = "turtxt";
-            this.toolTip1.SetToolTip((Control)this.turtxt, componentResourceManager.GetString("turtxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.turtxt, componentResourceManager.GetString("turtxt.ToolTip"));
             this.turtxt.TextChanged += new EventHandler(this.turtxt_TextChanged);
             this.turtxt.KeyPress += new KeyPressEventHandler(this.turtxt_KeyPress);
             this.turtxt.Leave += new EventHandler(this.turtxt_TextChanged);
@@ -2644,63 +2644,63 @@ namespace FENSAZO
          (ToolStripItem) this.toolStripMenuItem3
             });
             this.contextMenuStrip4.Name = "contextMenuStrip1";
-            componentResourceManager.ApplyResources((object)this.contextMenuStrip4, "contextMenuStrip4");
+            componentResourceManager.ApplyResources(this.contextMenuStrip4, "contextMenuStrip4");
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            componentResourceManager.ApplyResources((object)this.toolStripMenuItem3, "toolStripMenuItem3");
+            componentResourceManager.ApplyResources(this.toolStripMenuItem3, "toolStripMenuItem3");
             this.toolStripMenuItem3.Click += new EventHandler(this.toolStripMenuItem3_Click);
-            componentResourceManager.ApplyResources((object)this.label9, "label9");
+            componentResourceManager.ApplyResources(this.label9, "label9");
             this.label9.BackColor = Color.GreenYellow;
             this.label9.Name = "label9";
-            componentResourceManager.ApplyResources((object)this.urunkodtxt, "urunkodtxt");
+            componentResourceManager.ApplyResources(this.urunkodtxt, "urunkodtxt");
             this.urunkodtxt.Name = "urunkodtxt";
-            this.toolTip1.SetToolTip((Control)this.urunkodtxt, componentResourceManager.GetString("urunkodtxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.urunkodtxt, componentResourceManager.GetString("urunkodtxt.ToolTip"));
             this.urunkodtxt.KeyDown += new KeyEventHandler(this.urunkodtxt_KeyDown_1);
             this.urunkodtxt.Leave += new EventHandler(this.modeltxt_Leave);
-            componentResourceManager.ApplyResources((object)this.partitxt, "partitxt");
+            componentResourceManager.ApplyResources(this.partitxt, "partitxt");
             this.partitxt.Name = "partitxt";
             this.partitxt.KeyDown += new KeyEventHandler(this.partitxt_KeyDown_1);
             this.partitxt.Leave += new EventHandler(this.uruntxt_Leave);
-            componentResourceManager.ApplyResources((object)this.hesapsec, "hesapsec");
+            componentResourceManager.ApplyResources(this.hesapsec, "hesapsec");
             this.hesapsec.Name = "hesapsec";
             this.hesapsec.TabStop = false;
-            this.toolTip1.SetToolTip((Control)this.hesapsec, componentResourceManager.GetString("hesapsec.ToolTip"));
+            this.toolTip1.SetToolTip(this.hesapsec, componentResourceManager.GetString("hesapsec.ToolTip"));
             this.hesapsec.UseVisualStyleBackColor = true;
             this.hesapsec.Click += new EventHandler(this.hesapsec_Click);
-            componentResourceManager.ApplyResources((object)this.label10, "label10");
+            componentResourceManager.ApplyResources(this.label10, "label10");
             this.label10.BackColor = Color.GreenYellow;
             this.label10.Name = "label10";
-            componentResourceManager.ApplyResources((object)this.aciltxt, "aciltxt");
+            componentResourceManager.ApplyResources(this.aciltxt, "aciltxt");
             this.aciltxt.ForeColor = Color.Red;
             this.aciltxt.Name = "aciltxt";
             this.aciltxt.TabStop = false;
-            this.toolTip1.SetToolTip((Control)this.aciltxt, componentResourceManager.GetString("aciltxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.aciltxt, componentResourceManager.GetString("aciltxt.ToolTip"));
             this.aciltxt.UseVisualStyleBackColor = true;
             this.aciltxt.CheckedChanged += new EventHandler(this.aciltxt_CheckedChanged);
-            componentResourceManager.ApplyResources((object)this.label11, "label11");
+            componentResourceManager.ApplyResources(this.label11, "label11");
             this.label11.BackColor = SystemColors.ControlLightLight;
             this.label11.ForeColor = Color.Red;
             this.label11.Name = "label11";
-            componentResourceManager.ApplyResources((object)this.label12, "label12");
+            componentResourceManager.ApplyResources(this.label12, "label12");
             this.label12.BackColor = Color.GreenYellow;
             this.label12.Name = "label12";
-            componentResourceManager.ApplyResources((object)this.acikla4txt, "acikla4txt");
+            componentResourceManager.ApplyResources(this.acikla4txt, "acikla4txt");
             this.acikla4txt.Name = "acikla4txt";
-            this.toolTip1.SetToolTip((Control)this.acikla4txt, componentResourceManager.GetString("acikla4txt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.acikla5txt, "acikla5txt");
+            this.toolTip1.SetToolTip(this.acikla4txt, componentResourceManager.GetString("acikla4txt.ToolTip"));
+            componentResourceManager.ApplyResources(this.acikla5txt, "acikla5txt");
             this.acikla5txt.Name = "acikla5txt";
-            this.toolTip1.SetToolTip((Control)this.acikla5txt, componentResourceManager.GetString("acikla5txt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.taslartxt, "taslartxt");
+            this.toolTip1.SetToolTip(this.acikla5txt, componentResourceManager.GetString("acikla5txt.ToolTip"));
+            componentResourceManager.ApplyResources(this.taslartxt, "taslartxt");
             this.taslartxt.Name = "taslartxt";
-            componentResourceManager.ApplyResources((object)this.resim, "resim");
+            componentResourceManager.ApplyResources(this.resim, "resim");
             this.resim.Name = "resim";
             this.resim.TabStop = false;
-            componentResourceManager.ApplyResources((object)this.button2, "button2");
+            componentResourceManager.ApplyResources(this.button2, "button2");
             this.button2.Name = "button2";
             this.button2.TabStop = false;
-            this.toolTip1.SetToolTip((Control)this.button2, componentResourceManager.GetString("button2.ToolTip"));
+            this.toolTip1.SetToolTip(this.button2, componentResourceManager.GetString("button2.ToolTip"));
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new EventHandler(this.button2_Click);
-            componentResourceManager.ApplyResources((object)this.button3, "button3");
+            componentResourceManager.ApplyResources(this.button3, "button3");
             this.button3.Name = "button3";
             this.button3.TabStop = false;
             this.button3.UseVisualStyleBackColor = true;
@@ -2709,9 +2709,9 @@ namespace FENSAZO
             this.departmantxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.departmantxt.ContextMenuStrip = this.contextMenuStrip1;
             this.departmantxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.departmantxt, "departmantxt");
+            componentResourceManager.ApplyResources(this.departmantxt, "departmantxt");
             this.departmantxt.Name = "departmantxt";
-            this.toolTip1.SetToolTip((Control)this.departmantxt, componentResourceManager.GetString("departmantxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.departmantxt, componentResourceManager.GetString("departmantxt.ToolTip"));
             this.departmantxt.KeyDown += new KeyEventHandler(this.departmantxt_KeyDown);
             this.departmantxt.Leave += new EventHandler(this.departmantxt_Leave_1);
             this.contextMenuStrip1.Items.AddRange(new ToolStripItem[1]
@@ -2719,11 +2719,11 @@ namespace FENSAZO
          (ToolStripItem) this.sabitleToolStripMenuItem
             });
             this.contextMenuStrip1.Name = "contextMenuStrip1";
-            componentResourceManager.ApplyResources((object)this.contextMenuStrip1, "contextMenuStrip1");
+            componentResourceManager.ApplyResources(this.contextMenuStrip1, "contextMenuStrip1");
             this.sabitleToolStripMenuItem.Name = "sabitleToolStripMenuItem";
-            componentResourceManager.ApplyResources((object)this.sabitleToolStripMenuItem, "sabitleToolStripMenuItem");
+            componentResourceManager.ApplyResources(this.sabitleToolStripMenuItem, "sabitleToolStripMenuItem");
             this.sabitleToolStripMenuItem.Click += new EventHandler(this.sabitleToolStripMenuItem_Click);
-            componentResourceManager.ApplyResources((object)this.stoklbl, "stoklbl");
+            componentResourceManager.ApplyResources(this.stoklbl, "stoklbl");
             this.stoklbl.BackColor = Color.Goldenrod;
             this.stoklbl.ForeColor = Color.White;
             this.stoklbl.Name = "stoklbl";
@@ -2756,7 +2756,7 @@ namespace FENSAZO
             gridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
             gridViewCellStyle2.WrapMode = DataGridViewTriState.False;
             this.uretimgrid.DefaultCellStyle = gridViewCellStyle2;
-            componentResourceManager.ApplyResources((object)this.uretimgrid, "uretimgrid");
+            componentResourceManager.ApplyResources(this.uretimgrid, "uretimgrid");
             this.uretimgrid.Name = "uretimgrid";
             this.uretimgrid.ReadOnly = true;
             gridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -2770,47 +2770,47 @@ namespace FENSAZO
             this.uretimgrid.RowHeadersVisible = false;
             this.uretimgrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.PACKING1.DataPropertyName = "PACKING1";
-            componentResourceManager.ApplyResources((object)this.PACKING1, "PACKING1");
+            componentResourceManager.ApplyResources(this.PACKING1, "PACKING1");
             this.PACKING1.Name = "PACKING1";
             this.PACKING1.ReadOnly = true;
             this.MIKTAR.DataPropertyName = "MIKTAR";
             gridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleRight;
             gridViewCellStyle4.Format = "n3";
             this.MIKTAR.DefaultCellStyle = gridViewCellStyle4;
-            componentResourceManager.ApplyResources((object)this.MIKTAR, "MIKTAR");
+            componentResourceManager.ApplyResources(this.MIKTAR, "MIKTAR");
             this.MIKTAR.Name = "MIKTAR";
             this.MIKTAR.ReadOnly = true;
             this.TAKIP.DataPropertyName = "TAKIP";
-            componentResourceManager.ApplyResources((object)this.TAKIP, "TAKIP");
+            componentResourceManager.ApplyResources(this.TAKIP, "TAKIP");
             this.TAKIP.Name = "TAKIP";
             this.TAKIP.ReadOnly = true;
-            componentResourceManager.ApplyResources((object)this.textBox2, "textBox2");
+            componentResourceManager.ApplyResources(this.textBox2, "textBox2");
             this.textBox2.Name = "textBox2";
-            componentResourceManager.ApplyResources((object)this.madentoplam, "madentoplam");
+            componentResourceManager.ApplyResources(this.madentoplam, "madentoplam");
             this.madentoplam.Name = "madentoplam";
-            componentResourceManager.ApplyResources((object)this.textBox1, "textBox1");
+            componentResourceManager.ApplyResources(this.textBox1, "textBox1");
             this.textBox1.Name = "textBox1";
-            componentResourceManager.ApplyResources((object)this.tastoplam, "tastoplam");
+            componentResourceManager.ApplyResources(this.tastoplam, "tastoplam");
             this.tastoplam.Name = "tastoplam";
             this.TAKIP1.DataPropertyName = "TAKIP";
-            componentResourceManager.ApplyResources((object)this.TAKIP1, "TAKIP1");
+            componentResourceManager.ApplyResources(this.TAKIP1, "TAKIP1");
             this.TAKIP1.Name = "TAKIP1";
             this.TAKIP1.ReadOnly = true;
             this.MIKTAR1.DataPropertyName = "MIKTAR";
             gridViewCellStyle5.Alignment = DataGridViewContentAlignment.MiddleRight;
             gridViewCellStyle5.Format = "N3";
             this.MIKTAR1.DefaultCellStyle = gridViewCellStyle5;
-            componentResourceManager.ApplyResources((object)this.MIKTAR1, "MIKTAR1");
+            componentResourceManager.ApplyResources(this.MIKTAR1, "MIKTAR1");
             this.MIKTAR1.Name = "MIKTAR1";
             this.MIKTAR1.ReadOnly = true;
             this.ADET.DataPropertyName = "ADET";
             gridViewCellStyle6.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.ADET.DefaultCellStyle = gridViewCellStyle6;
-            componentResourceManager.ApplyResources((object)this.ADET, "ADET");
+            componentResourceManager.ApplyResources(this.ADET, "ADET");
             this.ADET.Name = "ADET";
             this.ADET.ReadOnly = true;
             this.dataGridViewTextBoxColumn1.DataPropertyName = "PACKING1";
-            componentResourceManager.ApplyResources((object)this.dataGridViewTextBoxColumn1, "dataGridViewTextBoxColumn1");
+            componentResourceManager.ApplyResources(this.dataGridViewTextBoxColumn1, "dataGridViewTextBoxColumn1");
             this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
             this.dataGridViewTextBoxColumn1.ReadOnly = true;
             this.tasgrid.AllowUserToAddRows = false;
@@ -2841,7 +2841,7 @@ namespace FENSAZO
             gridViewCellStyle8.SelectionForeColor = SystemColors.HighlightText;
             gridViewCellStyle8.WrapMode = DataGridViewTriState.False;
             this.tasgrid.DefaultCellStyle = gridViewCellStyle8;
-            componentResourceManager.ApplyResources((object)this.tasgrid, "tasgrid");
+            componentResourceManager.ApplyResources(this.tasgrid, "tasgrid");
             this.tasgrid.Name = "tasgrid";
             this.tasgrid.ReadOnly = true;
             gridViewCellStyle9.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -2854,206 +2854,206 @@ namespace FENSAZO
             this.tasgrid.RowHeadersDefaultCellStyle = gridViewCellStyle9;
             this.tasgrid.RowHeadersVisible = false;
             this.tasgrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            componentResourceManager.ApplyResources((object)this.stokok, "stokok");
+            componentResourceManager.ApplyResources(this.stokok, "stokok");
             this.stokok.Checked = true;
             this.stokok.CheckState = CheckState.Checked;
             this.stokok.Name = "stokok";
             this.stokok.TabStop = false;
-            this.toolTip1.SetToolTip((Control)this.stokok, componentResourceManager.GetString("stokok.ToolTip"));
+            this.toolTip1.SetToolTip(this.stokok, componentResourceManager.GetString("stokok.ToolTip"));
             this.stokok.UseVisualStyleBackColor = true;
             this.toolTip1.IsBalloon = true;
-            componentResourceManager.ApplyResources((object)this.pmihlamatxt, "pmihlamatxt");
+            componentResourceManager.ApplyResources(this.pmihlamatxt, "pmihlamatxt");
             this.pmihlamatxt.Name = "pmihlamatxt";
             this.pmihlamatxt.TabStop = false;
-            this.toolTip1.SetToolTip((Control)this.pmihlamatxt, componentResourceManager.GetString("pmihlamatxt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.pcilatxt, "pcilatxt");
+            this.toolTip1.SetToolTip(this.pmihlamatxt, componentResourceManager.GetString("pmihlamatxt.ToolTip"));
+            componentResourceManager.ApplyResources(this.pcilatxt, "pcilatxt");
             this.pcilatxt.Name = "pcilatxt";
             this.pcilatxt.TabStop = false;
-            this.toolTip1.SetToolTip((Control)this.pcilatxt, componentResourceManager.GetString("pcilatxt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.psadetxt, "psadetxt");
+            this.toolTip1.SetToolTip(this.pcilatxt, componentResourceManager.GetString("pcilatxt.ToolTip"));
+            componentResourceManager.ApplyResources(this.psadetxt, "psadetxt");
             this.psadetxt.Name = "psadetxt";
             this.psadetxt.TabStop = false;
-            this.toolTip1.SetToolTip((Control)this.psadetxt, componentResourceManager.GetString("psadetxt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.acikla6txt, "acikla6txt");
+            this.toolTip1.SetToolTip(this.psadetxt, componentResourceManager.GetString("psadetxt.ToolTip"));
+            componentResourceManager.ApplyResources(this.acikla6txt, "acikla6txt");
             this.acikla6txt.Name = "acikla6txt";
-            this.toolTip1.SetToolTip((Control)this.acikla6txt, componentResourceManager.GetString("acikla6txt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.sabitle_musteri, "sabitle_musteri");
+            this.toolTip1.SetToolTip(this.acikla6txt, componentResourceManager.GetString("acikla6txt.ToolTip"));
+            componentResourceManager.ApplyResources(this.sabitle_musteri, "sabitle_musteri");
             this.sabitle_musteri.Name = "sabitle_musteri";
-            this.toolTip1.SetToolTip((Control)this.sabitle_musteri, componentResourceManager.GetString("sabitle_musteri.ToolTip"));
+            this.toolTip1.SetToolTip(this.sabitle_musteri, componentResourceManager.GetString("sabitle_musteri.ToolTip"));
             this.sabitle_musteri.UseVisualStyleBackColor = true;
             this.sabitle_musteri.Click += new EventHandler(this.sabitle_musteri_Click);
-            componentResourceManager.ApplyResources((object)this.sabitle_personel, "sabitle_personel");
+            componentResourceManager.ApplyResources(this.sabitle_personel, "sabitle_personel");
             this.sabitle_personel.Name = "sabitle_personel";
-            this.toolTip1.SetToolTip((Control)this.sabitle_personel, componentResourceManager.GetString("sabitle_personel.ToolTip"));
+            this.toolTip1.SetToolTip(this.sabitle_personel, componentResourceManager.GetString("sabitle_personel.ToolTip"));
             this.sabitle_personel.UseVisualStyleBackColor = true;
             this.sabitle_personel.Click += new EventHandler(this.sabitle_personel_Click);
-            componentResourceManager.ApplyResources((object)this.sabitle_departman, "sabitle_departman");
+            componentResourceManager.ApplyResources(this.sabitle_departman, "sabitle_departman");
             this.sabitle_departman.Name = "sabitle_departman";
-            this.toolTip1.SetToolTip((Control)this.sabitle_departman, componentResourceManager.GetString("sabitle_departman.ToolTip"));
+            this.toolTip1.SetToolTip(this.sabitle_departman, componentResourceManager.GetString("sabitle_departman.ToolTip"));
             this.sabitle_departman.UseVisualStyleBackColor = true;
             this.sabitle_departman.Click += new EventHandler(this.sabitle_departman_Click);
-            componentResourceManager.ApplyResources((object)this.textBox3, "textBox3");
+            componentResourceManager.ApplyResources(this.textBox3, "textBox3");
             this.textBox3.Name = "textBox3";
-            this.toolTip1.SetToolTip((Control)this.textBox3, componentResourceManager.GetString("textBox3.ToolTip"));
+            this.toolTip1.SetToolTip(this.textBox3, componentResourceManager.GetString("textBox3.ToolTip"));
             this.markatxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.markatxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.markatxt.ContextMenuStrip = this.contextMenuStrip1;
             this.markatxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.markatxt, "markatxt");
+            componentResourceManager.ApplyResources(this.markatxt, "markatxt");
             this.markatxt.Name = "markatxt";
-            this.toolTip1.SetToolTip((Control)this.markatxt, componentResourceManager.GetString("markatxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.markatxt, componentResourceManager.GetString("markatxt.ToolTip"));
             this.cinstxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.cinstxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.cinstxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.cinstxt, "cinstxt");
+            componentResourceManager.ApplyResources(this.cinstxt, "cinstxt");
             this.cinstxt.Name = "cinstxt";
-            this.toolTip1.SetToolTip((Control)this.cinstxt, componentResourceManager.GetString("cinstxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.cinstxt, componentResourceManager.GetString("cinstxt.ToolTip"));
             this.turutxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.turutxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.turutxt.ContextMenuStrip = this.contextMenuStrip3;
             this.turutxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.turutxt, "turutxt");
+            componentResourceManager.ApplyResources(this.turutxt, "turutxt");
             this.turutxt.Name = "turutxt";
-            this.toolTip1.SetToolTip((Control)this.turutxt, componentResourceManager.GetString("turutxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.turutxt, componentResourceManager.GetString("turutxt.ToolTip"));
             this.turutxt.Leave += new EventHandler(this.turutxt_Leave);
             this.ailetxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.ailetxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.ailetxt.ContextMenuStrip = this.contextMenuStrip2;
             this.ailetxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.ailetxt, "ailetxt");
+            componentResourceManager.ApplyResources(this.ailetxt, "ailetxt");
             this.ailetxt.Name = "ailetxt";
-            this.toolTip1.SetToolTip((Control)this.ailetxt, componentResourceManager.GetString("ailetxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.ailetxt, componentResourceManager.GetString("ailetxt.ToolTip"));
             this.islemtxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.islemtxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.islemtxt.ContextMenuStrip = this.contextMenuStrip3;
             this.islemtxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.islemtxt, "islemtxt");
+            componentResourceManager.ApplyResources(this.islemtxt, "islemtxt");
             this.islemtxt.Name = "islemtxt";
-            this.toolTip1.SetToolTip((Control)this.islemtxt, componentResourceManager.GetString("islemtxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.islemtxt, componentResourceManager.GetString("islemtxt.ToolTip"));
             this.islemtxt.Enter += new EventHandler(this.islemtxt_Enter);
             this.islemtxt.Leave += new EventHandler(this.islemtxt_Leave);
-            componentResourceManager.ApplyResources((object)this.mussiparisnotxt, "mussiparisnotxt");
+            componentResourceManager.ApplyResources(this.mussiparisnotxt, "mussiparisnotxt");
             this.mussiparisnotxt.Name = "mussiparisnotxt";
-            this.toolTip1.SetToolTip((Control)this.mussiparisnotxt, componentResourceManager.GetString("mussiparisnotxt.ToolTip"));
-            componentResourceManager.ApplyResources((object)this.sabitle_tur, "sabitle_tur");
+            this.toolTip1.SetToolTip(this.mussiparisnotxt, componentResourceManager.GetString("mussiparisnotxt.ToolTip"));
+            componentResourceManager.ApplyResources(this.sabitle_tur, "sabitle_tur");
             this.sabitle_tur.Name = "sabitle_tur";
-            this.toolTip1.SetToolTip((Control)this.sabitle_tur, componentResourceManager.GetString("sabitle_tur.ToolTip"));
+            this.toolTip1.SetToolTip(this.sabitle_tur, componentResourceManager.GetString("sabitle_tur.ToolTip"));
             this.sabitle_tur.UseVisualStyleBackColor = true;
             this.sabitle_tur.Click += new EventHandler(this.sabitle_tur_Click);
             this.boytxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.boytxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.boytxt.BackColor = SystemColors.Info;
             this.boytxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.boytxt, "boytxt");
+            componentResourceManager.ApplyResources(this.boytxt, "boytxt");
             this.boytxt.Name = "boytxt";
-            this.toolTip1.SetToolTip((Control)this.boytxt, componentResourceManager.GetString("boytxt.ToolTip"));
+            this.toolTip1.SetToolTip(this.boytxt, componentResourceManager.GetString("boytxt.ToolTip"));
             this.boytxt.Leave += new EventHandler(this.boytxt_Leave);
-            componentResourceManager.ApplyResources((object)this.isemrilbl, "isemrilbl");
+            componentResourceManager.ApplyResources(this.isemrilbl, "isemrilbl");
             this.isemrilbl.BackColor = Color.DarkKhaki;
             this.isemrilbl.ForeColor = Color.Maroon;
             this.isemrilbl.Name = "isemrilbl";
             this.isemrilbl.Click += new EventHandler(this.label13_Click);
-            componentResourceManager.ApplyResources((object)this.label46, "label46");
+            componentResourceManager.ApplyResources(this.label46, "label46");
             this.label46.BackColor = Color.GreenYellow;
             this.label46.Name = "label46";
-            componentResourceManager.ApplyResources((object)this.label47, "label47");
+            componentResourceManager.ApplyResources(this.label47, "label47");
             this.label47.BackColor = Color.GreenYellow;
             this.label47.Name = "label47";
-            componentResourceManager.ApplyResources((object)this.label48, "label48");
+            componentResourceManager.ApplyResources(this.label48, "label48");
             this.label48.BackColor = Color.GreenYellow;
             this.label48.Name = "label48";
-            componentResourceManager.ApplyResources((object)this.label13, "label13");
+            componentResourceManager.ApplyResources(this.label13, "label13");
             this.label13.Name = "label13";
-            componentResourceManager.ApplyResources((object)this.label15, "label15");
+            componentResourceManager.ApplyResources(this.label15, "label15");
             this.label15.Name = "label15";
-            componentResourceManager.ApplyResources((object)this.label16, "label16");
+            componentResourceManager.ApplyResources(this.label16, "label16");
             this.label16.BackColor = Color.GreenYellow;
             this.label16.Name = "label16";
-            componentResourceManager.ApplyResources((object)this.label17, "label17");
+            componentResourceManager.ApplyResources(this.label17, "label17");
             this.label17.BackColor = Color.GreenYellow;
             this.label17.Name = "label17";
-            componentResourceManager.ApplyResources((object)this.label18, "label18");
+            componentResourceManager.ApplyResources(this.label18, "label18");
             this.label18.BackColor = Color.GreenYellow;
             this.label18.Name = "label18";
-            componentResourceManager.ApplyResources((object)this.label19, "label19");
+            componentResourceManager.ApplyResources(this.label19, "label19");
             this.label19.BackColor = Color.GreenYellow;
             this.label19.Name = "label19";
-            this.groupBox1.Controls.Add((Control)this.pirlantachk);
-            this.groupBox1.Controls.Add((Control)this.ayartxt);
-            this.groupBox1.Controls.Add((Control)this.deadlinetxt);
-            this.groupBox1.Controls.Add((Control)this.label25);
-            this.groupBox1.Controls.Add((Control)this.cepteltxt);
-            this.groupBox1.Controls.Add((Control)this.label24);
-            this.groupBox1.Controls.Add((Control)this.label21);
-            this.groupBox1.Controls.Add((Control)this.mussiparisnotxt);
-            this.groupBox1.Controls.Add((Control)this.label30);
-            this.groupBox1.Controls.Add((Control)this.stokok);
-            this.groupBox1.Controls.Add((Control)this.takimgrid);
-            this.groupBox1.Controls.Add((Control)this.departmantxt);
-            this.groupBox1.Controls.Add((Control)this.button3);
-            this.groupBox1.Controls.Add((Control)this.button2);
-            this.groupBox1.Controls.Add((Control)this.label11);
-            this.groupBox1.Controls.Add((Control)this.aciltxt);
-            this.groupBox1.Controls.Add((Control)this.label46);
-            this.groupBox1.Controls.Add((Control)this.pmihlamatxt);
-            this.groupBox1.Controls.Add((Control)this.label47);
-            this.groupBox1.Controls.Add((Control)this.acikla3txt);
-            this.groupBox1.Controls.Add((Control)this.pcilatxt);
-            this.groupBox1.Controls.Add((Control)this.acikla2txt);
-            this.groupBox1.Controls.Add((Control)this.label48);
-            this.groupBox1.Controls.Add((Control)this.markatxt);
-            this.groupBox1.Controls.Add((Control)this.acikla1txt);
-            this.groupBox1.Controls.Add((Control)this.psadetxt);
-            this.groupBox1.Controls.Add((Control)this.cinstxt);
-            this.groupBox1.Controls.Add((Control)this.musteritxt);
-            this.groupBox1.Controls.Add((Control)this.personeltxt);
-            this.groupBox1.Controls.Add((Control)this.turutxt);
-            this.groupBox1.Controls.Add((Control)this.ailetxt);
-            this.groupBox1.Controls.Add((Control)this.turtxt);
-            this.groupBox1.Controls.Add((Control)this.urunkodtxt);
-            this.groupBox1.Controls.Add((Control)this.partitxt);
-            this.groupBox1.Controls.Add((Control)this.hesapsec);
-            this.groupBox1.Controls.Add((Control)this.label10);
-            this.groupBox1.Controls.Add((Control)this.stoklbl);
-            this.groupBox1.Controls.Add((Control)this.isemrilbl);
-            this.groupBox1.Controls.Add((Control)this.taslartxt);
-            this.groupBox1.Controls.Add((Control)this.acikla4txt);
-            this.groupBox1.Controls.Add((Control)this.acikla5txt);
-            componentResourceManager.ApplyResources((object)this.groupBox1, "groupBox1");
+            this.groupBox1.Controls.Add(this.pirlantachk);
+            this.groupBox1.Controls.Add(this.ayartxt);
+            this.groupBox1.Controls.Add(this.deadlinetxt);
+            this.groupBox1.Controls.Add(this.label25);
+            this.groupBox1.Controls.Add(this.cepteltxt);
+            this.groupBox1.Controls.Add(this.label24);
+            this.groupBox1.Controls.Add(this.label21);
+            this.groupBox1.Controls.Add(this.mussiparisnotxt);
+            this.groupBox1.Controls.Add(this.label30);
+            this.groupBox1.Controls.Add(this.stokok);
+            this.groupBox1.Controls.Add(this.takimgrid);
+            this.groupBox1.Controls.Add(this.departmantxt);
+            this.groupBox1.Controls.Add(this.button3);
+            this.groupBox1.Controls.Add(this.button2);
+            this.groupBox1.Controls.Add(this.label11);
+            this.groupBox1.Controls.Add(this.aciltxt);
+            this.groupBox1.Controls.Add(this.label46);
+            this.groupBox1.Controls.Add(this.pmihlamatxt);
+            this.groupBox1.Controls.Add(this.label47);
+            this.groupBox1.Controls.Add(this.acikla3txt);
+            this.groupBox1.Controls.Add(this.pcilatxt);
+            this.groupBox1.Controls.Add(this.acikla2txt);
+            this.groupBox1.Controls.Add(this.label48);
+            this.groupBox1.Controls.Add(this.markatxt);
+            this.groupBox1.Controls.Add(this.acikla1txt);
+            this.groupBox1.Controls.Add(this.psadetxt);
+            this.groupBox1.Controls.Add(this.cinstxt);
+            this.groupBox1.Controls.Add(this.musteritxt);
+            this.groupBox1.Controls.Add(this.personeltxt);
+            this.groupBox1.Controls.Add(this.turutxt);
+            this.groupBox1.Controls.Add(this.ailetxt);
+            this.groupBox1.Controls.Add(this.turtxt);
+            this.groupBox1.Controls.Add(this.urunkodtxt);
+            this.groupBox1.Controls.Add(this.partitxt);
+            this.groupBox1.Controls.Add(this.hesapsec);
+            this.groupBox1.Controls.Add(this.label10);
+            this.groupBox1.Controls.Add(this.stoklbl);
+            this.groupBox1.Controls.Add(this.isemrilbl);
+            this.groupBox1.Controls.Add(this.taslartxt);
+            this.groupBox1.Controls.Add(this.acikla4txt);
+            this.groupBox1.Controls.Add(this.acikla5txt);
+            componentResourceManager.ApplyResources(this.groupBox1, "groupBox1");
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.TabStop = false;
-            componentResourceManager.ApplyResources((object)this.pirlantachk, "pirlantachk");
+            componentResourceManager.ApplyResources(this.pirlantachk, "pirlantachk");
             this.pirlantachk.Name = "pirlantachk";
             this.pirlantachk.Properties.Caption = componentResourceManager.GetString("pirlantachk.Properties.Caption");
             this.pirlantachk.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
-            this.pirlantachk.Properties.ValueChecked = (object)"Y";
-            this.pirlantachk.Properties.ValueGrayed = (object)"N";
-            this.pirlantachk.Properties.ValueUnchecked = (object)"N";
+            this.pirlantachk.Properties.ValueChecked = "Y";
+            this.pirlantachk.Properties.ValueGrayed = "N";
+            this.pirlantachk.Properties.ValueUnchecked = "N";
             this.pirlantachk.TabStop = false;
             this.ayartxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.ayartxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.ayartxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.ayartxt, "ayartxt");
+            componentResourceManager.ApplyResources(this.ayartxt, "ayartxt");
             this.ayartxt.Name = "ayartxt";
             this.ayartxt.Leave += new EventHandler(this.ayartxt_Leave);
             this.deadlinetxt.Format = DateTimePickerFormat.Short;
-            componentResourceManager.ApplyResources((object)this.deadlinetxt, "deadlinetxt");
+            componentResourceManager.ApplyResources(this.deadlinetxt, "deadlinetxt");
             this.deadlinetxt.Name = "deadlinetxt";
             this.deadlinetxt.Value = new DateTime(2017, 1, 13, 0, 0, 0, 0);
             this.deadlinetxt.Leave += new EventHandler(this.deadline_Leave);
-            componentResourceManager.ApplyResources((object)this.label25, "label25");
+            componentResourceManager.ApplyResources(this.label25, "label25");
             this.label25.BackColor = Color.GreenYellow;
             this.label25.Name = "label25";
-            componentResourceManager.ApplyResources((object)this.cepteltxt, "cepteltxt");
+            componentResourceManager.ApplyResources(this.cepteltxt, "cepteltxt");
             this.cepteltxt.Name = "cepteltxt";
             this.cepteltxt.Leave += new EventHandler(this.cepteltxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label24, "label24");
+            componentResourceManager.ApplyResources(this.label24, "label24");
             this.label24.BackColor = Color.GreenYellow;
             this.label24.Name = "label24";
-            componentResourceManager.ApplyResources((object)this.label21, "label21");
+            componentResourceManager.ApplyResources(this.label21, "label21");
             this.label21.BackColor = Color.GreenYellow;
             this.label21.Name = "label21";
-            componentResourceManager.ApplyResources((object)this.label30, "label30");
+            componentResourceManager.ApplyResources(this.label30, "label30");
             this.label30.BackColor = Color.GreenYellow;
             this.label30.Name = "label30";
             ((DataGridView)this.takimgrid).AllowUserToDeleteRows = false;
@@ -3084,7 +3084,7 @@ namespace FENSAZO
             gridViewCellStyle11.WrapMode = DataGridViewTriState.False;
             ((DataGridView)this.takimgrid).DefaultCellStyle = gridViewCellStyle11;
             ((DataGridView)this.takimgrid).EditMode = DataGridViewEditMode.EditOnEnter;
-            componentResourceManager.ApplyResources((object)this.takimgrid, "takimgrid");
+            componentResourceManager.ApplyResources(this.takimgrid, "takimgrid");
             ((DataGridView)this.takimgrid).MultiSelect = false;
             this.takimgrid.Name = "takimgrid";
             ((DataGridView)this.takimgrid).ReadOnly = true;
@@ -3098,111 +3098,111 @@ namespace FENSAZO
             ((DataGridView)this.takimgrid).RowHeadersDefaultCellStyle = gridViewCellStyle12;
             ((DataGridView)this.takimgrid).RowHeadersVisible = false;
             this.TAKIM.DataPropertyName = "TAKIM";
-            componentResourceManager.ApplyResources((object)this.TAKIM, "TAKIM");
+            componentResourceManager.ApplyResources(this.TAKIM, "TAKIM");
             this.TAKIM.Name = "TAKIM";
             this.TAKIM.ReadOnly = true;
-            componentResourceManager.ApplyResources((object)this.genisliktxt, "genisliktxt");
+            componentResourceManager.ApplyResources(this.genisliktxt, "genisliktxt");
             this.genisliktxt.Name = "genisliktxt";
-            componentResourceManager.ApplyResources((object)this.kalinliktxt, "kalinliktxt");
+            componentResourceManager.ApplyResources(this.kalinliktxt, "kalinliktxt");
             this.kalinliktxt.Name = "kalinliktxt";
-            componentResourceManager.ApplyResources((object)this.uzunluktxt, "uzunluktxt");
+            componentResourceManager.ApplyResources(this.uzunluktxt, "uzunluktxt");
             this.uzunluktxt.Name = "uzunluktxt";
-            componentResourceManager.ApplyResources((object)this.yuzuknotxt, "yuzuknotxt");
+            componentResourceManager.ApplyResources(this.yuzuknotxt, "yuzuknotxt");
             this.yuzuknotxt.Name = "yuzuknotxt";
-            componentResourceManager.ApplyResources((object)this.label61, "label61");
+            componentResourceManager.ApplyResources(this.label61, "label61");
             this.label61.Name = "label61";
-            componentResourceManager.ApplyResources((object)this.label62, "label62");
+            componentResourceManager.ApplyResources(this.label62, "label62");
             this.label62.Name = "label62";
-            componentResourceManager.ApplyResources((object)this.label59, "label59");
+            componentResourceManager.ApplyResources(this.label59, "label59");
             this.label59.Name = "label59";
-            componentResourceManager.ApplyResources((object)this.label60, "label60");
+            componentResourceManager.ApplyResources(this.label60, "label60");
             this.label60.Name = "label60";
-            this.tabControl1.Controls.Add((Control)this.tabPage2);
-            this.tabControl1.Controls.Add((Control)this.tabPage3);
-            this.tabControl1.Controls.Add((Control)this.tabPage1);
-            this.tabControl1.Controls.Add((Control)this.tabPage4);
-            componentResourceManager.ApplyResources((object)this.tabControl1, "tabControl1");
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Controls.Add(this.tabPage3);
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage4);
+            componentResourceManager.ApplyResources(this.tabControl1, "tabControl1");
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
             this.tabPage2.BackColor = SystemColors.Menu;
-            this.tabPage2.Controls.Add((Control)this.button4);
-            this.tabPage2.Controls.Add((Control)this.yolcu1txt);
-            this.tabPage2.Controls.Add((Control)this.yolcu2txt);
-            this.tabPage2.Controls.Add((Control)this.yolcu3txt);
-            this.tabPage2.Controls.Add((Control)this.ycaptxt);
-            this.tabPage2.Controls.Add((Control)this.label20);
-            this.tabPage2.Controls.Add((Control)this.yaciklamatxt);
-            this.tabPage2.Controls.Add((Control)this.label22);
-            this.tabPage2.Controls.Add((Control)this.eklebtn);
-            this.tabPage2.Controls.Add((Control)this.label34);
-            this.tabPage2.Controls.Add((Control)this.label32);
-            this.tabPage2.Controls.Add((Control)this.label31);
-            this.tabPage2.Controls.Add((Control)this.label27);
-            this.tabPage2.Controls.Add((Control)this.yadettxt);
-            this.tabPage2.Controls.Add((Control)this.yturtxt);
-            this.tabPage2.Controls.Add((Control)this.label23);
-            this.tabPage2.Controls.Add((Control)this.olcugrid);
-            componentResourceManager.ApplyResources((object)this.tabPage2, "tabPage2");
+            this.tabPage2.Controls.Add(this.button4);
+            this.tabPage2.Controls.Add(this.yolcu1txt);
+            this.tabPage2.Controls.Add(this.yolcu2txt);
+            this.tabPage2.Controls.Add(this.yolcu3txt);
+            this.tabPage2.Controls.Add(this.ycaptxt);
+            this.tabPage2.Controls.Add(this.label20);
+            this.tabPage2.Controls.Add(this.yaciklamatxt);
+            this.tabPage2.Controls.Add(this.label22);
+            this.tabPage2.Controls.Add(this.eklebtn);
+            this.tabPage2.Controls.Add(this.label34);
+            this.tabPage2.Controls.Add(this.label32);
+            this.tabPage2.Controls.Add(this.label31);
+            this.tabPage2.Controls.Add(this.label27);
+            this.tabPage2.Controls.Add(this.yadettxt);
+            this.tabPage2.Controls.Add(this.yturtxt);
+            this.tabPage2.Controls.Add(this.label23);
+            this.tabPage2.Controls.Add(this.olcugrid);
+            componentResourceManager.ApplyResources(this.tabPage2, "tabPage2");
             this.tabPage2.Name = "tabPage2";
-            componentResourceManager.ApplyResources((object)this.button4, "button4");
+            componentResourceManager.ApplyResources(this.button4, "button4");
             this.button4.Name = "button4";
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new EventHandler(this.button4_Click);
             this.yolcu1txt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.yolcu1txt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.yolcu1txt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.yolcu1txt, "yolcu1txt");
+            componentResourceManager.ApplyResources(this.yolcu1txt, "yolcu1txt");
             this.yolcu1txt.Name = "yolcu1txt";
             this.yolcu1txt.Enter += new EventHandler(this.yolcu1txt_Enter);
             this.yolcu1txt.Leave += new EventHandler(this.yolcu1txt_Leave);
             this.yolcu2txt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.yolcu2txt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.yolcu2txt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.yolcu2txt, "yolcu2txt");
+            componentResourceManager.ApplyResources(this.yolcu2txt, "yolcu2txt");
             this.yolcu2txt.Name = "yolcu2txt";
             this.yolcu2txt.Enter += new EventHandler(this.yolcu2txt_Enter);
             this.yolcu2txt.Leave += new EventHandler(this.yolcu2txt_Leave);
             this.yolcu3txt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.yolcu3txt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.yolcu3txt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.yolcu3txt, "yolcu3txt");
+            componentResourceManager.ApplyResources(this.yolcu3txt, "yolcu3txt");
             this.yolcu3txt.Name = "yolcu3txt";
             this.yolcu3txt.Enter += new EventHandler(this.yolcu3txt_Enter);
             this.yolcu3txt.Leave += new EventHandler(this.yolcu3txt_Leave);
             this.ycaptxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.ycaptxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.ycaptxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.ycaptxt, "ycaptxt");
+            componentResourceManager.ApplyResources(this.ycaptxt, "ycaptxt");
             this.ycaptxt.Name = "ycaptxt";
             this.ycaptxt.Enter += new EventHandler(this.ycaptxt_Enter);
             this.ycaptxt.Leave += new EventHandler(this.ycaptxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label20, "label20");
+            componentResourceManager.ApplyResources(this.label20, "label20");
             this.label20.Name = "label20";
-            componentResourceManager.ApplyResources((object)this.yaciklamatxt, "yaciklamatxt");
+            componentResourceManager.ApplyResources(this.yaciklamatxt, "yaciklamatxt");
             this.yaciklamatxt.Name = "yaciklamatxt";
-            componentResourceManager.ApplyResources((object)this.label22, "label22");
+            componentResourceManager.ApplyResources(this.label22, "label22");
             this.label22.Name = "label22";
-            componentResourceManager.ApplyResources((object)this.eklebtn, "eklebtn");
+            componentResourceManager.ApplyResources(this.eklebtn, "eklebtn");
             this.eklebtn.Name = "eklebtn";
             this.eklebtn.UseVisualStyleBackColor = true;
             this.eklebtn.Click += new EventHandler(this.eklebtn_Click);
-            componentResourceManager.ApplyResources((object)this.label34, "label34");
+            componentResourceManager.ApplyResources(this.label34, "label34");
             this.label34.Name = "label34";
-            componentResourceManager.ApplyResources((object)this.label32, "label32");
+            componentResourceManager.ApplyResources(this.label32, "label32");
             this.label32.Name = "label32";
-            componentResourceManager.ApplyResources((object)this.label31, "label31");
+            componentResourceManager.ApplyResources(this.label31, "label31");
             this.label31.Name = "label31";
-            componentResourceManager.ApplyResources((object)this.label27, "label27");
+            componentResourceManager.ApplyResources(this.label27, "label27");
             this.label27.Name = "label27";
-            componentResourceManager.ApplyResources((object)this.yadettxt, "yadettxt");
+            componentResourceManager.ApplyResources(this.yadettxt, "yadettxt");
             this.yadettxt.Name = "yadettxt";
             this.yturtxt.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
             this.yturtxt.AutoCompleteSource = AutoCompleteSource.ListItems;
             this.yturtxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.yturtxt, "yturtxt");
+            componentResourceManager.ApplyResources(this.yturtxt, "yturtxt");
             this.yturtxt.Name = "yturtxt";
             this.yturtxt.Leave += new EventHandler(this.yturtxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label23, "label23");
+            componentResourceManager.ApplyResources(this.label23, "label23");
             this.label23.Name = "label23";
             this.olcugrid.AllowUserToAddRows = false;
             this.olcugrid.BackgroundColor = SystemColors.Menu;
@@ -3237,7 +3237,7 @@ namespace FENSAZO
             gridViewCellStyle14.SelectionForeColor = SystemColors.HighlightText;
             gridViewCellStyle14.WrapMode = DataGridViewTriState.False;
             this.olcugrid.DefaultCellStyle = gridViewCellStyle14;
-            componentResourceManager.ApplyResources((object)this.olcugrid, "olcugrid");
+            componentResourceManager.ApplyResources(this.olcugrid, "olcugrid");
             this.olcugrid.Name = "olcugrid";
             this.olcugrid.ReadOnly = true;
             gridViewCellStyle15.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -3251,94 +3251,94 @@ namespace FENSAZO
             this.olcugrid.RowHeadersVisible = false;
             this.olcugrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.TUR.DataPropertyName = "TUR";
-            componentResourceManager.ApplyResources((object)this.TUR, "TUR");
+            componentResourceManager.ApplyResources(this.TUR, "TUR");
             this.TUR.Name = "TUR";
             this.TUR.ReadOnly = true;
             this.CAP.DataPropertyName = "CAP";
-            componentResourceManager.ApplyResources((object)this.CAP, "CAP");
+            componentResourceManager.ApplyResources(this.CAP, "CAP");
             this.CAP.Name = "CAP";
             this.CAP.ReadOnly = true;
             this.OLCU1.DataPropertyName = "OLCU1";
             gridViewCellStyle16.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.OLCU1.DefaultCellStyle = gridViewCellStyle16;
-            componentResourceManager.ApplyResources((object)this.OLCU1, "OLCU1");
+            componentResourceManager.ApplyResources(this.OLCU1, "OLCU1");
             this.OLCU1.Name = "OLCU1";
             this.OLCU1.ReadOnly = true;
             this.OLCU2.DataPropertyName = "OLCU2";
             gridViewCellStyle17.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.OLCU2.DefaultCellStyle = gridViewCellStyle17;
-            componentResourceManager.ApplyResources((object)this.OLCU2, "OLCU2");
+            componentResourceManager.ApplyResources(this.OLCU2, "OLCU2");
             this.OLCU2.Name = "OLCU2";
             this.OLCU2.ReadOnly = true;
             this.OLCU3.DataPropertyName = "OLCU3";
             gridViewCellStyle18.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.OLCU3.DefaultCellStyle = gridViewCellStyle18;
-            componentResourceManager.ApplyResources((object)this.OLCU3, "OLCU3");
+            componentResourceManager.ApplyResources(this.OLCU3, "OLCU3");
             this.OLCU3.Name = "OLCU3";
             this.OLCU3.ReadOnly = true;
             this.YADET.DataPropertyName = "YADET";
             gridViewCellStyle19.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.YADET.DefaultCellStyle = gridViewCellStyle19;
-            componentResourceManager.ApplyResources((object)this.YADET, "YADET");
+            componentResourceManager.ApplyResources(this.YADET, "YADET");
             this.YADET.Name = "YADET";
             this.YADET.ReadOnly = true;
             this.YACIKLAMA.DataPropertyName = "YACIKLAMA";
             gridViewCellStyle20.Alignment = DataGridViewContentAlignment.MiddleRight;
             this.YACIKLAMA.DefaultCellStyle = gridViewCellStyle20;
-            componentResourceManager.ApplyResources((object)this.YACIKLAMA, "YACIKLAMA");
+            componentResourceManager.ApplyResources(this.YACIKLAMA, "YACIKLAMA");
             this.YACIKLAMA.Name = "YACIKLAMA";
             this.YACIKLAMA.ReadOnly = true;
             this.tabPage3.BackColor = SystemColors.Menu;
-            this.tabPage3.Controls.Add((Control)this.groupBox6);
-            componentResourceManager.ApplyResources((object)this.tabPage3, "tabPage3");
+            this.tabPage3.Controls.Add(this.groupBox6);
+            componentResourceManager.ApplyResources(this.tabPage3, "tabPage3");
             this.tabPage3.Name = "tabPage3";
-            this.groupBox6.Controls.Add((Control)this.button6);
-            this.groupBox6.Controls.Add((Control)this.boytxt);
-            this.groupBox6.Controls.Add((Control)this.button5);
-            this.groupBox6.Controls.Add((Control)this.label42);
-            this.groupBox6.Controls.Add((Control)this.label36);
-            this.groupBox6.Controls.Add((Control)this.birimtxt);
-            this.groupBox6.Controls.Add((Control)this.islemtxt);
-            this.groupBox6.Controls.Add((Control)this.button20);
-            this.groupBox6.Controls.Add((Control)this.label33);
-            this.groupBox6.Controls.Add((Control)this.ozellikaciklamatxt);
-            this.groupBox6.Controls.Add((Control)this.button22);
-            this.groupBox6.Controls.Add((Control)this.label35);
-            this.groupBox6.Controls.Add((Control)this.model_grid);
-            componentResourceManager.ApplyResources((object)this.groupBox6, "groupBox6");
+            this.groupBox6.Controls.Add(this.button6);
+            this.groupBox6.Controls.Add(this.boytxt);
+            this.groupBox6.Controls.Add(this.button5);
+            this.groupBox6.Controls.Add(this.label42);
+            this.groupBox6.Controls.Add(this.label36);
+            this.groupBox6.Controls.Add(this.birimtxt);
+            this.groupBox6.Controls.Add(this.islemtxt);
+            this.groupBox6.Controls.Add(this.button20);
+            this.groupBox6.Controls.Add(this.label33);
+            this.groupBox6.Controls.Add(this.ozellikaciklamatxt);
+            this.groupBox6.Controls.Add(this.button22);
+            this.groupBox6.Controls.Add(this.label35);
+            this.groupBox6.Controls.Add(this.model_grid);
+            componentResourceManager.ApplyResources(this.groupBox6, "groupBox6");
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.TabStop = false;
-            componentResourceManager.ApplyResources((object)this.button6, "button6");
+            componentResourceManager.ApplyResources(this.button6, "button6");
             this.button6.Name = "button6";
             this.button6.UseMnemonic = false;
             this.button6.UseVisualStyleBackColor = false;
             this.button6.Click += new EventHandler(this.button6_Click);
-            componentResourceManager.ApplyResources((object)this.button5, "button5");
+            componentResourceManager.ApplyResources(this.button5, "button5");
             this.button5.Name = "button5";
             this.button5.UseMnemonic = false;
             this.button5.UseVisualStyleBackColor = false;
             this.button5.Click += new EventHandler(this.button5_Click);
-            componentResourceManager.ApplyResources((object)this.label42, "label42");
+            componentResourceManager.ApplyResources(this.label42, "label42");
             this.label42.ForeColor = Color.Red;
             this.label42.Name = "label42";
-            componentResourceManager.ApplyResources((object)this.label36, "label36");
+            componentResourceManager.ApplyResources(this.label36, "label36");
             this.label36.Name = "label36";
-            componentResourceManager.ApplyResources((object)this.birimtxt, "birimtxt");
+            componentResourceManager.ApplyResources(this.birimtxt, "birimtxt");
             this.birimtxt.Name = "birimtxt";
             this.birimtxt.ReadOnly = true;
-            componentResourceManager.ApplyResources((object)this.button20, "button20");
+            componentResourceManager.ApplyResources(this.button20, "button20");
             this.button20.Name = "button20";
             this.button20.UseVisualStyleBackColor = true;
             this.button20.Click += new EventHandler(this.button20_Click);
-            componentResourceManager.ApplyResources((object)this.label33, "label33");
+            componentResourceManager.ApplyResources(this.label33, "label33");
             this.label33.Name = "label33";
-            componentResourceManager.ApplyResources((object)this.ozellikaciklamatxt, "ozellikaciklamatxt");
+            componentResourceManager.ApplyResources(this.ozellikaciklamatxt, "ozellikaciklamatxt");
             this.ozellikaciklamatxt.Name = "ozellikaciklamatxt";
-            componentResourceManager.ApplyResources((object)this.button22, "button22");
+            componentResourceManager.ApplyResources(this.button22, "button22");
             this.button22.Name = "button22";
             this.button22.UseVisualStyleBackColor = true;
             this.button22.Click += new EventHandler(this.button22_Click);
-            componentResourceManager.ApplyResources((object)this.label35, "label35");
+            componentResourceManager.ApplyResources(this.label35, "label35");
             this.label35.Name = "label35";
             this.model_grid.AllowUserToAddRows = false;
             this.model_grid.AllowUserToDeleteRows = false;
@@ -3366,7 +3366,7 @@ namespace FENSAZO
             gridViewCellStyle22.SelectionForeColor = SystemColors.HighlightText;
             gridViewCellStyle22.WrapMode = DataGridViewTriState.False;
             this.model_grid.DefaultCellStyle = gridViewCellStyle22;
-            componentResourceManager.ApplyResources((object)this.model_grid, "model_grid");
+            componentResourceManager.ApplyResources(this.model_grid, "model_grid");
             this.model_grid.Name = "model_grid";
             gridViewCellStyle23.Alignment = DataGridViewContentAlignment.MiddleLeft;
             gridViewCellStyle23.BackColor = SystemColors.Control;
@@ -3379,57 +3379,57 @@ namespace FENSAZO
             this.model_grid.RowHeadersVisible = false;
             this.model_grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.ISLEM.DataPropertyName = "ISLEM";
-            componentResourceManager.ApplyResources((object)this.ISLEM, "ISLEM");
+            componentResourceManager.ApplyResources(this.ISLEM, "ISLEM");
             this.ISLEM.Name = "ISLEM";
             this.ISLEM.ReadOnly = true;
             this.ISLEM.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.BIRIM.DataPropertyName = "BIRIM";
-            componentResourceManager.ApplyResources((object)this.BIRIM, "BIRIM");
+            componentResourceManager.ApplyResources(this.BIRIM, "BIRIM");
             this.BIRIM.Name = "BIRIM";
             this.BIRIM.ReadOnly = true;
             this.BIRIM.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.ACIKLAMA.DataPropertyName = "ACIKLAMA";
             gridViewCellStyle24.Alignment = DataGridViewContentAlignment.MiddleLeft;
             this.ACIKLAMA.DefaultCellStyle = gridViewCellStyle24;
-            componentResourceManager.ApplyResources((object)this.ACIKLAMA, "ACIKLAMA");
+            componentResourceManager.ApplyResources(this.ACIKLAMA, "ACIKLAMA");
             this.ACIKLAMA.Name = "ACIKLAMA";
             this.ACIKLAMA.SortMode = DataGridViewColumnSortMode.NotSortable;
             this.tabPage1.BackColor = SystemColors.Menu;
-            this.tabPage1.Controls.Add((Control)this.label62);
-            this.tabPage1.Controls.Add((Control)this.adettxt);
-            this.tabPage1.Controls.Add((Control)this.label7);
-            this.tabPage1.Controls.Add((Control)this.label59);
-            this.tabPage1.Controls.Add((Control)this.label13);
-            this.tabPage1.Controls.Add((Control)this.kalinliktxt);
-            this.tabPage1.Controls.Add((Control)this.label15);
-            this.tabPage1.Controls.Add((Control)this.genisliktxt);
-            this.tabPage1.Controls.Add((Control)this.acikla6txt);
-            this.tabPage1.Controls.Add((Control)this.label61);
-            this.tabPage1.Controls.Add((Control)this.label60);
-            this.tabPage1.Controls.Add((Control)this.textBox3);
-            this.tabPage1.Controls.Add((Control)this.yuzuknotxt);
-            this.tabPage1.Controls.Add((Control)this.uzunluktxt);
-            componentResourceManager.ApplyResources((object)this.tabPage1, "tabPage1");
+            this.tabPage1.Controls.Add(this.label62);
+            this.tabPage1.Controls.Add(this.adettxt);
+            this.tabPage1.Controls.Add(this.label7);
+            this.tabPage1.Controls.Add(this.label59);
+            this.tabPage1.Controls.Add(this.label13);
+            this.tabPage1.Controls.Add(this.kalinliktxt);
+            this.tabPage1.Controls.Add(this.label15);
+            this.tabPage1.Controls.Add(this.genisliktxt);
+            this.tabPage1.Controls.Add(this.acikla6txt);
+            this.tabPage1.Controls.Add(this.label61);
+            this.tabPage1.Controls.Add(this.label60);
+            this.tabPage1.Controls.Add(this.textBox3);
+            this.tabPage1.Controls.Add(this.yuzuknotxt);
+            this.tabPage1.Controls.Add(this.uzunluktxt);
+            componentResourceManager.ApplyResources(this.tabPage1, "tabPage1");
             this.tabPage1.Name = "tabPage1";
             this.tabPage4.BackColor = SystemColors.Menu;
-            this.tabPage4.Controls.Add((Control)this.button29);
-            this.tabPage4.Controls.Add((Control)this.label55);
-            this.tabPage4.Controls.Add((Control)this.kalipnotxt);
-            this.tabPage4.Controls.Add((Control)this.kalipadettxt);
-            this.tabPage4.Controls.Add((Control)this.kalipgrid);
-            this.tabPage4.Controls.Add((Control)this.ekle);
-            this.tabPage4.Controls.Add((Control)this.label54);
-            componentResourceManager.ApplyResources((object)this.tabPage4, "tabPage4");
+            this.tabPage4.Controls.Add(this.button29);
+            this.tabPage4.Controls.Add(this.label55);
+            this.tabPage4.Controls.Add(this.kalipnotxt);
+            this.tabPage4.Controls.Add(this.kalipadettxt);
+            this.tabPage4.Controls.Add(this.kalipgrid);
+            this.tabPage4.Controls.Add(this.ekle);
+            this.tabPage4.Controls.Add(this.label54);
+            componentResourceManager.ApplyResources(this.tabPage4, "tabPage4");
             this.tabPage4.Name = "tabPage4";
-            componentResourceManager.ApplyResources((object)this.button29, "button29");
+            componentResourceManager.ApplyResources(this.button29, "button29");
             this.button29.Name = "button29";
             this.button29.UseVisualStyleBackColor = true;
             this.button29.Click += new EventHandler(this.button29_Click);
-            componentResourceManager.ApplyResources((object)this.label55, "label55");
+            componentResourceManager.ApplyResources(this.label55, "label55");
             this.label55.Name = "label55";
-            componentResourceManager.ApplyResources((object)this.kalipnotxt, "kalipnotxt");
+            componentResourceManager.ApplyResources(this.kalipnotxt, "kalipnotxt");
             this.kalipnotxt.Name = "kalipnotxt";
-            componentResourceManager.ApplyResources((object)this.kalipadettxt, "kalipadettxt");
+            componentResourceManager.ApplyResources(this.kalipadettxt, "kalipadettxt");
             this.kalipadettxt.Name = "kalipadettxt";
             this.kalipgrid.AllowUserToAddRows = false;
             this.kalipgrid.AllowUserToDeleteRows = false;
@@ -3456,7 +3456,7 @@ namespace FENSAZO
             gridViewCellStyle26.SelectionForeColor = SystemColors.HighlightText;
             gridViewCellStyle26.WrapMode = DataGridViewTriState.False;
             this.kalipgrid.DefaultCellStyle = gridViewCellStyle26;
-            componentResourceManager.ApplyResources((object)this.kalipgrid, "kalipgrid");
+            componentResourceManager.ApplyResources(this.kalipgrid, "kalipgrid");
             this.kalipgrid.Name = "kalipgrid";
             this.kalipgrid.ReadOnly = true;
             gridViewCellStyle27.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -3470,34 +3470,34 @@ namespace FENSAZO
             this.kalipgrid.RowHeadersVisible = false;
             this.kalipgrid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.ACIKLAMAX.DataPropertyName = "ACIKLAMA";
-            componentResourceManager.ApplyResources((object)this.ACIKLAMAX, "ACIKLAMAX");
+            componentResourceManager.ApplyResources(this.ACIKLAMAX, "ACIKLAMAX");
             this.ACIKLAMAX.Name = "ACIKLAMAX";
             this.ACIKLAMAX.ReadOnly = true;
             this.ADETI.DataPropertyName = "ADET";
             gridViewCellStyle28.Alignment = DataGridViewContentAlignment.MiddleRight;
             gridViewCellStyle28.Format = "N0";
-            gridViewCellStyle28.NullValue = (object)"0";
+            gridViewCellStyle28.NullValue = "0";
             this.ADETI.DefaultCellStyle = gridViewCellStyle28;
-            componentResourceManager.ApplyResources((object)this.ADETI, "ADETI");
+            componentResourceManager.ApplyResources(this.ADETI, "ADETI");
             this.ADETI.Name = "ADETI";
             this.ADETI.ReadOnly = true;
-            componentResourceManager.ApplyResources((object)this.ekle, "ekle");
+            componentResourceManager.ApplyResources(this.ekle, "ekle");
             this.ekle.Name = "ekle";
             this.ekle.UseVisualStyleBackColor = true;
             this.ekle.Click += new EventHandler(this.ekle_Click);
-            componentResourceManager.ApplyResources((object)this.label54, "label54");
+            componentResourceManager.ApplyResources(this.label54, "label54");
             this.label54.Name = "label54";
-            componentResourceManager.ApplyResources((object)this.cevaptxt, "cevaptxt");
+            componentResourceManager.ApplyResources(this.cevaptxt, "cevaptxt");
             this.cevaptxt.Name = "cevaptxt";
-            componentResourceManager.ApplyResources((object)this.sakla, "sakla");
+            componentResourceManager.ApplyResources(this.sakla, "sakla");
             this.sakla.ImageOptions.Image = (Image)componentResourceManager.GetObject("sakla.ImageOptions.Image");
             this.sakla.Name = "sakla";
             this.sakla.Click += new EventHandler(this.button1_Click);
-            componentResourceManager.ApplyResources((object)this.simpleButton1, "simpleButton1");
+            componentResourceManager.ApplyResources(this.simpleButton1, "simpleButton1");
             this.simpleButton1.DialogResult = DialogResult.Cancel;
             this.simpleButton1.ImageOptions.Image = (Image)componentResourceManager.GetObject("simpleButton1.ImageOptions.Image");
             this.simpleButton1.Name = "simpleButton1";
-            componentResourceManager.ApplyResources((object)this.simpleButton2, "simpleButton2");
+            componentResourceManager.ApplyResources(this.simpleButton2, "simpleButton2");
             this.simpleButton2.Appearance.Font = (Font)componentResourceManager.GetObject("simpleButton2.Appearance.Font");
             this.simpleButton2.Appearance.Options.UseFont = true;
             this.simpleButton2.Appearance.Options.UseTextOptions = true;
@@ -3508,63 +3508,63 @@ namespace FENSAZO
             this.simpleButton2.AppearancePressed.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
             this.simpleButton2.Name = "simpleButton2";
             this.simpleButton2.Click += new EventHandler(this.button7_Click);
-            componentResourceManager.ApplyResources((object)this.simpleButton3, "simpleButton3");
+            componentResourceManager.ApplyResources(this.simpleButton3, "simpleButton3");
             this.simpleButton3.ImageOptions.Image = (Image)componentResourceManager.GetObject("simpleButton3.ImageOptions.Image");
             this.simpleButton3.Name = "simpleButton3";
             this.simpleButton3.Click += new EventHandler(this.simpleButton3_Click);
-            componentResourceManager.ApplyResources((object)this.garantibelgesitxt, "garantibelgesitxt");
+            componentResourceManager.ApplyResources(this.garantibelgesitxt, "garantibelgesitxt");
             this.garantibelgesitxt.Name = "garantibelgesitxt";
             this.garantibelgesitxt.Properties.Caption = componentResourceManager.GetString("satinalinmistxt.Properties.Caption");
             this.garantibelgesitxt.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
             this.garantibelgesitxt.Properties.GlyphAlignment = (DevExpress.Utils.HorzAlignment)componentResourceManager.GetObject("satinalinmistxt.Properties.GlyphAlignment");
-            this.garantibelgesitxt.Properties.ValueChecked = (object)"Y";
-            this.garantibelgesitxt.Properties.ValueGrayed = (object)"N";
-            this.garantibelgesitxt.Properties.ValueUnchecked = (object)"N";
+            this.garantibelgesitxt.Properties.ValueChecked = "Y";
+            this.garantibelgesitxt.Properties.ValueGrayed = "N";
+            this.garantibelgesitxt.Properties.ValueUnchecked = "N";
             this.garantibelgesitxt.TabStop = false;
-            componentResourceManager.ApplyResources((object)this.kututxt, "kututxt");
+            componentResourceManager.ApplyResources(this.kututxt, "kututxt");
             this.kututxt.Name = "kututxt";
             this.kututxt.Properties.Caption = componentResourceManager.GetString("checkEdit1.Properties.Caption");
             this.kututxt.Properties.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
             this.kututxt.Properties.GlyphAlignment = (DevExpress.Utils.HorzAlignment)componentResourceManager.GetObject("checkEdit1.Properties.GlyphAlignment");
-            this.kututxt.Properties.ValueChecked = (object)"Y";
-            this.kututxt.Properties.ValueGrayed = (object)"N";
-            this.kututxt.Properties.ValueUnchecked = (object)"N";
+            this.kututxt.Properties.ValueChecked = "Y";
+            this.kututxt.Properties.ValueGrayed = "N";
+            this.kututxt.Properties.ValueUnchecked = "N";
             this.kututxt.TabStop = false;
-            componentResourceManager.ApplyResources((object)this, "$this");
+            componentResourceManager.ApplyResources(this, "$this");
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.Controls.Add((Control)this.kututxt);
-            this.Controls.Add((Control)this.garantibelgesitxt);
-            this.Controls.Add((Control)this.simpleButton3);
-            this.Controls.Add((Control)this.simpleButton2);
-            this.Controls.Add((Control)this.simpleButton1);
-            this.Controls.Add((Control)this.sakla);
-            this.Controls.Add((Control)this.cevaptxt);
-            this.Controls.Add((Control)this.sabitle_tur);
-            this.Controls.Add((Control)this.tabControl1);
-            this.Controls.Add((Control)this.groupBox1);
-            this.Controls.Add((Control)this.sabitle_musteri);
-            this.Controls.Add((Control)this.sabitle_personel);
-            this.Controls.Add((Control)this.label16);
-            this.Controls.Add((Control)this.sabitle_departman);
-            this.Controls.Add((Control)this.textBox1);
-            this.Controls.Add((Control)this.label17);
-            this.Controls.Add((Control)this.tastoplam);
-            this.Controls.Add((Control)this.textBox2);
-            this.Controls.Add((Control)this.madentoplam);
-            this.Controls.Add((Control)this.label18);
-            this.Controls.Add((Control)this.tasgrid);
-            this.Controls.Add((Control)this.label19);
-            this.Controls.Add((Control)this.uretimgrid);
-            this.Controls.Add((Control)this.resim);
-            this.Controls.Add((Control)this.label6);
-            this.Controls.Add((Control)this.label5);
-            this.Controls.Add((Control)this.label4);
-            this.Controls.Add((Control)this.label3);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.label9);
-            this.Controls.Add((Control)this.label8);
-            this.Controls.Add((Control)this.label12);
+            this.Controls.Add(this.kututxt);
+            this.Controls.Add(this.garantibelgesitxt);
+            this.Controls.Add(this.simpleButton3);
+            this.Controls.Add(this.simpleButton2);
+            this.Controls.Add(this.simpleButton1);
+            this.Controls.Add(this.sakla);
+            this.Controls.Add(this.cevaptxt);
+            this.Controls.Add(this.sabitle_tur);
+            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.sabitle_musteri);
+            this.Controls.Add(this.sabitle_personel);
+            this.Controls.Add(this.label16);
+            this.Controls.Add(this.sabitle_departman);
+            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.label17);
+            this.Controls.Add(this.tastoplam);
+            this.Controls.Add(this.textBox2);
+            this.Controls.Add(this.madentoplam);
+            this.Controls.Add(this.label18);
+            this.Controls.Add(this.tasgrid);
+            this.Controls.Add(this.label19);
+            this.Controls.Add(this.uretimgrid);
+            this.Controls.Add(this.resim);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label12);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.KeyPreview = true;
             this.MaximizeBox = false;
