@@ -235,14 +235,14 @@ namespace FENSAZO
             sqlCommand1.Parameters.AddWithValue("@parti", this.partitxt.Text);
             new SqlDataAdapter(sqlCommand1).Fill(dataSet1);
             this.uretimgrid.DataSource = dataSet1.Tables[0];
-            double num1 = 0.0;
+            double madenmiktar = 0.0;
             foreach (DataGridViewRow row in this.uretimgrid.Rows)
             {
                 // A DBNull quantity turns into "" and is skipped. Any non-numeric text throws.
                 if (row.Cells["MIKTAR"].Value.ToString() != "")
-                    num1 += Convert.ToDouble(row.Cells["MIKTAR"].Value.ToString());
+                    madenmiktar += Convert.ToDouble(row.Cells["MIKTAR"].Value.ToString());
             }
-            this.madentoplam.Text = string.Format("{0:n3}", num1);
+            this.madentoplam.Text = string.Format("{0:n3}", madenmiktar);
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
             DataSet dataSet2 = new DataSet();
@@ -255,14 +255,14 @@ namespace FENSAZO
             sqlCommand3.Parameters.AddWithValue("@parti", this.partitxt.Text);
             new SqlDataAdapter(sqlCommand3).Fill(dataSet2);
             this.tasgrid.DataSource = dataSet2.Tables[0];
-            double num2 = 0.0;
+            double tasmiktar = 0.0;
             // In this grid the MIKTAR data column is the one named MIKTAR1.
             foreach (DataGridViewRow row in this.tasgrid.Rows)
             {
                 if (row.Cells["MIKTAR1"].Value.ToString() != "")
-                    num2 += Convert.ToDouble(row.Cells["MIKTAR1"].Value.ToString());
+                    tasmiktar += Convert.ToDouble(row.Cells["MIKTAR1"].Value.ToString());
             }
-            this.tastoplam.Text = string.Format("{0:n3}", num2);
+            this.tastoplam.Text = string.Format("{0:n3}", tasmiktar);
         }
 
         /// <summary>
@@ -274,16 +274,16 @@ namespace FENSAZO
         {
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            string str1 = "";
+            string uretimadet = "";
             SqlCommand sqlCommand = new SqlCommand(" select SUM(ADET) as MIKTAR from HAVUZ " + " Where URUNKOD = @kod and KAPALI='N' ", ANAMENUForm.baglanti);
             sqlCommand.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
             SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
             if (sqlDataReader.Read())
-                str1 = sqlDataReader["MIKTAR"].ToString();
+                uretimadet = sqlDataReader["MIKTAR"].ToString();
             sqlDataReader.Close();
-            if (str1 != "0")
+            if (uretimadet != "0")
             {
-                this.isemrilbl.Text = "ÜRETİM: " + str1.ToString();
+                this.isemrilbl.Text = "ÜRETİM: " + uretimadet.ToString();
             }
             else
             {
@@ -300,22 +300,22 @@ namespace FENSAZO
         {
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            string str = "";
+            string stokmiktar = "";
             SqlCommand sqlCommand = new SqlCommand("select sum(AGIREN-ACIKAN) as MIKTAR From STOKDUR" + " Where URUNKOD = @kod", ANAMENUForm.baglanti);
             sqlCommand.Parameters.AddWithValue("@kod", this.urunkodtxt.Text);
             SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
             if (sqlDataReader.Read())
             {
-                str = sqlDataReader["MIKTAR"].ToString();
+                stokmiktar = sqlDataReader["MIKTAR"].ToString();
             }
             else
             {
-                str = "YOK";
+                stokmiktar = "YOK";
             }
             sqlDataReader.Close();
-            if (str != "0")
+            if (stokmiktar != "0")
             {
-                this.stoklbl.Text = "STOK: " + str.ToString();
+                this.stoklbl.Text = "STOK: " + stokmiktar.ToString();
             }
             else
             {
@@ -465,8 +465,8 @@ namespace FENSAZO
                                 // The picture path is resimpath\MODEL\<KOD>.jpg, for example KOD
                                 // A12 gives MODEL\A12.jpg. Image.FromFile keeps the file locked
                                 // while the image is shown.
-                                string str = ANAMENUForm.resimpath + "\\MODEL\\" + sqlDataReader1["KOD"].ToString() + ".jpg";
-                                if (File.Exists(str))
+                                string resimdosya = ANAMENUForm.resimpath + "\\MODEL\\" + sqlDataReader1["KOD"].ToString() + ".jpg";
+                                if (File.Exists(resimdosya))
                                 {
                                     this.resim.Image = Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + sqlDataReader1["KOD"].ToString() + ".jpg");
                                 }
@@ -599,8 +599,8 @@ namespace FENSAZO
                                 this.ayartxt.Text = sqlDataReader["KASA"].ToString();
                                 this.boytxt.Text = sqlDataReader["BOY"].ToString();
                                 this.yturtxt.Text = this.turtxt.Text;
-                                string str = ANAMENUForm.resimpath + "\\MODEL\\" + this.urunkodtxt.Text + ".jpg";
-                                if (File.Exists(str))
+                                string resimdosya = ANAMENUForm.resimpath + "\\MODEL\\" + this.urunkodtxt.Text + ".jpg";
+                                if (File.Exists(resimdosya))
                                 {
                                     this.resim.Image = Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.urunkodtxt.Text + ".jpg");
                                 }
@@ -1384,9 +1384,9 @@ namespace FENSAZO
                 this.departmantxt.Text = rwIniFiles.ReadIni("", "ISEMRI_DEPARTMAN");
                 this.personeltxt.Text = rwIniFiles.ReadIni("", "ISEMRI_PERSONEL");
                 this.musteritxt.Text = rwIniFiles.ReadIni("", "ISEMRI_MUSTERI");
-                string str = rwIniFiles.ReadIni("", "ISEMRI_TUR");
-                if (str != "")
-                    this.turtxt.Text = str;
+                string sabittur = rwIniFiles.ReadIni("", "ISEMRI_TUR");
+                if (sabittur != "")
+                    this.turtxt.Text = sabittur;
                 if (this.departmantxt.Text == "")
                     this.sabitle_departman.Visible = false;
                 if (this.personeltxt.Text == "")
