@@ -778,11 +778,11 @@ namespace FENSAZO
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-            string str = "";
+            string stokdurum = "";
             if (this.stokok.Checked)
-                str = "Y";
+                stokdurum = "Y";
             else
-                str = "N";
+                stokdurum = "N";
             try
             {
                 if (this.aciltxt.Checked)
@@ -827,26 +827,26 @@ namespace FENSAZO
                     // as KAYNAK.
                     isemirekleform.refno = DateTime.Now.Date.ToString("yyMMdd");
                     sqlCommand.CommandText = "Select Count(*) +1 From HAVUZ";
-                    int num1 = (int)sqlCommand.ExecuteScalar();
+                    int kaynakno = (int)sqlCommand.ExecuteScalar();
                     sqlCommand.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'";
-                    int num2 = (int)sqlCommand.ExecuteScalar();
-                    isemirekleform.refno = isemirekleform.refno + num2.ToString();
+                    int referansfisno = (int)sqlCommand.ExecuteScalar();
+                    isemirekleform.refno = isemirekleform.refno + referansfisno.ToString();
                     // The REFERANS row is written before HAVUZ, so a failure later in the save
                     // still uses up this number.
-                    sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + num2.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','İŞ EMRİ EKLEME','ATÖLYE İŞLEMLERİ','" + num1.ToString() + "')";
+                    sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + referansfisno.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','İŞ EMRİ EKLEME','ATÖLYE İŞLEMLERİ','" + kaynakno.ToString() + "')";
                     sqlCommand.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
                     int num3 = (int)sqlCommand.ExecuteNonQuery();
                     // Clears @user so this command can be reused for the HAVUZ insert, which
                     // declares its own parameter set.
                     sqlCommand.Parameters.Clear();
-                    string str10 = "";
+                    string turkod = "";
                     if (this.turtxt.Text != "")
                     {
-                        str10 = this.turtxt.Text;
+                        turkod = this.turtxt.Text;
                         // Keeps the first two characters of the type, for example "UM" from
                         // "UM.URUN_MAMUL". Text shorter than two characters throws and aborts the
                         // save.
-                        str10 = str10.Substring(0, 2);
+                        turkod = turkod.Substring(0, 2);
                     }
                     // If the name matches no MUSTERI row, musterikodu keeps whatever value the
                     // static field already held.
@@ -869,16 +869,16 @@ namespace FENSAZO
                             isemirekleform.musterikodu = "";
                         }
                     }
-                    string text = this.deadlinetxt.Text;
+                    string teslimtarihi = this.deadlinetxt.Text;
                     // When size lines exist, the quantity box is overwritten with their YADET
                     // total, for example 2 + 3 gives 5. A non-numeric YADET throws and aborts the
                     // save.
                     if (this.olcugrid.RowCount > 0)
                     {
-                        int num4 = 0;
+                        int toplamadet = 0;
                         foreach (DataGridViewRow row in this.olcugrid.Rows)
-                            num4 += Convert.ToInt32(row.Cells["YADET"].Value.ToString());
-                        this.adettxt.Text = Convert.ToString(num4);
+                            toplamadet += Convert.ToInt32(row.Cells["YADET"].Value.ToString());
+                        this.adettxt.Text = Convert.ToString(toplamadet);
                     }
                     sqlCommand.CommandText = "INSERT INTO HAVUZ(USERID,DEPARTMAN,PERSONEL,KIME,ACIKLA1,ACIKLA2,ACIKLA3,ADET,TTARIH,TUR,URUNKOD,PARTI,ACIKLA4,ACIKLA5,ACIKLA6,TASLAR,TASADET,BITGRAM,TARIH,SAAT,ACIL,REFNO,STOK,URUNTUR,URUNCINS,URUNAILE,URUNMARKA,PSADE,PCILA,PMIHLAMA,CARIKODU,YENIDEPARTMAN,YUZUKNO,UZUNLUK,KALINLIK,GENISLIK,MUSSIPARISNO,AYAR,CEPTEL,PIRLANTA,GARANTIBELGESI,KUTU)values (@USERID,@DEPARTMAN,@PERSONEL,@KIME,@ACIKLA1,@ACIKLA2,@ACIKLA3,@ADET,@TTARIH,@TUR,@URUNKOD,@PARTI,@ACIKLA4,@ACIKLA5,@ACIKLA6,@TASLAR,'0',@BITGRAM,@TARIH,@SAAT,@ACIL,@REFNO,@STOK,@URUNTUR,@URUNCINS,@URUNAILE,@URUNMARKA,@PSADE,@PCILA,@PMIHLAMA,@CARIKODU,@YENIDEPARTMAN,@YUZUKNO,@UZUNLUK,@KALINLIK,@GENISLIK,@MUSSIPARISNO,@AYAR,@CEPTEL,@PIRLANTA,@GARANTIBELGESI,@KUTU)";
                     sqlCommand.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
@@ -893,8 +893,8 @@ namespace FENSAZO
                     // the month and 0–1 the day. So a "dd.MM.yyyy" text becomes "yyyyMMdd". This
                     // holds only for a day-first short date with two-digit day and month and a
                     // four-digit year.
-                    sqlCommand.Parameters.AddWithValue("@TTARIH", text.Substring(6, 4) + text.Substring(3, 2) + text.Substring(0, 2));
-                    sqlCommand.Parameters.AddWithValue("@TUR", str10);
+                    sqlCommand.Parameters.AddWithValue("@TTARIH", teslimtarihi.Substring(6, 4) + teslimtarihi.Substring(3, 2) + teslimtarihi.Substring(0, 2));
+                    sqlCommand.Parameters.AddWithValue("@TUR", turkod);
                     sqlCommand.Parameters.AddWithValue("@URUNKOD", this.urunkodtxt.Text);
                     sqlCommand.Parameters.AddWithValue("@PARTI", this.partitxt.Text);
                     sqlCommand.Parameters.AddWithValue("@ACIKLA4", this.acikla4txt.Text);
@@ -907,7 +907,7 @@ namespace FENSAZO
                     sqlCommand.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
                     sqlCommand.Parameters.AddWithValue("@ACIL", isemirekleform.aacil ?? "");
                     sqlCommand.Parameters.AddWithValue("@REFNO", isemirekleform.refno ?? "");
-                    sqlCommand.Parameters.AddWithValue("@STOK", str);
+                    sqlCommand.Parameters.AddWithValue("@STOK", stokdurum);
                     sqlCommand.Parameters.AddWithValue("@URUNTUR", this.turutxt.Text);
                     sqlCommand.Parameters.AddWithValue("@URUNCINS", this.cinstxt.Text);
                     sqlCommand.Parameters.AddWithValue("@URUNAILE", this.ailetxt.Text);
@@ -942,7 +942,7 @@ namespace FENSAZO
                     catch
                     {
                     }
-                    int num6 = 0;
+                    int fisno = 0;
                     try
                     {
                         // The new order's FISNO is read back as the largest FISNO among this
@@ -952,11 +952,11 @@ namespace FENSAZO
                         SqlCommand sqlCommand4 = new SqlCommand(" Select top 1 FISNO From HAVUZ Where REFNO = @refno and USERID = @user order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
                         sqlCommand4.Parameters.AddWithValue("@refno", isemirekleform.refno ?? "");
                         sqlCommand4.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
-                        num6 = (int)sqlCommand4.ExecuteScalar();
+                        fisno = (int)sqlCommand4.ExecuteScalar();
                     }
                     catch
                     {
-                        num6 = 1;
+                        fisno = 1;
                     }
                     try
                     {
@@ -983,7 +983,7 @@ namespace FENSAZO
                             string arg = "Turkce";
                             // Account, user, password and sender come from the first PARAMETRE
                             // row. With no row they are sent empty.
-                            string postData = "data=<sms><kno>" + smsHesap + "</kno><kulad>" + smsKod + "</kulad><sifre>" + smsSifre + "</sifre><gonderen>" + smsBaslik + "</gonderen><mesaj>Sayın müşterimiz " + num6.ToString() + " nolu siparişiniz açılmıştır..(sms iptali için https://bit.ly/3i2DtAm,)</mesaj><numaralar>90" + this.cepteltxt.Text + "</numaralar><tur>" + arg + "</tur></sms>";
+                            string postData = "data=<sms><kno>" + smsHesap + "</kno><kulad>" + smsKod + "</kulad><sifre>" + smsSifre + "</sifre><gonderen>" + smsBaslik + "</gonderen><mesaj>Sayın müşterimiz " + fisno.ToString() + " nolu siparişiniz açılmıştır..(sms iptali için https://bit.ly/3i2DtAm,)</mesaj><numaralar>90" + this.cepteltxt.Text + "</numaralar><tur>" + arg + "</tur></sms>";
                             this.cevaptxt.Text = this.XmlPost("https://panel.vatansms.com/panel/smsgonder1Npost.php", postData);
                             sqlDataReader.Close();
                             string gitti = "";
@@ -1024,7 +1024,7 @@ namespace FENSAZO
                         ANAMENUForm.baglanti.Open();
                         for (int index = 0; index < this.olcugrid.RowCount; ++index)
                         {
-                            SqlCommand olcuKomut = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + num6.ToString() + "',@tur,@cap,@olcu1,@olcu2,@olcu3,@adet,@aciklama)", ANAMENUForm.baglanti);
+                            SqlCommand olcuKomut = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + fisno.ToString() + "',@tur,@cap,@olcu1,@olcu2,@olcu3,@adet,@aciklama)", ANAMENUForm.baglanti);
                             olcuKomut.Parameters.AddWithValue("@tur", this.olcugrid.Rows[index].Cells["TUR"].Value.ToString());
                             olcuKomut.Parameters.AddWithValue("@cap", this.olcugrid.Rows[index].Cells["CAP"].Value.ToString());
                             olcuKomut.Parameters.AddWithValue("@olcu1", this.olcugrid.Rows[index].Cells["OLCU1"].Value.ToString());
@@ -1039,7 +1039,7 @@ namespace FENSAZO
                     {
                         ANAMENUForm.baglanti.Close();
                         ANAMENUForm.baglanti.Open();
-                        SqlCommand olcuKomut = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + num6.ToString() + "',@tur,'','','','','1','ADET BİLGİSİ')", ANAMENUForm.baglanti);
+                        SqlCommand olcuKomut = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + fisno.ToString() + "',@tur,'','','','','1','ADET BİLGİSİ')", ANAMENUForm.baglanti);
                         olcuKomut.Parameters.AddWithValue("@tur", this.turutxt.Text);
                         int num7 = (int)olcuKomut.ExecuteNonQuery();
                     }
@@ -1049,7 +1049,7 @@ namespace FENSAZO
                     {
                         for (int index = 0; index < this.kalipgrid.RowCount; ++index)
                         {
-                            SqlCommand kalipKomut = new SqlCommand("insert into HAVUZ_KALIP (FISNO,ACIKLAMA,ADET)values ('" + num6.ToString() + "',@aciklama,@adet)", ANAMENUForm.baglanti);
+                            SqlCommand kalipKomut = new SqlCommand("insert into HAVUZ_KALIP (FISNO,ACIKLAMA,ADET)values ('" + fisno.ToString() + "',@aciklama,@adet)", ANAMENUForm.baglanti);
                             kalipKomut.Parameters.AddWithValue("@aciklama", this.kalipgrid.Rows[index].Cells["ACIKLAMAX"].Value.ToString());
                             kalipKomut.Parameters.AddWithValue("@adet", this.kalipgrid.Rows[index].Cells["ADETI"].Value.ToString());
                             int num7 = (int)kalipKomut.ExecuteNonQuery();
@@ -1059,7 +1059,7 @@ namespace FENSAZO
                     {
                         for (int index = 0; index < this.model_grid.RowCount; ++index)
                         {
-                            SqlCommand ozellikKomut = new SqlCommand("insert into HAVUZOZELLIK_EKLE (FISNO,ISLEM,ACIKLAMA,BIRIM)values ('" + num6.ToString() + "',@islem,@aciklama,@birim)", ANAMENUForm.baglanti);
+                            SqlCommand ozellikKomut = new SqlCommand("insert into HAVUZOZELLIK_EKLE (FISNO,ISLEM,ACIKLAMA,BIRIM)values ('" + fisno.ToString() + "',@islem,@aciklama,@birim)", ANAMENUForm.baglanti);
                             ozellikKomut.Parameters.AddWithValue("@islem", this.model_grid.Rows[index].Cells["ISLEM"].Value.ToString());
                             ozellikKomut.Parameters.AddWithValue("@aciklama", this.model_grid.Rows[index].Cells["ACIKLAMA"].Value.ToString());
                             ozellikKomut.Parameters.AddWithValue("@birim", this.model_grid.Rows[index].Cells["BIRIM"].Value.ToString());
@@ -1324,9 +1324,9 @@ namespace FENSAZO
         {
             isemirekleform.refno = DateTime.Now.Date.ToString("yyMMdd");
             SqlCommand sqlCommand1 = new SqlCommand("Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
-            int num = (int)sqlCommand1.ExecuteScalar();
-            isemirekleform.refno = isemirekleform.refno + num.ToString();
-            sqlCommand1.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + num.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','CARİ TANIMLAMA','CARİ İŞLEMLERİ','')";
+            int referansfisno = (int)sqlCommand1.ExecuteScalar();
+            isemirekleform.refno = isemirekleform.refno + referansfisno.ToString();
+            sqlCommand1.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + referansfisno.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','CARİ TANIMLAMA','CARİ İŞLEMLERİ','')";
             sqlCommand1.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
             int num1 = (int)sqlCommand1.ExecuteNonQuery();
         }
@@ -1908,20 +1908,20 @@ namespace FENSAZO
         /// </summary>
         private void button7_Click(object sender, EventArgs e)
         {
-            string str = "";
-            int val1 = 0;
+            string stokdurum = "";
+            int toplamadet = 0;
             if (this.olcugrid.RowCount > 0)
             {
                 foreach (DataGridViewRow row in this.olcugrid.Rows)
-                    val1 += Convert.ToInt32(row.Cells["YADET"].Value.ToString());
-                this.adettxt.Text = Convert.ToString(val1);
+                    toplamadet += Convert.ToInt32(row.Cells["YADET"].Value.ToString());
+                this.adettxt.Text = Convert.ToString(toplamadet);
             }
-            for (int index1 = 0; index1 < val1; ++index1)
+            for (int parca = 0; parca < toplamadet; ++parca)
             {
                 if (this.stokok.Checked)
-                    str = "Y";
+                    stokdurum = "Y";
                 else
-                    str = "N";
+                    stokdurum = "N";
                 try
                 {
                     if (this.aciltxt.Checked)
@@ -1949,19 +1949,19 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Open();
                     isemirekleform.refno = DateTime.Now.Date.ToString("yyMMdd");
                     sqlCommand.CommandText = "Select Count(*) +1 From HAVUZ";
-                    int num = (int)sqlCommand.ExecuteScalar();
+                    int kaynakno = (int)sqlCommand.ExecuteScalar();
                     sqlCommand.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'";
-                    int value2 = (int)sqlCommand.ExecuteScalar();
-                    isemirekleform.refno = isemirekleform.refno + value2.ToString();
-                    sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + value2.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','İŞ EMRİ EKLEME','ATÖLYE İŞLEMLERİ','" + num.ToString() + "')";
+                    int referansfisno = (int)sqlCommand.ExecuteScalar();
+                    isemirekleform.refno = isemirekleform.refno + referansfisno.ToString();
+                    sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@user,'" + isemirekleform.refno + "','" + referansfisno.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','İŞ EMRİ EKLEME','ATÖLYE İŞLEMLERİ','" + kaynakno.ToString() + "')";
                     sqlCommand.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
                     int num2 = (int)sqlCommand.ExecuteNonQuery();
                     sqlCommand.Parameters.Clear();
-                    string str10 = "";
+                    string turkod = "";
                     if (this.turtxt.Text != "")
                     {
-                        str10 = this.turtxt.Text;
-                        str10 = str10.Substring(0, 2);
+                        turkod = this.turtxt.Text;
+                        turkod = turkod.Substring(0, 2);
                     }
                     if (this.musteritxt.Text != "")
                     {
@@ -1981,7 +1981,7 @@ namespace FENSAZO
                             isemirekleform.musterikodu = "";
                         }
                     }
-                    string text1 = this.deadlinetxt.Text;
+                    string teslimtarihi = this.deadlinetxt.Text;
                     // Resetting the connection here also releases the customer reader above, which
                     // is left open.
                     ANAMENUForm.baglanti.Close();
@@ -1994,8 +1994,8 @@ namespace FENSAZO
                     sqlCommand.Parameters.AddWithValue("@ACIKLA1", this.acikla1txt.Text);
                     sqlCommand.Parameters.AddWithValue("@ACIKLA2", this.acikla2txt.Text);
                     sqlCommand.Parameters.AddWithValue("@ACIKLA3", this.acikla3txt.Text);
-                    sqlCommand.Parameters.AddWithValue("@TTARIH", text1.Substring(6, 4) + text1.Substring(3, 2) + text1.Substring(0, 2));
-                    sqlCommand.Parameters.AddWithValue("@TUR", str10);
+                    sqlCommand.Parameters.AddWithValue("@TTARIH", teslimtarihi.Substring(6, 4) + teslimtarihi.Substring(3, 2) + teslimtarihi.Substring(0, 2));
+                    sqlCommand.Parameters.AddWithValue("@TUR", turkod);
                     sqlCommand.Parameters.AddWithValue("@URUNKOD", this.urunkodtxt.Text);
                     sqlCommand.Parameters.AddWithValue("@PARTI", this.partitxt.Text);
                     sqlCommand.Parameters.AddWithValue("@ACIKLA4", this.acikla4txt.Text);
@@ -2007,7 +2007,7 @@ namespace FENSAZO
                     sqlCommand.Parameters.AddWithValue("@SAAT", DateTime.Now.ToShortTimeString());
                     sqlCommand.Parameters.AddWithValue("@ACIL", isemirekleform.aacil ?? "");
                     sqlCommand.Parameters.AddWithValue("@REFNO", isemirekleform.refno ?? "");
-                    sqlCommand.Parameters.AddWithValue("@STOK", str);
+                    sqlCommand.Parameters.AddWithValue("@STOK", stokdurum);
                     sqlCommand.Parameters.AddWithValue("@URUNTUR", this.turutxt.Text);
                     sqlCommand.Parameters.AddWithValue("@URUNCINS", this.cinstxt.Text);
                     sqlCommand.Parameters.AddWithValue("@URUNAILE", this.ailetxt.Text);
@@ -2025,17 +2025,17 @@ namespace FENSAZO
                     sqlCommand.Parameters.AddWithValue("@AYAR", this.ayartxt.Text);
                     sqlCommand.Parameters.AddWithValue("@CEPTEL", this.cepteltxt.Text);
                     int num3 = (int)sqlCommand.ExecuteNonQuery();
-                    int num4 = 0;
+                    int fisno = 0;
                     try
                     {
                         SqlCommand sqlCommand4 = new SqlCommand(" Select top 1 FISNO From HAVUZ Where REFNO = @refno and USERID = @user order by FISNO desc,TARIH desc,SAAT desc ", ANAMENUForm.baglanti);
                         sqlCommand4.Parameters.AddWithValue("@refno", isemirekleform.refno ?? "");
                         sqlCommand4.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
-                        num4 = (int)sqlCommand4.ExecuteScalar();
+                        fisno = (int)sqlCommand4.ExecuteScalar();
                     }
                     catch
                     {
-                        num4 = 1;
+                        fisno = 1;
                     }
                     try
                     {
@@ -2057,7 +2057,7 @@ namespace FENSAZO
                                 smsBaslik = sqlDataReader["SMSBASLIK"].ToString();
                             }
                             string arg = "Turkce";
-                            string postData = "data=<sms><kno>" + smsHesap + "</kno><kulad>" + smsKod + "</kulad><sifre>" + smsSifre + "</sifre><gonderen>" + smsBaslik + "</gonderen><mesaj>Sayın müşterimiz " + num4.ToString() + " nolu siparişiniz açılmıştır..(sms iptali için https://bit.ly/3i2DtAm,)</mesaj><numaralar>90" + this.cepteltxt.Text + "</numaralar><tur>" + arg + "</tur></sms>";
+                            string postData = "data=<sms><kno>" + smsHesap + "</kno><kulad>" + smsKod + "</kulad><sifre>" + smsSifre + "</sifre><gonderen>" + smsBaslik + "</gonderen><mesaj>Sayın müşterimiz " + fisno.ToString() + " nolu siparişiniz açılmıştır..(sms iptali için https://bit.ly/3i2DtAm,)</mesaj><numaralar>90" + this.cepteltxt.Text + "</numaralar><tur>" + arg + "</tur></sms>";
                             this.cevaptxt.Text = this.XmlPost("https://panel.vatansms.com/panel/smsgonder1Npost.php", postData);
                             sqlDataReader.Close();
                             string gitti = "";
@@ -2083,27 +2083,27 @@ namespace FENSAZO
                     {
                     }
                     // Each single-piece order gets one default size row.
-                    SqlCommand sqlCommand5 = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + num4.ToString() + "',@tur,'','','','','1','ADET BİLGİSİ')", ANAMENUForm.baglanti);
+                    SqlCommand sqlCommand5 = new SqlCommand("insert into HAVUZOLCU (FISNO,TUR,CAP,OLCU1,OLCU2,OLCU3,ADET,ACIKLAMA)values ('" + fisno.ToString() + "',@tur,'','','','','1','ADET BİLGİSİ')", ANAMENUForm.baglanti);
                     sqlCommand5.Parameters.AddWithValue("@tur", this.turutxt.Text);
                     int num7 = (int)sqlCommand5.ExecuteNonQuery();
                     if (this.kalipgrid.RowCount > 0)
                     {
-                        for (int index2 = 0; index2 < this.kalipgrid.RowCount; ++index2)
+                        for (int index = 0; index < this.kalipgrid.RowCount; ++index)
                         {
-                            SqlCommand sqlCommand4 = new SqlCommand("insert into HAVUZ_KALIP (FISNO,ACIKLAMA,ADET)values ('" + num4.ToString() + "',@aciklama,@adet)", ANAMENUForm.baglanti);
-                            sqlCommand4.Parameters.AddWithValue("@aciklama", this.kalipgrid.Rows[index2].Cells["ACIKLAMAX"].Value.ToString());
-                            sqlCommand4.Parameters.AddWithValue("@adet", this.kalipgrid.Rows[index2].Cells["ADETI"].Value.ToString());
+                            SqlCommand sqlCommand4 = new SqlCommand("insert into HAVUZ_KALIP (FISNO,ACIKLAMA,ADET)values ('" + fisno.ToString() + "',@aciklama,@adet)", ANAMENUForm.baglanti);
+                            sqlCommand4.Parameters.AddWithValue("@aciklama", this.kalipgrid.Rows[index].Cells["ACIKLAMAX"].Value.ToString());
+                            sqlCommand4.Parameters.AddWithValue("@adet", this.kalipgrid.Rows[index].Cells["ADETI"].Value.ToString());
                             int num5 = (int)sqlCommand4.ExecuteNonQuery();
                         }
                     }
                     if (this.model_grid.RowCount > 0)
                     {
-                        for (int index2 = 0; index2 < this.model_grid.RowCount; ++index2)
+                        for (int index = 0; index < this.model_grid.RowCount; ++index)
                         {
-                            SqlCommand sqlCommand4 = new SqlCommand("insert into HAVUZOZELLIK_EKLE (FISNO,ISLEM,ACIKLAMA,BIRIM)values ('" + num4.ToString() + "',@islem,@aciklama,@birim)", ANAMENUForm.baglanti);
-                            sqlCommand4.Parameters.AddWithValue("@islem", this.model_grid.Rows[index2].Cells["ISLEM"].Value.ToString());
-                            sqlCommand4.Parameters.AddWithValue("@aciklama", this.model_grid.Rows[index2].Cells["ACIKLAMA"].Value.ToString());
-                            sqlCommand4.Parameters.AddWithValue("@birim", this.model_grid.Rows[index2].Cells["BIRIM"].Value.ToString());
+                            SqlCommand sqlCommand4 = new SqlCommand("insert into HAVUZOZELLIK_EKLE (FISNO,ISLEM,ACIKLAMA,BIRIM)values ('" + fisno.ToString() + "',@islem,@aciklama,@birim)", ANAMENUForm.baglanti);
+                            sqlCommand4.Parameters.AddWithValue("@islem", this.model_grid.Rows[index].Cells["ISLEM"].Value.ToString());
+                            sqlCommand4.Parameters.AddWithValue("@aciklama", this.model_grid.Rows[index].Cells["ACIKLAMA"].Value.ToString());
+                            sqlCommand4.Parameters.AddWithValue("@birim", this.model_grid.Rows[index].Cells["BIRIM"].Value.ToString());
                             int num5 = (int)sqlCommand4.ExecuteNonQuery();
                         }
                     }
