@@ -30,9 +30,9 @@ namespace FENSAZO
 
         private void eklebtn_Click(object sender, EventArgs e)
         {
-            string str = this.ailetxt.Text;
+            string aciklama = this.ailetxt.Text;
             // Only trailing spaces are trimmed, so "  X" and "X" are stored as different rows.
-            this.ailetxt.Text = str.TrimEnd(Array.Empty<char>());
+            this.ailetxt.Text = aciklama.TrimEnd(Array.Empty<char>());
             if (this.ailetxt.Text == "")
             {
                 int num = (int)MessageBox.Show("açıklama geçilemez, kontrol ediniz..", "bilgi", MessageBoxButtons.OK);
@@ -77,7 +77,7 @@ namespace FENSAZO
                 new SqlDataAdapter(sqlCommand2).Fill(dataSet);
                 // The grid column binds through DataPropertyName "ACIKLAMA", so the select must
                 // keep that column name.
-                this.komisyongrid.DataSource = (object)dataSet.Tables[0];
+                this.komisyongrid.DataSource = dataSet.Tables[0];
             }
         }
 
@@ -106,7 +106,7 @@ namespace FENSAZO
             sqlCommand2.CommandType = CommandType.Text;
             sqlCommand2.CommandText = " Select ACIKLAMA From KOMISYON_TUR order by ACIKLAMA ";
             new SqlDataAdapter(sqlCommand2).Fill(dataSet1);
-            this.komisyongrid.DataSource = (object)dataSet1.Tables[0];
+            this.komisyongrid.DataSource = dataSet1.Tables[0];
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace FENSAZO
             sqlCommand.CommandType = CommandType.Text;
             sqlCommand.CommandText = " Select ACIKLAMA From KOMISYON_TUR order by ACIKLAMA";
             new SqlDataAdapter(sqlCommand).Fill(dataSet);
-            this.komisyongrid.DataSource = (object)dataSet.Tables[0];
+            this.komisyongrid.DataSource = dataSet.Tables[0];
         }
 
         private void komisyon_tur_KeyDown(object sender, KeyEventArgs e)
@@ -177,7 +177,7 @@ namespace FENSAZO
             this.komisyongrid.AllowUserToDeleteRows = false;
             this.komisyongrid.BackgroundColor = SystemColors.ButtonHighlight;
             this.komisyongrid.ColumnHeadersVisible = false;
-            this.komisyongrid.Columns.AddRange((DataGridViewColumn)this.ACIKLAMA);
+            this.komisyongrid.Columns.AddRange(this.ACIKLAMA);
             this.komisyongrid.Dock = DockStyle.Bottom;
             this.komisyongrid.Location = new Point(0, 37);
             this.komisyongrid.Name = "komisyongrid";
@@ -216,12 +216,12 @@ namespace FENSAZO
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(267, 497);
-            this.Controls.Add((Control)this.label1);
-            this.Controls.Add((Control)this.silbtn);
-            this.Controls.Add((Control)this.eklebtn);
-            this.Controls.Add((Control)this.label6);
-            this.Controls.Add((Control)this.ailetxt);
-            this.Controls.Add((Control)this.komisyongrid);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.silbtn);
+            this.Controls.Add(this.eklebtn);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.ailetxt);
+            this.Controls.Add(this.komisyongrid);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.KeyPreview = true;
             this.Name = nameof(komisyon_tur);
