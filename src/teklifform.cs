@@ -704,14 +704,13 @@ public class teklifform : Form
 				SqlCommand sqlCommand3 = new SqlCommand();
 				sqlCommand3.CommandType = CommandType.Text;
 				sqlCommand3.Connection = ANAMENUForm.baglanti;
-				SqlCommand sqlCommand4 = sqlCommand3;
 				// The REFERANS number is yyMMdd followed by the count of REFERANS rows already
 				// dated today, plus one. With two rows today, the suffix is 3.
 				string cmdText = "Select Count(*)+1 From REFERANS Where TARIH = '";
 				now = DateTime.Now;
 				now = now.Date;
 				// REFERANS.TARIH is stored as yyyyMMdd, while the REFNO prefix uses yyMMdd.
-				sqlCommand4.CommandText = cmdText + now.ToString("yyyyMMdd") + "'";
+				sqlCommand3.CommandText = cmdText + now.ToString("yyyyMMdd") + "'";
 				int num2 = (int)sqlCommand3.ExecuteScalar();
 				text2 += num2;
 				sqlCommand3.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
@@ -847,11 +846,10 @@ public class teklifform : Form
 			SqlCommand sqlCommand10 = new SqlCommand();
 			sqlCommand10.CommandType = CommandType.Text;
 			sqlCommand10.Connection = ANAMENUForm.baglanti;
-			SqlCommand sqlCommand11 = sqlCommand10;
 			string cmdText2 = "Select Count(*)+1 From REFERANS Where TARIH = '";
 			now2 = DateTime.Now;
 			now2 = now2.Date;
-			sqlCommand11.CommandText = cmdText2 + now2.ToString("yyyyMMdd") + "'";
+			sqlCommand10.CommandText = cmdText2 + now2.ToString("yyyyMMdd") + "'";
 			int num6 = (int)sqlCommand10.ExecuteScalar();
 			text3 += num6;
 			sqlCommand10.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
@@ -1244,11 +1242,10 @@ public class teklifform : Form
 						SqlCommand sqlCommand2 = new SqlCommand();
 						sqlCommand2.CommandType = CommandType.Text;
 						sqlCommand2.Connection = ANAMENUForm.baglanti;
-						SqlCommand sqlCommand3 = sqlCommand2;
 						string cmdText = "Select Count(*)+1 From REFERANS Where TARIH = '";
 						now = DateTime.Now;
 						now = now.Date;
-						sqlCommand3.CommandText = cmdText + now.ToString("yyyyMMdd") + "'";
+						sqlCommand2.CommandText = cmdText + now.ToString("yyyyMMdd") + "'";
 						int num = (int)sqlCommand2.ExecuteScalar();
 						text += num;
 						sqlCommand2.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
@@ -1331,11 +1328,10 @@ public class teklifform : Form
 				SqlCommand sqlCommand9 = new SqlCommand();
 				sqlCommand9.CommandType = CommandType.Text;
 				sqlCommand9.Connection = ANAMENUForm.baglanti;
-				SqlCommand sqlCommand10 = sqlCommand9;
 				string cmdText2 = "Select Count(*)+1 From REFERANS Where TARIH = '";
 				now2 = DateTime.Now;
 				now2 = now2.Date;
-				sqlCommand10.CommandText = cmdText2 + now2.ToString("yyyyMMdd") + "'";
+				sqlCommand9.CommandText = cmdText2 + now2.ToString("yyyyMMdd") + "'";
 				int num5 = (int)sqlCommand9.ExecuteScalar();
 				text2 += num5;
 				sqlCommand9.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
