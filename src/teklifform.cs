@@ -268,15 +268,15 @@ public class teklifform : Form
 		// open by an earlier query, because the connection allows only one open reader at a time.
 		ANAMENUForm.baglanti.Close();
 		ANAMENUForm.baglanti.Open();
-		string text = wishdoviz;
-		string text2 = wishlistdoviz;
+		string urundovizkolon = wishdoviz;
+		string teklifdovizkolon = wishlistdoviz;
 		// Currency codes become column names DS_<code>. Doubling ']' keeps the code inside one
 		// bracketed identifier.
-		text2 = "[DS_" + (text2 ?? "").Replace("]", "]]") + "]";
-		text = "[DS_" + (text ?? "").Replace("]", "]]") + "]";
+		teklifdovizkolon = "[DS_" + (teklifdovizkolon ?? "").Replace("]", "]]") + "]";
+		urundovizkolon = "[DS_" + (urundovizkolon ?? "").Replace("]", "]]") + "]";
 		// Column 0 holds the rate of the quote currency and column 1 the rate of the item
 		// currency, both from the newest KURLAR row.
-		string cmdText = "Select TOP 1 " + text2 + "," + text + " From KURLAR  order by TARIH desc ";
+		string cmdText = "Select TOP 1 " + teklifdovizkolon + "," + urundovizkolon + " From KURLAR  order by TARIH desc ";
 		SqlCommand sqlCommand = new SqlCommand(cmdText, ANAMENUForm.baglanti);
 		SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 		// If KURLAR has no rows, kaynakfiyat and hedeffiyat keep the values from the last call.
@@ -296,11 +296,11 @@ public class teklifform : Form
 	{
 		ANAMENUForm.baglanti.Close();
 		ANAMENUForm.baglanti.Open();
-		string text = wishdoviz;
-		string text2 = wishlistdoviz;
-		text2 = "[DS_" + (text2 ?? "").Replace("]", "]]") + "]";
-		text = "[DS_" + (text ?? "").Replace("]", "]]") + "]";
-		string cmdText = "Select TOP 1 " + text2 + "," + text + " From KURLAR  order by TARIH desc ";
+		string urundovizkolon = wishdoviz;
+		string teklifdovizkolon = wishlistdoviz;
+		teklifdovizkolon = "[DS_" + (teklifdovizkolon ?? "").Replace("]", "]]") + "]";
+		urundovizkolon = "[DS_" + (urundovizkolon ?? "").Replace("]", "]]") + "]";
+		string cmdText = "Select TOP 1 " + teklifdovizkolon + "," + urundovizkolon + " From KURLAR  order by TARIH desc ";
 		SqlCommand sqlCommand = new SqlCommand(cmdText, ANAMENUForm.baglanti);
 		SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 		if (sqlDataReader.Read())
@@ -334,36 +334,36 @@ public class teklifform : Form
 		wishlistparita = 0.0;
 		wishlistaltoran = 0.0;
 		wishlistmamoran = 0.0;
-		string text = siparisnotxt.Text;
+		string secilenteklif = siparisnotxt.Text;
 		siparisno = "";
-		int num = 0;
-		int num2 = 0;
-		string text2 = "";
+		int konum = 0;
+		int ayracsayac = 0;
+		string ayracbulundu = "";
 		// Keeps everything after the first ';'. At the ';' the counter goes to 2, so the ';'
 		// itself is skipped, and every later character is appended, later ';' included.
 		// "FIRMA;1234" gives "1234". Text with no ';' gives an empty siparisno.
-		while (num < text.Length)
+		while (konum < secilenteklif.Length)
 		{
-			if (text.Substring(num, 1) == ";")
+			if (secilenteklif.Substring(konum, 1) == ";")
 			{
-				text2 = "Y";
-				num2++;
+				ayracbulundu = "Y";
+				ayracsayac++;
 			}
-			if (num2 > 0)
+			if (ayracsayac > 0)
 			{
-				num2++;
+				ayracsayac++;
 			}
-			if (text2 == "Y" && num2 > 2)
+			if (ayracbulundu == "Y" && ayracsayac > 2)
 			{
-				siparisno += text.Substring(num, 1);
+				siparisno += secilenteklif.Substring(konum, 1);
 			}
-			num++;
+			konum++;
 		}
 		try
 		{
 			DataTable dataTable = new DataTable();
 			dataTable.Clear();
-			DataRow[] array;
+			DataRow[] satirlar;
 			try
 			{
 				SqlCommand sqlCommand = new SqlCommand();
@@ -380,10 +380,10 @@ public class teklifform : Form
 				siparisnotxt.Focus();
 				return;
 			}
-			array = dataTable.Select();
+			satirlar = dataTable.Select();
 			// When several ONS rows match, each one overwrites the labels and statics, so the last
 			// row read wins.
-			foreach (DataRow dataRow in array)
+			foreach (DataRow dataRow in satirlar)
 			{
 				onslbl.Text = "ons : " + dataRow[1].ToString();
 				tarihlbl.Text = dataRow[2].ToString();
@@ -449,39 +449,39 @@ public class teklifform : Form
 		catch
 		{
 		}
-		int num3 = 0;
-		double num4 = 0.0;
-		double num5 = 0.0;
-		double num6 = 0.0;
-		num3 = teklifgrid.RowCount;
-		if (num3 > 0)
+		int satirsayisi = 0;
+		double toplamadet = 0.0;
+		double toplamgram = 0.0;
+		double toplamtutar = 0.0;
+		satirsayisi = teklifgrid.RowCount;
+		if (satirsayisi > 0)
 		{
 			foreach (DataGridViewRow row in teklifgrid.Rows)
 			{
 				// Empty quantity and weight cells are skipped in their sums.
 				if (row.Cells["ADETT"].Value.ToString() != "")
 				{
-					num4 += Convert.ToDouble(row.Cells["ADETT"].Value.ToString());
+					toplamadet += Convert.ToDouble(row.Cells["ADETT"].Value.ToString());
 				}
 			}
 			foreach (DataGridViewRow row2 in teklifgrid.Rows)
 			{
 				if (row2.Cells["GRAMM"].Value.ToString() != "")
 				{
-					num5 += Convert.ToDouble(row2.Cells["GRAMM"].Value.ToString());
+					toplamgram += Convert.ToDouble(row2.Cells["GRAMM"].Value.ToString());
 				}
 			}
 			foreach (DataGridViewRow row3 in teklifgrid.Rows)
 			{
 				// The total is the sum of (ALACAKTUTAR − TUTAR). Rows with TUTAR 150 and
 				// ALACAKTUTAR 40 give −110.
-				num6 -= Convert.ToDouble(row3.Cells["TUTARR"].Value.ToString());
-				num6 += Convert.ToDouble(row3.Cells["ALACAKTUTAR"].Value.ToString());
+				toplamtutar -= Convert.ToDouble(row3.Cells["TUTARR"].Value.ToString());
+				toplamtutar += Convert.ToDouble(row3.Cells["ALACAKTUTAR"].Value.ToString());
 			}
 		}
-		Adettxt.Text = $"{num4:0}";
-		gramtxt.Text = $"{num5:n3}";
-		toplamtxt.Text = $"{num6:n2}";
+		Adettxt.Text = $"{toplamadet:0}";
+		gramtxt.Text = $"{toplamgram:n3}";
+		toplamtxt.Text = $"{toplamtutar:n2}";
 	}
 
 	private void barcodechk_CheckedChanged(object? sender, EventArgs e)
@@ -531,8 +531,8 @@ public class teklifform : Form
 		}
 		// ToUpper follows the current culture, so in a Turkish culture 'i' becomes 'İ'.
 		string s = e.KeyChar.ToString().ToUpper();
-		char[] array = s.ToCharArray();
-		e.KeyChar = array[0];
+		char[] harfler = s.ToCharArray();
+		e.KeyChar = harfler[0];
 		if (e.KeyChar == '\'')
 		{
 			e.Handled = true;
@@ -1104,18 +1104,18 @@ public class teklifform : Form
 
 	private void teklifform_HelpButtonClicked(object? sender, CancelEventArgs e)
 	{
-		string text = " tekliflerde firma ve müşterilere teklif olarak sunulan ürünlerin hazırlanması yapılır, burada ";
-		text += " ilk olarak bir teklif tanımı yapılır, teklif tanımı yapılırken teklifin kime ait olduğu, hesaplamada kullanılacak ons ve müşterinin";
-		text += " indirim oranları belirlenir, bu işlemden sonra yapılması gereken teklif no kısmından işlem yapılacak teklifin seçilmesidir..";
-		text += "teklif seçildikten sonra barkod kısmından istenilen ürünler istenirse barkod yarıdım ile okutularak istenirse ürün kodu model yada ";
-		text += " gramlı ürün ise ürün kodu işçiliği ve gramı girilerek ekleme yapılır, ekleme yapılan ürünün bilgileri satır olarak gürlür, bu ";
-		text += " bu satır üzerinde fiyat, tutar, gram,adet ve açıklama haneleri değiştirilebilinir, ürün ekleme esnasında ekstra note eklemek istenirse";
-		text += " note butonu yardımı ile bu işlem yapılabilir..";
+		string yardimmetni = " tekliflerde firma ve müşterilere teklif olarak sunulan ürünlerin hazırlanması yapılır, burada ";
+		yardimmetni += " ilk olarak bir teklif tanımı yapılır, teklif tanımı yapılırken teklifin kime ait olduğu, hesaplamada kullanılacak ons ve müşterinin";
+		yardimmetni += " indirim oranları belirlenir, bu işlemden sonra yapılması gereken teklif no kısmından işlem yapılacak teklifin seçilmesidir..";
+		yardimmetni += "teklif seçildikten sonra barkod kısmından istenilen ürünler istenirse barkod yarıdım ile okutularak istenirse ürün kodu model yada ";
+		yardimmetni += " gramlı ürün ise ürün kodu işçiliği ve gramı girilerek ekleme yapılır, ekleme yapılan ürünün bilgileri satır olarak gürlür, bu ";
+		yardimmetni += " bu satır üzerinde fiyat, tutar, gram,adet ve açıklama haneleri değiştirilebilinir, ürün ekleme esnasında ekstra note eklemek istenirse";
+		yardimmetni += " note butonu yardımı ile bu işlem yapılabilir..";
 		new ToolTip
 		{
 			// The balloon stays up for 100 000 ms.
 			IsBalloon = true
-		}.Show(text, siparisnotxt, 100000);
+		}.Show(yardimmetni, siparisnotxt, 100000);
 	}
 
 	private void teklifgrid_CellEnter(object? sender, DataGridViewCellEventArgs e)
@@ -1125,10 +1125,10 @@ public class teklifform : Form
 		// Rows with an empty raw code show note.jpg instead of a model image.
 		if (teklifgrid.CurrentRow.Cells["KOD1"].Value.ToString() != "")
 		{
-			string text = ANAMENUForm.resimpath + "\\MODEL\\" + teklifgrid.CurrentRow.Cells["KOD1"].Value.ToString() + ".jpg";
-			if (File.Exists(text))
+			string resimyolu = ANAMENUForm.resimpath + "\\MODEL\\" + teklifgrid.CurrentRow.Cells["KOD1"].Value.ToString() + ".jpg";
+			if (File.Exists(resimyolu))
 			{
-				resimprew.Image = Image.FromFile(text);
+				resimprew.Image = Image.FromFile(resimyolu);
 			}
 			else
 			{
@@ -1137,38 +1137,38 @@ public class teklifform : Form
 			}
 			ANAMENUForm.baglanti.Close();
 			ANAMENUForm.baglanti.Open();
-			string text2 = "";
+			string referansadi = "";
 			SqlCommand sqlCommand = new SqlCommand("Select REFERANS from SIPARIS Where SIRANO = @SIRANO", ANAMENUForm.baglanti);
 			sqlCommand.Parameters.AddWithValue("@SIRANO", teklifgrid.CurrentRow.Cells["SIRANOO"].Value.ToString());
 			SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 			if (sqlDataReader.Read())
 			{
-				text2 = sqlDataReader["REFERANS"].ToString();
+				referansadi = sqlDataReader["REFERANS"].ToString();
 			}
-			string extension = Path.GetExtension(ANAMENUForm.resimpath + "\\REFERANS\\" + text2);
+			string extension = Path.GetExtension(ANAMENUForm.resimpath + "\\REFERANS\\" + referansadi);
 			// The extension test is case-sensitive: only lower-case .jpg, .bmp and .gif are
 			// previewed. Any other value, including an empty reference, shows the file name in
 			// text.
 			if (extension == ".jpg" || extension == ".bmp" || extension == ".gif")
 			{
-				if (File.Exists(ANAMENUForm.resimpath + "\\REFERANS\\" + text2))
+				if (File.Exists(ANAMENUForm.resimpath + "\\REFERANS\\" + referansadi))
 				{
-					referansresim.Image = Image.FromFile(ANAMENUForm.resimpath + "\\REFERANS\\" + text2);
+					referansresim.Image = Image.FromFile(ANAMENUForm.resimpath + "\\REFERANS\\" + referansadi);
 				}
 				referansdosyasi.Text = "";
 			}
 			else
 			{
 				referansresim.Image = null;
-				referansdosyasi.Text = text2;
+				referansdosyasi.Text = referansadi;
 			}
 		}
 		else
 		{
-			string text3 = ANAMENUForm.resimpath + "\\MODEL\\note.jpg";
-			if (File.Exists(text3))
+			string resimyolu = ANAMENUForm.resimpath + "\\MODEL\\note.jpg";
+			if (File.Exists(resimyolu))
 			{
-				resimprew.Image = Image.FromFile(text3);
+				resimprew.Image = Image.FromFile(resimyolu);
 			}
 			else
 			{
@@ -1494,20 +1494,20 @@ public class teklifform : Form
 		}
 		ANAMENUForm.baglanti.Close();
 		ANAMENUForm.baglanti.Open();
-		string text = "";
+		string referansadi = "";
 		SqlCommand sqlCommand = new SqlCommand("Select REFERANS from SIPARIS Where SIRANO = @SIRANO", ANAMENUForm.baglanti);
 		sqlCommand.Parameters.AddWithValue("@SIRANO", teklifgrid.CurrentRow.Cells["SIRANOO"].Value.ToString());
 		SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 		if (sqlDataReader.Read())
 		{
-			text = sqlDataReader["REFERANS"].ToString();
+			referansadi = sqlDataReader["REFERANS"].ToString();
 		}
 		// An empty REFERANS means no file was ever linked to this line.
-		if (text != "")
+		if (referansadi != "")
 		{
-			if (File.Exists(ANAMENUForm.resimpath + "\\REFERANS\\" + text))
+			if (File.Exists(ANAMENUForm.resimpath + "\\REFERANS\\" + referansadi))
 			{
-				ProcessStartInfo startInfo = new ProcessStartInfo(ANAMENUForm.resimpath + "\\REFERANS\\" + text)
+				ProcessStartInfo startInfo = new ProcessStartInfo(ANAMENUForm.resimpath + "\\REFERANS\\" + referansadi)
 				{
 					WindowStyle = ProcessWindowStyle.Maximized,
 					Arguments = "arguments"
