@@ -618,7 +618,7 @@ public class teklifform : Form
 		wishlisttur = "";
 		wishlistparti = "";
 		wishlistadet = 0.0;
-		int num = 0;
+		int kayitsayisi = 0;
 		int length = barkodtxt.Text.Length;
 		// Scans longer than 9 characters are gram items. Anything shorter is read as a product
 		// code plus batch.
@@ -639,7 +639,7 @@ public class teklifform : Form
 				sqlCommand.CommandText = "Select Count(*) From GRAMMAMUL Where KOD = @KOD";
 				sqlCommand.Parameters.AddWithValue("@KOD", wishlistkod);
 				// Counting first gives a separate "not found" message before the full row is read.
-				num = (int)sqlCommand.ExecuteScalar();
+				kayitsayisi = (int)sqlCommand.ExecuteScalar();
 			}
 			catch
 			{
@@ -647,7 +647,7 @@ public class teklifform : Form
 				barkodtxt.Focus();
 				return;
 			}
-			if (num < 1)
+			if (kayitsayisi < 1)
 			{
 				MessageBox.Show("ürün bulunamadı, kontrol ediniz..", "fensazo bilgi mesajı");
 				barkodtxt.Focus();
@@ -697,10 +697,10 @@ public class teklifform : Form
 			ANAMENUForm.baglanti.Open();
 			try
 			{
-				string text2 = "";
+				string refno = "";
 				DateTime now = DateTime.Now;
 				now = now.Date;
-				text2 = now.ToString("yyMMdd");
+				refno = now.ToString("yyMMdd");
 				SqlCommand sqlCommand3 = new SqlCommand();
 				sqlCommand3.CommandType = CommandType.Text;
 				sqlCommand3.Connection = ANAMENUForm.baglanti;
@@ -711,12 +711,12 @@ public class teklifform : Form
 				now = now.Date;
 				// REFERANS.TARIH is stored as yyyyMMdd, while the REFNO prefix uses yyMMdd.
 				sqlCommand3.CommandText = cmdText + now.ToString("yyyyMMdd") + "'";
-				int num2 = (int)sqlCommand3.ExecuteScalar();
-				text2 += num2;
+				int fisno = (int)sqlCommand3.ExecuteScalar();
+				refno += fisno;
 				sqlCommand3.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
 				sqlCommand3.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
-				sqlCommand3.Parameters.AddWithValue("@REFNO", text2);
-				sqlCommand3.Parameters.AddWithValue("@FISNO", num2.ToString());
+				sqlCommand3.Parameters.AddWithValue("@REFNO", refno);
+				sqlCommand3.Parameters.AddWithValue("@FISNO", fisno.ToString());
 				sqlCommand3.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
 				sqlCommand3.ExecuteNonQuery();
 				SqlCommand sqlCommand6 = new SqlCommand();
@@ -748,7 +748,7 @@ public class teklifform : Form
 				sqlCommand6.Parameters.AddWithValue("@ONSGUMUS", wishlistonsgumus.ToString());
 				sqlCommand6.Parameters.AddWithValue("@PARITA", wishlistparita.ToString());
 				sqlCommand6.Parameters.AddWithValue("@URUNTUR", wishuruntur ?? "");
-				sqlCommand6.Parameters.AddWithValue("@REFNO", text2);
+				sqlCommand6.Parameters.AddWithValue("@REFNO", refno);
 				sqlCommand6.Parameters.AddWithValue("@ORAN", wishlistaltoran.ToString());
 				sqlCommand6.Parameters.AddWithValue("@YUZUKNO", wishyuzukno ?? "");
 				sqlCommand6.Parameters.AddWithValue("@UZUNLUK", wishuzunluk ?? "");
@@ -801,8 +801,8 @@ public class teklifform : Form
 			sqlCommand8.CommandText = "Select Count(*) From URUNMAMUL Where KOD = @KOD and PARTI=@PARTI";
 			sqlCommand8.Parameters.AddWithValue("@KOD", wishlistkod);
 			sqlCommand8.Parameters.AddWithValue("@PARTI", wishlistparti);
-			num = (int)sqlCommand8.ExecuteScalar();
-			if (num < 1)
+			kayitsayisi = (int)sqlCommand8.ExecuteScalar();
+			if (kayitsayisi < 1)
 			{
 				MessageBox.Show("ürün bulunamadı, kontrol ediniz..", "fensazo bilgi mesajı");
 				barkodtxt.Focus();
@@ -839,23 +839,23 @@ public class teklifform : Form
 			}
 			ANAMENUForm.baglanti.Close();
 			ANAMENUForm.baglanti.Open();
-			string text3 = "";
-			DateTime now2 = DateTime.Now;
-			now2 = now2.Date;
-			text3 = now2.ToString("yyMMdd");
+			string refno = "";
+			DateTime now = DateTime.Now;
+			now = now.Date;
+			refno = now.ToString("yyMMdd");
 			SqlCommand sqlCommand10 = new SqlCommand();
 			sqlCommand10.CommandType = CommandType.Text;
 			sqlCommand10.Connection = ANAMENUForm.baglanti;
-			string cmdText2 = "Select Count(*)+1 From REFERANS Where TARIH = '";
-			now2 = DateTime.Now;
-			now2 = now2.Date;
-			sqlCommand10.CommandText = cmdText2 + now2.ToString("yyyyMMdd") + "'";
-			int num6 = (int)sqlCommand10.ExecuteScalar();
-			text3 += num6;
+			string cmdText = "Select Count(*)+1 From REFERANS Where TARIH = '";
+			now = DateTime.Now;
+			now = now.Date;
+			sqlCommand10.CommandText = cmdText + now.ToString("yyyyMMdd") + "'";
+			int fisno = (int)sqlCommand10.ExecuteScalar();
+			refno += fisno;
 			sqlCommand10.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
 			sqlCommand10.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
-			sqlCommand10.Parameters.AddWithValue("@REFNO", text3);
-			sqlCommand10.Parameters.AddWithValue("@FISNO", num6.ToString());
+			sqlCommand10.Parameters.AddWithValue("@REFNO", refno);
+			sqlCommand10.Parameters.AddWithValue("@FISNO", fisno.ToString());
 			sqlCommand10.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
 			sqlCommand10.ExecuteNonQuery();
 			SqlCommand sqlCommand13 = new SqlCommand();
@@ -886,7 +886,7 @@ public class teklifform : Form
 			sqlCommand13.Parameters.AddWithValue("@ONSGUMUS", wishlistonsgumus.ToString());
 			sqlCommand13.Parameters.AddWithValue("@PARITA", wishlistparita.ToString());
 			sqlCommand13.Parameters.AddWithValue("@URUNTUR", wishuruntur ?? "");
-			sqlCommand13.Parameters.AddWithValue("@REFNO", text3);
+			sqlCommand13.Parameters.AddWithValue("@REFNO", refno);
 			sqlCommand13.Parameters.AddWithValue("@ORAN", wishlistmamoran.ToString());
 			sqlCommand13.Parameters.AddWithValue("@YUZUKNO", wishyuzukno ?? "");
 			sqlCommand13.Parameters.AddWithValue("@UZUNLUK", wishuzunluk ?? "");
@@ -928,18 +928,18 @@ public class teklifform : Form
 			{
 				ANAMENUForm.baglanti.Close();
 				ANAMENUForm.baglanti.Open();
-				int num = 0;
+				int isemrino = 0;
 				// The newest HAVUZ entry, ordered by date then number, is taken as the work order
 				// just created.
 				SqlCommand sqlCommand = new SqlCommand("select TOP 1 FISNO from HAVUZ   order by TARIH DESC,FISNO DESC ", ANAMENUForm.baglanti);
 				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 				if (sqlDataReader.Read())
 				{
-					num = Convert.ToInt32(sqlDataReader["FISNO"].ToString());
+					isemrino = Convert.ToInt32(sqlDataReader["FISNO"].ToString());
 				}
 				ANAMENUForm.baglanti.Close();
 				ANAMENUForm.baglanti.Open();
-				SqlCommand sqlCommand2 = new SqlCommand("UPDATE SIPARIS SET ISEMRI='Y', ISEMRINO=" + num + " Where SIRANO =@SIRANO", ANAMENUForm.baglanti);
+				SqlCommand sqlCommand2 = new SqlCommand("UPDATE SIPARIS SET ISEMRI='Y', ISEMRINO=" + isemrino + " Where SIRANO =@SIRANO", ANAMENUForm.baglanti);
 				sqlCommand2.Parameters.AddWithValue("@SIRANO", teklifgrid.CurrentRow.Cells["SIRANOO"].Value.ToString());
 				sqlCommand2.ExecuteNonQuery();
 			}
@@ -950,7 +950,7 @@ public class teklifform : Form
 			if (isemriquickform.ShowDialog() == DialogResult.Yes && teklifgrid.SelectedRows.Count > 0)
 			{
 				// When every cell is selected, the message is shown after the rows are inserted.
-				bool flag = teklifgrid.AreAllCellsSelected(includeInvisibleCells: true);
+				bool hepsisecili = teklifgrid.AreAllCellsSelected(includeInvisibleCells: true);
 				{
 					for (int i = 0; i < teklifgrid.SelectedRows.Count; i++)
 					{
@@ -961,8 +961,8 @@ public class teklifform : Form
 						ANAMENUForm.baglanti.Open();
 						// The deadline text is parsed with the current culture and stored as
 						// yyyyMMdd.
-						DateTime dateTime = Convert.ToDateTime(isemridedline);
-						int num2 = 0;
+						DateTime sontarih = Convert.ToDateTime(isemridedline);
+						int isemrino = 0;
 						try
 						{
 							sqlCommand3.CommandText = "INSERT INTO HAVUZ(TARIH,USERID,ACIKLA1,ACIKLA2,ACIKLA3,ACIKLA4,ACIKLA5,KAPALI,BASILDI,URUNKOD,PARTI,TUR,TASLAR,KIME,TTARIH) OUTPUT INSERTED.FISNO values(@TARIH,@USERID,@ACIKLA1,@ACIKLA2,@ACIKLA3,@ACIKLA4,@ACIKLA5,'N','N',@URUNKOD,@PARTI,@TUR,@TASLAR,@KIME,@TTARIH)";
@@ -979,8 +979,8 @@ public class teklifform : Form
 							sqlCommand3.Parameters.AddWithValue("@TASLAR", teklifgrid.SelectedRows[i].Cells["TASLARR"].Value.ToString());
 							// The work order recipient is the account code of the quote line.
 							sqlCommand3.Parameters.AddWithValue("@KIME", teklifgrid.SelectedRows[i].Cells["CARIKOD"].Value.ToString());
-							sqlCommand3.Parameters.AddWithValue("@TTARIH", dateTime.ToString("yyyyMMdd"));
-							num2 = Convert.ToInt32(sqlCommand3.ExecuteScalar());
+							sqlCommand3.Parameters.AddWithValue("@TTARIH", sontarih.ToString("yyyyMMdd"));
+							isemrino = Convert.ToInt32(sqlCommand3.ExecuteScalar());
 						}
 						catch
 						{
@@ -989,12 +989,12 @@ public class teklifform : Form
 						ANAMENUForm.baglanti.Open();
 						sqlCommand3.Parameters.Clear();
 						// Each selected row is linked to the HAVUZ number its insert returned.
-						sqlCommand3.CommandText = "UPDATE SIPARIS SET ISEMRI='Y', ISEMRINO=" + num2 + " Where SIRANO =@SIRANO";
+						sqlCommand3.CommandText = "UPDATE SIPARIS SET ISEMRI='Y', ISEMRINO=" + isemrino + " Where SIRANO =@SIRANO";
 						sqlCommand3.Parameters.AddWithValue("@SIRANO", teklifgrid.SelectedRows[i].Cells["SIRANOO"].Value.ToString());
 						sqlCommand3.ExecuteNonQuery();
 					}
 				}
-				if (flag)
+				if (hepsisecili)
 				{
 					MessageBox.Show("iş emri/ emirleri başarıyla açıldı..", "fensazo bilgi mesajı");
 				}
@@ -1235,10 +1235,10 @@ public class teklifform : Form
 					ANAMENUForm.baglanti.Open();
 					try
 					{
-						string text = "";
+						string gmrefno = "";
 						DateTime now = DateTime.Now;
 						now = now.Date;
-						text = now.ToString("yyMMdd");
+						gmrefno = now.ToString("yyMMdd");
 						SqlCommand sqlCommand2 = new SqlCommand();
 						sqlCommand2.CommandType = CommandType.Text;
 						sqlCommand2.Connection = ANAMENUForm.baglanti;
@@ -1246,12 +1246,12 @@ public class teklifform : Form
 						now = DateTime.Now;
 						now = now.Date;
 						sqlCommand2.CommandText = cmdText + now.ToString("yyyyMMdd") + "'";
-						int num = (int)sqlCommand2.ExecuteScalar();
-						text += num;
+						int gmfisno = (int)sqlCommand2.ExecuteScalar();
+						gmrefno += gmfisno;
 						sqlCommand2.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
 						sqlCommand2.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
-						sqlCommand2.Parameters.AddWithValue("@REFNO", text);
-						sqlCommand2.Parameters.AddWithValue("@FISNO", num.ToString());
+						sqlCommand2.Parameters.AddWithValue("@REFNO", gmrefno);
+						sqlCommand2.Parameters.AddWithValue("@FISNO", gmfisno.ToString());
 						sqlCommand2.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
 						sqlCommand2.ExecuteNonQuery();
 						SqlCommand sqlCommand5 = new SqlCommand();
@@ -1279,7 +1279,7 @@ public class teklifform : Form
 						sqlCommand5.Parameters.AddWithValue("@ONSGUMUS", wishlistonsgumus.ToString());
 						sqlCommand5.Parameters.AddWithValue("@PARITA", wishlistparita.ToString());
 						sqlCommand5.Parameters.AddWithValue("@URUNTUR", wishuruntur ?? "");
-						sqlCommand5.Parameters.AddWithValue("@REFNO", text);
+						sqlCommand5.Parameters.AddWithValue("@REFNO", gmrefno);
 						sqlCommand5.Parameters.AddWithValue("@YUZUKNO", wishyuzukno ?? "");
 						sqlCommand5.Parameters.AddWithValue("@UZUNLUK", wishuzunluk ?? "");
 						sqlCommand5.Parameters.AddWithValue("@GENISLIK", wishgenislik ?? "");
@@ -1321,10 +1321,10 @@ public class teklifform : Form
 				wishetiket = wishetiket / 100.0 * wishlistmamoran;
 				ANAMENUForm.baglanti.Close();
 				ANAMENUForm.baglanti.Open();
-				string text2 = "";
+				string umrefno = "";
 				DateTime now2 = DateTime.Now;
 				now2 = now2.Date;
-				text2 = now2.ToString("yyMMdd");
+				umrefno = now2.ToString("yyMMdd");
 				SqlCommand sqlCommand9 = new SqlCommand();
 				sqlCommand9.CommandType = CommandType.Text;
 				sqlCommand9.Connection = ANAMENUForm.baglanti;
@@ -1332,12 +1332,12 @@ public class teklifform : Form
 				now2 = DateTime.Now;
 				now2 = now2.Date;
 				sqlCommand9.CommandText = cmdText2 + now2.ToString("yyyyMMdd") + "'";
-				int num5 = (int)sqlCommand9.ExecuteScalar();
-				text2 += num5;
+				int umfisno = (int)sqlCommand9.ExecuteScalar();
+				umrefno += umfisno;
 				sqlCommand9.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@USERID,@REFNO,@FISNO,@TARIH,'SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
 				sqlCommand9.Parameters.AddWithValue("@USERID", ANAMENUForm.user ?? "");
-				sqlCommand9.Parameters.AddWithValue("@REFNO", text2);
-				sqlCommand9.Parameters.AddWithValue("@FISNO", num5.ToString());
+				sqlCommand9.Parameters.AddWithValue("@REFNO", umrefno);
+				sqlCommand9.Parameters.AddWithValue("@FISNO", umfisno.ToString());
 				sqlCommand9.Parameters.AddWithValue("@TARIH", DateTime.Now.Date.ToString("yyyyMMdd"));
 				sqlCommand9.ExecuteNonQuery();
 				SqlCommand sqlCommand12 = new SqlCommand();
@@ -1366,7 +1366,7 @@ public class teklifform : Form
 				sqlCommand12.Parameters.AddWithValue("@ONSGUMUS", wishlistonsgumus.ToString());
 				sqlCommand12.Parameters.AddWithValue("@PARITA", wishlistparita.ToString());
 				sqlCommand12.Parameters.AddWithValue("@URUNTUR", wishuruntur ?? "");
-				sqlCommand12.Parameters.AddWithValue("@REFNO", text2);
+				sqlCommand12.Parameters.AddWithValue("@REFNO", umrefno);
 				sqlCommand12.Parameters.AddWithValue("@YUZUKNO", wishyuzukno ?? "");
 				sqlCommand12.Parameters.AddWithValue("@UZUNLUK", wishuzunluk ?? "");
 				sqlCommand12.Parameters.AddWithValue("@GENISLIK", wishgenislik ?? "");
