@@ -55,10 +55,10 @@ namespace FENSAZO
 
         private void ekle_Click(object sender, EventArgs e)
         {
-            string str = grup1txt.Text;
+            string aciklama = grup1txt.Text;
             // Only trailing spaces are removed; the trimmed text is written back so the blank
             // check and the stored value both use it.
-            grup1txt.Text = str.TrimEnd();
+            grup1txt.Text = aciklama.TrimEnd();
             if (grup1txt.Text == "")
             {
                 MessageBox.Show("boş geçilemez, kontrol ediniz..", "bilgi", MessageBoxButtons.OK);
