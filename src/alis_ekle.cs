@@ -185,7 +185,7 @@ namespace FENSAZO {
 
         private void madentxt_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.F2)
-                this.madensec_Click(sender, (EventArgs)e);
+                this.madensec_Click(sender, e);
         }
 
         private void hkodtxt_Leave(object sender, EventArgs e) {
@@ -225,9 +225,9 @@ namespace FENSAZO {
                 // The picture is looked up as MODEL\<code>.jpg under resimpath. When the file is
                 // absent, the box is cleared.
                 if (File.Exists(ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg"))
-                    this.hresim.Image = (Image)Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg");
+                    this.hresim.Image = Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg");
                 else {
-                    this.hresim.Image = (Image)null;
+                    this.hresim.Image = null;
                     this.hresim.Invalidate();
                 }
             } catch {
@@ -243,9 +243,9 @@ namespace FENSAZO {
                     this.hpartitxt.Text = urunmamul_reh.mamulparti;
                     string path = ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg";
                     if (File.Exists(path))
-                        this.hresim.Image = (Image)Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg");
+                        this.hresim.Image = Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg");
                     else {
-                        this.hresim.Image = (Image)null;
+                        this.hresim.Image = null;
                         this.hresim.Invalidate();
                     }
                 }
@@ -277,7 +277,7 @@ namespace FENSAZO {
                         // ANATUR.
                         SqlDataReader sqlDataReader = komut("Select  * from URUNMAMUL Where KOD = @p0 and PARTI=@p1 and  ONAY <>'N' and ANATUR=@p2  order by KOD,PARTI desc ", this.hkodtxt.Text, this.hpartitxt.Text, ANAMENUForm.anatur).ExecuteReader();
                         if (sqlDataReader.Read())
-                            this.hfiyattxt.Text = string.Format("{0:N2}", (object)Convert.ToDouble(sqlDataReader["MALIYET"].ToString()));
+                            this.hfiyattxt.Text = string.Format("{0:N2}", Convert.ToDouble(sqlDataReader["MALIYET"].ToString()));
                         sqlDataReader.Close();
                     }
                 } else
@@ -299,9 +299,9 @@ namespace FENSAZO {
                     this.hpartitxt.Text = urunmamul_reh.mamulparti;
                     string path = ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg";
                     if (File.Exists(path))
-                        this.hresim.Image = (Image)Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg");
+                        this.hresim.Image = Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.hkodtxt.Text + ".jpg");
                     else {
-                        this.hresim.Image = (Image)null;
+                        this.hresim.Image = null;
                         this.hresim.Invalidate();
                     }
                 }
@@ -323,15 +323,15 @@ namespace FENSAZO {
             }
             double num3;
             double.TryParse(this.hadettxt.Text, out num3);
-            this.hgramtxt.Text = string.Format("{0:N2}", (object)(num1 * num3));
+            this.hgramtxt.Text = string.Format("{0:N2}", num1 * num3);
             double num2;
             try {
                 num2 = (double)komut(" Select MALIYET From URUNMAMUL Where KOD=@p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
             } catch {
                 num2 = 0.0;
             }
-            this.hfiyattxt.Text = string.Format("{0:N2}", (object)num2);
-            this.htutartxt.Text = string.Format("{0:N2}", (object)(num2 * num3));
+            this.hfiyattxt.Text = string.Format("{0:N2}", num2);
+            this.htutartxt.Text = string.Format("{0:N2}", num2 * num3);
         }
 
         private void hfiyattxt_Leave(object sender, EventArgs e) {
@@ -340,7 +340,7 @@ namespace FENSAZO {
                     return;
                 // Both values are parsed with the current culture. Non-numeric text ends in the
                 // message below.
-                this.htutartxt.Text = string.Format("{0:N2}", (object)(Convert.ToDouble(this.hfiyattxt.Text) * Convert.ToDouble(this.hadettxt.Text)));
+                this.htutartxt.Text = string.Format("{0:N2}", Convert.ToDouble(this.hfiyattxt.Text) * Convert.ToDouble(this.hadettxt.Text));
                 ANAMENUForm.baglanti.Close();
             } catch {
                 int num = (int)MessageBox.Show("işlem gerçekleşmedi");
@@ -422,7 +422,7 @@ namespace FENSAZO {
                 // A supplier code already in URUNMAMUL is not inserted again. Only stock and the
                 // ledger are posted against the existing product.
                 if ((int)komut("select count(*) from URUNMAMUL Where TEDARIKCIKODU=@p0", this.saciklamatxt.Text).ExecuteScalar() == 0) {
-                    komut("INSERT INTO URUNMAMUL(KOD,PARTI,MARKA,TUR,MALIYET,CARPAN,ETIKET,TEDARIKCIKODU,ONAY,TOPLAMGRAM,BITMISGRAM,FIREGRAM,DOVIZ,ACIKLAMA1)values(@p0,'1',@p1,'SAAT',@p2,@p3,@p4,@p5,'Y','0','0','0',@p6,@p7)", this.skodtxt.Text, this.markatxt.Text, Convert.ToDouble(string.Format("{0:F}", (object)this.stutartxt.Text)).ToString(), num3.ToString(), this.setikettxt.Text, this.saciklamatxt.Text, this.sdoviztxt.Text, this.saciklamatxt.Text).ExecuteNonQuery();
+                    komut("INSERT INTO URUNMAMUL(KOD,PARTI,MARKA,TUR,MALIYET,CARPAN,ETIKET,TEDARIKCIKODU,ONAY,TOPLAMGRAM,BITMISGRAM,FIREGRAM,DOVIZ,ACIKLAMA1)values(@p0,'1',@p1,'SAAT',@p2,@p3,@p4,@p5,'Y','0','0','0',@p6,@p7)", this.skodtxt.Text, this.markatxt.Text, Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), num3.ToString(), this.setikettxt.Text, this.saciklamatxt.Text, this.sdoviztxt.Text, this.saciklamatxt.Text).ExecuteNonQuery();
                     this.s_data_yaz();
                     this.s_stokguncelle();
                     if (MessageBox.Show("Seçili ürün için fotoğraf eklemek istiyormusunuz?", "Onay Mesajı", MessageBoxButtons.YesNo) == DialogResult.Yes) {
@@ -466,7 +466,7 @@ namespace FENSAZO {
             sqlCommand1.ExecuteNonQuery();
             SqlCommand sqlCommand2 = komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,URUNAILE,URUNMARKA)values ( @p0,@p1,@p2,@p3,@p4,'',@p5,@p6,'HA','UM',@p7,@p8,@p9,'" + 0.ToString() + "',@p10,@p11,@p12,'" + DateTime.Now.ToShortTimeString() + "','" + 1.ToString() + "','" + 0.ToString() + "',@p13,@p14,@p15,@p16,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p17,@p18,@p19,@p20,'SAAT',@p21)",
                 alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.sdoviztxt.Text, this.skasatxt.Text, str1, str2, this.sadettxt.Text,
-                Convert.ToDouble(string.Format("{0:F}", (object)this.stutartxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", (object)this.stutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH, this.sdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
+                Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH, this.sdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
                 this.saciklamatxt.Text, this.markatxt.Text + ":" + this.saciklamatxt.Text, this.birimtxt.Text, this.masraftxt.Text, this.markatxt.Text);
             sqlCommand2.ExecuteNonQuery();
         }
@@ -568,7 +568,7 @@ namespace FENSAZO {
         private void masraftxt_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode != Keys.F2)
                 return;
-            this.button7_Click(sender, (EventArgs)e);
+            this.button7_Click(sender, e);
         }
 
         private void masraftxt_Leave(object sender, EventArgs e) {
@@ -602,7 +602,7 @@ namespace FENSAZO {
                     alis_ekle.satistur = sqlDataReader["TUR"].ToString();
                     alis_ekle.satiscins = sqlDataReader["CINS"].ToString();
                     alis_ekle.satisaile = sqlDataReader["AILE"].ToString();
-                    this.milyemtxt.Text = string.Format("{0:N4}", (object)Convert.ToDouble(sqlDataReader["MILYEM"].ToString()));
+                    this.milyemtxt.Text = string.Format("{0:N4}", Convert.ToDouble(sqlDataReader["MILYEM"].ToString()));
                     this.iscilikdoviztxt.Text = sqlDataReader["ISDOVIZ"].ToString();
                     alis_ekle.doviz = sqlDataReader["STKBRM"].ToString();
                     str = sqlDataReader["SARRAFIYE"].ToString();
@@ -645,7 +645,7 @@ namespace FENSAZO {
         private static SqlCommand komut(string sql, params object[] degerler) {
             SqlCommand sqlCommand = new SqlCommand(sql, ANAMENUForm.baglanti);
             for (int i = 0; i < degerler.Length; i++)
-                sqlCommand.Parameters.AddWithValue("@p" + i.ToString(), degerler[i] ?? (object)"");
+                sqlCommand.Parameters.AddWithValue("@p" + i.ToString(), degerler[i] ?? "");
             return sqlCommand;
         }
 
@@ -701,19 +701,19 @@ namespace FENSAZO {
                 DataTable table3 = new DataTable();
                 SqlDataAdapter sqlDataAdapter1 = new SqlDataAdapter("select KOD  from GRAMMAMUL Where BARKODSUZ='Y'", ANAMENUForm.baglanti);
                 sqlDataAdapter1.Fill(table1);
-                foreach (DataRow row in (InternalDataCollectionBase)table1.Rows)
-                    this.madentxt.Items.Add((object)row[0].ToString());
+                foreach (DataRow row in table1.Rows)
+                    this.madentxt.Items.Add(row[0].ToString());
                 table1.Clear();
                 SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter("Select KOD From ATOLYE_TANIMI Where DEPARTMAN='FIRE' ", ANAMENUForm.baglanti);
                 sqlDataAdapter2.Fill(table2);
-                foreach (DataRow row in (InternalDataCollectionBase)table2.Rows)
-                    this.atolyefiretxt.Properties.Items.Add((object)row["KOD"].ToString());
+                foreach (DataRow row in table2.Rows)
+                    this.atolyefiretxt.Properties.Items.Add(row["KOD"].ToString());
                 table2.Clear();
                 SqlDataAdapter sqlDataAdapter3 = new SqlDataAdapter("Select KOD From ATOLYE_TANIMI Where DEPARTMAN='ATOLYE' ", ANAMENUForm.baglanti);
                 sqlDataAdapter3.Fill(table3);
-                foreach (DataRow row in (InternalDataCollectionBase)table3.Rows) {
-                    this.atolyetxt.Properties.Items.Add((object)row["KOD"].ToString());
-                    this.atolyetakoztxt.Properties.Items.Add((object)row["KOD"].ToString());
+                foreach (DataRow row in table3.Rows) {
+                    this.atolyetxt.Properties.Items.Add(row["KOD"].ToString());
+                    this.atolyetakoztxt.Properties.Items.Add(row["KOD"].ToString());
                 }
                 table3.Clear();
             } catch {
@@ -768,7 +768,7 @@ namespace FENSAZO {
                         alis_ekle.satistur = sqlDataReader["TUR"].ToString();
                         alis_ekle.satiscins = sqlDataReader["CINS"].ToString();
                         alis_ekle.satisaile = sqlDataReader["AILE"].ToString();
-                        this.milyemtxt.Text = string.Format("{0:N4}", (object)Convert.ToDouble(sqlDataReader["MILYEM"].ToString()));
+                        this.milyemtxt.Text = string.Format("{0:N4}", Convert.ToDouble(sqlDataReader["MILYEM"].ToString()));
                         this.iscilikdoviztxt.Text = sqlDataReader["ISDOVIZ"].ToString();
                         this.iscilikfiyattxt.Text = sqlDataReader["ISCILIK"].ToString();
                         alis_ekle.doviz = sqlDataReader["STKBRM"].ToString();
@@ -798,7 +798,7 @@ namespace FENSAZO {
                         this.aciklamatxt.Text = sqlDataReader["ACIKLAMA"].ToString();
                         this.doviztxt.Text = sqlDataReader["DOVIZ"].ToString();
                         this.kasatxt.Text = sqlDataReader["DOVIZ"].ToString();
-                        this.fiyattxt.Text = string.Format("{0:N2}", (object)sqlDataReader["ALISFIYAT"].ToString());
+                        this.fiyattxt.Text = string.Format("{0:N2}", sqlDataReader["ALISFIYAT"].ToString());
                         this.birimtxt.Text = sqlDataReader["TAKIPSEKLI"].ToString();
                         this.aciklamatxt.Text = sqlDataReader["ACIKLAMA"].ToString();
                         // TAKIPSEKLI CT maps to CRAT. Every other tracking mode is treated as
@@ -831,7 +831,7 @@ namespace FENSAZO {
                 this.Close();
             if (e.KeyCode != Keys.F6)
                 return;
-            this.button10_Click_1(sender, (EventArgs)e);
+            this.button10_Click_1(sender, e);
         }
 
         private void gramtxt_Leave(object sender, EventArgs e) {
@@ -847,8 +847,8 @@ namespace FENSAZO {
                     if (this.maden_hurda.Checked)
                         this.altin_fiyat();
                     else
-                        this.tutartxt.Text = string.Format("{0:N2}", (object)(Convert.ToDouble(this.fiyattxt.Text) * Convert.ToDouble(this.gramtxt.Text)));
-                    this.gramtxt.Text = string.Format("{0:F3}", (object)this.gramtxt.Text);
+                        this.tutartxt.Text = string.Format("{0:N2}", Convert.ToDouble(this.fiyattxt.Text) * Convert.ToDouble(this.gramtxt.Text));
+                    this.gramtxt.Text = string.Format("{0:F3}", this.gramtxt.Text);
                 } else {
                     if (this.fiyattxt.Text == "" || this.fiyattxt.Text == "0")
                         this.kasatxt_Leave(sender, e);
@@ -868,14 +868,14 @@ namespace FENSAZO {
                 this.altin_fiyat();
                 // The labour price becomes entered milyem minus catalogue milyem. 0.9160 entered
                 // against 0.9000 gives 0.016.
-                this.iscilikfiyattxt.EditValue = (object)string.Format("{0:N3}", (object)(Convert.ToDouble(this.milyemtxt.Text) - Convert.ToDouble(alis_ekle.satismilyem)));
+                this.iscilikfiyattxt.EditValue = string.Format("{0:N3}", Convert.ToDouble(this.milyemtxt.Text) - Convert.ToDouble(alis_ekle.satismilyem));
             } catch {
             }
         }
 
         private void tutartxt_Leave(object sender, EventArgs e) {
             try {
-                this.tutartxt.Text = string.Format("{0:F3}", (object)this.tutartxt.Text);
+                this.tutartxt.Text = string.Format("{0:F3}", this.tutartxt.Text);
             } catch {
                 int num = (int)MessageBox.Show("eksik yada hatalı işlemler var..!!!");
             }
@@ -890,10 +890,10 @@ namespace FENSAZO {
                 // value read from GRAMMAMUL.
                 SqlCommand sqlCommand = komut("Select Count(*) From STOKDUR Where URUNKOD = @p0 and SUBE=@p1 and TUR='GM' and AYAR=@p2", this.madentxt.Text, alis_ekle.alissube, alis_ekle.kasa);
                 if ((int)sqlCommand.ExecuteScalar() > 0) {
-                    sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='GM' and AYAR=@p4", this.adettxt.Value.ToString(), string.Format("{0:F4}", (object)Convert.ToDouble(this.gramtxt.Text)), this.madentxt.Text, alis_ekle.alissube, alis_ekle.kasa);
+                    sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='GM' and AYAR=@p4", this.adettxt.Value.ToString(), string.Format("{0:F4}", Convert.ToDouble(this.gramtxt.Text)), this.madentxt.Text, alis_ekle.alissube, alis_ekle.kasa);
                     sqlCommand.ExecuteNonQuery();
                 } else {
-                    sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE,AYAR)values (@p0,'',@p1,'ANA','ANA','GM',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6,@p7)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", (object)Convert.ToDouble(this.gramtxt.Text)), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile, alis_ekle.kasa);
+                    sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE,AYAR)values (@p0,'',@p1,'ANA','ANA','GM',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6,@p7)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", Convert.ToDouble(this.gramtxt.Text)), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile, alis_ekle.kasa);
                     sqlCommand.ExecuteNonQuery();
                 }
             } else {
@@ -910,10 +910,10 @@ namespace FENSAZO {
                 if (!this.havuzstoktxt.Checked) {
                     SqlCommand sqlCommand = komut("Select Count(*) From STOKDUR Where URUNKOD = @p0 and SUBE=@p1 and TUR='TA'", this.madentxt.Text, alis_ekle.alissube);
                     if ((int)sqlCommand.ExecuteScalar() > 0) {
-                        sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='TA' ", this.adettxt.Value.ToString(), string.Format("{0:F4}", (object)num), this.madentxt.Text, alis_ekle.alissube);
+                        sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='TA' ", this.adettxt.Value.ToString(), string.Format("{0:F4}", num), this.madentxt.Text, alis_ekle.alissube);
                         sqlCommand.ExecuteNonQuery();
                     } else {
-                        sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,'',@p1,'ANA','ANA','TA',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", (object)num), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
+                        sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,'',@p1,'ANA','ANA','TA',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", num), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
                         sqlCommand.ExecuteNonQuery();
                     }
                 } else {
@@ -923,10 +923,10 @@ namespace FENSAZO {
                     if ((int)sqlCommand.ExecuteScalar() > 0) {
                         // Pool stock holds grams and carats side by side. Carats are grams × 5, so
                         // 2 g adds KRAT 10.
-                        sqlCommand = komut("UPDATE HAVUZSTOK SET GRAM =GRAM +@p0,KRAT=KRAT+@p1  Where KOD = @p2", string.Format("{0:F}", (object)num), string.Format("{0:F}", (object)(num * new decimal(5))), this.madentxt.Text);
+                        sqlCommand = komut("UPDATE HAVUZSTOK SET GRAM =GRAM +@p0,KRAT=KRAT+@p1  Where KOD = @p2", string.Format("{0:F}", num), string.Format("{0:F}", num * new decimal(5)), this.madentxt.Text);
                         sqlCommand.ExecuteNonQuery();
                     } else {
-                        sqlCommand = komut("INSERT INTO HAVUZSTOK (KOD,GRAM,KRAT) values(@p0,@p1,@p2) ", this.madentxt.Text, string.Format("{0:F}", (object)num), string.Format("{0:F}", (object)(num * new decimal(5))));
+                        sqlCommand = komut("INSERT INTO HAVUZSTOK (KOD,GRAM,KRAT) values(@p0,@p1,@p2) ", this.madentxt.Text, string.Format("{0:F}", num), string.Format("{0:F}", num * new decimal(5)));
                         sqlCommand.ExecuteNonQuery();
                     }
                     ANAMENUForm.baglanti.Close();
@@ -941,10 +941,10 @@ namespace FENSAZO {
             // existing row is incremented; otherwise one is inserted.
             SqlCommand sqlCommand = komut("Select Count(*) From STOKDUR Where URUNKOD = @p0 and PARTI=@p1  and SUBE=@p2 and TUR='UM'", this.hkodtxt.Text, this.hpartitxt.Text, alis_ekle.alissube);
             if ((int)sqlCommand.ExecuteScalar() > 0) {
-                sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and PARTI=@p3 and SUBE = @p4 and TUR='UM'", this.hadettxt.Text, string.Format("{0:F4}", (object)Convert.ToDouble(this.hgramtxt.Text)), this.hkodtxt.Text, this.hpartitxt.Text, alis_ekle.alissube);
+                sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and PARTI=@p3 and SUBE = @p4 and TUR='UM'", this.hadettxt.Text, string.Format("{0:F4}", Convert.ToDouble(this.hgramtxt.Text)), this.hkodtxt.Text, this.hpartitxt.Text, alis_ekle.alissube);
                 sqlCommand.ExecuteNonQuery();
             } else {
-                sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,@p1,@p2,'ANA','ANA','UM',@p3,'" + 0.ToString() + "',@p4,'" + 0.ToString() + "',@p5,@p6,@p7)", this.hkodtxt.Text, this.hpartitxt.Text, alis_ekle.alissube, string.Format("{0:F4}", (object)Convert.ToDouble(this.hgramtxt.Text)), this.hadettxt.Text, alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
+                sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,@p1,@p2,'ANA','ANA','UM',@p3,'" + 0.ToString() + "',@p4,'" + 0.ToString() + "',@p5,@p6,@p7)", this.hkodtxt.Text, this.hpartitxt.Text, alis_ekle.alissube, string.Format("{0:F4}", Convert.ToDouble(this.hgramtxt.Text)), this.hadettxt.Text, alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
                 sqlCommand.ExecuteNonQuery();
             }
         }
@@ -962,7 +962,7 @@ namespace FENSAZO {
             // Goods bought into a workshop go in as GIREN. GIRENCT is written as five times
             // gramtxt.
             komut("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,CIKAN,GIREN,CIKANCT,GIRENCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,'0',@p4,'0',@p5,@p6,@p7,@p8,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + num.ToString() + "',@p9,'ATOLYE')",
-                ANAMENUForm.user, this.atolyetxt.Text, this.madentxt.Text, this.milyemtxt.Value.ToString(), string.Format("{0:F}", (object)this.gramtxt.Value), string.Format("{0:F}", (object)(this.gramtxt.Value * new decimal(5))), str1, this.aciklamatxt.Text, ANAMENUForm.user, alis_ekle.refno).ExecuteNonQuery();
+                ANAMENUForm.user, this.atolyetxt.Text, this.madentxt.Text, this.milyemtxt.Value.ToString(), string.Format("{0:F}", this.gramtxt.Value), string.Format("{0:F}", this.gramtxt.Value * new decimal(5)), str1, this.aciklamatxt.Text, ANAMENUForm.user, alis_ekle.refno).ExecuteNonQuery();
         }
 
         private void atolye_fire_ekle() {
@@ -987,15 +987,15 @@ namespace FENSAZO {
                 // and amount all '0'. Only weights and workshop codes are recorded.
                 if (this.atolyetakoztxt.Text.Trim() != "" && this.takozgramtxt.Value > 0M) {
                     komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,REFERANS,HAVUZSTOK,AYAR,ALISISCILIKTUTAR,FIREATOLYE,ATOLYE,FIREGRAM,ATOLYETAKOZ,TAKOZGRAM)values ( @p0,@p1,@p2,@p3,@p4,'',@p5,@p6,'HA','GM',@p7,'0',@p8,'0','0',@p9,'" + DateTime.Now.ToShortTimeString() + "',@p10,@p11,@p12,@p13,@p14,@p15,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p16,'',@p17,@p18,@p19,'N',@p20,@p21,@p22,@p23,@p24,@p25,@p26)",
-                        alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.doviztxt.Text, this.kasatxt.Text, this.madentxt.Text, Convert.ToDouble(string.Format("{0:F4}", (object)this.gramtxt.Value)).ToString(), ANAMENUForm.kurlarTARIH,
-                        this.milyemtxt.Value.ToString(), string.Format("{0:F3}", (object)this.iscilikfiyattxt.Value), this.iscilikdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
-                        this.aciklamatxt.Text, this.birimtxt.Text, this.masraftxt.Text, this.referanstxt.Text, alis_ekle.kasa, string.Format("{0:F3}", (object)this.alisisciliktutartxt.Value), this.atolyefiretxt.Text, this.atolyetxt.Text, string.Format("{0:F4}", (object)this.firegramtxt.Value), this.atolyetakoztxt.Text, string.Format("{0:F4}", (object)this.takozgramtxt.Value)).ExecuteNonQuery();
+                        alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.doviztxt.Text, this.kasatxt.Text, this.madentxt.Text, Convert.ToDouble(string.Format("{0:F4}", this.gramtxt.Value)).ToString(), ANAMENUForm.kurlarTARIH,
+                        this.milyemtxt.Value.ToString(), string.Format("{0:F3}", this.iscilikfiyattxt.Value), this.iscilikdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
+                        this.aciklamatxt.Text, this.birimtxt.Text, this.masraftxt.Text, this.referanstxt.Text, alis_ekle.kasa, string.Format("{0:F3}", this.alisisciliktutartxt.Value), this.atolyefiretxt.Text, this.atolyetxt.Text, string.Format("{0:F4}", this.firegramtxt.Value), this.atolyetakoztxt.Text, string.Format("{0:F4}", this.takozgramtxt.Value)).ExecuteNonQuery();
                 } else
                     komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,REFERANS,HAVUZSTOK,AYAR,ALISISCILIKTUTAR,FIREATOLYE,ATOLYE,FIREGRAM,ATOLYETAKOZ,TAKOZGRAM)values ( @p0,@p1,@p2,@p3,@p4,'',@p5,@p6,'HA','GM',@p7,@p8,@p9,@p10,@p11,@p12,'" + DateTime.Now.ToShortTimeString() + "',@p13,@p14,@p15,@p16,@p17,@p18,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p19,'',@p20,@p21,@p22,'N',@p23,@p24,@p25,@p26,@p27,@p28,@p29)",
-                        alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.doviztxt.Text, this.kasatxt.Text, this.madentxt.Text, this.adettxt.Value.ToString(), Convert.ToDouble(string.Format("{0:F4}", (object)this.gramtxt.Value)).ToString(),
-                        string.Format("{0:F3}", (object)this.fiyattxt.Value), string.Format("{0:F3}", (object)this.tutartxt.Value), ANAMENUForm.kurlarTARIH,
-                        this.milyemtxt.Value.ToString(), string.Format("{0:F3}", (object)this.iscilikfiyattxt.Value), this.iscilikdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
-                        this.aciklamatxt.Text, this.birimtxt.Text, this.masraftxt.Text, this.referanstxt.Text, alis_ekle.kasa, string.Format("{0:F3}", (object)this.alisisciliktutartxt.Value), this.atolyefiretxt.Text, this.atolyetxt.Text, string.Format("{0:F4}", (object)this.firegramtxt.Value), this.atolyetakoztxt.Text, string.Format("{0:F4}", (object)this.takozgramtxt.Value)).ExecuteNonQuery();
+                        alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.doviztxt.Text, this.kasatxt.Text, this.madentxt.Text, this.adettxt.Value.ToString(), Convert.ToDouble(string.Format("{0:F4}", this.gramtxt.Value)).ToString(),
+                        string.Format("{0:F3}", this.fiyattxt.Value), string.Format("{0:F3}", this.tutartxt.Value), ANAMENUForm.kurlarTARIH,
+                        this.milyemtxt.Value.ToString(), string.Format("{0:F3}", this.iscilikfiyattxt.Value), this.iscilikdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
+                        this.aciklamatxt.Text, this.birimtxt.Text, this.masraftxt.Text, this.referanstxt.Text, alis_ekle.kasa, string.Format("{0:F3}", this.alisisciliktutartxt.Value), this.atolyefiretxt.Text, this.atolyetxt.Text, string.Format("{0:F4}", this.firegramtxt.Value), this.atolyetakoztxt.Text, string.Format("{0:F4}", this.takozgramtxt.Value)).ExecuteNonQuery();
                 // Workshop movements follow the ledger row and reuse the refno set above.
                 if (this.atolyetxt.Text.Trim() != "")
                     this.atolye_ekle();
@@ -1006,7 +1006,7 @@ namespace FENSAZO {
             } else {
                 komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,REFERANS,HAVUZSTOK,ATOLYE)values ( @p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'HA','TA',@p8,@p9,@p10,@p11,@p12,@p13,'" + DateTime.Now.ToShortTimeString() + "','" + 0.ToString() + "','" + 0.ToString() + "','',@p14,@p15,@p16,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p17,'',@p18,@p19,@p20,@p21,@p22)",
                     alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.evraknotxt.Text, this.doviztxt.Text, this.kasatxt.Text, this.madentxt.Text, this.adettxt.Value.ToString(),
-                    Convert.ToDouble(string.Format("{0:F4}", (object)this.gramtxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", (object)this.fiyattxt.Value)).ToString(), Convert.ToDouble(string.Format("{0:F}", (object)this.tutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH,
+                    Convert.ToDouble(string.Format("{0:F4}", this.gramtxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", this.fiyattxt.Value)).ToString(), Convert.ToDouble(string.Format("{0:F}", this.tutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH,
                     alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user, this.aciklamatxt.Text, this.birimtxt.Text, this.masraftxt.Text, this.referanstxt.Text, this.havuzstoktxt.EditValue?.ToString(), this.atolyetxt.Text).ExecuteNonQuery();
                 if (this.atolyetxt.Text.Trim() != "")
                     this.atolye_ekle();
@@ -1023,14 +1023,14 @@ namespace FENSAZO {
             // Takoz is the opposite direction to atolye_ekle: the weight is booked as CIKAN, with
             // CIKANCT five times it. DURUM is always MADEN here.
             komut("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,'0',@p4,'0',@p5,'MADEN',@p6,@p7,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + num.ToString() + "',@p8,'ATOLYE')",
-                ANAMENUForm.user, this.atolyetakoztxt.Text, this.madentxt.Text, this.milyemtxt.Value.ToString(), string.Format("{0:F}", (object)this.takozgramtxt.Value), string.Format("{0:F}", (object)(this.takozgramtxt.Value * new decimal(5))), this.aciklamatxt.Text, ANAMENUForm.user, alis_ekle.refno).ExecuteNonQuery();
+                ANAMENUForm.user, this.atolyetakoztxt.Text, this.madentxt.Text, this.milyemtxt.Value.ToString(), string.Format("{0:F}", this.takozgramtxt.Value), string.Format("{0:F}", this.takozgramtxt.Value * new decimal(5)), this.aciklamatxt.Text, ANAMENUForm.user, alis_ekle.refno).ExecuteNonQuery();
         }
 
         private void iscilik_ekle() {
             if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                 ANAMENUForm.baglanti.Open();
             komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,ALACAKTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF)values ( @p0,@p1,@p2,@p3,'ISA',@p4,'O','İŞÇİLİK','İŞÇİLİK BEDELİ',@p5,@p6,'GUNLUK_ISLEMLER',@p7,'N',@p8,'','',@p9,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "',@p10,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "',@p11)",
-                alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, this.iscilikdoviztxt.Text, alis_ekle.tarih, string.Format("{0:F}", (object)Convert.ToDouble(this.alisisciliktutartxt.Text)), string.Format("{0:F}", (object)Convert.ToDouble(this.alisisciliktutartxt.Text)), this.iscilikdoviztxt.Text, alis.evraknosu.ToString(), alis_ekle.refno, ANAMENUForm.user, this.masraftxt.Text).ExecuteNonQuery();
+                alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, this.iscilikdoviztxt.Text, alis_ekle.tarih, string.Format("{0:F}", Convert.ToDouble(this.alisisciliktutartxt.Text)), string.Format("{0:F}", Convert.ToDouble(this.alisisciliktutartxt.Text)), this.iscilikdoviztxt.Text, alis.evraknosu.ToString(), alis_ekle.refno, ANAMENUForm.user, this.masraftxt.Text).ExecuteNonQuery();
         }
 
         private void mamul_data_yaz() {
@@ -1048,7 +1048,7 @@ namespace FENSAZO {
             sqlCommand1.ExecuteNonQuery();
             SqlCommand sqlCommand2 = komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,REFERANS)values ( @p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'HA','UM',@p8,@p9,@p10,@p11,@p12,@p13,@p14,'" + DateTime.Now.ToShortTimeString() + "','" + 0.ToString() + "','" + 0.ToString() + "','',@p15,@p16,@p17,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p18,'','','',@p19)",
                 alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.evraknotxt.Text, this.hdoviztxt.Text, this.hkasatxt.Text, this.hkodtxt.Text, this.hpartitxt.Text, this.hadettxt.Text,
-                Convert.ToDouble(string.Format("{0:F4}", (object)this.hgramtxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", (object)this.hfiyattxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", (object)this.htutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH,
+                Convert.ToDouble(string.Format("{0:F4}", this.hgramtxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", this.hfiyattxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", this.htutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH,
                 alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user, this.haciklamatxt.Text, this.hreferanstxt.Text);
             sqlCommand2.ExecuteNonQuery();
         }
@@ -1065,7 +1065,7 @@ namespace FENSAZO {
             sqlCommand1.ExecuteNonQuery();
             komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,URUNAILE,URUNMARKA)values ( @p0,@p1,@p2,@p3,@p4,'',@p5,@p6,'HA','UM',@p7,'1',@p8,'" + 0.ToString() + "',@p9,@p10,@p11,'" + DateTime.Now.ToShortTimeString() + "','" + 1.ToString() + "','" + 0.ToString() + "',@p12,@p13,@p14,@p15,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p16,@p17,@p18,@p19,'SAAT',@p20)",
                 alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.sdoviztxt.Text, this.skasatxt.Text, this.skodtxt.Text, this.sadettxt.Text,
-                Convert.ToDouble(string.Format("{0:F}", (object)this.stutartxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", (object)this.stutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH, this.sdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
+                Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH, this.sdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
                 this.saciklamatxt.Text, this.markatxt.Text + ":" + this.saciklamatxt.Text, this.birimtxt.Text, this.masraftxt.Text, this.markatxt.Text).ExecuteNonQuery();
         }
 
@@ -1097,10 +1097,10 @@ namespace FENSAZO {
                     ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand = komut("Select Count(*) From STOKDUR Where URUNKOD = @p0 and SUBE=@p1 and TUR='TA'", this.madentxt.Text, alis_ekle.alissube);
                 if ((int)sqlCommand.ExecuteScalar() > 0) {
-                    sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='TA' ", this.adettxt.Value.ToString(), string.Format("{0:F4}", (object)num1), this.madentxt.Text, alis_ekle.alissube);
+                    sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='TA' ", this.adettxt.Value.ToString(), string.Format("{0:F4}", num1), this.madentxt.Text, alis_ekle.alissube);
                     sqlCommand.ExecuteNonQuery();
                 } else {
-                    sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,'',@p1,'ANA','ANA','TA',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", (object)num1), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
+                    sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,'',@p1,'ANA','ANA','TA',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", num1), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
                     sqlCommand.ExecuteNonQuery();
                 }
             }
@@ -1206,8 +1206,8 @@ namespace FENSAZO {
             DataTable dataTable = new DataTable();
             SqlCommand selectCommand = new SqlCommand("Select ACIKLAMA From MARKA ", ANAMENUForm.baglanti);
             new SqlDataAdapter(selectCommand).Fill(dataTable);
-            foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
-                this.markatxt.Items.Add((object)row[0].ToString());
+            foreach (DataRow row in dataTable.Rows)
+                this.markatxt.Items.Add(row[0].ToString());
             dataTable.Clear();
             // In edit mode the existing ledger row is loaded, after the combo lists have been
             // filled.
@@ -1301,8 +1301,8 @@ namespace FENSAZO {
                 // Only codes marked BARKODSUZ='Y' are offered for metal and scrap purchases.
                 SqlCommand selectCommand = new SqlCommand("select KOD  from GRAMMAMUL Where BARKODSUZ='Y'", ANAMENUForm.baglanti);
                 new SqlDataAdapter(selectCommand).Fill(dataTable);
-                foreach (DataRow row in (InternalDataCollectionBase)dataTable.Rows)
-                    this.madentxt.Items.Add((object)row[0].ToString());
+                foreach (DataRow row in dataTable.Rows)
+                    this.madentxt.Items.Add(row[0].ToString());
                 dataTable.Clear();
                 ANAMENUForm.baglanti.Close();
                 this.birimtxt.Text = "GRAM";
@@ -2229,7 +2229,7 @@ namespace FENSAZO {
                 // key returns the empty default.
                 StringBuilder retVal = new StringBuilder((int)byte.MaxValue);
                 alis_ekle.RWIniFiles.GetPrivateProfileString(Section, Key, "", retVal, (int)byte.MaxValue, this.mvarstrIniFile);
-                return ((object)retVal).ToString();
+                return retVal.ToString();
             }
 
             public void WriteIni(string Section, string Key, string Value) {
