@@ -190,7 +190,7 @@ namespace FENSAZO {
 
         private void hkodtxt_Leave(object sender, EventArgs e) {
             if (this.hkodtxt.Text != "") {
-                int num = 0;
+                int kayitsayisi = 0;
                 // Closing and reopening the shared connection discards any reader left open on it.
                 // A SqlConnection allows only one open reader unless MARS is on.
                 ANAMENUForm.baglanti.Close();
@@ -198,13 +198,13 @@ namespace FENSAZO {
                 try {
                     // An existing model code marks the entry as a finished product. An unknown
                     // code opens the lookup with the typed text as the search.
-                    num = (int)komut("Select Count(*) From URUNMAMUL Where KOD = @p0 ", this.hkodtxt.Text).ExecuteScalar();
-                    if (num > 0)
+                    kayitsayisi = (int)komut("Select Count(*) From URUNMAMUL Where KOD = @p0 ", this.hkodtxt.Text).ExecuteScalar();
+                    if (kayitsayisi > 0)
                         alis_ekle.htur = "UM";
                 } catch {
-                    num = 0;
+                    kayitsayisi = 0;
                 }
-                if (num == 0) {
+                if (kayitsayisi == 0) {
                     try {
                         urunmamul_reh urunmamulReh = new urunmamul_reh();
                         urunmamul_reh.bul = this.hkodtxt.Text;
@@ -259,15 +259,15 @@ namespace FENSAZO {
                 // A model must be chosen before its party is checked. An empty party defaults to
                 // "1".
                 if (this.hpartitxt.Text != "") {
-                    int num = 0;
+                    int kayitsayisi = 0;
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
                     try {
-                        num = (int)komut("Select Count(*) From URUNMAMUL Where KOD = @p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
+                        kayitsayisi = (int)komut("Select Count(*) From URUNMAMUL Where KOD = @p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
                     } catch {
-                        num = 0;
+                        kayitsayisi = 0;
                     }
-                    if (num == 0) {
+                    if (kayitsayisi == 0) {
                         int num2 = (int)MessageBox.Show("parti bulunamadı, kontrol ediniz...!!");
                         this.hpartitxt.Focus();
                     } else {
@@ -313,25 +313,25 @@ namespace FENSAZO {
         private void hadettxt_Leave(object sender, EventArgs e) {
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            double num1;
+            double bitmisgram;
             try {
                 // Finished weight is BITMISGRAM per piece times quantity: 3.5 g × 4 = 14.00. A
                 // missing row counts as 0 grams.
-                num1 = (double)komut(" Select BITMISGRAM From URUNMAMUL Where KOD=@p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
+                bitmisgram = (double)komut(" Select BITMISGRAM From URUNMAMUL Where KOD=@p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
             } catch {
-                num1 = 0.0;
+                bitmisgram = 0.0;
             }
-            double num3;
-            double.TryParse(this.hadettxt.Text, out num3);
-            this.hgramtxt.Text = string.Format("{0:N2}", num1 * num3);
-            double num2;
+            double adet;
+            double.TryParse(this.hadettxt.Text, out adet);
+            this.hgramtxt.Text = string.Format("{0:N2}", bitmisgram * adet);
+            double maliyet;
             try {
-                num2 = (double)komut(" Select MALIYET From URUNMAMUL Where KOD=@p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
+                maliyet = (double)komut(" Select MALIYET From URUNMAMUL Where KOD=@p0 and PARTI=@p1 ", this.hkodtxt.Text, this.hpartitxt.Text).ExecuteScalar();
             } catch {
-                num2 = 0.0;
+                maliyet = 0.0;
             }
-            this.hfiyattxt.Text = string.Format("{0:N2}", num2);
-            this.htutartxt.Text = string.Format("{0:N2}", num2 * num3);
+            this.hfiyattxt.Text = string.Format("{0:N2}", maliyet);
+            this.htutartxt.Text = string.Format("{0:N2}", maliyet * adet);
         }
 
         private void hfiyattxt_Leave(object sender, EventArgs e) {
@@ -389,7 +389,7 @@ namespace FENSAZO {
                 ANAMENUForm.baglanti.Open();
                 // The ratio label price ÷ cost goes into CARPAN. A label of 1500 on a cost of 1000
                 // stores 1.5.
-                double num3 = Convert.ToDouble(this.setikettxt.Text) / Convert.ToDouble(this.stutartxt.Text);
+                double etiketorani = Convert.ToDouble(this.setikettxt.Text) / Convert.ToDouble(this.stutartxt.Text);
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 // The text typed into the code field is kept as the supplier code before the field
@@ -401,28 +401,28 @@ namespace FENSAZO {
                     SqlDataReader sqlDataReader = new SqlCommand("select Count(*) +6 as NUMARA from URUNMAMUL Where KOD LIKE('S%') and PARTI = '1'", ANAMENUForm.baglanti).ExecuteReader();
                     if (sqlDataReader.Read()) {
                         this.skodtxt.Text = "S";
-                        string str1 = sqlDataReader["NUMARA"].ToString();
-                        int length = str1.Length;
-                        int num4 = 1;
-                        int num5 = length + num4;
-                        string str2 = "0";
+                        string numara = sqlDataReader["NUMARA"].ToString();
+                        int length = numara.Length;
+                        int onekuzunluk = 1;
+                        int uzunluk = length + onekuzunluk;
+                        string sifirlar = "0";
                         // Zeros are padded so that "S" + zeros + serial is exactly
                         // urunmamuluzunluk characters. With length 8 and serial 10 the code is
                         // S0000010.
-                        while (num5 < Convert.ToInt32(ANAMENUForm.urunmamuluzunluk) - 1) {
-                            str2 += "0";
-                            ++num5;
+                        while (uzunluk < Convert.ToInt32(ANAMENUForm.urunmamuluzunluk) - 1) {
+                            sifirlar += "0";
+                            ++uzunluk;
                         }
                         // If the serial is too long to fit, the code stays just "S".
-                        if (num4 + length < Convert.ToInt32(ANAMENUForm.urunmamuluzunluk))
-                            this.skodtxt.Text = this.skodtxt.Text + str2 + str1;
+                        if (onekuzunluk + length < Convert.ToInt32(ANAMENUForm.urunmamuluzunluk))
+                            this.skodtxt.Text = this.skodtxt.Text + sifirlar + numara;
                     }
                     sqlDataReader.Close();
                 }
                 // A supplier code already in URUNMAMUL is not inserted again. Only stock and the
                 // ledger are posted against the existing product.
                 if ((int)komut("select count(*) from URUNMAMUL Where TEDARIKCIKODU=@p0", this.saciklamatxt.Text).ExecuteScalar() == 0) {
-                    komut("INSERT INTO URUNMAMUL(KOD,PARTI,MARKA,TUR,MALIYET,CARPAN,ETIKET,TEDARIKCIKODU,ONAY,TOPLAMGRAM,BITMISGRAM,FIREGRAM,DOVIZ,ACIKLAMA1)values(@p0,'1',@p1,'SAAT',@p2,@p3,@p4,@p5,'Y','0','0','0',@p6,@p7)", this.skodtxt.Text, this.markatxt.Text, Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), num3.ToString(), this.setikettxt.Text, this.saciklamatxt.Text, this.sdoviztxt.Text, this.saciklamatxt.Text).ExecuteNonQuery();
+                    komut("INSERT INTO URUNMAMUL(KOD,PARTI,MARKA,TUR,MALIYET,CARPAN,ETIKET,TEDARIKCIKODU,ONAY,TOPLAMGRAM,BITMISGRAM,FIREGRAM,DOVIZ,ACIKLAMA1)values(@p0,'1',@p1,'SAAT',@p2,@p3,@p4,@p5,'Y','0','0','0',@p6,@p7)", this.skodtxt.Text, this.markatxt.Text, Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), etiketorani.ToString(), this.setikettxt.Text, this.saciklamatxt.Text, this.sdoviztxt.Text, this.saciklamatxt.Text).ExecuteNonQuery();
                     this.s_data_yaz();
                     this.s_stokguncelle();
                     if (MessageBox.Show("Seçili ürün için fotoğraf eklemek istiyormusunuz?", "Onay Mesajı", MessageBoxButtons.YesNo) == DialogResult.Yes) {
@@ -441,31 +441,31 @@ namespace FENSAZO {
         /// MILYEM 1.
         /// </summary>
         private void s_update_stokguncelle() {
-            string str1 = "";
-            string str2 = "";
+            string urunkod = "";
+            string parti = "";
             SqlCommand cmd = komut("Select * from URUNMAMUL Where TEDARIKCIKODU=@p0", this.saciklamatxt.Text);
             SqlDataReader sqlDataReader = cmd.ExecuteReader();
             if (sqlDataReader.Read()) {
-                str1 = sqlDataReader["KOD"].ToString();
-                str2 = sqlDataReader["PARTI"].ToString();
+                urunkod = sqlDataReader["KOD"].ToString();
+                parti = sqlDataReader["PARTI"].ToString();
             }
             sqlDataReader.Close();
-            cmd = komut("Select Count(*) From STOKDUR Where URUNKOD = @p0 and PARTI=@p1 and SUBE=@p2 and TUR='UM'", str1, str2, alis_ekle.alissube);
+            cmd = komut("Select Count(*) From STOKDUR Where URUNKOD = @p0 and PARTI=@p1 and SUBE=@p2 and TUR='UM'", urunkod, parti, alis_ekle.alissube);
             if ((int)cmd.ExecuteScalar() > 0) {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                cmd = komut("Update STOKDUR SET AGIREN = AGIREN +@p0   Where URUNKOD=@p1 and PARTI=@p2 and SUBE = @p3 and TUR='UM'", this.sadettxt.Text, str1, str2, alis_ekle.alissube);
+                cmd = komut("Update STOKDUR SET AGIREN = AGIREN +@p0   Where URUNKOD=@p1 and PARTI=@p2 and SUBE = @p3 and TUR='UM'", this.sadettxt.Text, urunkod, parti, alis_ekle.alissube);
                 cmd.ExecuteNonQuery();
             }
             alis_ekle.refno = "";
             alis_ekle.refno = DateTime.Now.Date.ToString("yyMMdd");
             SqlCommand sqlCommand1 = new SqlCommand("Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
-            int num = (int)sqlCommand1.ExecuteScalar();
-            alis_ekle.refno += num.ToString();
-            sqlCommand1 = komut("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@p0,@p1,@p2,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')", ANAMENUForm.user, alis_ekle.refno, num.ToString());
+            int fisno = (int)sqlCommand1.ExecuteScalar();
+            alis_ekle.refno += fisno.ToString();
+            sqlCommand1 = komut("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@p0,@p1,@p2,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')", ANAMENUForm.user, alis_ekle.refno, fisno.ToString());
             sqlCommand1.ExecuteNonQuery();
             SqlCommand sqlCommand2 = komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,URUNAILE,URUNMARKA)values ( @p0,@p1,@p2,@p3,@p4,'',@p5,@p6,'HA','UM',@p7,@p8,@p9,'" + 0.ToString() + "',@p10,@p11,@p12,'" + DateTime.Now.ToShortTimeString() + "','" + 1.ToString() + "','" + 0.ToString() + "',@p13,@p14,@p15,@p16,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p17,@p18,@p19,@p20,'SAAT',@p21)",
-                alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.sdoviztxt.Text, this.skasatxt.Text, str1, str2, this.sadettxt.Text,
+                alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.sdoviztxt.Text, this.skasatxt.Text, urunkod, parti, this.sadettxt.Text,
                 Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), Convert.ToDouble(string.Format("{0:F}", this.stutartxt.Text)).ToString(), ANAMENUForm.kurlarTARIH, this.sdoviztxt.Text, alis_ekle.refno, alis_ekle.tarih, ANAMENUForm.user,
                 this.saciklamatxt.Text, this.markatxt.Text + ":" + this.saciklamatxt.Text, this.birimtxt.Text, this.masraftxt.Text, this.markatxt.Text);
             sqlCommand2.ExecuteNonQuery();
@@ -592,8 +592,8 @@ namespace FENSAZO {
 
         private void adettxt_Leave(object sender, EventArgs e) {
             if (this.maden_hurda.Checked) {
-                string str = "";
-                double num = 0.0;
+                string sarrafiye = "";
+                double averajgram = 0.0;
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 SqlDataReader sqlDataReader = komut("Select * from GRAMMAMUL Where KOD = @p0", this.madentxt.Text).ExecuteReader();
@@ -605,13 +605,13 @@ namespace FENSAZO {
                     this.milyemtxt.Text = string.Format("{0:N4}", Convert.ToDouble(sqlDataReader["MILYEM"].ToString()));
                     this.iscilikdoviztxt.Text = sqlDataReader["ISDOVIZ"].ToString();
                     alis_ekle.doviz = sqlDataReader["STKBRM"].ToString();
-                    str = sqlDataReader["SARRAFIYE"].ToString();
+                    sarrafiye = sqlDataReader["SARRAFIYE"].ToString();
 
                     this.carpan = Convert.ToDecimal(sqlDataReader["CARPAN"].ToString());
                     try {
-                        num = Convert.ToDouble(sqlDataReader["AVERAJGRAM"].ToString());
+                        averajgram = Convert.ToDouble(sqlDataReader["AVERAJGRAM"].ToString());
                     } catch {
-                        num = 0.0;
+                        averajgram = 0.0;
                     }
                 }
                 sqlDataReader.Close();
@@ -658,15 +658,15 @@ namespace FENSAZO {
                 return;
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
-            string str1 = alis_ekle.doviz ?? "";
-            string str2 = this.doviztxt.Text;
+            string stokdoviz = alis_ekle.doviz ?? "";
+            string kasadoviz = this.doviztxt.Text;
             // Currency codes become column names DS_<code>. They cannot be parameters, so any ']'
             // is doubled to keep the code inside the bracketed identifier.
-            string str3 = "[DS_" + str2.Replace("]", "]]") + "]";
-            string str4 = "[DS_" + str1.Replace("]", "]]") + "]";
+            string kasadovizkolon = "[DS_" + kasadoviz.Replace("]", "]]") + "]";
+            string stokdovizkolon = "[DS_" + stokdoviz.Replace("]", "]]") + "]";
             // Only the newest KURLAR row by TARIH is used. If the table is empty, kaynakfiyat and
             // hedeffiyat keep whatever values they had before.
-            SqlDataReader sqlDataReader = new SqlCommand("Select TOP 1 " + str3 + "," + str4 + " From KURLAR  order by TARIH desc ", ANAMENUForm.baglanti).ExecuteReader();
+            SqlDataReader sqlDataReader = new SqlCommand("Select TOP 1 " + kasadovizkolon + "," + stokdovizkolon + " From KURLAR  order by TARIH desc ", ANAMENUForm.baglanti).ExecuteReader();
             if (sqlDataReader.Read()) {
                 this.kaynakfiyat = Convert.ToDecimal(sqlDataReader[0].ToString());
                 this.hedeffiyat = Convert.ToDecimal(sqlDataReader[1].ToString());
@@ -882,7 +882,7 @@ namespace FENSAZO {
         }
 
         private void stokguncelle() {
-            decimal num = 0;
+            decimal gram = 0;
             if (this.maden_hurda.Checked) {
                 if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                     ANAMENUForm.baglanti.Open();
@@ -900,9 +900,9 @@ namespace FENSAZO {
                 // Stone stock is kept in grams. A carat entry is divided by 5, so 10 CRAT is
                 // stored as 2 grams.
                 if (this.birimtxt.Text == "CRAT")
-                    num = this.gramtxt.Value / new decimal(5);
+                    gram = this.gramtxt.Value / new decimal(5);
                 else
-                    num = this.gramtxt.Value;
+                    gram = this.gramtxt.Value;
                 if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                     ANAMENUForm.baglanti.Open();
                 // Pool stock replaces branch stock: a checked box writes only HAVUZSTOK, and an
@@ -910,10 +910,10 @@ namespace FENSAZO {
                 if (!this.havuzstoktxt.Checked) {
                     SqlCommand sqlCommand = komut("Select Count(*) From STOKDUR Where URUNKOD = @p0 and SUBE=@p1 and TUR='TA'", this.madentxt.Text, alis_ekle.alissube);
                     if ((int)sqlCommand.ExecuteScalar() > 0) {
-                        sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='TA' ", this.adettxt.Value.ToString(), string.Format("{0:F4}", num), this.madentxt.Text, alis_ekle.alissube);
+                        sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='TA' ", this.adettxt.Value.ToString(), string.Format("{0:F4}", gram), this.madentxt.Text, alis_ekle.alissube);
                         sqlCommand.ExecuteNonQuery();
                     } else {
-                        sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,'',@p1,'ANA','ANA','TA',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", num), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
+                        sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,'',@p1,'ANA','ANA','TA',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", gram), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
                         sqlCommand.ExecuteNonQuery();
                     }
                 } else {
@@ -923,10 +923,10 @@ namespace FENSAZO {
                     if ((int)sqlCommand.ExecuteScalar() > 0) {
                         // Pool stock holds grams and carats side by side. Carats are grams × 5, so
                         // 2 g adds KRAT 10.
-                        sqlCommand = komut("UPDATE HAVUZSTOK SET GRAM =GRAM +@p0,KRAT=KRAT+@p1  Where KOD = @p2", string.Format("{0:F}", num), string.Format("{0:F}", num * new decimal(5)), this.madentxt.Text);
+                        sqlCommand = komut("UPDATE HAVUZSTOK SET GRAM =GRAM +@p0,KRAT=KRAT+@p1  Where KOD = @p2", string.Format("{0:F}", gram), string.Format("{0:F}", gram * new decimal(5)), this.madentxt.Text);
                         sqlCommand.ExecuteNonQuery();
                     } else {
-                        sqlCommand = komut("INSERT INTO HAVUZSTOK (KOD,GRAM,KRAT) values(@p0,@p1,@p2) ", this.madentxt.Text, string.Format("{0:F}", num), string.Format("{0:F}", num * new decimal(5)));
+                        sqlCommand = komut("INSERT INTO HAVUZSTOK (KOD,GRAM,KRAT) values(@p0,@p1,@p2) ", this.madentxt.Text, string.Format("{0:F}", gram), string.Format("{0:F}", gram * new decimal(5)));
                         sqlCommand.ExecuteNonQuery();
                     }
                     ANAMENUForm.baglanti.Close();
@@ -950,19 +950,19 @@ namespace FENSAZO {
         }
 
         private void atolye_ekle() {
-            string str1 = "";
+            string durum = "";
             if (this.taslar.Checked)
-                str1 = "STOK";
+                durum = "STOK";
             else if (this.maden_hurda.Checked)
-                str1 = "MADEN";
+                durum = "MADEN";
             if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                 ANAMENUForm.baglanti.Open();
             // FISNO counts rows per workshop, so each workshop has its own sequence starting at 1.
-            int num = (int)komut("Select Count(*)+1 From ATOLYE Where ATOLYE = @p0", this.atolyetxt.Text).ExecuteScalar();
+            int fisno = (int)komut("Select Count(*)+1 From ATOLYE Where ATOLYE = @p0", this.atolyetxt.Text).ExecuteScalar();
             // Goods bought into a workshop go in as GIREN. GIRENCT is written as five times
             // gramtxt.
-            komut("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,CIKAN,GIREN,CIKANCT,GIRENCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,'0',@p4,'0',@p5,@p6,@p7,@p8,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + num.ToString() + "',@p9,'ATOLYE')",
-                ANAMENUForm.user, this.atolyetxt.Text, this.madentxt.Text, this.milyemtxt.Value.ToString(), string.Format("{0:F}", this.gramtxt.Value), string.Format("{0:F}", this.gramtxt.Value * new decimal(5)), str1, this.aciklamatxt.Text, ANAMENUForm.user, alis_ekle.refno).ExecuteNonQuery();
+            komut("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,CIKAN,GIREN,CIKANCT,GIRENCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,'0',@p4,'0',@p5,@p6,@p7,@p8,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + fisno.ToString() + "',@p9,'ATOLYE')",
+                ANAMENUForm.user, this.atolyetxt.Text, this.madentxt.Text, this.milyemtxt.Value.ToString(), string.Format("{0:F}", this.gramtxt.Value), string.Format("{0:F}", this.gramtxt.Value * new decimal(5)), durum, this.aciklamatxt.Text, ANAMENUForm.user, alis_ekle.refno).ExecuteNonQuery();
         }
 
         private void atolye_fire_ekle() {
@@ -976,11 +976,11 @@ namespace FENSAZO {
             // With two rows already today, the suffix is 3.
             alis_ekle.refno = DateTime.Now.Date.ToString("yyMMdd");
             SqlCommand sqlCommand1 = new SqlCommand("Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
-            int num = (int)sqlCommand1.ExecuteScalar();
-            alis_ekle.refno += num.ToString();
+            int fisno = (int)sqlCommand1.ExecuteScalar();
+            alis_ekle.refno += fisno.ToString();
             // refno is set here before any CARIHAR or ATOLYE row is written, because those rows
             // all carry it.
-            sqlCommand1 = komut("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@p0,@p1,@p2,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')", ANAMENUForm.user, alis_ekle.refno, num.ToString());
+            sqlCommand1 = komut("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@p0,@p1,@p2,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')", ANAMENUForm.user, alis_ekle.refno, fisno.ToString());
             sqlCommand1.ExecuteNonQuery();
             if (this.maden_hurda.Checked) {
                 // With a takoz workshop and weight, the ledger row is written with quantity, price
@@ -1019,10 +1019,10 @@ namespace FENSAZO {
         private void atolye_takoz_islemi() {
             if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                 ANAMENUForm.baglanti.Open();
-            int num = (int)komut("Select Count(*)+1 From ATOLYE Where ATOLYE = @p0", this.atolyetakoztxt.Text).ExecuteScalar();
+            int fisno = (int)komut("Select Count(*)+1 From ATOLYE Where ATOLYE = @p0", this.atolyetakoztxt.Text).ExecuteScalar();
             // Takoz is the opposite direction to atolye_ekle: the weight is booked as CIKAN, with
             // CIKANCT five times it. DURUM is always MADEN here.
-            komut("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,'0',@p4,'0',@p5,'MADEN',@p6,@p7,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + num.ToString() + "',@p8,'ATOLYE')",
+            komut("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,'0',@p4,'0',@p5,'MADEN',@p6,@p7,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','" + DateTime.Now.ToShortTimeString() + "','ANA','ATOLYE','" + fisno.ToString() + "',@p8,'ATOLYE')",
                 ANAMENUForm.user, this.atolyetakoztxt.Text, this.madentxt.Text, this.milyemtxt.Value.ToString(), string.Format("{0:F}", this.takozgramtxt.Value), string.Format("{0:F}", this.takozgramtxt.Value * new decimal(5)), this.aciklamatxt.Text, ANAMENUForm.user, alis_ekle.refno).ExecuteNonQuery();
         }
 
@@ -1042,9 +1042,9 @@ namespace FENSAZO {
             sqlCommand1.CommandType = CommandType.Text;
             sqlCommand1.Connection = ANAMENUForm.baglanti;
             sqlCommand1.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'";
-            int num = (int)sqlCommand1.ExecuteScalar();
-            alis_ekle.refno += num.ToString();
-            sqlCommand1 = komut("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@p0,@p1,@p2,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')", ANAMENUForm.user, alis_ekle.refno, num.ToString());
+            int fisno = (int)sqlCommand1.ExecuteScalar();
+            alis_ekle.refno += fisno.ToString();
+            sqlCommand1 = komut("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@p0,@p1,@p2,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')", ANAMENUForm.user, alis_ekle.refno, fisno.ToString());
             sqlCommand1.ExecuteNonQuery();
             SqlCommand sqlCommand2 = komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,REFERANS)values ( @p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,'HA','UM',@p8,@p9,@p10,@p11,@p12,@p13,@p14,'" + DateTime.Now.ToShortTimeString() + "','" + 0.ToString() + "','" + 0.ToString() + "','',@p15,@p16,@p17,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p18,'','','',@p19)",
                 alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.evraknotxt.Text, this.hdoviztxt.Text, this.hkasatxt.Text, this.hkodtxt.Text, this.hpartitxt.Text, this.hadettxt.Text,
@@ -1059,9 +1059,9 @@ namespace FENSAZO {
                 ANAMENUForm.baglanti.Open();
             alis_ekle.refno = DateTime.Now.Date.ToString("yyMMdd");
             SqlCommand sqlCommand1 = new SqlCommand("Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
-            int num = (int)sqlCommand1.ExecuteScalar();
-            alis_ekle.refno += num.ToString();
-            sqlCommand1 = komut("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@p0,@p1,@p2,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')", ANAMENUForm.user, alis_ekle.refno, num.ToString());
+            int fisno = (int)sqlCommand1.ExecuteScalar();
+            alis_ekle.refno += fisno.ToString();
+            sqlCommand1 = komut("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@p0,@p1,@p2,'" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')", ANAMENUForm.user, alis_ekle.refno, fisno.ToString());
             sqlCommand1.ExecuteNonQuery();
             komut("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,BELGENO,DOVIZ,KASA,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,FIYAT,ALACAKTUTAR,KURTARIHI,SAAT,MILYEM,ISCILIK,ISCILIKDOVIZ,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,BOLUM,BANKO,BANKA,ACIKLAMA,ACIKLAMA2,BIRIM,MASRAF,URUNAILE,URUNMARKA)values ( @p0,@p1,@p2,@p3,@p4,'',@p5,@p6,'HA','UM',@p7,'1',@p8,'" + 0.ToString() + "',@p9,@p10,@p11,'" + DateTime.Now.ToShortTimeString() + "','" + 1.ToString() + "','" + 0.ToString() + "',@p12,@p13,@p14,@p15,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','ANA','ANA','',@p16,@p17,@p18,@p19,'SAAT',@p20)",
                 alis_ekle.aliscarikodu, alis_ekle.aliskisaunvan, alis_ekle.alissube, alis_ekle.tarih, alis.evraknosu.ToString(), this.sdoviztxt.Text, this.skasatxt.Text, this.skodtxt.Text, this.sadettxt.Text,
@@ -1070,7 +1070,7 @@ namespace FENSAZO {
         }
 
         private void s_stokguncelle() {
-            double num1 = 0.0;
+            double gram = 0.0;
             // The branch depends on the metal/stone radio on the first tab, not on anything in the
             // watch tab.
             if (this.maden_hurda.Checked) {
@@ -1090,17 +1090,17 @@ namespace FENSAZO {
                 }
             } else {
                 if (this.birimtxt.Text == "CRAT")
-                    num1 = Convert.ToDouble(this.gramtxt.Text) / 5.0;
+                    gram = Convert.ToDouble(this.gramtxt.Text) / 5.0;
                 else
-                    num1 = Convert.ToDouble(this.gramtxt.Text);
+                    gram = Convert.ToDouble(this.gramtxt.Text);
                 if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                     ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand = komut("Select Count(*) From STOKDUR Where URUNKOD = @p0 and SUBE=@p1 and TUR='TA'", this.madentxt.Text, alis_ekle.alissube);
                 if ((int)sqlCommand.ExecuteScalar() > 0) {
-                    sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='TA' ", this.adettxt.Value.ToString(), string.Format("{0:F4}", num1), this.madentxt.Text, alis_ekle.alissube);
+                    sqlCommand = komut("Update STOKDUR SET AGIREN = AGIREN +@p0, GGIREN = GGIREN +@p1 Where URUNKOD=@p2 and SUBE = @p3 and TUR='TA' ", this.adettxt.Value.ToString(), string.Format("{0:F4}", gram), this.madentxt.Text, alis_ekle.alissube);
                     sqlCommand.ExecuteNonQuery();
                 } else {
-                    sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,'',@p1,'ANA','ANA','TA',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", num1), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
+                    sqlCommand = komut("insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@p0,'',@p1,'ANA','ANA','TA',@p2,'" + 0.ToString() + "',@p3,'" + 0.ToString() + "',@p4,@p5,@p6)", this.madentxt.Text, alis_ekle.alissube, string.Format("{0:F4}", gram), this.adettxt.Value.ToString(), alis_ekle.satistur, alis_ekle.satiscins, alis_ekle.satisaile);
                     sqlCommand.ExecuteNonQuery();
                 }
             }
