@@ -268,7 +268,7 @@ namespace FENSAZO {
                         kayitsayisi = 0;
                     }
                     if (kayitsayisi == 0) {
-                        int num2 = (int)MessageBox.Show("parti bulunamadı, kontrol ediniz...!!");
+                        MessageBox.Show("parti bulunamadı, kontrol ediniz...!!");
                         this.hpartitxt.Focus();
                     } else {
                         ANAMENUForm.baglanti.Close();
@@ -283,7 +283,7 @@ namespace FENSAZO {
                 } else
                     this.hpartitxt.Text = "1";
             } else {
-                int num = (int)MessageBox.Show("model seçilmemiş, önce model seçmelisiniz, kontrol ediniz");
+                MessageBox.Show("model seçilmemiş, önce model seçmelisiniz, kontrol ediniz");
                 this.hkodtxt.Focus();
             }
         }
@@ -343,7 +343,7 @@ namespace FENSAZO {
                 this.htutartxt.Text = string.Format("{0:N2}", Convert.ToDouble(this.hfiyattxt.Text) * Convert.ToDouble(this.hadettxt.Text));
                 ANAMENUForm.baglanti.Close();
             } catch {
-                int num = (int)MessageBox.Show("işlem gerçekleşmedi");
+                MessageBox.Show("işlem gerçekleşmedi");
             }
         }
 
@@ -371,13 +371,13 @@ namespace FENSAZO {
         private void button6_Click(object sender, EventArgs e) {
             double num0;
             if (this.skasatxt.Text == "") {
-                int num1 = (int)MessageBox.Show(" kasa dövizseçilmemiş, kontrol ediniz..!!", "uyarı mesajı");
+                MessageBox.Show(" kasa dövizseçilmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.skasatxt.Focus();
             } else if (this.sadettxt.Text == "" || this.sadettxt.Text == "0") {
-                int num2 = (int)MessageBox.Show(" adet girişmemiş, kontrol ediniz..!!", "uyarı mesajı");
+                MessageBox.Show(" adet girişmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.skasatxt.Focus();
             } else if (!double.TryParse(this.setikettxt.Text, out num0) || !double.TryParse(this.stutartxt.Text, out num0)) {
-                int num6 = (int)MessageBox.Show(" etiket fiyatı yada tutar girilmemiş, kontrol ediniz..!!", "uyarı mesajı");
+                MessageBox.Show(" etiket fiyatı yada tutar girilmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.stutartxt.Focus();
             } else {
                 if (MessageBox.Show("bu işlemi ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
@@ -483,7 +483,7 @@ namespace FENSAZO {
                     return;
                 stokfrm stokfrm = new stokfrm();
                 stokfrm.tag = 1;
-                int num = (int)stokfrm.ShowDialog();
+                stokfrm.ShowDialog();
                 this.madentxt.Text = stokfrm.kodu;
                 this.madentxt.Focus();
             }
@@ -498,7 +498,7 @@ namespace FENSAZO {
                 ANAMENUForm.baglanti.Open();
             // Only codes with department ATOLYE are accepted; the loss field checks FIRE instead.
             if ((int)komut("Select Count(*) From ATOLYE_TANIMI Where KOD = @p0 and DEPARTMAN='ATOLYE'", this.atolyetxt.Text).ExecuteScalar() <= 0) {
-                int num = (int)MessageBox.Show("'" + this.atolyetxt.Text + "' kodlu atölye bulunamadı, kontrol ediniz");
+                MessageBox.Show("'" + this.atolyetxt.Text + "' kodlu atölye bulunamadı, kontrol ediniz");
                 this.atolyetxt.Focus();
             }
         }
@@ -513,7 +513,7 @@ namespace FENSAZO {
             if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                 ANAMENUForm.baglanti.Open();
             if ((int)komut("Select Count(*) From ATOLYE_TANIMI Where KOD = @p0 and DEPARTMAN='FIRE'", this.atolyefiretxt.Text).ExecuteScalar() <= 0) {
-                int num = (int)MessageBox.Show("'" + this.atolyefiretxt.Text + "' kodlu fire atölyesi bulunamadı, kontrol ediniz");
+                MessageBox.Show("'" + this.atolyefiretxt.Text + "' kodlu fire atölyesi bulunamadı, kontrol ediniz");
                 this.atolyefiretxt.Focus();
             }
         }
@@ -583,7 +583,7 @@ namespace FENSAZO {
                 this.masraftxt.Text = sqlDataReader["KOD"].ToString();
                 this.masraflbl.Text = sqlDataReader["ACIKLAMA"].ToString();
             } else {
-                int num = (int)MessageBox.Show("masraf kodu bulunamadı, kontrol ediniz..!", "ONAY");
+                MessageBox.Show("masraf kodu bulunamadı, kontrol ediniz..!", "ONAY");
                 this.masraflbl.Text = "";
                 this.masraftxt.Focus();
             }
@@ -877,7 +877,7 @@ namespace FENSAZO {
             try {
                 this.tutartxt.Text = string.Format("{0:F3}", this.tutartxt.Text);
             } catch {
-                int num = (int)MessageBox.Show("eksik yada hatalı işlemler var..!!!");
+                MessageBox.Show("eksik yada hatalı işlemler var..!!!");
             }
         }
 
@@ -1114,7 +1114,7 @@ namespace FENSAZO {
             if (!(this.ActiveControl != this.fiyattxt && this.ActiveControl != this.hastxt && this.ActiveControl != this.gramtxt && this.ActiveControl != this.htutartxt && this.ActiveControl != this.tutartxt && this.ActiveControl != this.hadettxt && this.ActiveControl != this.milyemtxt && this.ActiveControl != this.sadettxt && this.ActiveControl != this.stutartxt) || this.ActiveControl == this.setikettxt) {
                 if (e.KeyChar == '-') {
                     e.Handled = true;
-                    int num = (int)MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA");
+                    MessageBox.Show(" eksi ( - ) giremezsiniz, kontrol ediniz...!", "HATA");
                     return;
                 }
                 e.Handled = char.IsLetter(e.KeyChar);
@@ -1348,10 +1348,10 @@ namespace FENSAZO {
 
         private void button4_Click(object sender, EventArgs e) {
             if (this.hkasatxt.Text == "") {
-                int num1 = (int)MessageBox.Show(" kasa dövizseçilmemiş, kontrol ediniz..!!", "uyarı mesajı");
+                MessageBox.Show(" kasa dövizseçilmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.hkasatxt.Focus();
             } else if (this.hadettxt.Text == "" || this.hadettxt.Text == "0") {
-                int num2 = (int)MessageBox.Show(" adet girilmemiş, kontrol ediniz..!!", "uyarı mesajı");
+                MessageBox.Show(" adet girilmemiş, kontrol ediniz..!!", "uyarı mesajı");
                 this.hkasatxt.Focus();
             } else {
                 if (MessageBox.Show("bu işlemi ONAYLIYORMUSUNUZ?", "ONAY", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
@@ -1362,7 +1362,7 @@ namespace FENSAZO {
                     this.mamul_data_yaz();
                     this.mamul_stokguncelle();
                 } catch (Exception ex) {
-                    int num = (int)MessageBox.Show("HATA" + ex.Message);
+                    MessageBox.Show("HATA" + ex.Message);
                 }
                 this.Close();
             }
