@@ -103,24 +103,24 @@ namespace FENSAZO
         {
             try
             {
-                double num1 = 0.0;
-                double num2 = 0.0;
+                double hedefgram = 0.0;
+                double tartilangram = 0.0;
                 // These conversions run before the field checks. Empty or non-numeric target or
                 // weighed grams therefore fall to the catch block with its generic message, not to
                 // the specific prompts below.
-                num1 = Convert.ToDouble(this.hgramtxt.Text);
-                num2 = Convert.ToDouble(this.tgramtxt.Text);
+                hedefgram = Convert.ToDouble(this.hgramtxt.Text);
+                tartilangram = Convert.ToDouble(this.tgramtxt.Text);
                 if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                     ANAMENUForm.baglanti.Open();
                 // Next sequence number for the source workshop, used as FISNO of the outflow row.
                 // Count(*)+1 is read before any row is inserted.
                 SqlCommand sqlCommand = new SqlCommand("Select Count(*)+1 From ATOLYE Where ATOLYE = @p0", ANAMENUForm.baglanti);
                 this.parametreEkle(sqlCommand, this.atolyetxt.Text);
-                int num3 = (int)sqlCommand.ExecuteScalar();
-                // Same query again, kept in num4 and incremented for the inflow row so the two
+                int cikisfisno = (int)sqlCommand.ExecuteScalar();
+                // Same query again, kept in girisfisno and incremented for the inflow row so the two
                 // rows get consecutive numbers.
                 sqlCommand.CommandText = "Select Count(*)+1 From ATOLYE Where ATOLYE = @p0";
-                int num4 = (int)sqlCommand.ExecuteScalar();
+                int girisfisno = (int)sqlCommand.ExecuteScalar();
                 if (this.atolyetxt.Text == "")
                 {
                     int num5 = (int)MessageBox.Show("kaynak atölye seçilmemiş, kontrol ediniz");
@@ -169,7 +169,7 @@ namespace FENSAZO
                     this.katkihammaddetxt.Focus();
                     return;
                 }
-                else if (num2 > num1)
+                else if (tartilangram > hedefgram)
                 {
                     int num5 = (int)MessageBox.Show("tartılan gram hedeflenenden fazla olamaz, kontrol ediniz..!");
                     this.tgramtxt.Focus();
@@ -189,58 +189,58 @@ namespace FENSAZO
                     // the overall ATOLYE count +1.
                     this.refno = DateTime.Now.Date.ToString("yyMMdd");
                     sqlCommand.CommandText = "Select Count(*)+1 From ATOLYE";
-                    int num5 = (int)sqlCommand.ExecuteScalar();
+                    int cikiskaynakno = (int)sqlCommand.ExecuteScalar();
                     sqlCommand.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'";
-                    int num6 = (int)sqlCommand.ExecuteScalar();
-                    this.refno += num6.ToString();
+                    int cikisrefsira = (int)sqlCommand.ExecuteScalar();
+                    this.refno += cikisrefsira.ToString();
                     sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@p0,@p1,@p2,@p3,'ATOLYE','ATÖLYE İŞLEMLERİ',@p4)";
-                    this.parametreEkle(sqlCommand, ANAMENUForm.user, this.refno, num6.ToString(), DateTime.Now.Date.ToString("yyyyMMdd"), num5.ToString());
+                    this.parametreEkle(sqlCommand, ANAMENUForm.user, this.refno, cikisrefsira.ToString(), DateTime.Now.Date.ToString("yyyyMMdd"), cikiskaynakno.ToString());
                     int num7 = sqlCommand.ExecuteNonQuery();
                     if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                         ANAMENUForm.baglanti.Open();
                     SqlCommand sqlCommand3 = new SqlCommand("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,'ANA','ATOLYE',@p13,@p14,'ALASIMLAMA')", ANAMENUForm.baglanti);
                     // Outflow row: GIREN 0 and CIKAN equal to the source grams at the source
                     // fineness. CIKANCT carries the krattxt value to four decimals.
-                    this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.hammaddetxt.Text, this.kmilyem, 0.ToString(), string.Format("{0:F3}", (object)Convert.ToDouble(this.gramtxt.Text)), 0.ToString(), string.Format("{0:F4}", (object)Convert.ToDouble(this.krattxt.Text)), this.tanimtxt.Text, this.aciklamatxt.Text, this.personeltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), num3.ToString(), this.refno);
+                    this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.hammaddetxt.Text, this.kmilyem, 0.ToString(), string.Format("{0:F3}", (object)Convert.ToDouble(this.gramtxt.Text)), 0.ToString(), string.Format("{0:F4}", (object)Convert.ToDouble(this.krattxt.Text)), this.tanimtxt.Text, this.aciklamatxt.Text, this.personeltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), cikisfisno.ToString(), this.refno);
                     int num8 = sqlCommand3.ExecuteNonQuery();
                     // The reference number is rebuilt from the date so the inflow row gets its own
                     // reference.
                     this.refno = DateTime.Now.Date.ToString("yyMMdd");
                     sqlCommand.CommandText = "Select Count(*)+1 From ATOLYE";
-                    int num9 = (int)sqlCommand.ExecuteScalar();
+                    int giriskaynakno = (int)sqlCommand.ExecuteScalar();
                     sqlCommand.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'";
-                    int num10 = (int)sqlCommand.ExecuteScalar();
-                    this.refno += num10.ToString();
+                    int girisrefsira = (int)sqlCommand.ExecuteScalar();
+                    this.refno += girisrefsira.ToString();
                     sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@p0,@p1,@p2,@p3,'ATOLYE','ATÖLYE İŞLEMLERİ',@p4)";
-                    this.parametreEkle(sqlCommand, ANAMENUForm.user, this.refno, num10.ToString(), DateTime.Now.Date.ToString("yyyyMMdd"), num9.ToString());
+                    this.parametreEkle(sqlCommand, ANAMENUForm.user, this.refno, girisrefsira.ToString(), DateTime.Now.Date.ToString("yyyyMMdd"), giriskaynakno.ToString());
                     int num11 = sqlCommand.ExecuteNonQuery();
-                    ++num4;
+                    ++girisfisno;
                     sqlCommand3.CommandText = "INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,'ANA','ATOLYE',@p13,@p14,'ALASIMLAMA')";
                     // Inflow row under the target code at the target fineness. GIREN holds the
                     // weighed grams and GIRENCT holds five times that, for example 15.600 g gives
                     // 78.0000.
-                    this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.hhammaddetxt.Text, this.hmilyem, string.Format("{0:F3}", (object)Convert.ToDouble(this.tgramtxt.Text)), 0.ToString(), string.Format("{0:F4}", (object)(Convert.ToDouble(this.tgramtxt.Text) * 5.0)), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.hpersoneltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), num4.ToString(), this.refno);
+                    this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.hhammaddetxt.Text, this.hmilyem, string.Format("{0:F3}", (object)Convert.ToDouble(this.tgramtxt.Text)), 0.ToString(), string.Format("{0:F4}", (object)(Convert.ToDouble(this.tgramtxt.Text) * 5.0)), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.hpersoneltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), girisfisno.ToString(), this.refno);
                     int num12 = sqlCommand3.ExecuteNonQuery();
                     // The additive row extends the current refno with another count instead of
                     // restarting from the date.
                     if (this.katkihammaddetxt.Text.Trim() != "")
                     {
                         sqlCommand.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'";
-                        int num16 = (int)sqlCommand.ExecuteScalar();
-                        this.refno += num16.ToString();
+                        int katkirefsira = (int)sqlCommand.ExecuteScalar();
+                        this.refno += katkirefsira.ToString();
                         sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@p0,@p1,@p2,@p3,'ATOLYE','ATÖLYE İŞLEMLERİ',@p4)";
-                        this.parametreEkle(sqlCommand, ANAMENUForm.user, this.refno, num16.ToString(), DateTime.Now.Date.ToString("yyyyMMdd"), num9.ToString());
+                        this.parametreEkle(sqlCommand, ANAMENUForm.user, this.refno, katkirefsira.ToString(), DateTime.Now.Date.ToString("yyyyMMdd"), giriskaynakno.ToString());
                         sqlCommand.ExecuteNonQuery();
-                        ++num4;
+                        ++girisfisno;
                         sqlCommand.CommandText = "Select Count(*)+1 From ATOLYE Where ATOLYE = @p0";
                         this.parametreEkle(sqlCommand, this.atolyetxt.Text);
-                        int num13 = (int)sqlCommand.ExecuteScalar();
-                        decimal num14 = this.katkigramtxt.Value;
-                        decimal num15 = this.katkikarattxt.Value;
+                        int katkifisno = (int)sqlCommand.ExecuteScalar();
+                        decimal katkigram = this.katkigramtxt.Value;
+                        decimal katkikarat = this.katkikarattxt.Value;
                         // The column list names CIKAN before GIREN, so @p3 (additive grams) lands
                         // in CIKAN and the 0 lands in GIREN. MILYEM is fixed at '1' for this row.
                         sqlCommand3.CommandText = "INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,CIKAN,GIREN,CIKANCT,GIRENCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,'1',@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,'ANA','ATOLYE',@p12,@p13,'ALASIMLAMA')";
-                        this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.katkihammaddetxt.Text, string.Format("{0:F3}", (object)num14), 0.ToString(), string.Format("{0:F4}", (object)num15), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.personeltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), num13.ToString(), this.refno);
+                        this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.katkihammaddetxt.Text, string.Format("{0:F3}", (object)katkigram), 0.ToString(), string.Format("{0:F4}", (object)katkikarat), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.personeltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), katkifisno.ToString(), this.refno);
                         num8 = sqlCommand3.ExecuteNonQuery();
                     }
                     if (Convert.ToDouble(this.fgramtxt.Text) > 0.0)
@@ -248,23 +248,23 @@ namespace FENSAZO
                         // Loss gets a fresh reference built from the date.
                         this.refno = DateTime.Now.Date.ToString("yyMMdd");
                         sqlCommand.CommandText = "Select Count(*)+1 From ATOLYE";
-                        int num13 = (int)sqlCommand.ExecuteScalar();
+                        int firekaynakno = (int)sqlCommand.ExecuteScalar();
                         sqlCommand.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'";
-                        int num17 = (int)sqlCommand.ExecuteScalar();
-                        this.refno += num17.ToString();
+                        int firerefsira = (int)sqlCommand.ExecuteScalar();
+                        this.refno += firerefsira.ToString();
                         sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA,KAYNAK)values (@p0,@p1,@p2,@p3,'ATOLYE','ATÖLYE İŞLEMLERİ',@p4)";
-                        this.parametreEkle(sqlCommand, ANAMENUForm.user, this.refno, num17.ToString(), DateTime.Now.Date.ToString("yyyyMMdd"), num13.ToString());
+                        this.parametreEkle(sqlCommand, ANAMENUForm.user, this.refno, firerefsira.ToString(), DateTime.Now.Date.ToString("yyyyMMdd"), firekaynakno.ToString());
                         int num14 = sqlCommand.ExecuteNonQuery();
                         sqlCommand.CommandText = "Select Count(*)+1 From ATOLYE Where ATOLYE = @p0";
                         this.parametreEkle(sqlCommand, this.fatolyetxt.Text);
-                        int num15 = (int)sqlCommand.ExecuteScalar();
+                        int firefisno = (int)sqlCommand.ExecuteScalar();
                         if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
                             ANAMENUForm.baglanti.Open();
                         // Loss row goes to the loss workshop under the target code and fineness,
                         // with FIRE set to 'FIRE'. GIREN holds the loss grams and GIRENCT holds
                         // five times them.
                         sqlCommand3.CommandText = "INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,FIRE,KAYNAK)values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,'ANA','ATOLYE',@p13,@p14,'FIRE','ALASIMLAMA')";
-                        this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.fatolyetxt.Text, this.hhammaddetxt.Text, this.hmilyem, string.Format("{0:F3}", (object)this.fgramtxt.Text), 0.ToString(), (Convert.ToDouble(this.fgramtxt.Text) * 5.0).ToString(), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.hpersoneltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), num15.ToString(), this.refno);
+                        this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.fatolyetxt.Text, this.hhammaddetxt.Text, this.hmilyem, string.Format("{0:F3}", (object)this.fgramtxt.Text), 0.ToString(), (Convert.ToDouble(this.fgramtxt.Text) * 5.0).ToString(), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.hpersoneltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), firefisno.ToString(), this.refno);
                         num8 = sqlCommand3.ExecuteNonQuery();
                     }
                 }
@@ -313,8 +313,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
             SqlCommand sqlCommand = new SqlCommand("Select Count(*) From ATOLYE_TANIMI Where KOD = @p0", ANAMENUForm.baglanti);
             this.parametreEkle(sqlCommand, this.atolyetxt.Text);
-            int int32 = Convert.ToInt32(sqlCommand.ExecuteScalar());
-            if (int32 > 0)
+            int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+            if (kayitsayisi > 0)
             {
                 SqlCommand sqlCommand2 = new SqlCommand("Select * from ATOLYE_TANIMI Where KOD = @p0", ANAMENUForm.baglanti);
                 this.parametreEkle(sqlCommand2, this.atolyetxt.Text);
@@ -403,11 +403,11 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             sqlCommand.CommandText = "Select Count(*) From GRAM_MILYEM Where KOD = @p0";
             this.parametreEkle(sqlCommand, this.hammaddetxt.Text);
-            int int32_1 = Convert.ToInt32(sqlCommand.ExecuteScalar());
+            int kodsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
             SqlCommand sqlCommand2 = new SqlCommand("Select Count(*) From GRAM_MILYEM Where DOVIZ = @p0", ANAMENUForm.baglanti);
             this.parametreEkle(sqlCommand2, this.hammaddetxt.Text);
-            int int32_2 = Convert.ToInt32(sqlCommand2.ExecuteScalar());
-            if (int32_1 > 0)
+            int dovizsayisi = Convert.ToInt32(sqlCommand2.ExecuteScalar());
+            if (kodsayisi > 0)
             {
                 SqlCommand sqlCommand3 = new SqlCommand("Select * From GRAM_MILYEM Where KOD = @p0", ANAMENUForm.baglanti);
                 this.parametreEkle(sqlCommand3, this.hammaddetxt.Text);
@@ -421,7 +421,7 @@ namespace FENSAZO
                     return;
                 }
             }
-            else if (int32_2 > 0)
+            else if (dovizsayisi > 0)
             {
                 SqlCommand sqlCommand3 = new SqlCommand("Select * From GRAM_MILYEM Where DOVIZ = @p0", ANAMENUForm.baglanti);
                 this.parametreEkle(sqlCommand3, this.hammaddetxt.Text);
@@ -467,8 +467,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
             SqlCommand sqlCommand = new SqlCommand("Select Count(*) From GRAM_MILYEM Where KOD = @p0", ANAMENUForm.baglanti);
             this.parametreEkle(sqlCommand, this.hhammaddetxt.Text);
-            int int32 = Convert.ToInt32(sqlCommand.ExecuteScalar());
-            if (int32 > 0)
+            int kodsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+            if (kodsayisi > 0)
             {
                 SqlCommand sqlCommand2 = new SqlCommand("Select * From GRAM_MILYEM Where KOD = @p0 ", ANAMENUForm.baglanti);
                 this.parametreEkle(sqlCommand2, this.hhammaddetxt.Text);
@@ -488,10 +488,10 @@ namespace FENSAZO
                     }
                     if (this.kmilyem != "")
                     {
-                        double num1 = Convert.ToDouble(string.Format("{0:F3}", (object)this.gramtxt.Text));
-                        double num2 = num1 * Convert.ToDouble(this.kmilyem);
-                        double num3 = num2 / Convert.ToDouble(this.hmilyem);
-                        this.hgramtxt.Text = string.Format("{0:F3}", (object)num3);
+                        double kaynakgram = Convert.ToDouble(string.Format("{0:F3}", (object)this.gramtxt.Text));
+                        double hasgram = kaynakgram * Convert.ToDouble(this.kmilyem);
+                        double hedefgram = hasgram / Convert.ToDouble(this.hmilyem);
+                        this.hgramtxt.Text = string.Format("{0:F3}", (object)hedefgram);
                         this.tgramtxt.Text = this.hgramtxt.Text;
                         this.katkigramtxt.Value = Convert.ToDecimal(this.hgramtxt.Text) - Convert.ToDecimal((object)this.gramtxt.Value);
                         this.katkikarattxt.Value = this.katkigramtxt.Value * 5M;
@@ -521,10 +521,10 @@ namespace FENSAZO
                 this.hmilyem = tas_maden_reh.milyem;
                 if (this.kmilyem != "")
                 {
-                    double num1 = Convert.ToDouble(this.gramtxt.Text);
-                    double num2 = num1 * Convert.ToDouble(this.kmilyem);
-                    double num3 = num2 / Convert.ToDouble(this.hmilyem);
-                    this.hgramtxt.Text = string.Format("{0:0.000}", (object)num3);
+                    double kaynakgram = Convert.ToDouble(this.gramtxt.Text);
+                    double hasgram = kaynakgram * Convert.ToDouble(this.kmilyem);
+                    double hedefgram = hasgram / Convert.ToDouble(this.hmilyem);
+                    this.hgramtxt.Text = string.Format("{0:0.000}", (object)hedefgram);
                     this.tgramtxt.Text = this.hgramtxt.Text;
                     this.katkigramtxt.Value = Convert.ToDecimal(this.hgramtxt.Text) - Convert.ToDecimal((object)this.gramtxt.Value);
                     this.katkikarattxt.Value = this.katkigramtxt.Value * 5M;
@@ -593,28 +593,28 @@ namespace FENSAZO
         {
             if (this.gramtxt.Text != "")
             {
-                double num1 = Convert.ToDouble(this.gramtxt.Text);
-                double num2 = num1 * 5.0;
-                this.krattxt.Text = string.Format("{0:F3}", (object)num2);
+                double gram = Convert.ToDouble(this.gramtxt.Text);
+                double krat = gram * 5.0;
+                this.krattxt.Text = string.Format("{0:F3}", (object)krat);
                 this.fgramtxt.Text = "0";
                 this.gramtxt.Text = string.Format("{0:F3}", (object)Convert.ToDouble(this.gramtxt.Text));
                 this.krattxt.Text = string.Format("{0:F3}", (object)Convert.ToDouble(this.krattxt.Text));
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                Decimal num3 = 0M;
+                Decimal stokgram = 0M;
                 try
                 {
                     SqlCommand sqlCommand = new SqlCommand("Select SUM(GIREN-CIKAN) as GRAM From ATOLYE Where IPTAL <> 'Y' and ATOLYE=@p0 and KOD=@p1 ", ANAMENUForm.baglanti);
                     this.parametreEkle(sqlCommand, this.atolyetxt.Text, this.hammaddetxt.Text);
                     // With no matching rows SUM returns NULL, the cast throws, and the balance
                     // stays 0. Any positive amount then fails the stock check.
-                    num3 = Convert.ToDecimal((double)sqlCommand.ExecuteScalar());
+                    stokgram = Convert.ToDecimal((double)sqlCommand.ExecuteScalar());
                 }
                 catch
                 {
                 }
                 // When stock is short the connection is left open and focus returns to the amount.
-                if (num3 < this.gramtxt.Value)
+                if (stokgram < this.gramtxt.Value)
                 {
                     int num4 = (int)MessageBox.Show("belirtilen gram stoklarda yok kontrol ediniz..", "HATA");
                     this.gramtxt.Focus();
@@ -632,9 +632,9 @@ namespace FENSAZO
         {
             if (!(this.krattxt.Text != ""))
                 return;
-            double num1 = Convert.ToDouble(this.krattxt.Text);
-            double num2 = num1 / 5.0;
-            this.gramtxt.Text = string.Format("{0:F3}", (object)num2);
+            double krat = Convert.ToDouble(this.krattxt.Text);
+            double gram = krat / 5.0;
+            this.gramtxt.Text = string.Format("{0:F3}", (object)gram);
             this.fgramtxt.Text = "0";
             this.gramtxt.Text = string.Format("{0:F3}", (object)Convert.ToDouble(this.gramtxt.Text));
             this.krattxt.Text = string.Format("{0:F3}", (object)Convert.ToDouble(this.krattxt.Text));
@@ -702,11 +702,11 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Open();
             sqlCommand.CommandText = "Select Count(*) From GRAM_MILYEM Where KOD = @p0";
             this.parametreEkle(sqlCommand, this.katkihammaddetxt.Text);
-            int int32_1 = Convert.ToInt32(sqlCommand.ExecuteScalar());
+            int kodsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
             SqlCommand sqlCommand2 = new SqlCommand("Select Count(*) From GRAM_MILYEM Where DOVIZ = @p0", ANAMENUForm.baglanti);
             this.parametreEkle(sqlCommand2, this.katkihammaddetxt.Text);
-            int int32_2 = Convert.ToInt32(sqlCommand2.ExecuteScalar());
-            if (int32_1 > 0)
+            int dovizsayisi = Convert.ToInt32(sqlCommand2.ExecuteScalar());
+            if (kodsayisi > 0)
             {
                 SqlCommand sqlCommand3 = new SqlCommand("Select * From GRAM_MILYEM Where KOD = @p0", ANAMENUForm.baglanti);
                 this.parametreEkle(sqlCommand3, this.katkihammaddetxt.Text);
@@ -714,7 +714,7 @@ namespace FENSAZO
                 sqlDataReader.Read();
                 sqlDataReader.Close();
             }
-            else if (int32_2 > 0)
+            else if (dovizsayisi > 0)
             {
                 SqlCommand sqlCommand3 = new SqlCommand("Select * From GRAM_MILYEM Where DOVIZ = @p0", ANAMENUForm.baglanti);
                 this.parametreEkle(sqlCommand3, this.katkihammaddetxt.Text);
@@ -739,16 +739,16 @@ namespace FENSAZO
             {
                 if (!(this.krattxt.Text != ""))
                     return;
-                double num1 = Convert.ToDouble(this.tgramtxt.Text);
-                double num2 = Convert.ToDouble(this.hgramtxt.Text);
-                if (num1 <= 0.0)
+                double tartilangram = Convert.ToDouble(this.tgramtxt.Text);
+                double hedefgram = Convert.ToDouble(this.hgramtxt.Text);
+                if (tartilangram <= 0.0)
                 {
                     int num3 = (int)MessageBox.Show("tartılan gram sıfır yada sıfırdan küçük olamaz, kontrol ediniz");
                     this.tgramtxt.Focus();
                 }
                 else
                 {
-                    this.fgramtxt.Text = string.Format("{0:F3}", (object)(num2 - num1));
+                    this.fgramtxt.Text = string.Format("{0:F3}", (object)(hedefgram - tartilangram));
                     this.hkrat = Convert.ToDouble(this.tgramtxt.Text);
                     this.hkrat *= 5.0;
                 }
