@@ -90,7 +90,7 @@ namespace FENSAZO
         {
             komut.Parameters.Clear();
             for (int i = 0; i < degerler.Length; i++)
-                komut.Parameters.AddWithValue("@p" + i.ToString(), degerler[i] ?? (object)"");
+                komut.Parameters.AddWithValue("@p" + i.ToString(), degerler[i] ?? "");
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace FENSAZO
                     SqlCommand sqlCommand3 = new SqlCommand("INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,'ANA','ATOLYE',@p13,@p14,'ALASIMLAMA')", ANAMENUForm.baglanti);
                     // Outflow row: GIREN 0 and CIKAN equal to the source grams at the source
                     // fineness. CIKANCT carries the krattxt value to four decimals.
-                    this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.hammaddetxt.Text, this.kmilyem, 0.ToString(), string.Format("{0:F3}", (object)Convert.ToDouble(this.gramtxt.Text)), 0.ToString(), string.Format("{0:F4}", (object)Convert.ToDouble(this.krattxt.Text)), this.tanimtxt.Text, this.aciklamatxt.Text, this.personeltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), cikisfisno.ToString(), this.refno);
+                    this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.hammaddetxt.Text, this.kmilyem, 0.ToString(), string.Format("{0:F3}", Convert.ToDouble(this.gramtxt.Text)), 0.ToString(), string.Format("{0:F4}", Convert.ToDouble(this.krattxt.Text)), this.tanimtxt.Text, this.aciklamatxt.Text, this.personeltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), cikisfisno.ToString(), this.refno);
                     int num8 = sqlCommand3.ExecuteNonQuery();
                     // The reference number is rebuilt from the date so the inflow row gets its own
                     // reference.
@@ -219,7 +219,7 @@ namespace FENSAZO
                     // Inflow row under the target code at the target fineness. GIREN holds the
                     // weighed grams and GIRENCT holds five times that, for example 15.600 g gives
                     // 78.0000.
-                    this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.hhammaddetxt.Text, this.hmilyem, string.Format("{0:F3}", (object)Convert.ToDouble(this.tgramtxt.Text)), 0.ToString(), string.Format("{0:F4}", (object)(Convert.ToDouble(this.tgramtxt.Text) * 5.0)), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.hpersoneltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), girisfisno.ToString(), this.refno);
+                    this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.hhammaddetxt.Text, this.hmilyem, string.Format("{0:F3}", Convert.ToDouble(this.tgramtxt.Text)), 0.ToString(), string.Format("{0:F4}", Convert.ToDouble(this.tgramtxt.Text) * 5.0), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.hpersoneltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), girisfisno.ToString(), this.refno);
                     int num12 = sqlCommand3.ExecuteNonQuery();
                     // The additive row extends the current refno with another count instead of
                     // restarting from the date.
@@ -240,7 +240,7 @@ namespace FENSAZO
                         // The column list names CIKAN before GIREN, so @p3 (additive grams) lands
                         // in CIKAN and the 0 lands in GIREN. MILYEM is fixed at '1' for this row.
                         sqlCommand3.CommandText = "INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,CIKAN,GIREN,CIKANCT,GIRENCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,KAYNAK)values (@p0,@p1,@p2,'1',@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,'ANA','ATOLYE',@p12,@p13,'ALASIMLAMA')";
-                        this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.katkihammaddetxt.Text, string.Format("{0:F3}", (object)katkigram), 0.ToString(), string.Format("{0:F4}", (object)katkikarat), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.personeltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), katkifisno.ToString(), this.refno);
+                        this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.atolyetxt.Text, this.katkihammaddetxt.Text, string.Format("{0:F3}", katkigram), 0.ToString(), string.Format("{0:F4}", katkikarat), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.personeltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), katkifisno.ToString(), this.refno);
                         num8 = sqlCommand3.ExecuteNonQuery();
                     }
                     if (Convert.ToDouble(this.fgramtxt.Text) > 0.0)
@@ -264,7 +264,7 @@ namespace FENSAZO
                         // with FIRE set to 'FIRE'. GIREN holds the loss grams and GIRENCT holds
                         // five times them.
                         sqlCommand3.CommandText = "INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,DURUM,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,FIRE,KAYNAK)values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,'ANA','ATOLYE',@p13,@p14,'FIRE','ALASIMLAMA')";
-                        this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.fatolyetxt.Text, this.hhammaddetxt.Text, this.hmilyem, string.Format("{0:F3}", (object)this.fgramtxt.Text), 0.ToString(), (Convert.ToDouble(this.fgramtxt.Text) * 5.0).ToString(), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.hpersoneltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), firefisno.ToString(), this.refno);
+                        this.parametreEkle(sqlCommand3, ANAMENUForm.user, this.fatolyetxt.Text, this.hhammaddetxt.Text, this.hmilyem, string.Format("{0:F3}", this.fgramtxt.Text), 0.ToString(), (Convert.ToDouble(this.fgramtxt.Text) * 5.0).ToString(), 0.ToString(), this.tanimtxt.Text, this.aciklamatxt.Text, this.hpersoneltxt.Text, DateTime.Now.Date.ToString("yyyyMMdd"), DateTime.Now.ToShortTimeString(), firefisno.ToString(), this.refno);
                         num8 = sqlCommand3.ExecuteNonQuery();
                     }
                 }
@@ -353,20 +353,18 @@ namespace FENSAZO
             selectCommand1.CommandText = "Select KISAUNVAN From MUSTERI Where KATAGORI ='PERSONEL' ";
             new SqlDataAdapter(selectCommand1).Fill(dataSet1);
             foreach (DataRow row in dataSet1.Tables[0].Rows)
-                this.personeltxt.Items.Add((object)row[0].ToString());
+                this.personeltxt.Items.Add(row[0].ToString());
             // The DataSet is cleared between fills so each combo gets only its own query's rows.
             dataSet1.Clear();
-            SqlCommand selectCommand2 = selectCommand1;
-            selectCommand2.CommandText = "Select KISAUNVAN From MUSTERI Where KATAGORI ='PERSONEL' ";
-            new SqlDataAdapter(selectCommand2).Fill(dataSet1);
+            selectCommand1.CommandText = "Select KISAUNVAN From MUSTERI Where KATAGORI ='PERSONEL' ";
+            new SqlDataAdapter(selectCommand1).Fill(dataSet1);
             foreach (DataRow row in dataSet1.Tables[0].Rows)
-                this.hpersoneltxt.Items.Add((object)row[0].ToString());
+                this.hpersoneltxt.Items.Add(row[0].ToString());
             dataSet1.Clear();
-            SqlCommand selectCommand3 = selectCommand1;
-            selectCommand3.CommandText = "Select DURUM From DIZDUR ";
-            new SqlDataAdapter(selectCommand3).Fill(dataSet1);
+            selectCommand1.CommandText = "Select DURUM From DIZDUR ";
+            new SqlDataAdapter(selectCommand1).Fill(dataSet1);
             foreach (DataRow row in dataSet1.Tables[0].Rows)
-                this.tanimtxt.Items.Add((object)row["DURUM"].ToString());
+                this.tanimtxt.Items.Add(row["DURUM"].ToString());
             dataSet1.Clear();
             ANAMENUForm.baglanti.Close();
         }
@@ -488,10 +486,10 @@ namespace FENSAZO
                     }
                     if (this.kmilyem != "")
                     {
-                        double kaynakgram = Convert.ToDouble(string.Format("{0:F3}", (object)this.gramtxt.Text));
+                        double kaynakgram = Convert.ToDouble(string.Format("{0:F3}", this.gramtxt.Text));
                         double hasgram = kaynakgram * Convert.ToDouble(this.kmilyem);
                         double hedefgram = hasgram / Convert.ToDouble(this.hmilyem);
-                        this.hgramtxt.Text = string.Format("{0:F3}", (object)hedefgram);
+                        this.hgramtxt.Text = string.Format("{0:F3}", hedefgram);
                         this.tgramtxt.Text = this.hgramtxt.Text;
                         this.katkigramtxt.Value = Convert.ToDecimal(this.hgramtxt.Text) - Convert.ToDecimal((object)this.gramtxt.Value);
                         this.katkikarattxt.Value = this.katkigramtxt.Value * 5M;
@@ -524,7 +522,7 @@ namespace FENSAZO
                     double kaynakgram = Convert.ToDouble(this.gramtxt.Text);
                     double hasgram = kaynakgram * Convert.ToDouble(this.kmilyem);
                     double hedefgram = hasgram / Convert.ToDouble(this.hmilyem);
-                    this.hgramtxt.Text = string.Format("{0:0.000}", (object)hedefgram);
+                    this.hgramtxt.Text = string.Format("{0:0.000}", hedefgram);
                     this.tgramtxt.Text = this.hgramtxt.Text;
                     this.katkigramtxt.Value = Convert.ToDecimal(this.hgramtxt.Text) - Convert.ToDecimal((object)this.gramtxt.Value);
                     this.katkikarattxt.Value = this.katkigramtxt.Value * 5M;
@@ -595,10 +593,10 @@ namespace FENSAZO
             {
                 double gram = Convert.ToDouble(this.gramtxt.Text);
                 double krat = gram * 5.0;
-                this.krattxt.Text = string.Format("{0:F3}", (object)krat);
+                this.krattxt.Text = string.Format("{0:F3}", krat);
                 this.fgramtxt.Text = "0";
-                this.gramtxt.Text = string.Format("{0:F3}", (object)Convert.ToDouble(this.gramtxt.Text));
-                this.krattxt.Text = string.Format("{0:F3}", (object)Convert.ToDouble(this.krattxt.Text));
+                this.gramtxt.Text = string.Format("{0:F3}", Convert.ToDouble(this.gramtxt.Text));
+                this.krattxt.Text = string.Format("{0:F3}", Convert.ToDouble(this.krattxt.Text));
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 Decimal stokgram = 0M;
@@ -634,10 +632,10 @@ namespace FENSAZO
                 return;
             double krat = Convert.ToDouble(this.krattxt.Text);
             double gram = krat / 5.0;
-            this.gramtxt.Text = string.Format("{0:F3}", (object)gram);
+            this.gramtxt.Text = string.Format("{0:F3}", gram);
             this.fgramtxt.Text = "0";
-            this.gramtxt.Text = string.Format("{0:F3}", (object)Convert.ToDouble(this.gramtxt.Text));
-            this.krattxt.Text = string.Format("{0:F3}", (object)Convert.ToDouble(this.krattxt.Text));
+            this.gramtxt.Text = string.Format("{0:F3}", Convert.ToDouble(this.gramtxt.Text));
+            this.krattxt.Text = string.Format("{0:F3}", Convert.ToDouble(this.krattxt.Text));
         }
 
         /// <summary>
@@ -748,7 +746,7 @@ namespace FENSAZO
                 }
                 else
                 {
-                    this.fgramtxt.Text = string.Format("{0:F3}", (object)(hedefgram - tartilangram));
+                    this.fgramtxt.Text = string.Format("{0:F3}", hedefgram - tartilangram);
                     this.hkrat = Convert.ToDouble(this.tgramtxt.Text);
                     this.hkrat *= 5.0;
                 }
@@ -832,117 +830,117 @@ namespace FENSAZO
             this.SuspendLayout();
             this.tanimtxt.DropDownStyle = ComboBoxStyle.DropDownList;
             this.tanimtxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.tanimtxt, "tanimtxt");
+            componentResourceManager.ApplyResources(this.tanimtxt, "tanimtxt");
             this.tanimtxt.Name = "tanimtxt";
-            componentResourceManager.ApplyResources((object)this.label3, "label3");
+            componentResourceManager.ApplyResources(this.label3, "label3");
             this.label3.Name = "label3";
             this.hpersoneltxt.DropDownStyle = ComboBoxStyle.DropDownList;
             this.hpersoneltxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.hpersoneltxt, "hpersoneltxt");
+            componentResourceManager.ApplyResources(this.hpersoneltxt, "hpersoneltxt");
             this.hpersoneltxt.Name = "hpersoneltxt";
             this.hpersoneltxt.Sorted = true;
-            componentResourceManager.ApplyResources((object)this.button4, "button4");
+            componentResourceManager.ApplyResources(this.button4, "button4");
             this.button4.Name = "button4";
             this.button4.TabStop = false;
             this.button4.UseVisualStyleBackColor = true;
             this.button4.Click += new EventHandler(this.button4_Click);
-            componentResourceManager.ApplyResources((object)this.hhammaddetxt, "hhammaddetxt");
+            componentResourceManager.ApplyResources(this.hhammaddetxt, "hhammaddetxt");
             this.hhammaddetxt.Name = "hhammaddetxt";
             this.hhammaddetxt.KeyDown += new KeyEventHandler(this.hhammaddetxt_KeyDown);
             this.hhammaddetxt.Leave += new EventHandler(this.hhammaddetxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label2, "label2");
+            componentResourceManager.ApplyResources(this.label2, "label2");
             this.label2.Name = "label2";
-            componentResourceManager.ApplyResources((object)this.button3, "button3");
+            componentResourceManager.ApplyResources(this.button3, "button3");
             this.button3.Name = "button3";
             this.button3.TabStop = false;
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new EventHandler(this.button3_Click);
-            componentResourceManager.ApplyResources((object)this.hesapsec, "hesapsec");
+            componentResourceManager.ApplyResources(this.hesapsec, "hesapsec");
             this.hesapsec.Name = "hesapsec";
             this.hesapsec.TabStop = false;
             this.hesapsec.UseVisualStyleBackColor = true;
             this.hesapsec.Click += new EventHandler(this.hesapsec_Click);
-            componentResourceManager.ApplyResources((object)this.label10, "label10");
+            componentResourceManager.ApplyResources(this.label10, "label10");
             this.label10.Name = "label10";
-            componentResourceManager.ApplyResources((object)this.label11, "label11");
+            componentResourceManager.ApplyResources(this.label11, "label11");
             this.label11.Name = "label11";
             this.personeltxt.DropDownStyle = ComboBoxStyle.DropDownList;
             this.personeltxt.FormattingEnabled = true;
-            componentResourceManager.ApplyResources((object)this.personeltxt, "personeltxt");
+            componentResourceManager.ApplyResources(this.personeltxt, "personeltxt");
             this.personeltxt.Name = "personeltxt";
             this.personeltxt.Sorted = true;
-            componentResourceManager.ApplyResources((object)this.hammaddetxt, "hammaddetxt");
+            componentResourceManager.ApplyResources(this.hammaddetxt, "hammaddetxt");
             this.hammaddetxt.Name = "hammaddetxt";
             this.hammaddetxt.KeyDown += new KeyEventHandler(this.hammaddetxt_KeyDown);
             this.hammaddetxt.Leave += new EventHandler(this.hammaddetxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label8, "label8");
+            componentResourceManager.ApplyResources(this.label8, "label8");
             this.label8.Name = "label8";
-            componentResourceManager.ApplyResources((object)this.label7, "label7");
+            componentResourceManager.ApplyResources(this.label7, "label7");
             this.label7.Name = "label7";
-            componentResourceManager.ApplyResources((object)this.label6, "label6");
+            componentResourceManager.ApplyResources(this.label6, "label6");
             this.label6.Name = "label6";
-            componentResourceManager.ApplyResources((object)this.aciklamatxt, "aciklamatxt");
+            componentResourceManager.ApplyResources(this.aciklamatxt, "aciklamatxt");
             this.aciklamatxt.Name = "aciklamatxt";
             this.aciklamatxt.TabStop = false;
             this.aciklamatxt.Leave += new EventHandler(this.aciklamatxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label5, "label5");
+            componentResourceManager.ApplyResources(this.label5, "label5");
             this.label5.Name = "label5";
-            componentResourceManager.ApplyResources((object)this.atolyetxt, "atolyetxt");
+            componentResourceManager.ApplyResources(this.atolyetxt, "atolyetxt");
             this.atolyetxt.Name = "atolyetxt";
             this.atolyetxt.KeyDown += new KeyEventHandler(this.atolyetxt_KeyDown);
             this.atolyetxt.Leave += new EventHandler(this.atolyetxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label1, "label1");
+            componentResourceManager.ApplyResources(this.label1, "label1");
             this.label1.Name = "label1";
             this.button1.DialogResult = DialogResult.Cancel;
-            componentResourceManager.ApplyResources((object)this.button1, "button1");
+            componentResourceManager.ApplyResources(this.button1, "button1");
             this.button1.Name = "button1";
             this.button1.UseCompatibleTextRendering = true;
             this.button1.UseVisualStyleBackColor = true;
-            componentResourceManager.ApplyResources((object)this.button2, "button2");
+            componentResourceManager.ApplyResources(this.button2, "button2");
             this.button2.Name = "button2";
             this.button2.UseCompatibleTextRendering = true;
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new EventHandler(this.button2_Click);
-            componentResourceManager.ApplyResources((object)this.hgramtxt, "hgramtxt");
+            componentResourceManager.ApplyResources(this.hgramtxt, "hgramtxt");
             this.hgramtxt.Name = "hgramtxt";
             this.hgramtxt.ReadOnly = true;
             this.hgramtxt.TabStop = false;
-            componentResourceManager.ApplyResources((object)this.label4, "label4");
+            componentResourceManager.ApplyResources(this.label4, "label4");
             this.label4.Name = "label4";
-            componentResourceManager.ApplyResources((object)this.tgramtxt, "tgramtxt");
+            componentResourceManager.ApplyResources(this.tgramtxt, "tgramtxt");
             this.tgramtxt.Name = "tgramtxt";
             this.tgramtxt.Leave += new EventHandler(this.tgramtxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label9, "label9");
+            componentResourceManager.ApplyResources(this.label9, "label9");
             this.label9.Name = "label9";
-            componentResourceManager.ApplyResources((object)this.fgramtxt, "fgramtxt");
+            componentResourceManager.ApplyResources(this.fgramtxt, "fgramtxt");
             this.fgramtxt.Name = "fgramtxt";
             this.fgramtxt.ReadOnly = true;
             this.fgramtxt.TabStop = false;
-            componentResourceManager.ApplyResources((object)this.label12, "label12");
+            componentResourceManager.ApplyResources(this.label12, "label12");
             this.label12.Name = "label12";
-            componentResourceManager.ApplyResources((object)this.label13, "label13");
+            componentResourceManager.ApplyResources(this.label13, "label13");
             this.label13.Name = "label13";
-            componentResourceManager.ApplyResources((object)this.button5, "button5");
+            componentResourceManager.ApplyResources(this.button5, "button5");
             this.button5.Name = "button5";
             this.button5.TabStop = false;
             this.button5.UseVisualStyleBackColor = true;
             this.button5.Click += new EventHandler(this.button5_Click);
-            componentResourceManager.ApplyResources((object)this.fatolyetxt, "fatolyetxt");
+            componentResourceManager.ApplyResources(this.fatolyetxt, "fatolyetxt");
             this.fatolyetxt.Name = "fatolyetxt";
             this.fatolyetxt.KeyDown += new KeyEventHandler(this.fatolyetxt_KeyDown);
             this.fatolyetxt.Leave += new EventHandler(this.fatolyetxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label14, "label14");
+            componentResourceManager.ApplyResources(this.label14, "label14");
             this.label14.Name = "label14";
-            this.panelControl1.Controls.Add((Control)this.katkikarattxt);
-            this.panelControl1.Controls.Add((Control)this.katkigramtxt);
-            this.panelControl1.Controls.Add((Control)this.button6);
-            this.panelControl1.Controls.Add((Control)this.katkihammaddetxt);
-            this.panelControl1.Controls.Add((Control)this.label16);
-            this.panelControl1.Controls.Add((Control)this.label17);
-            this.panelControl1.Controls.Add((Control)this.label18);
-            componentResourceManager.ApplyResources((object)this.panelControl1, "panelControl1");
+            this.panelControl1.Controls.Add(this.katkikarattxt);
+            this.panelControl1.Controls.Add(this.katkigramtxt);
+            this.panelControl1.Controls.Add(this.button6);
+            this.panelControl1.Controls.Add(this.katkihammaddetxt);
+            this.panelControl1.Controls.Add(this.label16);
+            this.panelControl1.Controls.Add(this.label17);
+            this.panelControl1.Controls.Add(this.label18);
+            componentResourceManager.ApplyResources(this.panelControl1, "panelControl1");
             this.panelControl1.Name = "panelControl1";
-            componentResourceManager.ApplyResources((object)this.katkikarattxt, "katkikarattxt");
+            componentResourceManager.ApplyResources(this.katkikarattxt, "katkikarattxt");
             this.katkikarattxt.Name = "katkikarattxt";
             this.katkikarattxt.Properties.Appearance.Options.UseFont = true;
             this.katkikarattxt.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
@@ -957,7 +955,7 @@ namespace FENSAZO
             this.katkikarattxt.Properties.MaxLength = 10;
             this.katkikarattxt.Properties.NullText = componentResourceManager.GetString("katkikarattxt.Properties.NullText");
             this.katkikarattxt.Properties.NullValuePrompt = componentResourceManager.GetString("katkikarattxt.Properties.NullValuePrompt");
-            componentResourceManager.ApplyResources((object)this.katkigramtxt, "katkigramtxt");
+            componentResourceManager.ApplyResources(this.katkigramtxt, "katkigramtxt");
             this.katkigramtxt.Name = "katkigramtxt";
             this.katkigramtxt.Properties.Appearance.Options.UseFont = true;
             this.katkigramtxt.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
@@ -972,22 +970,22 @@ namespace FENSAZO
             this.katkigramtxt.Properties.MaxLength = 10;
             this.katkigramtxt.Properties.NullText = componentResourceManager.GetString("katkigramtxt.Properties.NullText");
             this.katkigramtxt.Properties.NullValuePrompt = componentResourceManager.GetString("katkigramtxt.Properties.NullValuePrompt");
-            componentResourceManager.ApplyResources((object)this.button6, "button6");
+            componentResourceManager.ApplyResources(this.button6, "button6");
             this.button6.Name = "button6";
             this.button6.TabStop = false;
             this.button6.UseVisualStyleBackColor = true;
             this.button6.Click += new EventHandler(this.button6_Click);
-            componentResourceManager.ApplyResources((object)this.katkihammaddetxt, "katkihammaddetxt");
+            componentResourceManager.ApplyResources(this.katkihammaddetxt, "katkihammaddetxt");
             this.katkihammaddetxt.Name = "katkihammaddetxt";
             this.katkihammaddetxt.KeyDown += new KeyEventHandler(this.katkihammaddetxt_KeyDown);
             this.katkihammaddetxt.Leave += new EventHandler(this.katkihammaddetxt_Leave);
-            componentResourceManager.ApplyResources((object)this.label16, "label16");
+            componentResourceManager.ApplyResources(this.label16, "label16");
             this.label16.Name = "label16";
-            componentResourceManager.ApplyResources((object)this.label17, "label17");
+            componentResourceManager.ApplyResources(this.label17, "label17");
             this.label17.Name = "label17";
-            componentResourceManager.ApplyResources((object)this.label18, "label18");
+            componentResourceManager.ApplyResources(this.label18, "label18");
             this.label18.Name = "label18";
-            componentResourceManager.ApplyResources((object)this.gramtxt, "gramtxt");
+            componentResourceManager.ApplyResources(this.gramtxt, "gramtxt");
             this.gramtxt.Name = "gramtxt";
             this.gramtxt.Properties.Appearance.Options.UseFont = true;
             this.gramtxt.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
@@ -1004,7 +1002,7 @@ namespace FENSAZO
             this.gramtxt.Properties.NullValuePrompt = componentResourceManager.GetString("gramtxt.Properties.NullValuePrompt");
             this.gramtxt.Properties.Leave += new EventHandler(this.gramtxt_Leave);
             this.gramtxt.Leave += new EventHandler(this.gramtxt_Leave);
-            componentResourceManager.ApplyResources((object)this.krattxt, "krattxt");
+            componentResourceManager.ApplyResources(this.krattxt, "krattxt");
             this.krattxt.Name = "krattxt";
             this.krattxt.Properties.Appearance.Options.UseFont = true;
             this.krattxt.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[1]
@@ -1020,42 +1018,42 @@ namespace FENSAZO
             this.krattxt.Properties.NullText = componentResourceManager.GetString("krattxt.Properties.NullText");
             this.krattxt.Properties.NullValuePrompt = componentResourceManager.GetString("krattxt.Properties.NullValuePrompt");
             this.krattxt.Leave += new EventHandler(this.krattxt_Leave);
-            componentResourceManager.ApplyResources((object)this, "$this");
+            componentResourceManager.ApplyResources(this, "$this");
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.Controls.Add((Control)this.krattxt);
-            this.Controls.Add((Control)this.panelControl1);
-            this.Controls.Add((Control)this.gramtxt);
-            this.Controls.Add((Control)this.button5);
-            this.Controls.Add((Control)this.fatolyetxt);
-            this.Controls.Add((Control)this.label14);
-            this.Controls.Add((Control)this.label13);
-            this.Controls.Add((Control)this.fgramtxt);
-            this.Controls.Add((Control)this.label12);
-            this.Controls.Add((Control)this.hgramtxt);
-            this.Controls.Add((Control)this.label4);
-            this.Controls.Add((Control)this.tgramtxt);
-            this.Controls.Add((Control)this.label9);
-            this.Controls.Add((Control)this.tanimtxt);
-            this.Controls.Add((Control)this.label3);
-            this.Controls.Add((Control)this.hpersoneltxt);
-            this.Controls.Add((Control)this.button4);
-            this.Controls.Add((Control)this.hhammaddetxt);
-            this.Controls.Add((Control)this.label2);
-            this.Controls.Add((Control)this.button3);
-            this.Controls.Add((Control)this.hesapsec);
-            this.Controls.Add((Control)this.button1);
-            this.Controls.Add((Control)this.button2);
-            this.Controls.Add((Control)this.label10);
-            this.Controls.Add((Control)this.label11);
-            this.Controls.Add((Control)this.personeltxt);
-            this.Controls.Add((Control)this.hammaddetxt);
-            this.Controls.Add((Control)this.label8);
-            this.Controls.Add((Control)this.label7);
-            this.Controls.Add((Control)this.label6);
-            this.Controls.Add((Control)this.aciklamatxt);
-            this.Controls.Add((Control)this.label5);
-            this.Controls.Add((Control)this.atolyetxt);
-            this.Controls.Add((Control)this.label1);
+            this.Controls.Add(this.krattxt);
+            this.Controls.Add(this.panelControl1);
+            this.Controls.Add(this.gramtxt);
+            this.Controls.Add(this.button5);
+            this.Controls.Add(this.fatolyetxt);
+            this.Controls.Add(this.label14);
+            this.Controls.Add(this.label13);
+            this.Controls.Add(this.fgramtxt);
+            this.Controls.Add(this.label12);
+            this.Controls.Add(this.hgramtxt);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.tgramtxt);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.tanimtxt);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.hpersoneltxt);
+            this.Controls.Add(this.button4);
+            this.Controls.Add(this.hhammaddetxt);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.button3);
+            this.Controls.Add(this.hesapsec);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button2);
+            this.Controls.Add(this.label10);
+            this.Controls.Add(this.label11);
+            this.Controls.Add(this.personeltxt);
+            this.Controls.Add(this.hammaddetxt);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.aciklamatxt);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.atolyetxt);
+            this.Controls.Add(this.label1);
             this.FormBorderStyle = FormBorderStyle.Fixed3D;
             this.KeyPreview = true;
             this.MaximizeBox = false;
