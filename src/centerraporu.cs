@@ -416,13 +416,13 @@ namespace FENSAZO
 			// subesec only decides whether a branch filter is added. The IN list values come from
 			// splitting the box text on commas.
 			subesec = ((Control)this.subetxt).Text.Replace(",", "','");
-			string text = "";
+			string kosul = "";
 			Dictionary<string, string> parametreler = new Dictionary<string, string>();
 			// Unless the checkbox is ticked, rows whose CIROYANSIT is 'False' are left out. Each
-			// later clause checks whether text is still empty to choose between Where and and.
+			// later clause checks whether kosul is still empty to choose between Where and and.
 			if (!this.ciroyansittxt.Checked)
 			{
-				text = "Where CIROYANSIT!='False'";
+				kosul = "Where CIROYANSIT!='False'";
 			}
 			if (subesec.Trim() != "")
 			{
@@ -435,13 +435,13 @@ namespace FENSAZO
 					parametreler.Add("@sube" + i, subeler[i].Trim());
 					subeParametreleri += (i > 0 ? "," : "") + "@sube" + i;
 				}
-				if (text == "")
+				if (kosul == "")
 				{
-					text = " Where REZERVASYON.SUBE  IN(" + subeParametreleri + ")";
+					kosul = " Where REZERVASYON.SUBE  IN(" + subeParametreleri + ")";
 				}
 				else
 				{
-					text = text + " and   REZERVASYON.SUBE  IN(" + subeParametreleri + ")";
+					kosul = kosul + " and   REZERVASYON.SUBE  IN(" + subeParametreleri + ")";
 				}
 			}
 			// "  /  /" is what the masked box shows when left empty; only then is the lower bound
@@ -451,26 +451,26 @@ namespace FENSAZO
 				// The masked text is reordered as characters 6–9, then 3–4, then 0–1. With a
 				// day/month/year mask this gives the yyyyMMdd form. The bound is inclusive.
 				parametreler.Add("@tarih1", this.tarih1txt.Text.Substring(6, 4) + this.tarih1txt.Text.Substring(3, 2) + this.tarih1txt.Text.Substring(0, 2));
-				if (text == "")
+				if (kosul == "")
 				{
-					text = " Where REZERVASYON.TARIH >= @tarih1";
+					kosul = " Where REZERVASYON.TARIH >= @tarih1";
 				}
 				else
 				{
-					text = text + " and REZERVASYON.TARIH >= @tarih1";
+					kosul = kosul + " and REZERVASYON.TARIH >= @tarih1";
 				}
 			}
 			// The upper bound is inclusive (<=) and is built the same way as @tarih1.
 			if (this.tarih2txt.Text != "  /  /")
 			{
 				parametreler.Add("@tarih2", this.tarih2txt.Text.Substring(6, 4) + this.tarih2txt.Text.Substring(3, 2) + this.tarih2txt.Text.Substring(0, 2));
-				if (text == "")
+				if (kosul == "")
 				{
-					text = " Where REZERVASYON.TARIH <= @tarih2";
+					kosul = " Where REZERVASYON.TARIH <= @tarih2";
 				}
 				else
 				{
-					text = text + " and REZERVASYON.TARIH <= @tarih2";
+					kosul = kosul + " and REZERVASYON.TARIH <= @tarih2";
 				}
 			}
 			DataTable dataTable = new DataTable();
@@ -479,7 +479,7 @@ namespace FENSAZO
 			// NULLIF on PAXGERCEK turns zero pax into a NULL average instead of a divide-by-zero
 			// error. ORDER BY casts KOD to INT, so every matched KOD must hold integer text or the
 			// whole query fails.
-			SqlCommand selectCommand = new SqlCommand("Select REZERVASYON.KOD,REZERVASYON.ACENTA, REZERVASYON.ALTACENTA,REZERVASYON.TARIH, REZERVASYON.REHBER, REZERVASYON.SUBE,REZERVASYON.SERVIS,  ORIJINALDOVIZ, SUM(isNULL(ORIJINALTUTAR, 0)-isNULL(IADEORIJINALTUTAR, 0)) as ORIJINALTUTAR,HORIJINALTUTAR=0,KORIJINALTUTAR=0, SUM(isNULL(MALIYET, 0)-isNULL(IADEMALIYET, 0)) as MALIYET ,PAXORTALAMA= SUM(isNULL(ORIJINALTUTAR, 0)-isNULL(IADEORIJINALTUTAR, 0))/NULLIF(PAXGERCEK,0), SUM(isNULL(MALIYET2, 0)-isNULL(IADEMALIYET2, 0)) as MALIYET2, KAR1 = SUM(isNULL(ORIJINALTUTAR, 0)-isNULL(IADEORIJINALTUTAR, 0)) - SUM((isNULL(MALIYET,0)-isNULL(IADEMALIYET,0))*REZHAREKET.ADET), KAR2 = SUM(isNULL(ORIJINALTUTAR, 0)-isNULL(IADEORIJINALTUTAR, 0)) - SUM((isNULL(MALIYET2,0)-isNULL(IADEMALIYET2,0))*REZHAREKET.ADET), HMALIYET=0,HMALIYET2=0,KMALIYET=0,KMALIYET2=0,KOMISYON = SUM(ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR), ISLEMGORDU= CASE ISLEMGORDU When 'Y' Then 'SATIŞ YOK' else case ISLEMGORDU when 'N' Then  '' end end,   OTOBUSTUTAR, KALAN = SUM(ORIJINALTUTAR) - SUM(ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR +  CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR + OTOBUS + (MALIYET2*REZHAREKET.ADET)),PAXGERCEK,REZYOK = CASE REZYOK WHEN 'Y' Then  'EVET' else ''  end     FROM REZERVASYON LEFT OUTER JOIN REZHAREKET on REZERVASYON.KOD = REZHAREKET.KOD " + text + " group by REZERVASYON.KOD, REZERVASYON.SUBE, REZERVASYON.TARIH, REZERVASYON.REHBER, REZERVASYON.SERVIS, REZERVASYON.ACENTA, REZERVASYON.ALTACENTA, ORIJINALDOVIZ,PAXGERCEK,REZERVASYON.OTOBUSTUTAR,ISLEMGORDU,REZYOK ORDER BY TARIH desc,CAST(REZERVASYON.KOD AS INT)  desc, SUBE ", ANAMENUForm.baglanti);
+			SqlCommand selectCommand = new SqlCommand("Select REZERVASYON.KOD,REZERVASYON.ACENTA, REZERVASYON.ALTACENTA,REZERVASYON.TARIH, REZERVASYON.REHBER, REZERVASYON.SUBE,REZERVASYON.SERVIS,  ORIJINALDOVIZ, SUM(isNULL(ORIJINALTUTAR, 0)-isNULL(IADEORIJINALTUTAR, 0)) as ORIJINALTUTAR,HORIJINALTUTAR=0,KORIJINALTUTAR=0, SUM(isNULL(MALIYET, 0)-isNULL(IADEMALIYET, 0)) as MALIYET ,PAXORTALAMA= SUM(isNULL(ORIJINALTUTAR, 0)-isNULL(IADEORIJINALTUTAR, 0))/NULLIF(PAXGERCEK,0), SUM(isNULL(MALIYET2, 0)-isNULL(IADEMALIYET2, 0)) as MALIYET2, KAR1 = SUM(isNULL(ORIJINALTUTAR, 0)-isNULL(IADEORIJINALTUTAR, 0)) - SUM((isNULL(MALIYET,0)-isNULL(IADEMALIYET,0))*REZHAREKET.ADET), KAR2 = SUM(isNULL(ORIJINALTUTAR, 0)-isNULL(IADEORIJINALTUTAR, 0)) - SUM((isNULL(MALIYET2,0)-isNULL(IADEMALIYET2,0))*REZHAREKET.ADET), HMALIYET=0,HMALIYET2=0,KMALIYET=0,KMALIYET2=0,KOMISYON = SUM(ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR), ISLEMGORDU= CASE ISLEMGORDU When 'Y' Then 'SATIŞ YOK' else case ISLEMGORDU when 'N' Then  '' end end,   OTOBUSTUTAR, KALAN = SUM(ORIJINALTUTAR) - SUM(ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR +  CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR + OTOBUS + (MALIYET2*REZHAREKET.ADET)),PAXGERCEK,REZYOK = CASE REZYOK WHEN 'Y' Then  'EVET' else ''  end     FROM REZERVASYON LEFT OUTER JOIN REZHAREKET on REZERVASYON.KOD = REZHAREKET.KOD " + kosul + " group by REZERVASYON.KOD, REZERVASYON.SUBE, REZERVASYON.TARIH, REZERVASYON.REHBER, REZERVASYON.SERVIS, REZERVASYON.ACENTA, REZERVASYON.ALTACENTA, ORIJINALDOVIZ,PAXGERCEK,REZERVASYON.OTOBUSTUTAR,ISLEMGORDU,REZYOK ORDER BY TARIH desc,CAST(REZERVASYON.KOD AS INT)  desc, SUBE ", ANAMENUForm.baglanti);
 			parametre_ekle(selectCommand, parametreler);
 			SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(selectCommand);
 			sqlDataAdapter.Fill(dataTable);
@@ -489,7 +489,7 @@ namespace FENSAZO
 			// ORIJINALTUTAR is not above 0 are treated as returns, so KOMISYON and OTOBUSTUTAR are
 			// negated and KALAN is worked from IADEORIJINALTUTAR. TUR is an empty placeholder that
 			// the payment-type loop fills later.
-			SqlCommand selectCommand2 = new SqlCommand("Select REZHAREKET.KOD,MADEN,REZHAREKET.PARTI,GRAM,REZHAREKET.ENI,REZHAREKET.BOYU,REZHAREKET.METREKARE,ADET,REZHAREKET.FIYAT,BORCTUTAR,ALACAKTUTAR,  REZHAREKET.DOVIZ, REZERVASYON.ACENTA, REZERVASYON.ALTACENTA, REZERVASYON.ALTACENTA2, REZHAREKET.KAPTAN, REZERVASYON.GRUPLIDERI, REZERVASYON.CANAK, REZERVASYON.DIGER,  REZHAREKET.TARIH, REZERVASYON.REHBER, REZHAREKET.SUBE, REZHAREKET.KOM1, REZHAREKET.EVRAKNO, REZERVASYON.SERVIS, REZHAREKET.KOM2, REZHAREKET.KOM3, REZHAREKET.KOM4, REZHAREKET.KOM5, REZHAREKET.KOM6, REZHAREKET.EVRAKNO, BELGENO, REZHAREKET.KASA,  REZHAREKET.ACIKLAMA, REZHAREKET.ACIKLAMA2, REZHAREKET.KISAUNVAN,  OZMALIYET =   NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / NULLIF(MALIYET, 0),  HOZMALIYET = CASE URUNTUR WHEN 'HALI' Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / (isNULL(MALIYET, 0)) else 0  end,  KOZMALIYET = CASE  WHEN URUNTUR NOT IN('HALI') Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / NULLIF(MALIYET-IADEMALIYET, 0) else 0  end,  HGERCEKMALIYET = CASE URUNTUR WHEN 'HALI' Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / NULLIF(MALIYET2-IADEMALIYET2, 0) else 0  end,  KGERCEKMALIYET = CASE  WHEN URUNTUR NOT IN('HALI') Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / NULLIF(MALIYET2-IADEMALIYET2, 0) else 0  end,  REZHAREKET.ULKE, ORIJINALDOVIZ, NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) as ORIJINALTUTAR,  SATICI,REZHAREKET.SATICI2,  HORIJINALTUTAR = CASE URUNTUR WHEN 'HALI' Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) else 0  end,  KORIJINALTUTAR = CASE WHEN URUNTUR   NOT IN('HALI')  Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) else 0 end,  HMALIYET = CASE URUNTUR WHEN 'HALI' Then  NULLIF(MALIYET, 0) else 0  end,  KMALIYET = CASE WHEN URUNTUR   NOT IN('HALI')  Then  MALIYET else 0 end,  HMALIYET2 = CASE URUNTUR WHEN 'HALI' Then  NULLIF(MALIYET2, 0) else 0  end,  KMALIYET2 = CASE WHEN URUNTUR   NOT IN('HALI')  Then  MALIYET2 else 0 end,  HKAR1 = CASE URUNTUR WHEN 'HALI' Then BORCTUTAR - (NULLIF(MALIYET, 0)*REZHAREKET.ADET) else 0 end,  KKAR1 = CASE  WHEN URUNTUR NOT IN('HALI') Then BORCTUTAR - (NULLIF(MALIYET, 0)*REZHAREKET.ADET) else 0 end,  HKAR2 = CASE URUNTUR WHEN 'HALI' Then BORCTUTAR - (NULLIF(MALIYET2, 0)*REZHAREKET.ADET) else 0 end,  KKAR2 =    CASE  WHEN URUNTUR NOT IN('HALI') Then BORCTUTAR - (NULLIF(MALIYET2, 0)*REZHAREKET.ADET) else 0 end,GONDERI,  KOMISYON = CASE  WHEN ORIJINALTUTAR >0 Then (ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR) else ((ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR))*-1 end , OTOBUSTUTAR= CASE  WHEN ORIJINALTUTAR >0 Then OTOBUSTUTAR else OTOBUSTUTAR*-1 end , KALAN = CASE WHEN ORIJINALTUTAR >0 Then ORIJINALTUTAR - (ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR + OTOBUS + (MALIYET2*REZHAREKET.ADET)) else -1*(IADEORIJINALTUTAR - (ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR + OTOBUS + (MALIYET2*REZHAREKET.ADET)))  end ,TUR='' FROM REZERVASYON LEFT OUTER JOIN REZHAREKET on REZERVASYON.KOD = REZHAREKET.KOD    " + text + " ORDER BY TARIH desc, CAST(REZERVASYON.KOD AS INT)  desc, SUBE, ANAACENTE ", ANAMENUForm.baglanti);
+			SqlCommand selectCommand2 = new SqlCommand("Select REZHAREKET.KOD,MADEN,REZHAREKET.PARTI,GRAM,REZHAREKET.ENI,REZHAREKET.BOYU,REZHAREKET.METREKARE,ADET,REZHAREKET.FIYAT,BORCTUTAR,ALACAKTUTAR,  REZHAREKET.DOVIZ, REZERVASYON.ACENTA, REZERVASYON.ALTACENTA, REZERVASYON.ALTACENTA2, REZHAREKET.KAPTAN, REZERVASYON.GRUPLIDERI, REZERVASYON.CANAK, REZERVASYON.DIGER,  REZHAREKET.TARIH, REZERVASYON.REHBER, REZHAREKET.SUBE, REZHAREKET.KOM1, REZHAREKET.EVRAKNO, REZERVASYON.SERVIS, REZHAREKET.KOM2, REZHAREKET.KOM3, REZHAREKET.KOM4, REZHAREKET.KOM5, REZHAREKET.KOM6, REZHAREKET.EVRAKNO, BELGENO, REZHAREKET.KASA,  REZHAREKET.ACIKLAMA, REZHAREKET.ACIKLAMA2, REZHAREKET.KISAUNVAN,  OZMALIYET =   NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / NULLIF(MALIYET, 0),  HOZMALIYET = CASE URUNTUR WHEN 'HALI' Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / (isNULL(MALIYET, 0)) else 0  end,  KOZMALIYET = CASE  WHEN URUNTUR NOT IN('HALI') Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / NULLIF(MALIYET-IADEMALIYET, 0) else 0  end,  HGERCEKMALIYET = CASE URUNTUR WHEN 'HALI' Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / NULLIF(MALIYET2-IADEMALIYET2, 0) else 0  end,  KGERCEKMALIYET = CASE  WHEN URUNTUR NOT IN('HALI') Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) / NULLIF(MALIYET2-IADEMALIYET2, 0) else 0  end,  REZHAREKET.ULKE, ORIJINALDOVIZ, NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) as ORIJINALTUTAR,  SATICI,REZHAREKET.SATICI2,  HORIJINALTUTAR = CASE URUNTUR WHEN 'HALI' Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) else 0  end,  KORIJINALTUTAR = CASE WHEN URUNTUR   NOT IN('HALI')  Then  NULLIF(ORIJINALTUTAR-IADEORIJINALTUTAR, 0) else 0 end,  HMALIYET = CASE URUNTUR WHEN 'HALI' Then  NULLIF(MALIYET, 0) else 0  end,  KMALIYET = CASE WHEN URUNTUR   NOT IN('HALI')  Then  MALIYET else 0 end,  HMALIYET2 = CASE URUNTUR WHEN 'HALI' Then  NULLIF(MALIYET2, 0) else 0  end,  KMALIYET2 = CASE WHEN URUNTUR   NOT IN('HALI')  Then  MALIYET2 else 0 end,  HKAR1 = CASE URUNTUR WHEN 'HALI' Then BORCTUTAR - (NULLIF(MALIYET, 0)*REZHAREKET.ADET) else 0 end,  KKAR1 = CASE  WHEN URUNTUR NOT IN('HALI') Then BORCTUTAR - (NULLIF(MALIYET, 0)*REZHAREKET.ADET) else 0 end,  HKAR2 = CASE URUNTUR WHEN 'HALI' Then BORCTUTAR - (NULLIF(MALIYET2, 0)*REZHAREKET.ADET) else 0 end,  KKAR2 =    CASE  WHEN URUNTUR NOT IN('HALI') Then BORCTUTAR - (NULLIF(MALIYET2, 0)*REZHAREKET.ADET) else 0 end,GONDERI,  KOMISYON = CASE  WHEN ORIJINALTUTAR >0 Then (ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR) else ((ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR))*-1 end , OTOBUSTUTAR= CASE  WHEN ORIJINALTUTAR >0 Then OTOBUSTUTAR else OTOBUSTUTAR*-1 end , KALAN = CASE WHEN ORIJINALTUTAR >0 Then ORIJINALTUTAR - (ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR + OTOBUS + (MALIYET2*REZHAREKET.ADET)) else -1*(IADEORIJINALTUTAR - (ANAACENTETUTAR + ALTACENTETUTAR + ALTACENTE2TUTAR + REHBERTUTAR + CANAKTUTAR + GRUPLIDERITUTAR + KAPTANTUTAR + DIGERTUTAR + OTOBUS + (MALIYET2*REZHAREKET.ADET)))  end ,TUR='' FROM REZERVASYON LEFT OUTER JOIN REZHAREKET on REZERVASYON.KOD = REZHAREKET.KOD    " + kosul + " ORDER BY TARIH desc, CAST(REZERVASYON.KOD AS INT)  desc, SUBE, ANAACENTE ", ANAMENUForm.baglanti);
 			parametre_ekle(selectCommand2, parametreler);
 			SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter(selectCommand2);
 			sqlDataAdapter2.Fill(dataTable2);
@@ -497,9 +497,9 @@ namespace FENSAZO
 			// carpet. Any failure only leaves that group's columns at 0.
 			foreach (DataRow row in dataTable.Rows)
 			{
-				double num = 0.0;
-				double num2 = 0.0;
-				double num3 = 0.0;
+				double orijinaltutar = 0.0;
+				double maliyet = 0.0;
+				double maliyet2 = 0.0;
 				try
 				{
 					// This query sums only non-carpet lines (URUNTUR other than 'HALI'). It always
@@ -511,15 +511,15 @@ namespace FENSAZO
 					{
 						try
 						{
-							num = Convert.ToDouble(sqlDataReader["ORIJINALTUTAR"]);
-							num2 = Convert.ToDouble(sqlDataReader["MALIYET"]);
-							num3 = Convert.ToDouble(sqlDataReader["MALIYET2"]);
+							orijinaltutar = Convert.ToDouble(sqlDataReader["ORIJINALTUTAR"]);
+							maliyet = Convert.ToDouble(sqlDataReader["MALIYET"]);
+							maliyet2 = Convert.ToDouble(sqlDataReader["MALIYET2"]);
 						}
 						catch
 						{
-							num = 0.0;
-							num2 = 0.0;
-							num3 = 0.0;
+							orijinaltutar = 0.0;
+							maliyet = 0.0;
+							maliyet2 = 0.0;
 						}
 					}
 					// Without MARS a connection allows one open reader, so this reader must close
@@ -528,19 +528,19 @@ namespace FENSAZO
 				}
 				catch
 				{
-					num = 0.0;
-					num2 = 0.0;
-					num3 = 0.0;
+					orijinaltutar = 0.0;
+					maliyet = 0.0;
+					maliyet2 = 0.0;
 				}
 				// The columns are overwritten only for a positive net sale. A zero or net-negative
 				// total keeps the 0 from the master query.
-				if (num > 0.0)
+				if (orijinaltutar > 0.0)
 				{
 					try
 					{
-						row["KORIJINALTUTAR"] = num;
-						row["KMALIYET"] = num2;
-						row["KMALIYET2"] = num3;
+						row["KORIJINALTUTAR"] = orijinaltutar;
+						row["KMALIYET"] = maliyet;
+						row["KMALIYET2"] = maliyet2;
 					}
 					catch
 					{
@@ -548,9 +548,9 @@ namespace FENSAZO
 				}
 				// These are reset so the carpet pass never inherits the non-carpet sums when its
 				// own query fails or finds nothing.
-				num = 0.0;
-				num2 = 0.0;
-				num3 = 0.0;
+				orijinaltutar = 0.0;
+				maliyet = 0.0;
+				maliyet2 = 0.0;
 				try
 				{
 					// This is the same sum as above, limited to carpet lines (URUNTUR = 'HALI').
@@ -561,32 +561,32 @@ namespace FENSAZO
 					{
 						try
 						{
-							num = Convert.ToDouble(sqlDataReader["ORIJINALTUTAR"]);
-							num2 = Convert.ToDouble(sqlDataReader["MALIYET"]);
-							num3 = Convert.ToDouble(sqlDataReader["MALIYET2"]);
+							orijinaltutar = Convert.ToDouble(sqlDataReader["ORIJINALTUTAR"]);
+							maliyet = Convert.ToDouble(sqlDataReader["MALIYET"]);
+							maliyet2 = Convert.ToDouble(sqlDataReader["MALIYET2"]);
 						}
 						catch
 						{
-							num = 0.0;
-							num2 = 0.0;
-							num3 = 0.0;
+							orijinaltutar = 0.0;
+							maliyet = 0.0;
+							maliyet2 = 0.0;
 						}
 					}
 					sqlDataReader.Close();
 				}
 				catch
 				{
-					num = 0.0;
-					num2 = 0.0;
-					num3 = 0.0;
+					orijinaltutar = 0.0;
+					maliyet = 0.0;
+					maliyet2 = 0.0;
 				}
-				if (num > 0.0)
+				if (orijinaltutar > 0.0)
 				{
 					try
 					{
-						row["HORIJINALTUTAR"] = num;
-						row["HMALIYET"] = num2;
-						row["HMALIYET2"] = num3;
+						row["HORIJINALTUTAR"] = orijinaltutar;
+						row["HMALIYET"] = maliyet;
+						row["HMALIYET2"] = maliyet2;
 					}
 					catch
 					{
@@ -598,7 +598,7 @@ namespace FENSAZO
 			// fails.
 			foreach (DataRow current2 in dataTable2.Rows)
 			{
-				string text2 = "";
+				string odemetur = "";
 				try
 				{
 					// Ordered newest first, so Read takes only the most recent collection record.
@@ -610,7 +610,7 @@ namespace FENSAZO
 					{
 						try
 						{
-							text2 = sqlDataReader["TUR"].ToString();
+							odemetur = sqlDataReader["TUR"].ToString();
 						}
 						catch
 						{
@@ -620,9 +620,9 @@ namespace FENSAZO
 				}
 				catch
 				{
-					text2 = "";
+					odemetur = "";
 				}
-				current2["TUR"] = text2;
+				current2["TUR"] = odemetur;
 			}
 			DataSet dataSet = new DataSet();
 			dataSet.Tables.Add(dataTable);
