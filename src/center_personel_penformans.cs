@@ -865,8 +865,8 @@ namespace FENSAZO
             this.HALI.FieldName = "HALI";
             this.HALI.Name = "HALI";
             this.HALI.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "HALI", "{0:0.00}", ((object)(0D)))});
-            this.HALI.Tag = ((object)(0D));
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "HALI", "{0:0.00}", 0D)});
+            this.HALI.Tag = 0D;
             this.HALI.Visible = true;
             this.HALI.VisibleIndex = 1;
             // 
@@ -886,8 +886,8 @@ namespace FENSAZO
             this.KUYUM.FieldName = "KUYUM";
             this.KUYUM.Name = "KUYUM";
             this.KUYUM.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KUYUM", "{0:0.00}", ((object)(0D)))});
-            this.KUYUM.Tag = ((object)(0D));
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KUYUM", "{0:0.00}", 0D)});
+            this.KUYUM.Tag = 0D;
             this.KUYUM.Visible = true;
             this.KUYUM.VisibleIndex = 2;
             // 
@@ -922,7 +922,7 @@ namespace FENSAZO
             this.ORIJINALTUTAR.FieldName = "ORIJINALTUTAR";
             this.ORIJINALTUTAR.Name = "ORIJINALTUTAR";
             this.ORIJINALTUTAR.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ORIJINALTUTAR", "{0:N2}", ((object)(0D)))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ORIJINALTUTAR", "{0:N2}", 0D)});
             this.ORIJINALTUTAR.Visible = true;
             this.ORIJINALTUTAR.VisibleIndex = 3;
             this.ORIJINALTUTAR.Width = 120;
@@ -943,7 +943,7 @@ namespace FENSAZO
             this.KOMISYON.FieldName = "KOMISYON";
             this.KOMISYON.Name = "KOMISYON";
             this.KOMISYON.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KOMISYON", "{0:0.##}", ((object)(0D)))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KOMISYON", "{0:0.##}", 0D)});
             this.KOMISYON.Visible = true;
             this.KOMISYON.VisibleIndex = 4;
             this.KOMISYON.Width = 100;
@@ -975,7 +975,7 @@ namespace FENSAZO
             this.MALIYET.FieldName = "MALIYET";
             this.MALIYET.Name = "MALIYET";
             this.MALIYET.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MALIYET", "{0:N2}", ((object)(0D)))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MALIYET", "{0:N2}", 0D)});
             this.MALIYET.Visible = true;
             this.MALIYET.VisibleIndex = 6;
             this.MALIYET.Width = 90;
@@ -996,8 +996,8 @@ namespace FENSAZO
             this.MALIYET2.FieldName = "MALIYET2";
             this.MALIYET2.Name = "MALIYET2";
             this.MALIYET2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MALIYET2", "{0:N2}", ((object)(0D)))});
-            this.MALIYET2.Tag = ((object)(0D));
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "MALIYET2", "{0:N2}", 0D)});
+            this.MALIYET2.Tag = 0D;
             this.MALIYET2.Visible = true;
             this.MALIYET2.VisibleIndex = 7;
             this.MALIYET2.Width = 90;
@@ -1018,7 +1018,7 @@ namespace FENSAZO
             this.KATLAMAORAN.FieldName = "KATLAMAORAN";
             this.KATLAMAORAN.Name = "KATLAMAORAN";
             this.KATLAMAORAN.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KATLAMAORAN", "{0:N2}", ((object)(0D)))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KATLAMAORAN", "{0:N2}", 0D)});
             this.KATLAMAORAN.Visible = true;
             this.KATLAMAORAN.VisibleIndex = 8;
             this.KATLAMAORAN.Width = 50;
@@ -1039,7 +1039,7 @@ namespace FENSAZO
             this.KATLAMAORAN2.FieldName = "KATLAMAORAN2";
             this.KATLAMAORAN2.Name = "KATLAMAORAN2";
             this.KATLAMAORAN2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KATLAMAORAN2", "{0:0.##}", ((object)(0D)))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KATLAMAORAN2", "{0:0.##}", 0D)});
             this.KATLAMAORAN2.Visible = true;
             this.KATLAMAORAN2.VisibleIndex = 9;
             this.KATLAMAORAN2.Width = 50;
@@ -1060,8 +1060,8 @@ namespace FENSAZO
             this.KALAN.FieldName = "KALAN";
             this.KALAN.Name = "KALAN";
             this.KALAN.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KALAN", "{0:N2}", ((object)(0D)))});
-            this.KALAN.Tag = ((object)(0D));
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KALAN", "{0:N2}", 0D)});
+            this.KALAN.Tag = 0D;
             this.KALAN.Visible = true;
             this.KALAN.VisibleIndex = 10;
             this.KALAN.Width = 80;
@@ -1082,8 +1082,8 @@ namespace FENSAZO
             this.KALAN2.FieldName = "KALAN2";
             this.KALAN2.Name = "KALAN2";
             this.KALAN2.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KALAN2", "{0:N2}", ((object)(0D)))});
-            this.KALAN2.Tag = ((object)(0D));
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "KALAN2", "{0:N2}", 0D)});
+            this.KALAN2.Tag = 0D;
             this.KALAN2.Visible = true;
             this.KALAN2.VisibleIndex = 11;
             this.KALAN2.Width = 80;
