@@ -230,7 +230,7 @@ namespace FENSAZO
             komut.Parameters.AddWithValue("@komisyon2", komisyon2txt.Text);
             komut.Parameters.AddWithValue("@komisyon3", komisyon3txt.Text);
             komut.Parameters.AddWithValue("@komisyon4", komisyon4txt.Text);
-            komut.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+            komut.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
             komut.Parameters.AddWithValue("@birim", birim ?? "");
             komut.Parameters.AddWithValue("@masraf", masraftxt.Text);
             komut.Parameters.AddWithValue("@ayar", ayartxt.Text);
@@ -241,7 +241,7 @@ namespace FENSAZO
             komut.Parameters.AddWithValue("@komisyon3carikodu", komisyon3carikodutxt.Text);
             komut.Parameters.AddWithValue("@komisyon4carikodu", komisyon4carikodutxt.Text);
             komut.Parameters.AddWithValue("@olcu", olcutxt.Text);
-            komut.Parameters.AddWithValue("@sirano", (object)FENSAZO.satis.sirano ?? "");
+            komut.Parameters.AddWithValue("@sirano", FENSAZO.satis.sirano ?? "");
             komut.ExecuteNonQuery();
         }
         /// <summary>
@@ -724,7 +724,7 @@ namespace FENSAZO
                         {
                             //STOK KONTROL
                             SqlCommand cmd01 = new SqlCommand("Select SUM(GGIREN-GCIKAN) as GRAM FROM STOKDUR Where SUBE=@sube and URUNKOD=@urunkod and AYAR=@ayar", ANAMENUForm.baglanti);
-                            cmd01.Parameters.AddWithValue("@sube", (object)FENSAZO.carihareketfoyu.sube ?? "");
+                            cmd01.Parameters.AddWithValue("@sube", FENSAZO.carihareketfoyu.sube ?? "");
                             cmd01.Parameters.AddWithValue("@urunkod", madentxt.Text);
                             cmd01.Parameters.AddWithValue("@ayar", ayartxt.Text);
                             stoktxt.Text = string.Format("{0:N2}", (string)cmd01.ExecuteScalar()) + " " + miktarlbl.Text;
@@ -774,7 +774,7 @@ namespace FENSAZO
                         {
                             //STOK KONTROL
                             SqlCommand cmd03 = new SqlCommand("Select SUM(GGIREN-GCIKAN) as GRAM FROM STOKDUR Where SUBE=@sube and URUNKOD=@urunkod and AYAR=@ayar", ANAMENUForm.baglanti);
-                            cmd03.Parameters.AddWithValue("@sube", (object)FENSAZO.carihareketfoyu.sube ?? "");
+                            cmd03.Parameters.AddWithValue("@sube", FENSAZO.carihareketfoyu.sube ?? "");
                             cmd03.Parameters.AddWithValue("@urunkod", madentxt.Text);
                             cmd03.Parameters.AddWithValue("@ayar", ayartxt.Text);
                             stoktxt.Text = string.Format("{0:N2}", (string)cmd03.ExecuteScalar()) + " " + miktarlbl.Text;
@@ -1200,7 +1200,7 @@ namespace FENSAZO
             komut.Connection = ANAMENUForm.baglanti;
             komut.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'" + refno +
                                 "','" + sonuc.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
-            komut.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+            komut.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
             komut.ExecuteNonQuery();
             satisuruntur = urunturtxt.Text.Substring(0, 2);
             // The same command object is reused for the CARIHAR insert, which adds @user again.
@@ -1231,7 +1231,7 @@ namespace FENSAZO
             komut.Parameters.AddWithValue("@parti", partitxt.Text);
             komut.Parameters.AddWithValue("@aciklama", aciklamatxt.Text);
             komut.Parameters.AddWithValue("@aciklama2", aciklama2txt.Text);
-            komut.Parameters.AddWithValue("@kurtarihi", (object)ANAMENUForm.kurlarTARIH ?? "");
+            komut.Parameters.AddWithValue("@kurtarihi", ANAMENUForm.kurlarTARIH ?? "");
             komut.Parameters.AddWithValue("@iscilik", iscilikfiyattxt.Text);
             komut.Parameters.AddWithValue("@iscilikdoviz", iscilikdoviztxt.Text);
             komut.Parameters.AddWithValue("@uruntur", satistur ?? "");
@@ -1242,7 +1242,7 @@ namespace FENSAZO
             komut.Parameters.AddWithValue("@komisyon3", komisyon3txt.Text);
             komut.Parameters.AddWithValue("@komisyon4", komisyon4txt.Text);
             komut.Parameters.AddWithValue("@refno", refno);
-            komut.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+            komut.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
             komut.Parameters.AddWithValue("@bolum", satisbolum ?? "");
             komut.Parameters.AddWithValue("@banko", satisbanko ?? "");
             komut.Parameters.AddWithValue("@birim", birim ?? "");
@@ -1277,7 +1277,7 @@ namespace FENSAZO
             refno = refno + sonuc.ToString();
             SqlCommand komut = new SqlCommand("INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'" + refno +
                                               "','" + sonuc.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','TEDİYE HAREKETLERİ','TEDİYE HAREKET FİŞİ')", ANAMENUForm.baglanti);
-            komut.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+            komut.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
             komut.ExecuteNonQuery();
 
             SqlCommand komut01 = new SqlCommand("INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF)values ( @carikod,@cariadi" +
@@ -1285,13 +1285,13 @@ namespace FENSAZO
                               + string.Format("{0:F}", gramtxt.Value * iscilikfiyattxt.Value) + "," + string.Format("{0:F}", gramtxt.Value * iscilikfiyattxt.Value) +
                               ",'GUNLUK_ISLEMLER',@doviz,'N',@evrakno,'','',@refno,'" + DateTime.Now.Date.ToString("yyyyMMdd") +
                               "',@user,'" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "','')", ANAMENUForm.baglanti);
-            komut01.Parameters.AddWithValue("@carikod", (object)carihareketfoyu.carifirmakod ?? "");
-            komut01.Parameters.AddWithValue("@cariadi", (object)carihareketfoyu.carifirmaadi ?? "");
-            komut01.Parameters.AddWithValue("@sube", (object)carihareketfoyu.sube ?? "");
+            komut01.Parameters.AddWithValue("@carikod", carihareketfoyu.carifirmakod ?? "");
+            komut01.Parameters.AddWithValue("@cariadi", carihareketfoyu.carifirmaadi ?? "");
+            komut01.Parameters.AddWithValue("@sube", carihareketfoyu.sube ?? "");
             komut01.Parameters.AddWithValue("@doviz", iscilikdoviztxt.Text);
             komut01.Parameters.AddWithValue("@evrakno", satis.evraknosu.ToString());
             komut01.Parameters.AddWithValue("@refno", refno);
-            komut01.Parameters.AddWithValue("@user", (object)ANAMENUForm.user ?? "");
+            komut01.Parameters.AddWithValue("@user", ANAMENUForm.user ?? "");
             komut01.ExecuteNonQuery();
             #endregion
         }
@@ -1788,8 +1788,8 @@ namespace FENSAZO
         private void satisfoyuform_KeyPress(object sender, KeyPressEventArgs e)
         {
             #region
-            string text = e.KeyChar.ToString().ToUpper();
-            char[] chararray = text.ToCharArray();
+            string buyukharf = e.KeyChar.ToString().ToUpper();
+            char[] chararray = buyukharf.ToCharArray();
             e.KeyChar = chararray[0];
             if (this.ActiveControl == tutartxt || this.ActiveControl == fiyattxt || this.ActiveControl == gramtxt)
             {
@@ -2242,7 +2242,7 @@ namespace FENSAZO
                     {
                         //STOK KONTROL
                         SqlCommand cmd03 = new SqlCommand("Select SUM(AGIREN-ACIKAN) as ADET FROM STOKDUR Where SUBE=@sube and URUNKOD=@urunkod and PARTI=@parti", ANAMENUForm.baglanti);
-                        cmd03.Parameters.AddWithValue("@sube", (object)FENSAZO.carihareketfoyu.sube ?? "");
+                        cmd03.Parameters.AddWithValue("@sube", FENSAZO.carihareketfoyu.sube ?? "");
                         cmd03.Parameters.AddWithValue("@urunkod", madentxt.Text);
                         cmd03.Parameters.AddWithValue("@parti", partitxt.Text);
                         stoktxt.Text = "STOK:" + Convert.ToString((double)cmd03.ExecuteScalar());
@@ -2518,7 +2518,7 @@ namespace FENSAZO
                     {
                         //STOK KONTROL
                         SqlCommand cmd03 = new SqlCommand("Select SUM(GGIREN-GCIKAN) as GRAM FROM STOKDUR Where SUBE=@sube and URUNKOD=@urunkod and AYAR=@ayar", ANAMENUForm.baglanti);
-                        cmd03.Parameters.AddWithValue("@sube", (object)FENSAZO.carihareketfoyu.sube ?? "");
+                        cmd03.Parameters.AddWithValue("@sube", FENSAZO.carihareketfoyu.sube ?? "");
                         cmd03.Parameters.AddWithValue("@urunkod", madentxt.Text);
                         cmd03.Parameters.AddWithValue("@ayar", ayartxt.Text);
                         stoktxt.Text = "STOK: " + string.Format("{0:N2}", (double)cmd03.ExecuteScalar()) + " " + miktarlbl.Text;
@@ -2558,7 +2558,7 @@ namespace FENSAZO
                     {
                         //STOK KONTROL
                         SqlCommand cmd30 = new SqlCommand("Select SUM(GGIREN-GCIKAN)*5  FROM STOKDUR Where SUBE=@sube and URUNKOD=@urunkod", ANAMENUForm.baglanti);
-                        cmd30.Parameters.AddWithValue("@sube", (object)FENSAZO.carihareketfoyu.sube ?? "");
+                        cmd30.Parameters.AddWithValue("@sube", FENSAZO.carihareketfoyu.sube ?? "");
                         cmd30.Parameters.AddWithValue("@urunkod", madentxt.Text);
                         stoktxt.Text = "STOK:" + Convert.ToString((double)cmd30.ExecuteScalar());
                     }
@@ -2776,7 +2776,7 @@ namespace FENSAZO
             if (this.Tag.ToString() == "1")
             {
                 SqlCommand cmd = new SqlCommand("Select * from CARIHAR Where SIRANO = @sirano", ANAMENUForm.baglanti);
-                cmd.Parameters.AddWithValue("@sirano", (object)satis.sirano ?? "");
+                cmd.Parameters.AddWithValue("@sirano", satis.sirano ?? "");
                 SqlDataReader dr = cmd.ExecuteReader();
                 if (dr.Read())
                 {
