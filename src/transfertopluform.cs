@@ -297,9 +297,9 @@ namespace FENSAZO
                             cmd.Parameters.AddWithValue("@tur", transfergrid.Rows[x].Cells["TUR"].Value.ToString());
                             cmd.Parameters.AddWithValue("@gram", transfergrid.Rows[x].Cells["GRAM"].Value);
                             cmd.Parameters.AddWithValue("@adet", transfergrid.Rows[x].Cells["ADET"].Value);
-                            cmd.Parameters.AddWithValue("@uruntur", (object)transferinserttur ?? "");
-                            cmd.Parameters.AddWithValue("@uruncins", (object)transferinsertcins ?? "");
-                            cmd.Parameters.AddWithValue("@urunaile", (object)transferinsertaile ?? "");
+                            cmd.Parameters.AddWithValue("@uruntur", transferinserttur ?? "");
+                            cmd.Parameters.AddWithValue("@uruncins", transferinsertcins ?? "");
+                            cmd.Parameters.AddWithValue("@urunaile", transferinsertaile ?? "");
                             cmd.Parameters.AddWithValue("@ayar", transfergrid.Rows[x].Cells["AYAR"].Value.ToString());
                             cmd.ExecuteNonQuery();
                         }
@@ -348,9 +348,9 @@ namespace FENSAZO
                             cmd.Parameters.AddWithValue("@tur", transfergrid.Rows[x].Cells["TUR"].Value.ToString());
                             cmd.Parameters.AddWithValue("@gram", transfergrid.Rows[x].Cells["GRAM"].Value);
                             cmd.Parameters.AddWithValue("@adet", transfergrid.Rows[x].Cells["ADET"].Value);
-                            cmd.Parameters.AddWithValue("@uruntur", (object)transferinserttur ?? "");
-                            cmd.Parameters.AddWithValue("@uruncins", (object)transferinsertcins ?? "");
-                            cmd.Parameters.AddWithValue("@urunaile", (object)transferinsertaile ?? "");
+                            cmd.Parameters.AddWithValue("@uruntur", transferinserttur ?? "");
+                            cmd.Parameters.AddWithValue("@uruncins", transferinsertcins ?? "");
+                            cmd.Parameters.AddWithValue("@urunaile", transferinsertaile ?? "");
                             cmd.ExecuteNonQuery();
                         }
                     }
