@@ -23,14 +23,14 @@ namespace FENSAZO
             komut2.Connection = ANAMENUForm.baglanti;
             // These parameters are added once and reused by the count, update and insert commands;
             // null strings are sent as empty strings.
-            komut2.Parameters.AddWithValue("@kod", (object)barkodu ?? "");
-            komut2.Parameters.AddWithValue("@sube", (object)subetxt.Text ?? "");
-            komut2.Parameters.AddWithValue("@parti", (object)barparti ?? "");
-            komut2.Parameters.AddWithValue("@tur", (object)bartur ?? "");
+            komut2.Parameters.AddWithValue("@kod", barkodu ?? "");
+            komut2.Parameters.AddWithValue("@sube", subetxt.Text ?? "");
+            komut2.Parameters.AddWithValue("@parti", barparti ?? "");
+            komut2.Parameters.AddWithValue("@tur", bartur ?? "");
             komut2.Parameters.AddWithValue("@gram", bargram);
-            komut2.Parameters.AddWithValue("@uruntur", (object)baruruntur ?? "");
-            komut2.Parameters.AddWithValue("@uruncins", (object)baruruncins ?? "");
-            komut2.Parameters.AddWithValue("@urunaile", (object)barurunaile ?? "");
+            komut2.Parameters.AddWithValue("@uruntur", baruruntur ?? "");
+            komut2.Parameters.AddWithValue("@uruncins", baruruncins ?? "");
+            komut2.Parameters.AddWithValue("@urunaile", barurunaile ?? "");
             // GM stock is keyed by product and branch only, so the lot is ignored here and the
             // insert stores an empty PARTI.
             if (bartur == "GM")
