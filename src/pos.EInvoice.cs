@@ -31,10 +31,10 @@ namespace FENSAZO
 			// The values come from the form's E_FATURA_* members, and the connection is left open.
 			SqlCommand sqlCommand = new SqlCommand("UPDATE CARIHAR SET E_FATURA_ID=@E_FATURA_ID, E_FATURA_NO=@E_FATURA_NO, E_FATURA_BARCODE=@E_FATURA_BARCODE Where EVRAKNO=@EVRAKNO", ANAMENUForm.baglanti);
 			// A null value becomes an empty string, so each parameter is always supplied.
-			sqlCommand.Parameters.AddWithValue("@E_FATURA_ID", (object)E_FATURA_ID ?? "");
-			sqlCommand.Parameters.AddWithValue("@E_FATURA_NO", (object)E_FATURA_NO ?? "");
-			sqlCommand.Parameters.AddWithValue("@E_FATURA_BARCODE", (object)E_FATURA_BARCODE ?? "");
-			sqlCommand.Parameters.AddWithValue("@EVRAKNO", (object)this.evraknotxt.Text ?? "");
+			sqlCommand.Parameters.AddWithValue("@E_FATURA_ID", E_FATURA_ID ?? "");
+			sqlCommand.Parameters.AddWithValue("@E_FATURA_NO", E_FATURA_NO ?? "");
+			sqlCommand.Parameters.AddWithValue("@E_FATURA_BARCODE", E_FATURA_BARCODE ?? "");
+			sqlCommand.Parameters.AddWithValue("@EVRAKNO", this.evraknotxt.Text ?? "");
 			sqlCommand.ExecuteNonQuery();
 		}
 		private void button9_Click(object sender, EventArgs e)
