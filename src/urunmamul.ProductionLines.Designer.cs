@@ -674,7 +674,7 @@ namespace FENSAZO
             this.gridColumn11.OptionsColumn.ReadOnly = true;
             this.gridColumn11.SortMode = DevExpress.XtraGrid.ColumnSortMode.Value;
             this.gridColumn11.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("gridColumn11.Summary"))), resources.GetString("gridColumn11.Summary1"), resources.GetString("gridColumn11.Summary2"), ((object)(resources.GetObject("gridColumn11.Summary3"))))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("gridColumn11.Summary"))), resources.GetString("gridColumn11.Summary1"), resources.GetString("gridColumn11.Summary2"), resources.GetObject("gridColumn11.Summary3"))});
             // 
             // repositoryItemCalcEdit7
             // 
@@ -876,7 +876,7 @@ namespace FENSAZO
             this.gridColumn19.Name = "gridColumn19";
             this.gridColumn19.OptionsColumn.ReadOnly = true;
             this.gridColumn19.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("gridColumn19.Summary"))), resources.GetString("gridColumn19.Summary1"), resources.GetString("gridColumn19.Summary2"), ((object)(resources.GetObject("gridColumn19.Summary3"))))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("gridColumn19.Summary"))), resources.GetString("gridColumn19.Summary1"), resources.GetString("gridColumn19.Summary2"), resources.GetObject("gridColumn19.Summary3"))});
             // 
             // repositoryItemCalcEdit12
             // 
@@ -895,7 +895,7 @@ namespace FENSAZO
             this.GTUTAR.MinWidth = 15;
             this.GTUTAR.Name = "GTUTAR";
             this.GTUTAR.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("GTUTAR.Summary"))), resources.GetString("GTUTAR.Summary1"), resources.GetString("GTUTAR.Summary2"), ((object)(resources.GetObject("GTUTAR.Summary3"))))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("GTUTAR.Summary"))), resources.GetString("GTUTAR.Summary1"), resources.GetString("GTUTAR.Summary2"), resources.GetObject("GTUTAR.Summary3"))});
             // 
             // repositoryItemCalcEdit14
             // 
@@ -953,7 +953,7 @@ namespace FENSAZO
             this.gridColumn3.MinWidth = 15;
             this.gridColumn3.Name = "gridColumn3";
             this.gridColumn3.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("gridColumn3.Summary"))), resources.GetString("gridColumn3.Summary1"), resources.GetString("gridColumn3.Summary2"), ((object)(resources.GetObject("gridColumn3.Summary3"))))});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(((DevExpress.Data.SummaryItemType)(resources.GetObject("gridColumn3.Summary"))), resources.GetString("gridColumn3.Summary1"), resources.GetString("gridColumn3.Summary2"), resources.GetObject("gridColumn3.Summary3"))});
             // 
             // repositoryItemCalcEdit13
             // 
