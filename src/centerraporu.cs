@@ -415,7 +415,7 @@ namespace FENSAZO
 			ANAMENUForm.baglanti.Open();
 			// subesec only decides whether a branch filter is added. The IN list values come from
 			// splitting the box text on commas.
-			subesec = ((Control)this.subetxt).Text.Replace(",", "','");
+			subesec = this.subetxt.Text.Replace(",", "','");
 			string kosul = "";
 			Dictionary<string, string> parametreler = new Dictionary<string, string>();
 			// Unless the checkbox is ticked, rows whose CIROYANSIT is 'False' are left out. Each
@@ -426,7 +426,7 @@ namespace FENSAZO
 			}
 			if (subesec.Trim() != "")
 			{
-				string[] subeler = ((Control)this.subetxt).Text.Split(',');
+				string[] subeler = this.subetxt.Text.Split(',');
 				string subeParametreleri = "";
 				// One parameter is made per selected branch. For example, "A,B" gives @sube0='A',
 				// @sube1='B' and IN(@sube0,@sube1).
@@ -634,7 +634,7 @@ namespace FENSAZO
 			this.acentegrid.LevelTree.Nodes.Add(dataSet.Relations["rezervasyon satış detayları"].RelationName, this.grd);
 			this.acentegrid.DataSource = dataSet.Tables[0];
 			this.acentegrid.DataSource = dataTable;
-			((Control)this.acentegrid).Refresh();
+			this.acentegrid.Refresh();
 			this.acentegrid.RefreshDataSource();
 			Control.CheckForIllegalCrossThreadCalls = false;
 		}
