@@ -659,7 +659,7 @@ namespace FENSAZO
             // blocked. A comma is swallowed and replaced by a sent dot, so decimals are always
             // entered with a dot.
             e.KeyChar = e.KeyChar.ToString().ToUpper().ToCharArray()[0];
-            if (this.ActiveControl == (Control)this.gramtxt || this.ActiveControl == (Control)this.krattxt || this.ActiveControl == (Control)this.tgramtxt)
+            if (this.ActiveControl == this.gramtxt || this.ActiveControl == this.krattxt || this.ActiveControl == this.tgramtxt)
                 e.Handled = char.IsLetter(e.KeyChar);
             if (e.KeyChar != ',')
                 return;
