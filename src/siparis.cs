@@ -441,9 +441,9 @@ namespace FENSAZO
         /// </summary>
         private void siparis_KeyPress(object sender, KeyPressEventArgs e)
         {
-            string text = e.KeyChar.ToString().ToUpper();
-            char[] array = text.ToCharArray();
-            e.KeyChar = array[0];
+            string harf = e.KeyChar.ToString().ToUpper();
+            char[] harfler = harf.ToCharArray();
+            e.KeyChar = harfler[0];
             // While Col is 2, letters are rejected, so only non-letters reach that column.
             if (this.Col == 2)
             {
@@ -487,9 +487,9 @@ namespace FENSAZO
                 {
                     this.yenidepartmantxt.Enabled = false;
                 }
-                foreach (object obj in ((DevExpress.XtraGrid.Views.Base.ColumnView)this.siparisdetaygrid.Views[0]).Columns)
+                foreach (object kolon in ((DevExpress.XtraGrid.Views.Base.ColumnView)this.siparisdetaygrid.Views[0]).Columns)
                 {
-                    DevExpress.XtraGrid.Columns.GridColumn gridColumn = (DevExpress.XtraGrid.Columns.GridColumn)obj;
+                    DevExpress.XtraGrid.Columns.GridColumn gridColumn = (DevExpress.XtraGrid.Columns.GridColumn)kolon;
                     // Each column reads its own SIPARISGRD_<field> and SIPARISGRD_INDEX<field>
                     // keys. A missing or unparsable key only leaves that column at its designer
                     // layout.
@@ -515,9 +515,9 @@ namespace FENSAZO
             SqlCommand sqlCommand = new SqlCommand("Select KISAUNVAN From MUSTERI Where KATAGORI LIKE('MUSTERI%') or KATAGORI LIKE('ALICI%') or KATAGORI LIKE('SATICI%')  order by KISAUNVAN", ANAMENUForm.baglanti);
             SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand);
             sqlDataAdapter.Fill(dataTable);
-            foreach (object obj2 in dataTable.Rows)
+            foreach (object satir in dataTable.Rows)
             {
-                DataRow dataRow = (DataRow)obj2;
+                DataRow dataRow = (DataRow)satir;
                 this.kisaunvantxt.Items.Add(dataRow[0].ToString());
             }
             dataTable.Clear();
@@ -525,18 +525,18 @@ namespace FENSAZO
             SqlCommand sqlCommand2 = new SqlCommand(" Select KOD From DOVCINS ", ANAMENUForm.baglanti);
             SqlDataAdapter sqlDataAdapter2 = new SqlDataAdapter(sqlCommand2);
             sqlDataAdapter2.Fill(dataTable2);
-            foreach (object obj3 in dataTable2.Rows)
+            foreach (object satir in dataTable2.Rows)
             {
-                DataRow dataRow2 = (DataRow)obj3;
+                DataRow dataRow2 = (DataRow)satir;
                 this.doviztxt.Items.Add(dataRow2[0].ToString());
             }
             DataTable dataTable3 = new DataTable();
             SqlCommand selectCommand = new SqlCommand(" Select KOD From GRAM_MILYEM ", ANAMENUForm.baglanti);
             SqlDataAdapter sqlDataAdapter3 = new SqlDataAdapter(selectCommand);
             sqlDataAdapter3.Fill(dataTable3);
-            foreach (object obj4 in dataTable3.Rows)
+            foreach (object satir in dataTable3.Rows)
             {
-                DataRow dataRow3 = (DataRow)obj4;
+                DataRow dataRow3 = (DataRow)satir;
                 this.newayartxt.Properties.Items.Add(dataRow3["KOD"].ToString());
             }
             dataTable3.Clear();
@@ -546,9 +546,9 @@ namespace FENSAZO
             SqlCommand selectCommand2 = new SqlCommand("Select KOD From ATOLYE_TANIMI Where DEPARTMAN = 'ATOLYE'", ANAMENUForm.baglanti);
             SqlDataAdapter sqlDataAdapter4 = new SqlDataAdapter(selectCommand2);
             sqlDataAdapter4.Fill(dataTable4);
-            foreach (object obj5 in dataTable4.Rows)
+            foreach (object satir in dataTable4.Rows)
             {
-                DataRow dataRow4 = (DataRow)obj5;
+                DataRow dataRow4 = (DataRow)satir;
                 this.yenidepartmantxt.Items.Add(dataRow4["KOD"].ToString());
             }
             dataTable4.Clear();
@@ -719,8 +719,8 @@ namespace FENSAZO
                 sqlCommand2.Parameters.AddWithValue("@siparisno", this.siparisnotxt.Text);
                 // A header that already has this number is updated in place rather than inserted
                 // again.
-                bool flag = (int)sqlCommand2.ExecuteScalar() > 0;
-                if (flag)
+                bool baslikvar = (int)sqlCommand2.ExecuteScalar() > 0;
+                if (baslikvar)
                 {
                     // Blank order dates are filled with today, because the slicing below throws on
                     // text shorter than ten characters.
@@ -779,14 +779,14 @@ namespace FENSAZO
                 // REFERANS rows already stored for today, the suffix is "4", so refno is the six
                 // date digits followed by 4. The same count is stored as FISNO.
                 SqlCommand sqlCommand = new SqlCommand("Select Count(*)+1 From REFERANS Where TARIH = '" + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
-                object obj = sqlCommand.ExecuteScalar();
-                this.refno += obj.ToString();
+                object refsayi = sqlCommand.ExecuteScalar();
+                this.refno += refsayi.ToString();
                 // A REFERANS row is written before the header so that the header's REFNO points at
                 // an existing reference entry.
                 sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,SAAT,DEPARTMAN,ACIKLAMA,KAYNAK)values (@userid,@refno,@fisno,@tarih,@saat,'SIPARISBASLIK','SIPARISBASLIK EKLEME','')";
                 sqlCommand.Parameters.AddWithValue("@userid", ANAMENUForm.user ?? "");
                 sqlCommand.Parameters.AddWithValue("@refno", this.refno);
-                sqlCommand.Parameters.AddWithValue("@fisno", obj.ToString());
+                sqlCommand.Parameters.AddWithValue("@fisno", refsayi.ToString());
                 sqlCommand.Parameters.AddWithValue("@tarih", DateTime.Now.Date.ToString("yyyyMMdd"));
                 sqlCommand.Parameters.AddWithValue("@saat", DateTime.Now.ToLongTimeString());
                 sqlCommand.ExecuteNonQuery();
