@@ -569,9 +569,9 @@ namespace FENSAZO
         /// </summary>
         private void siparis_liste_KeyPress(object sender, KeyPressEventArgs e)
         {
-            string hede = e.KeyChar.ToString().ToUpper();
-            char[] hedec = hede.ToCharArray();
-            e.KeyChar = hedec[0];
+            string harf = e.KeyChar.ToString().ToUpper();
+            char[] harfler = harf.ToCharArray();
+            e.KeyChar = harfler[0];
         }
         /// <summary>
         /// Enter and Down move to the next control, Up moves to the previous one, and Escape closes
