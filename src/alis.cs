@@ -372,8 +372,8 @@ namespace FENSAZO
             if (alis.tur == "GM")
             {
                 sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @kodu and SUBE=@sube";
-                int num = (int)sqlCommand.ExecuteScalar();
-                if (num > 0)
+                int gmkayitsayisi = (int)sqlCommand.ExecuteScalar();
+                if (gmkayitsayisi > 0)
                 {
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
@@ -396,8 +396,8 @@ namespace FENSAZO
             // UM stock is keyed on product code, partition and branch, so each partition has its
             // own STOKDUR row.
             sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @kodu and PARTI=@parti and SUBE=@sube";
-            int num2 = (int)sqlCommand.ExecuteScalar();
-            if (num2 > 0)
+            int umkayitsayisi = (int)sqlCommand.ExecuteScalar();
+            if (umkayitsayisi > 0)
             {
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
@@ -675,11 +675,11 @@ namespace FENSAZO
             parametre(sqlCommand, "@evrakno", this.evraknotxt.Text);
             new SqlDataAdapter(sqlCommand).Fill(dataSet);
             this.satisgrid.DataSource = dataSet.Tables[0];
-            string text = alis.refno;
+            string arananrefno = alis.refno;
             int rowIndex = -1;
             foreach (DataGridViewRow dataGridViewRow in this.satisgrid.Rows)
             {
-                if (dataGridViewRow.Cells[16].Value.ToString().Equals(text))
+                if (dataGridViewRow.Cells[16].Value.ToString().Equals(arananrefno))
                 {
                     rowIndex = dataGridViewRow.Index;
                     break;
@@ -705,69 +705,69 @@ namespace FENSAZO
             SqlCommand sqlCommand = new SqlCommand();
             sqlCommand.CommandType = CommandType.Text;
             sqlCommand.Connection = ANAMENUForm.baglanti;
-            string text = "";
+            string anatur = "";
             // ANATURU is bound to the raw TUR code; TURU holds the translated label. Types other
             // than GM, UM and TA change nothing.
             if (this.satisgrid.CurrentRow.Cells["ANATURU"].Value.ToString() == "GM")
             {
-                text = "GM";
+                anatur = "GM";
             }
             else if (this.satisgrid.CurrentRow.Cells["ANATURU"].Value.ToString() == "UM")
             {
-                text = "UM";
+                anatur = "UM";
             }
             else if (this.satisgrid.CurrentRow.Cells["ANATURU"].Value.ToString() == "TA")
             {
-                text = "TA";
+                anatur = "TA";
             }
-            if (text == "GM")
+            if (anatur == "GM")
             {
                 parametre(sqlCommand, "@maden", this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString());
                 parametre(sqlCommand, "@sube", this.satisgrid.CurrentRow.Cells["SUBE"].Value.ToString());
                 parametre(sqlCommand, "@ayar", this.satisgrid.CurrentRow.Cells["AYAR"].Value.ToString());
                 // GM stock is matched here by AYAR as well as code and branch.
                 sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @maden and SUBE=@sube and AYAR=@ayar";
-                int num = (int)sqlCommand.ExecuteScalar();
-                if (num > 0)
+                int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                if (kayitsayisi > 0)
                 {
                     sqlCommand.CommandText = "Update STOKDUR SET AGIREN = AGIREN -" + this.satisgrid.CurrentRow.Cells["ADET"].Value.ToString() + ", GGIREN = GGIREN -" + string.Format("{0:F3}", this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString()) + " Where URUNKOD=@maden and SUBE = @sube and AYAR=@ayar";
                     sqlCommand.ExecuteNonQuery();
                     return;
                 }
             }
-            else if (text == "UM")
+            else if (anatur == "UM")
             {
                 parametre(sqlCommand, "@maden", this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString());
                 parametre(sqlCommand, "@parti", this.satisgrid.CurrentRow.Cells["PARTI1"].Value.ToString());
                 parametre(sqlCommand, "@sube", this.satisgrid.CurrentRow.Cells["SUBE"].Value.ToString());
                 sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @maden and PARTI=@parti and SUBE=@sube";
-                int num2 = (int)sqlCommand.ExecuteScalar();
-                if (num2 > 0)
+                int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                if (kayitsayisi > 0)
                 {
                     sqlCommand.CommandText = "Update STOKDUR SET AGIREN = AGIREN -" + this.satisgrid.CurrentRow.Cells["ADET"].Value.ToString() + ", GGIREN = GGIREN -" + this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString() + " Where URUNKOD=@maden and PARTI =@parti and SUBE = @sube";
                     sqlCommand.ExecuteNonQuery();
                     return;
                 }
             }
-            else if (text == "TA")
+            else if (anatur == "TA")
             {
-                double val = 0.0;
-                val = Convert.ToDouble(this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString());
+                double satirgram = 0.0;
+                satirgram = Convert.ToDouble(this.satisgrid.CurrentRow.Cells["GRAM1"].Value.ToString());
                 if (this.satisgrid.CurrentRow.Cells["HAVUZSTOK"].Value.ToString() == "Y")
                 {
                     SqlCommand sqlCommand2 = new SqlCommand("Select Count(*) From HAVUZSTOK  Where KOD = @maden", ANAMENUForm.baglanti);
                     parametre(sqlCommand2, "@maden", this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString());
-                    int num3 = (int)sqlCommand2.ExecuteScalar();
-                    if (num3 > 0)
+                    int kayitsayisi = (int)sqlCommand2.ExecuteScalar();
+                    if (kayitsayisi > 0)
                     {
                         // For pool stock with BIRIM "CRAT", the gram value is divided by 5 before
                         // both columns are reduced. Example: 10 gives GRAM −2.00 and KRAT −10.00.
                         // A non-CRAT 10 gives GRAM −10.00 and KRAT −50.00.
                         if (this.satisgrid.CurrentRow.Cells["BIRIM"].Value.ToString() == "CRAT")
                         {
-                            val /= 5.0;
+                            satirgram /= 5.0;
                         }
-                        sqlCommand2.CommandText = "UPDATE HAVUZSTOK SET GRAM =GRAM -" + string.Format("{0:F}", val) + ",KRAT=KRAT-" + string.Format("{0:F}", val * 5.0) + "  Where KOD = @maden";
+                        sqlCommand2.CommandText = "UPDATE HAVUZSTOK SET GRAM =GRAM -" + string.Format("{0:F}", satirgram) + ",KRAT=KRAT-" + string.Format("{0:F}", satirgram * 5.0) + "  Where KOD = @maden";
                         sqlCommand2.ExecuteNonQuery();
                         return;
                     }
@@ -777,12 +777,12 @@ namespace FENSAZO
                     parametre(sqlCommand, "@maden", this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString());
                     parametre(sqlCommand, "@sube", this.satisgrid.CurrentRow.Cells["SUBE"].Value.ToString());
                     sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @maden  and SUBE=@sube";
-                    int num4 = (int)sqlCommand.ExecuteScalar();
-                    if (num4 > 0)
+                    int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                    if (kayitsayisi > 0)
                     {
                         // Non-pool TA stock reduces GGIREN by a fifth of the grid gram. Example:
                         // 10 gives 2.000.
-                        sqlCommand.CommandText = "Update STOKDUR SET AGIREN = AGIREN -" + this.satisgrid.CurrentRow.Cells["ADET"].Value.ToString() + ", GGIREN = GGIREN -" + string.Format("{0:F3}", val / 5.0) + " Where URUNKOD=@maden and  SUBE = @sube";
+                        sqlCommand.CommandText = "Update STOKDUR SET AGIREN = AGIREN -" + this.satisgrid.CurrentRow.Cells["ADET"].Value.ToString() + ", GGIREN = GGIREN -" + string.Format("{0:F3}", satirgram / 5.0) + " Where URUNKOD=@maden and  SUBE = @sube";
                         sqlCommand.ExecuteNonQuery();
                     }
                 }
@@ -924,15 +924,15 @@ namespace FENSAZO
                 sqlCommand.Connection = ANAMENUForm.baglanti;
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                string text = this.tarihtxt.Text;
+                string tarih = this.tarihtxt.Text;
                 // The masked date dd/MM/yyyy is reordered to yyyyMMdd for TARIH. Positions 6–9
                 // hold the year, 3–4 the month and 0–1 the day.
-                text = text.Substring(6, 4) + text.Substring(3, 2) + text.Substring(0, 2);
+                tarih = tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2);
                 sqlCommand.CommandText = "INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( @belgeno,@kod,@kisaunvan,@tarih,'" + DateTime.Now.ToShortTimeString() + "','A',@sube)";
                 parametre(sqlCommand, "@belgeno", this.belgenotxt.Text);
                 parametre(sqlCommand, "@kod", this.hesapnotxt.Text);
                 parametre(sqlCommand, "@kisaunvan", this.kisaunvantxt.Text);
-                parametre(sqlCommand, "@tarih", text);
+                parametre(sqlCommand, "@tarih", tarih);
                 parametre(sqlCommand, "@sube", this.subetxt.Text);
                 // The insert returns the EVRAKNO of the header it has just written.
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
@@ -977,8 +977,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
                 SqlCommand sqlCommand = new SqlCommand("Select Count(*) From SUBE Where KOD = @kod", ANAMENUForm.baglanti);
                 parametre(sqlCommand, "@kod", this.subetxt.Text);
-                int num = (int)sqlCommand.ExecuteScalar();
-                if (num < 1)
+                int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                if (kayitsayisi < 1)
                 {
                     MessageBox.Show("şube kodu  bulunamadı, kontrol ediniz..", "bilgi", MessageBoxButtons.OK);
                     this.subetxt.Focus();
@@ -1094,8 +1094,8 @@ namespace FENSAZO
         /// </summary>
         private void urunsatisform_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char[] array = e.KeyChar.ToString().ToUpper().ToCharArray();
-            e.KeyChar = array[0];
+            char[] harfler = e.KeyChar.ToString().ToUpper().ToCharArray();
+            e.KeyChar = harfler[0];
         }
 
         /// <summary>
