@@ -1193,8 +1193,8 @@ namespace FENSAZO
                         // SIRANO1 column.
                         sqlCommand.CommandText = "Delete From CARIHAR Where SIRANO = @sirano";
                         sqlCommand.ExecuteNonQuery();
-                        string text = this.satisgrid.CurrentRow.Cells["HARTIP"].Value.ToString();
-                        if (text.Substring(0, 1) == "S")
+                        string hartip = this.satisgrid.CurrentRow.Cells["HARTIP"].Value.ToString();
+                        if (hartip.Substring(0, 1) == "S")
                         {
                             ANAMENUForm.baglanti.Close();
                             ANAMENUForm.baglanti.Open();
@@ -1239,8 +1239,8 @@ namespace FENSAZO
             DataTable dataTable2 = new DataTable();
             // The first filter limits rows to the current document. The second covers every other
             // document of the same account.
-            string text = " Where CARIKOD= @carikod and EVRAKNO=@evrakno";
-            string text2 = " Where CARIKOD= @carikod and EVRAKNO<>@evrakno";
+            string fisfiltre = " Where CARIKOD= @carikod and EVRAKNO=@evrakno";
+            string haricifiltre = " Where CARIKOD= @carikod and EVRAKNO<>@evrakno";
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
             dataTable.Clear();
@@ -1253,7 +1253,7 @@ namespace FENSAZO
             // KOD joins code and partition for UM lines, for example MADEN "AB" with PARTI 1 gives
             // "AB.1". GM and TA lines show MADEN alone. HARACIK is 'ÇIKIŞ' for debit lines and
             // 'GİRİŞ' for credit lines.
-            SqlDataAdapter fisAdapter = new SqlDataAdapter(" Select CARIHAR.DOVIZ,HAMMADDE.ETIKETKK,FIYAT,ADET,GRAM,HARACIK=Case WHEN BORCTUTAR >0  THEN 'ÇIKIŞ' else Case WHEN ALACAKTUTAR >0 THEN 'GİRİŞ' else Case WHEN HARTIP  IN ( 'N') THEN 'NOTE'   end end end,KOD = case CARIHAR.TUR When 'UM' Then MADEN + '.' + CAST(PARTI as VARCHAR) else case CARIHAR.TUR When 'GM' Then MADEN else case CARIHAR.TUR When 'TA' Then MADEN else case MADEN When '' Then CARIHAR.ACIKLAMA end end end end,CARIHAR.ACIKLAMA, BORCTUTAR = Case WHEN BORCTUTAR > 0  THEN BORCTUTAR else Case WHEN ALACAKTUTAR > 0 THEN ALACAKTUTAR  end end,CARIKOD, CARIADI from CARIHAR INNER JOIN MUSTERI ON CARIKOD = CARIKODU INNER JOIN HAMMADDE on CARIHAR.DOVIZ = KOD  " + text + " order by CARIKOD,CARIHAR.SIRANO", ANAMENUForm.baglanti);
+            SqlDataAdapter fisAdapter = new SqlDataAdapter(" Select CARIHAR.DOVIZ,HAMMADDE.ETIKETKK,FIYAT,ADET,GRAM,HARACIK=Case WHEN BORCTUTAR >0  THEN 'ÇIKIŞ' else Case WHEN ALACAKTUTAR >0 THEN 'GİRİŞ' else Case WHEN HARTIP  IN ( 'N') THEN 'NOTE'   end end end,KOD = case CARIHAR.TUR When 'UM' Then MADEN + '.' + CAST(PARTI as VARCHAR) else case CARIHAR.TUR When 'GM' Then MADEN else case CARIHAR.TUR When 'TA' Then MADEN else case MADEN When '' Then CARIHAR.ACIKLAMA end end end end,CARIHAR.ACIKLAMA, BORCTUTAR = Case WHEN BORCTUTAR > 0  THEN BORCTUTAR else Case WHEN ALACAKTUTAR > 0 THEN ALACAKTUTAR  end end,CARIKOD, CARIADI from CARIHAR INNER JOIN MUSTERI ON CARIKOD = CARIKODU INNER JOIN HAMMADDE on CARIHAR.DOVIZ = KOD  " + fisfiltre + " order by CARIKOD,CARIHAR.SIRANO", ANAMENUForm.baglanti);
             // The account comes from carihareketfoyu.carifirmakod, not from hesapnotxt.
             parametre(fisAdapter.SelectCommand, "@carikod", carihareketfoyu.carifirmakod);
             parametre(fisAdapter.SelectCommand, "@evrakno", this.evraknotxt.Text);
@@ -1264,11 +1264,11 @@ namespace FENSAZO
             dataTable4.Clear();
             // The balance per currency combines the money balance with the labour balance, which
             // is grouped under ISCILIKDOVIZ. Example: 500 USD plus 20 USD labour gives 520 USD.
-            SqlDataAdapter toplamAdapter = new SqlDataAdapter(";with cte as (SELECT CARIKOD,DOVIZ, SUM(ALACAKTUTAR) - SUM(BORCTUTAR) as BAKIYE FROM CARIHAR  " + text + " and FIYAT > 0  and HARTIP <> 'S' Group By CARIKOD, DOVIZ UNION ALL SELECT CARIKOD, DOVIZ = ISCILIKDOVIZ, SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR  " + text + " and  FIYAT > 0  and HARTIP <> 'S' and ISCILIKDOVIZ <> '' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL) Group By CARIKOD, ISCILIKDOVIZ) select ETIKETKK = DOVIZ, CARIKOD, DOVIZ, SUM(BAKIYE)BAKIYE from cte group by CARIKOD, DOVIZ ", ANAMENUForm.baglanti);
+            SqlDataAdapter toplamAdapter = new SqlDataAdapter(";with cte as (SELECT CARIKOD,DOVIZ, SUM(ALACAKTUTAR) - SUM(BORCTUTAR) as BAKIYE FROM CARIHAR  " + fisfiltre + " and FIYAT > 0  and HARTIP <> 'S' Group By CARIKOD, DOVIZ UNION ALL SELECT CARIKOD, DOVIZ = ISCILIKDOVIZ, SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR  " + fisfiltre + " and  FIYAT > 0  and HARTIP <> 'S' and ISCILIKDOVIZ <> '' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL) Group By CARIKOD, ISCILIKDOVIZ) select ETIKETKK = DOVIZ, CARIKOD, DOVIZ, SUM(BAKIYE)BAKIYE from cte group by CARIKOD, DOVIZ ", ANAMENUForm.baglanti);
             parametre(toplamAdapter.SelectCommand, "@carikod", carihareketfoyu.carifirmakod);
             parametre(toplamAdapter.SelectCommand, "@evrakno", this.evraknotxt.Text);
             toplamAdapter.Fill(dataTable3);
-            SqlDataAdapter hariciAdapter = new SqlDataAdapter(";with cte as (SELECT CARIKOD,DOVIZ, SUM(ALACAKTUTAR) - SUM(BORCTUTAR) as BAKIYE FROM CARIHAR  " + text2 + " and FIYAT > 0  and HARTIP <> 'S' Group By CARIKOD, DOVIZ UNION ALL SELECT CARIKOD, DOVIZ = ISCILIKDOVIZ, SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR  " + text2 + " and  FIYAT > 0  and HARTIP <> 'S' and ISCILIKDOVIZ <> '' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL) Group By CARIKOD, ISCILIKDOVIZ) select ETIKETKK = DOVIZ, CARIKOD, DOVIZ, SUM(BAKIYE)BAKIYE from cte group by CARIKOD, DOVIZ ", ANAMENUForm.baglanti);
+            SqlDataAdapter hariciAdapter = new SqlDataAdapter(";with cte as (SELECT CARIKOD,DOVIZ, SUM(ALACAKTUTAR) - SUM(BORCTUTAR) as BAKIYE FROM CARIHAR  " + haricifiltre + " and FIYAT > 0  and HARTIP <> 'S' Group By CARIKOD, DOVIZ UNION ALL SELECT CARIKOD, DOVIZ = ISCILIKDOVIZ, SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR  " + haricifiltre + " and  FIYAT > 0  and HARTIP <> 'S' and ISCILIKDOVIZ <> '' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL) Group By CARIKOD, ISCILIKDOVIZ) select ETIKETKK = DOVIZ, CARIKOD, DOVIZ, SUM(BAKIYE)BAKIYE from cte group by CARIKOD, DOVIZ ", ANAMENUForm.baglanti);
             parametre(hariciAdapter.SelectCommand, "@carikod", carihareketfoyu.carifirmakod);
             parametre(hariciAdapter.SelectCommand, "@evrakno", this.evraknotxt.Text);
             hariciAdapter.Fill(dataTable4);
@@ -1315,39 +1315,39 @@ namespace FENSAZO
                     sqlCommand.CommandType = CommandType.Text;
                     sqlCommand.Connection = ANAMENUForm.baglanti;
                     ANAMENUForm.baglanti.Open();
-                    int num = 0;
-                    int num2;
-                    string text = "0";
+                    int kayitsayisi = 0;
+                    int barkodno;
+                    string sayisalbarkod = "0";
                     // Text that parses as an int is looked up by ID or REFNO and then replaced
                     // with that row's KOD. Any other text is looked up directly as KOD. For
                     // example, "12345" goes to the ID/REFNO query and "AB12" goes to the KOD
                     // query.
-                    if (int.TryParse(this.barkodtxt.Text, out num2))
+                    if (int.TryParse(this.barkodtxt.Text, out barkodno))
                     {
-                        text = "1";
+                        sayisalbarkod = "1";
                     }
                     else
                     {
-                        text = "0";
+                        sayisalbarkod = "0";
                     }
                     parametre(sqlCommand, "@barkod", this.barkodtxt.Text);
-                    if (text == "0")
+                    if (sayisalbarkod == "0")
                     {
                         sqlCommand.CommandText = "Select Count(*) From URUNMAMUL Where KOD=@barkod";
-                        num = (int)sqlCommand.ExecuteScalar();
-                        if (num < 1)
+                        kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                        if (kayitsayisi < 1)
                         {
-                            // When nothing matches, num stays 0 and the details below are skipped.
+                            // When nothing matches, kayitsayisi stays 0 and the details below are skipped.
                             // The picker returns focus to barkodtxt, so the picked code is loaded
                             // on the next Leave.
                             this.button14_Click(sender, e);
                         }
                     }
-                    else if (text == "1")
+                    else if (sayisalbarkod == "1")
                     {
                         sqlCommand.CommandText = "Select Count(*) From URUNMAMUL Where ID=@barkod or REFNO=@barkod";
-                        num = (int)sqlCommand.ExecuteScalar();
-                        if (num < 1)
+                        kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                        if (kayitsayisi < 1)
                         {
                             this.button14_Click(sender, e);
                         }
@@ -1357,7 +1357,7 @@ namespace FENSAZO
                             this.barkodtxt.Text = (string)sqlCommand.ExecuteScalar();
                         }
                     }
-                    if (num > 0)
+                    if (kayitsayisi > 0)
                     {
                         this.barparti = "1";
                         ANAMENUForm.baglanti.Close();
@@ -1492,7 +1492,7 @@ namespace FENSAZO
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            int num = 0;
+            int refsayi = 0;
             if (this.barkodtxt.Text.Trim() == "")
             {
                 MessageBox.Show("barkodu, ürün kodu girilmemiş");
@@ -1513,20 +1513,20 @@ namespace FENSAZO
                 // Assumes tarihtxt shows dd/MM/yyyy with separators at positions 2 and 5. The text
                 // is reordered to yyyyMMdd. Text shorter than ten characters makes Substring
                 // throw.
-                string text = this.tarihtxt.Text.Substring(6, 4) + this.tarihtxt.Text.Substring(3, 2) + this.tarihtxt.Text.Substring(0, 2);
+                string tarih = this.tarihtxt.Text.Substring(6, 4) + this.tarihtxt.Text.Substring(3, 2) + this.tarihtxt.Text.Substring(0, 2);
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 // This creates the document header only if evraknotxt is still empty. The line
                 // below needs its EVRAKNO.
                 this.baslik_kayit();
-                string text2 = "Select Count(*)+1 From REFERANS Where TARIH = '";
-                SqlCommand sqlCommand = new SqlCommand(text2 + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
-                num = (int)sqlCommand.ExecuteScalar();
+                string refsorgu = "Select Count(*)+1 From REFERANS Where TARIH = '";
+                SqlCommand sqlCommand = new SqlCommand(refsorgu + DateTime.Now.Date.ToString("yyyyMMdd") + "'", ANAMENUForm.baglanti);
+                refsayi = (int)sqlCommand.ExecuteScalar();
                 // Appends the counter to whatever refno holds. It relies on barkodtxt_Leave having
                 // reset refno to the date prefix. Without a Leave since the last add, it appends
                 // to the previous full reference.
-                alis.refno += num.ToString();
-                sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'" + alis.refno + "','" + num.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
+                alis.refno += refsayi.ToString();
+                sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'" + alis.refno + "','" + refsayi.ToString() + "','" + DateTime.Now.Date.ToString("yyyyMMdd") + "','SATIŞ HAREKETLERİ','SATIŞ HAREKET FİŞİ')";
                 parametre(sqlCommand, "@user", ANAMENUForm.user);
                 sqlCommand.ExecuteNonQuery();
                 // ALACAKTUTAR takes the panel total. MILYEM is written as the fixed '0.925'.
@@ -1544,7 +1544,7 @@ namespace FENSAZO
                 parametre(hareketKomut, "@carikod", carihareketfoyu.carifirmakod);
                 parametre(hareketKomut, "@cariadi", carihareketfoyu.carifirmaadi);
                 parametre(hareketKomut, "@sube", carihareketfoyu.sube);
-                parametre(hareketKomut, "@tarih", text);
+                parametre(hareketKomut, "@tarih", tarih);
                 parametre(hareketKomut, "@evrakno", this.evraknotxt.Text);
                 parametre(hareketKomut, "@belgeno", this.belgenotxt.Text);
                 parametre(hareketKomut, "@doviz", this.barkoddoviztxt.Text);
@@ -1570,8 +1570,8 @@ namespace FENSAZO
                 parametre(stokKomut, "@uruntur", this.baruruntur);
                 parametre(stokKomut, "@uruncins", this.baruruncins);
                 parametre(stokKomut, "@urunaile", this.barurunaile);
-                int num2 = (int)stokKomut.ExecuteScalar();
-                if (num2 > 0)
+                int kayitsayisi = (int)stokKomut.ExecuteScalar();
+                if (kayitsayisi > 0)
                 {
                     // The barcode path adds to the incoming columns AGIREN and GGIREN. Deleting
                     // the line subtracts the same columns.
@@ -1603,84 +1603,84 @@ namespace FENSAZO
         /// </summary>
         private void ex_hesapla()
         {
-            string text = this.tarihtxt.Text.Substring(6, 4) + this.tarihtxt.Text.Substring(3, 2) + this.tarihtxt.Text.Substring(0, 2);
+            string tarih = this.tarihtxt.Text.Substring(6, 4) + this.tarihtxt.Text.Substring(3, 2) + this.tarihtxt.Text.Substring(0, 2);
             if (this.doviztxt.Text != "" && ANAMENUForm.parametredoviz != "")
             {
-                double val = 0.0;
-                double val2 = 0.0;
+                double dovizkur = 0.0;
+                double parametrekur = 0.0;
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
-                string text2 = ANAMENUForm.parametredoviz;
-                string text3 = this.doviztxt.Text;
-                string text4 = "DS_";
+                string parametrekolon = ANAMENUForm.parametredoviz;
+                string dovizkolon = this.doviztxt.Text;
+                string kuronek = "DS_";
                 // kurtipi selects the KURLAR column prefix: "0" gives DA_, "1" gives DS_, "2"
                 // gives EA_, "3" gives ES_, and anything else gives DS_.
                 if (ANAMENUForm.kurtipi == "0")
                 {
-                    text4 = "DA_";
+                    kuronek = "DA_";
                 }
                 else if (ANAMENUForm.kurtipi == "1")
                 {
-                    text4 = "DS_";
+                    kuronek = "DS_";
                 }
                 else if (ANAMENUForm.kurtipi == "2")
                 {
-                    text4 = "EA_";
+                    kuronek = "EA_";
                 }
                 else if (ANAMENUForm.kurtipi == "3")
                 {
-                    text4 = "ES_";
+                    kuronek = "ES_";
                 }
                 else
                 {
-                    text4 = "DS_";
+                    kuronek = "DS_";
                 }
                 // "HAS" maps to the ONS_GOLD column. Every other currency code becomes prefix plus
                 // code.
-                if (text2 == "HAS")
+                if (parametrekolon == "HAS")
                 {
-                    text2 = "ONS_GOLD";
+                    parametrekolon = "ONS_GOLD";
                 }
                 else
                 {
-                    text2 = text4 + text2;
+                    parametrekolon = kuronek + parametrekolon;
                 }
-                if (text3 == "HAS")
+                if (dovizkolon == "HAS")
                 {
-                    text3 = "ONS_GOLD";
+                    dovizkolon = "ONS_GOLD";
                 }
                 else
                 {
-                    text3 = text4 + text3;
+                    dovizkolon = kuronek + dovizkolon;
                 }
                 // Both column names are concatenated into the query, so each currency code must
                 // match an existing KURLAR column. The query reads the latest row dated on or
-                // before the document date. Without such a row, val and val2 stay 0.
-                SqlCommand sqlCommand = new SqlCommand("Select TOP 1 " + text3 + "," + text2 + " From KURLAR  Where TARIH<=@tarih  order by TARIH desc ", ANAMENUForm.baglanti);
-                parametre(sqlCommand, "@tarih", text);
+                // before the document date. Without such a row, dovizkur and parametrekur stay 0.
+                SqlCommand sqlCommand = new SqlCommand("Select TOP 1 " + dovizkolon + "," + parametrekolon + " From KURLAR  Where TARIH<=@tarih  order by TARIH desc ", ANAMENUForm.baglanti);
+                parametre(sqlCommand, "@tarih", tarih);
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (sqlDataReader.Read())
                 {
                     if (this.doviztxt.Text == "HAS")
                     {
-                        val = Convert.ToDouble(sqlDataReader[0].ToString()) / 31.1 * ANAMENUForm.USD;
+                        dovizkur = Convert.ToDouble(sqlDataReader[0].ToString()) / 31.1 * ANAMENUForm.USD;
                     }
                     else
                     {
-                        val = Convert.ToDouble(sqlDataReader[0].ToString());
+                        dovizkur = Convert.ToDouble(sqlDataReader[0].ToString());
                     }
                     if (ANAMENUForm.parametredoviz == "HAS")
                     {
-                        val2 = Convert.ToDouble(sqlDataReader[1].ToString()) / 31.1 * ANAMENUForm.USD;
+                        parametrekur = Convert.ToDouble(sqlDataReader[1].ToString()) / 31.1 * ANAMENUForm.USD;
                     }
                     else
                     {
-                        val2 = Convert.ToDouble(sqlDataReader[1].ToString());
+                        parametrekur = Convert.ToDouble(sqlDataReader[1].ToString());
                     }
                 }
-                // new price = price × val / val2. Example: 100 with val 30 and val2 32 gives
+                // new price = price × dovizkur / parametrekur. Example: 100 with dovizkur 30 and parametrekur 32 gives
                 // 93.750.
-                this.barkodfiyattxt.Text = string.Format("{0:N3}", Convert.ToDouble(this.barkodfiyattxt.Text) * val / val2);
+                this.barkodfiyattxt.Text = string.Format("{0:N3}", Convert.ToDouble(this.barkodfiyattxt.Text) * dovizkur / parametrekur);
                 this.barkodtutartxt.Value = this.barkodfiyattxt.Value * this.barkodadettxt.Value;
             }
         }
@@ -1793,7 +1793,7 @@ namespace FENSAZO
                 if (e.KeyData == Keys.Return)
                 {
                     int i = this.satisgrid.CurrentCell.ColumnIndex;
-                    int num = this.satisgrid.CurrentCell.RowIndex;
+                    int satir = this.satisgrid.CurrentCell.RowIndex;
                     if (i < this.satisgrid.ColumnCount - 6)
                     {
                         i++;
@@ -1801,13 +1801,13 @@ namespace FENSAZO
                     else
                     {
                         i = 0;
-                        num++;
+                        satir++;
                     }
-                    if (num == this.satisgrid.RowCount)
+                    if (satir == this.satisgrid.RowCount)
                     {
                         this.satisgrid.Rows.Add();
                     }
-                    this.satisgrid.CurrentCell = this.satisgrid[i, num];
+                    this.satisgrid.CurrentCell = this.satisgrid[i, satir];
                     e.Handled = true;
                 }
             }
@@ -1881,24 +1881,24 @@ namespace FENSAZO
         /// </summary>
         private void button6_Click_1(object sender, EventArgs e)
         {
-            string text = "";
+            string hartip = "";
             if (this.satisgrid.CurrentRow == null)
             {
                 return;
             }
-            text = this.satisgrid.CurrentRow.Cells["HARTIP"].Value.ToString();
+            hartip = this.satisgrid.CurrentRow.Cells["HARTIP"].Value.ToString();
             // The grid shows the translated label, so "ALIŞ" is the HA code.
-            if (text == "ALIŞ")
+            if (hartip == "ALIŞ")
             {
-                string text2 = this.tarihtxt.Text;
-                text2 = text2.Substring(6, 4) + text2.Substring(3, 2) + text2.Substring(0, 2);
+                string tarih = this.tarihtxt.Text;
+                tarih = tarih.Substring(6, 4) + tarih.Substring(3, 2) + tarih.Substring(0, 2);
                 string bugun = DateTime.Now.Date.ToString("yyyyMMdd");
                 ANAMENUForm.yetkiler(11, 0, 1);
                 if (!(ANAMENUForm.sonuc == "0"))
                 {
                     // The document date is compared as yyyyMMdd against today's date in the same
                     // form.
-                    if (text2 != bugun)
+                    if (tarih != bugun)
                     {
                         ANAMENUForm.yetkiler(11, 1, 1);
                         if (!(ANAMENUForm.sonuc == "0") && this.satisgrid.RowCount > 0)
@@ -1935,10 +1935,10 @@ namespace FENSAZO
             this.resimprew.Invalidate();
             if (this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString() != "")
             {
-                string text = ANAMENUForm.resimpath + "\\MODEL\\" + this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString() + ".jpg";
-                if (File.Exists(text))
+                string resimyolu = ANAMENUForm.resimpath + "\\MODEL\\" + this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString() + ".jpg";
+                if (File.Exists(resimyolu))
                 {
-                    this.resimprew.Image = (Image)Bitmap.FromFile(text);
+                    this.resimprew.Image = (Image)Bitmap.FromFile(resimyolu);
                     return;
                 }
                 this.resimprew.Image = null;
@@ -1975,8 +1975,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
                 sqlCommand.CommandText = "Select Count(*) From BOLUM Where KOD = @kod";
                 parametre(sqlCommand, "@kod", this.bolumtxt.Text);
-                int num = (int)sqlCommand.ExecuteScalar();
-                if (num < 1)
+                int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                if (kayitsayisi < 1)
                 {
                     MessageBox.Show("bölüm kodu  bulunamadı, kontrol ediniz..", "bilgi", MessageBoxButtons.OK);
                     this.bolumtxt.Focus();
@@ -1995,8 +1995,8 @@ namespace FENSAZO
                 ANAMENUForm.baglanti.Open();
                 sqlCommand.CommandText = "Select Count(*) From BANKO Where KOD = @kod";
                 parametre(sqlCommand, "@kod", this.bankotxt.Text);
-                int num = (int)sqlCommand.ExecuteScalar();
-                if (num < 1)
+                int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                if (kayitsayisi < 1)
                 {
                     MessageBox.Show("banko kodu  bulunamadı, kontrol ediniz..", "bilgi", MessageBoxButtons.OK);
                     this.bankotxt.Focus();
