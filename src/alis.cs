@@ -1402,7 +1402,7 @@ namespace FENSAZO
                         }
                         if (File.Exists(ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg"))
                         {
-                            this.resimprew.Image = (Image)Bitmap.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg");
+                            this.resimprew.Image = Bitmap.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg");
                         }
                         else
                         {
@@ -1436,7 +1436,7 @@ namespace FENSAZO
                     this.barkodtxt.Text = urunmamul_reh.mamulkod;
                     if (File.Exists(ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg"))
                     {
-                        this.resimprew.Image = (Image)Bitmap.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg");
+                        this.resimprew.Image = Bitmap.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg");
                     }
                     else
                     {
@@ -1938,7 +1938,7 @@ namespace FENSAZO
                 string resimyolu = ANAMENUForm.resimpath + "\\MODEL\\" + this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString() + ".jpg";
                 if (File.Exists(resimyolu))
                 {
-                    this.resimprew.Image = (Image)Bitmap.FromFile(resimyolu);
+                    this.resimprew.Image = Bitmap.FromFile(resimyolu);
                     return;
                 }
                 this.resimprew.Image = null;
