@@ -485,8 +485,8 @@ namespace FENSAZO
             if (tur == "GM")
             {
                 sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @URUNKOD and SUBE=@SUBE and AYAR=@AYAR";
-                int num = (int)sqlCommand.ExecuteScalar();
-                if (num > 0)
+                int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                if (kayitsayisi > 0)
                 {
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
@@ -507,8 +507,8 @@ namespace FENSAZO
                 // Piece stock is tracked per product, batch and branch, and AYAR is not part of
                 // the key.
                 sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @URUNKOD and PARTI=@PARTI and SUBE=@SUBE";
-                int num = (int)sqlCommand.ExecuteScalar();
-                if (num > 0)
+                int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                if (kayitsayisi > 0)
                 {
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
