@@ -27,7 +27,6 @@ namespace FENSAZO
             if (barkodtxt.Text.Trim() != "")
             {
                 satis.refno = "";
-                string text = this.barkodtxt.Text.Trim();
                 // Closing and reopening the shared connection discards any DataReader left open by
                 // an earlier handler, because SqlClient without MARS refuses a new command while
                 // one is open. The State test is always true right after Close.
@@ -43,20 +42,20 @@ namespace FENSAZO
                 {
                     satis.sonuc = 0;
                     this.bartur = "UM";
-                    int num = 0;
-                    string str = "0";
+                    int sayisaldeger = 0;
+                    string sayisalmi = "0";
                     // Input that parses as a 32-bit integer is looked up by ID or REFNO. Anything
                     // else, including digit strings beyond the Int32 range, is taken as a product
                     // code, with the lot read from barkodpartitxt.
-                    if (Int32.TryParse(this.barkodtxt.Text, out num))
+                    if (Int32.TryParse(this.barkodtxt.Text, out sayisaldeger))
                     {
-                        str = "1";
+                        sayisalmi = "1";
                     }
                     else
                     {
-                        str = "0";
+                        sayisalmi = "0";
                     }
-                    if (str == "0")
+                    if (sayisalmi == "0")
                     {
                         SqlCommand sqlCommand = new SqlCommand("Select Count(*) From URUNMAMUL Where KOD=@kod and PARTI=@parti ", ANAMENUForm.baglanti);
                         sqlCommand.Parameters.AddWithValue("@kod", this.barkodtxt.Text);
@@ -73,8 +72,8 @@ namespace FENSAZO
                             // catch reports it.
                             sqlCommand.Parameters.AddWithValue("@kod", this.barkodtxt.Text.Substring(0, ANAMENUForm.urunmamuluzunluk));
                             sqlCommand.Parameters.AddWithValue("@parti", this.barkodtxt.Text.Substring(ANAMENUForm.urunmamuluzunluk + 1, this.barkodtxt.Text.Length - (ANAMENUForm.urunmamuluzunluk + 1)));
-                            int num2 = (int)sqlCommand.ExecuteScalar();
-                            if (num2 == 0)
+                            int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+                            if (kayitsayisi == 0)
                             {
                                 MessageBox.Show("ürün bulunamadı, kontrol ediniz..", "fensazo bilgi mesajı", MessageBoxButtons.OK);
                                 this.barkodtxt.Focus();
@@ -114,8 +113,8 @@ namespace FENSAZO
                                 // DBNull and makes the double cast throw. The cast also needs the
                                 // sum to come back as SQL float. On failure the error is shown and
                                 // the item is refused.
-                                double num3 = (double)sqlCommand3.ExecuteScalar();
-                                this.barkodadettxt.Value = System.Convert.ToDecimal(num3);
+                                double stokadet = (double)sqlCommand3.ExecuteScalar();
+                                this.barkodadettxt.Value = System.Convert.ToDecimal(stokadet);
                             }
                             catch (Exception ex)
                             {
@@ -180,7 +179,7 @@ namespace FENSAZO
                             }
                         }
                     }
-                    else if (str == "1")
+                    else if (sayisalmi == "1")
                     {
                         // REFNO is matched as well as ID, so the count can exceed one. Only the
                         // first row read supplies KOD and PARTI.
@@ -241,10 +240,9 @@ namespace FENSAZO
                             this.hartiptxt.Text = "IE";
                             this.barkodfiyattxt.Text = this.maliyetfiyattxt.Text;
                         }
-                        double num4 = 0;
                         // stok is reset to zero first, so a failed or NULL sum lands in the "STOK
                         // YOK" branch instead of reusing the previous item's stock.
-                        satis.stok = num4;
+                        satis.stok = 0;
                         try
                         {
                             ANAMENUForm.baglanti.Close();
@@ -256,8 +254,7 @@ namespace FENSAZO
                             sqlCommand6.Parameters.AddWithValue("@sube", carihareketfoyu.sube);
                             sqlCommand6.Parameters.AddWithValue("@kod", this.barkodtxt.Text);
                             sqlCommand6.Parameters.AddWithValue("@parti", barkodpartitxt.Text);
-                            double num5 = (double)sqlCommand6.ExecuteScalar();
-                            satis.stok = num5;
+                            satis.stok = (double)sqlCommand6.ExecuteScalar();
                         }
                         catch
                         {
@@ -275,8 +272,8 @@ namespace FENSAZO
                         // The photo is looked up as resimpath\MODEL\KOD.jpg, so this runs after
                         // barkodtxt has been rewritten to the bare code. A missing file clears the
                         // preview.
-                        string text2 = ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg";
-                        if (File.Exists(text2))
+                        string resimyolu = ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg";
+                        if (File.Exists(resimyolu))
                         {
                             this.resimprew.Image = Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg");
                         }
@@ -298,9 +295,9 @@ namespace FENSAZO
             // Every key is upper-cased with the current culture, so under Turkish culture 'i'
             // becomes 'İ' and 'ı' becomes 'I'. An apostrophe is swallowed and a space is typed in
             // its place, so it never reaches the text fields.
-            string str = e.KeyChar.ToString().ToUpper();
-            char[] array = str.ToCharArray();
-            e.KeyChar = array[0];
+            string buyukharf = e.KeyChar.ToString().ToUpper();
+            char[] harfler = buyukharf.ToCharArray();
+            e.KeyChar = harfler[0];
             if (e.KeyChar == '\'')
             {
                 e.Handled = true;
@@ -397,7 +394,6 @@ namespace FENSAZO
                 SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(sqlCommand2);
                 sqlDataAdapter.Fill(dataTable);
                 this.hareketgrid.DataSource = dataTable;
-                string text = satis.refno;
             }
             this.bakiye();
             this.gbakiye();
@@ -443,35 +439,35 @@ namespace FENSAZO
                 sqlCommand2.CommandType = CommandType.Text;
                 sqlCommand2.Connection = ANAMENUForm.baglanti;
                 ANAMENUForm.baglanti.Open();
-                int num = 0;
-                int num2 = 0;
-                string text = "0";
-                if (int.TryParse(this.barkodtxt.Text, out num2))
+                int kayitsayisi = 0;
+                int sayisaldeger = 0;
+                string sayisalmi = "0";
+                if (int.TryParse(this.barkodtxt.Text, out sayisaldeger))
                 {
-                    text = "1";
+                    sayisalmi = "1";
                 }
                 else
                 {
-                    text = "0";
+                    sayisalmi = "0";
                 }
-                if (text == "0")
+                if (sayisalmi == "0")
                 {
                     sqlCommand2.CommandText = "Select Count(*) From URUNMAMUL Where KOD=@kod";
                     sqlCommand2.Parameters.AddWithValue("@kod", this.barkodtxt.Text);
-                    num = (int)sqlCommand2.ExecuteScalar();
-                    if (num < 1)
+                    kayitsayisi = (int)sqlCommand2.ExecuteScalar();
+                    if (kayitsayisi < 1)
                     {
                         MessageBox.Show("ürün bulunamadı, kontrol ediniz..", "fensazo bilgi mesajı", MessageBoxButtons.OK);
                         this.barkodtxt.Focus();
                         return;
                     }
                 }
-                else if (text == "1")
+                else if (sayisalmi == "1")
                 {
                     sqlCommand2.CommandText = "Select Count(*) From URUNMAMUL Where ID=@id";
                     sqlCommand2.Parameters.AddWithValue("@id", this.barkodtxt.Text);
-                    num = (int)sqlCommand2.ExecuteScalar();
-                    if (num < 1)
+                    kayitsayisi = (int)sqlCommand2.ExecuteScalar();
+                    if (kayitsayisi < 1)
                     {
                         MessageBox.Show("ürün bulunamadı, kontrol ediniz..", "fensazo bilgi mesajı", MessageBoxButtons.OK);
                         this.barkodtxt.Focus();
@@ -482,7 +478,7 @@ namespace FENSAZO
                     // throw, which the empty catch hides.
                     this.barkodtxt.Text = (string)sqlCommand2.ExecuteScalar();
                 }
-                if (num > 0)
+                if (kayitsayisi > 0)
                 {
                     ANAMENUForm.baglanti.Close();
                     ANAMENUForm.baglanti.Open();
@@ -504,8 +500,8 @@ namespace FENSAZO
                         this.hartiptxt.Text = "VS";
                     }
                     sqlDataReader.Close();
-                    string text2 = ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg";
-                    if (File.Exists(text2))
+                    string resimyolu = ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg";
+                    if (File.Exists(resimyolu))
                     {
                         this.resimprew.Image = Image.FromFile(ANAMENUForm.resimpath + "\\MODEL\\" + this.barkodtxt.Text + ".jpg");
                     }
@@ -539,25 +535,23 @@ namespace FENSAZO
             DateTime dateTime = System.DateTime.Now;
             dateTime = dateTime.Date;
             satis.refno = dateTime.ToString("yyMMdd");
-            SqlCommand sqlCommand2 = sqlCommand;
             DateTime now = System.DateTime.Now;
             now = now.Date;
             // The reference number is the date as yyMMdd followed by today's REFERANS count plus
             // one, without padding. With four rows already saved today it ends in "5", and the
             // tenth ends in "10", so lengths vary. The count matches TARIH as yyyyMMdd while the
             // prefix uses yyMMdd.
-            sqlCommand2.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = @tarih";
-            sqlCommand2.Parameters.AddWithValue("@tarih", now.ToString("yyyyMMdd"));
-            int num = (int)sqlCommand.ExecuteScalar();
-            string text = satis.refno;
-            satis.refno = text + num.ToString();
+            sqlCommand.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = @tarih";
+            sqlCommand.Parameters.AddWithValue("@tarih", now.ToString("yyyyMMdd"));
+            int fisno = (int)sqlCommand.ExecuteScalar();
+            satis.refno = satis.refno + fisno.ToString();
             sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@userid,@refno,@fisno,@tarih,'TEDİYE HAREKETLERİ','TEDİYE HAREKET FİŞİ')";
             // The command is reused, so its @tarih parameter is cleared before re-adding.
             // Declaring the same name twice makes SQL Server reject the batch.
             sqlCommand.Parameters.Clear();
             sqlCommand.Parameters.AddWithValue("@userid", ANAMENUForm.user);
             sqlCommand.Parameters.AddWithValue("@refno", satis.refno);
-            sqlCommand.Parameters.AddWithValue("@fisno", num.ToString());
+            sqlCommand.Parameters.AddWithValue("@fisno", fisno.ToString());
             sqlCommand.Parameters.AddWithValue("@tarih", @System.DateTime.Now.Date.ToString("yyyyMMdd"));
             sqlCommand.ExecuteNonQuery();
             SqlCommand sqlCommand3 = new SqlCommand();
@@ -626,19 +620,17 @@ namespace FENSAZO
             DateTime dateTime = System.DateTime.Now;
             dateTime = dateTime.Date;
             satis.refno = dateTime.ToString("yyMMdd");
-            SqlCommand sqlCommand2 = sqlCommand;
             DateTime now = System.DateTime.Now;
             now = now.Date;
-            sqlCommand2.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = @tarih";
-            sqlCommand2.Parameters.AddWithValue("@tarih", now.ToString("yyyyMMdd"));
-            int num = (int)sqlCommand.ExecuteScalar();
-            string text = satis.refno;
-            satis.refno = text + num.ToString();
+            sqlCommand.CommandText = "Select Count(*)+1 From REFERANS Where TARIH = @tarih";
+            sqlCommand.Parameters.AddWithValue("@tarih", now.ToString("yyyyMMdd"));
+            int fisno = (int)sqlCommand.ExecuteScalar();
+            satis.refno = satis.refno + fisno.ToString();
             sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@userid,@refno,@fisno,@tarih,'TEDİYE HAREKETLERİ','TEDİYE HAREKET FİŞİ')";
             sqlCommand.Parameters.Clear();
             sqlCommand.Parameters.AddWithValue("@userid", ANAMENUForm.user);
             sqlCommand.Parameters.AddWithValue("@refno", satis.refno);
-            sqlCommand.Parameters.AddWithValue("@fisno", num.ToString());
+            sqlCommand.Parameters.AddWithValue("@fisno", fisno.ToString());
             sqlCommand.Parameters.AddWithValue("@tarih", @System.DateTime.Now.Date.ToString("yyyyMMdd"));
             sqlCommand.ExecuteNonQuery();
             SqlCommand sqlCommand3 = new SqlCommand();
