@@ -31,33 +31,33 @@ namespace FENSAZO
 			parametre_ekle(sqlCommand, "@parti", Convert.ToString(this.satisgrid.GetFocusedRowCellValue("PARTI")));
 			parametre_ekle(sqlCommand, "@adet", this.satisgrid.GetFocusedRowCellValue("ADET"));
 			parametre_ekle(sqlCommand, "@gram", this.satisgrid.GetFocusedRowCellValue("GRAM"));
-			string text = "";
-			// TUR decides the stock kind. Any value other than these three leaves text empty, so
+			string stokturu = "";
+			// TUR decides the stock kind. Any value other than these three leaves stokturu empty, so
 			// neither branch below updates anything. The focused row needs non-null TUR and
 			// HARTIP, or ToString throws.
 			if (this.satisgrid.GetFocusedRowCellValue("TUR").ToString() == "GRAM MAMUL")
 			{
-				text = "GM";
+				stokturu = "GM";
 			}
 			else if (this.satisgrid.GetFocusedRowCellValue("TUR").ToString() == "ÜRÜN MAMUL")
 			{
-				text = "UM";
+				stokturu = "UM";
 			}
 			else if (this.satisgrid.GetFocusedRowCellValue("TUR").ToString() == "STOK")
 			{
-				text = "TA";
+				stokturu = "TA";
 			}
 			// Sale-side codes reverse the outgoing totals ACIKAN/GCIKAN. The incoming codes below
 			// reverse AGIREN/GGIREN instead.
 			if (this.satisgrid.GetFocusedRowCellValue("HARTIP").ToString() == "S" || this.satisgrid.GetFocusedRowCellValue("HARTIP").ToString() == "VS" || this.satisgrid.GetFocusedRowCellValue("HARTIP").ToString() == "KS" || this.satisgrid.GetFocusedRowCellValue("HARTIP").ToString() == "IE")
 			{
-				if (text == "GM")
+				if (stokturu == "GM")
 				{
 					sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @madenkod and SUBE=@sube";
-					int num = (int)sqlCommand.ExecuteScalar();
+					int kayitsayisi = (int)sqlCommand.ExecuteScalar();
 					// The update runs only when a matching STOKDUR row exists. Otherwise nothing
 					// is changed.
-					if (num > 0)
+					if (kayitsayisi > 0)
 					{
 						ANAMENUForm.baglanti.Close();
 						ANAMENUForm.baglanti.Open();
@@ -65,11 +65,11 @@ namespace FENSAZO
 						sqlCommand.ExecuteNonQuery();
 					}
 				}
-				else if (text == "UM")
+				else if (stokturu == "UM")
 				{
 					sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @madenkod and PARTI=@parti and SUBE=@sube";
-					int num2 = (int)sqlCommand.ExecuteScalar();
-					if (num2 > 0)
+					int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+					if (kayitsayisi > 0)
 					{
 						ANAMENUForm.baglanti.Close();
 						ANAMENUForm.baglanti.Open();
@@ -77,9 +77,9 @@ namespace FENSAZO
 						sqlCommand.ExecuteNonQuery();
 					}
 				}
-				else if (text == "TA")
+				else if (stokturu == "TA")
 				{
-					double num3 = 0.0;
+					double carpan = 0.0;
 					try
 					{
 						string cmdText = "Select CARPAN from TAS Where KOD = @madenkod";
@@ -87,21 +87,21 @@ namespace FENSAZO
 						sqlCommand2.Parameters.AddWithValue("@madenkod", this.satisgrid.GetFocusedRowCellValue("MADENKOD").ToString());
 						// The cast only succeeds when CARPAN comes back as a double. A missing
 						// row, a null or another numeric type throws, and the catch uses 0.2.
-						num3 = (double)sqlCommand2.ExecuteScalar();
+						carpan = (double)sqlCommand2.ExecuteScalar();
 					}
 					catch
 					{
-						num3 = 0.2;
+						carpan = 0.2;
 					}
 					sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @madenkod  and SUBE=@sube";
-					int num4 = (int)sqlCommand.ExecuteScalar();
-					if (num4 > 0)
+					int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+					if (kayitsayisi > 0)
 					{
 						// The stock weight is GRAM times the TAS multiplier, rounded to 3 places.
 						// With GRAM 3.5 and CARPAN 0.2, 0.7 is subtracted from GCIKAN. This
 						// parameter is added only in this branch, so the shared command never
 						// carries it otherwise.
-						sqlCommand.Parameters.AddWithValue("@hesapgram", Math.Round(Convert.ToDouble(this.satisgrid.GetFocusedRowCellValue("GRAM").ToString()) * num3, 3, MidpointRounding.AwayFromZero));
+						sqlCommand.Parameters.AddWithValue("@hesapgram", Math.Round(Convert.ToDouble(this.satisgrid.GetFocusedRowCellValue("GRAM").ToString()) * carpan, 3, MidpointRounding.AwayFromZero));
 						sqlCommand.CommandText = "Update STOKDUR SET ACIKAN = ACIKAN - @adet, GCIKAN = GCIKAN - @hesapgram Where URUNKOD=@madenkod and  SUBE = @sube";
 						sqlCommand.ExecuteNonQuery();
 					}
@@ -112,21 +112,21 @@ namespace FENSAZO
 			{
 				return;
 			}
-			if (text == "GM")
+			if (stokturu == "GM")
 			{
 				sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @madenkod and SUBE=@sube and AYAR=@ayar";
-				int num5 = (int)sqlCommand.ExecuteScalar();
-				if (num5 > 0)
+				int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+				if (kayitsayisi > 0)
 				{
 					sqlCommand.CommandText = "Update STOKDUR SET AGIREN = AGIREN - @adet, GGIREN = GGIREN - @gram Where URUNKOD=@madenkod and SUBE = @sube and AYAR=@ayar";
 					sqlCommand.ExecuteNonQuery();
 				}
 			}
-			else if (text == "UM")
+			else if (stokturu == "UM")
 			{
 				sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @madenkod and PARTI=@parti and SUBE=@sube";
-				int num6 = (int)sqlCommand.ExecuteScalar();
-				if (num6 > 0)
+				int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+				if (kayitsayisi > 0)
 				{
 					sqlCommand.CommandText = "Update STOKDUR SET AGIREN = AGIREN - @adet, GGIREN = GGIREN - @gram Where URUNKOD=@madenkod and PARTI =@parti and SUBE = @sube";
 					sqlCommand.ExecuteNonQuery();
@@ -134,44 +134,44 @@ namespace FENSAZO
 			}
 			else
 			{
-				if (!(text == "TA"))
+				if (!(stokturu == "TA"))
 				{
 					return;
 				}
-				double num7 = 0.0;
-				num7 = Convert.ToDouble(this.satisgrid.GetFocusedRowCellValue("GRAM").ToString());
+				double satirgram = 0.0;
+				satirgram = Convert.ToDouble(this.satisgrid.GetFocusedRowCellValue("GRAM").ToString());
 				// Pooled stones are reversed in HAVUZSTOK only, and the method returns without
 				// touching STOKDUR.
 				if (this.satisgrid.GetFocusedRowCellValue("HAVUZSTOK").ToString() == "Y")
 				{
 					SqlCommand sqlCommand3 = new SqlCommand("Select Count(*) From HAVUZSTOK  Where KOD = @madenkod", ANAMENUForm.baglanti);
 					sqlCommand3.Parameters.AddWithValue("@madenkod", this.satisgrid.GetFocusedRowCellValue("MADENKOD").ToString());
-					int num8 = (int)sqlCommand3.ExecuteScalar();
-					if (num8 > 0)
+					int havuzkayitsayisi = (int)sqlCommand3.ExecuteScalar();
+					if (havuzkayitsayisi > 0)
 					{
 						if (this.satisgrid.GetFocusedRowCellValue("BIRIM").ToString() == "CRAT")
 						{
 							// Under CRAT the entered amount is divided by 5 before both deltas are
 							// computed. GRAM 10 gives @gram 2 and @krat 10. Under other units,
 							// GRAM 10 gives @gram 10 and @krat 50.
-							num7 /= 5.0;
+							satirgram /= 5.0;
 						}
 						// The @madenkod parameter added for the count query is reused by this
 						// update.
-						sqlCommand3.Parameters.AddWithValue("@gram", Math.Round(num7, 2, MidpointRounding.AwayFromZero));
-						sqlCommand3.Parameters.AddWithValue("@krat", Math.Round(num7 * 5.0, 2, MidpointRounding.AwayFromZero));
+						sqlCommand3.Parameters.AddWithValue("@gram", Math.Round(satirgram, 2, MidpointRounding.AwayFromZero));
+						sqlCommand3.Parameters.AddWithValue("@krat", Math.Round(satirgram * 5.0, 2, MidpointRounding.AwayFromZero));
 						sqlCommand3.CommandText = "UPDATE HAVUZSTOK SET GRAM =GRAM - @gram,KRAT=KRAT- @krat  Where KOD = @madenkod";
 						sqlCommand3.ExecuteNonQuery();
 					}
 					return;
 				}
 				sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @madenkod  and SUBE=@sube";
-				int num9 = (int)sqlCommand.ExecuteScalar();
-				if (num9 > 0)
+				int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+				if (kayitsayisi > 0)
 				{
 					// On the incoming side the stone weight is GRAM divided by 5, rounded to 3
 					// places. GRAM 7.3 subtracts 1.46 from GGIREN.
-					sqlCommand.Parameters.AddWithValue("@hesapgram", Math.Round(num7 / 5.0, 3, MidpointRounding.AwayFromZero));
+					sqlCommand.Parameters.AddWithValue("@hesapgram", Math.Round(satirgram / 5.0, 3, MidpointRounding.AwayFromZero));
 					sqlCommand.CommandText = "Update STOKDUR SET AGIREN = AGIREN - @adet, GGIREN = GGIREN - @hesapgram Where URUNKOD=@madenkod and  SUBE = @sube";
 					sqlCommand.ExecuteNonQuery();
 				}
@@ -237,9 +237,9 @@ namespace FENSAZO
 			alis_ekle.tarih = DateTime.Now.Date.ToString("yyyyMMdd");
 			// Convert.ToInt32 throws if evraknotxt does not hold a whole number.
 			evraknosu = Convert.ToInt32(evraknotxt.Text);
-			alis_ekle w = new alis_ekle();
-			w.Tag = 0;
-			w.ShowDialog();
+			alis_ekle alisForm = new alis_ekle();
+			alisForm.Tag = 0;
+			alisForm.ShowDialog();
 			data_yukle();
 		}
 
@@ -355,11 +355,11 @@ namespace FENSAZO
 			}
 			else
 			{
-				string fieldName2 = ((GridColumn)sender).FieldName;
-				RWIniFiles rWIniFiles2 = new RWIniFiles();
-				rWIniFiles2.IniFile = ANAMENUForm.programpath + "\\FENSAZO.INI";
-				rWIniFiles2.WriteIni("", "SATISGRD_" + fieldName2, ((GridColumn)sender).Visible.ToString());
-				rWIniFiles2.WriteIni("", "SATISGRD_INDEX" + fieldName2, ((GridColumn)sender).VisibleIndex.ToString());
+				string fieldName = ((GridColumn)sender).FieldName;
+				RWIniFiles rWIniFiles = new RWIniFiles();
+				rWIniFiles.IniFile = ANAMENUForm.programpath + "\\FENSAZO.INI";
+				rWIniFiles.WriteIni("", "SATISGRD_" + fieldName, ((GridColumn)sender).Visible.ToString());
+				rWIniFiles.WriteIni("", "SATISGRD_INDEX" + fieldName, ((GridColumn)sender).VisibleIndex.ToString());
 			}
 		}
 
@@ -373,9 +373,9 @@ namespace FENSAZO
 			}
 			else
 			{
-				RWIniFiles rWIniFiles2 = new RWIniFiles();
-				rWIniFiles2.IniFile = ANAMENUForm.programpath + "\\FENSAZO.INI";
-				rWIniFiles2.WriteIni("", "iadeedilen", "false");
+				RWIniFiles rWIniFiles = new RWIniFiles();
+				rWIniFiles.IniFile = ANAMENUForm.programpath + "\\FENSAZO.INI";
+				rWIniFiles.WriteIni("", "iadeedilen", "false");
 			}
 		}
 
