@@ -271,7 +271,7 @@ namespace FENSAZO
 
     public void bakiye()
     {
-      string str1 = "";
+      string filtre = "";
       string tarih1 = "";
       string tarih2 = "";
       if (this.tarih1txt.Text != "  /  /" && this.tarih1txt.Text.Length >= 10)
@@ -280,17 +280,17 @@ namespace FENSAZO
         // comparison on TARIH follows calendar order. "  /  /" means the box is empty and that
         // bound is left out.
         tarih1 = this.tarih1txt.Text.Substring(6, 4) + this.tarih1txt.Text.Substring(3, 2) + this.tarih1txt.Text.Substring(0, 2);
-        str1 += " and TARIH >= @tarih1";
+        filtre += " and TARIH >= @tarih1";
       }
       if (this.tarih2txt.Text != "  /  /" && this.tarih2txt.Text.Length >= 10)
       {
         tarih2 = this.tarih2txt.Text.Substring(6, 4) + this.tarih2txt.Text.Substring(3, 2) + this.tarih2txt.Text.Substring(0, 2);
-        str1 += " and TARIH <= @tarih2";
+        filtre += " and TARIH <= @tarih2";
       }
       if (this.subesectxt.Checked)
-        str1 += " and SUBE= @sube";
+        filtre += " and SUBE= @sube";
       if (ANAMENUForm.konsinyeayir == "Y")
-        str1 += " and HARTIP NOT IN('KS','KA') ";
+        filtre += " and HARTIP NOT IN('KS','KA') ";
       try
       {
         if (ANAMENUForm.carisiralama == "SIRANO,TARIH")
@@ -300,13 +300,13 @@ namespace FENSAZO
           DataTable dataTable = new DataTable();
           // The balance is cumulative up to the focused row: SIRANO or TARIHSAAT less than or
           // equal to that row's value, picked by ANAMENUForm.carisiralama. The date, branch and
-          // consignment filters in str1 narrow it further.
-          SqlCommand selectCommand = new SqlCommand(";with cte as (SELECT DOVIZ,SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE FROM CARIHAR Where CARIKOD =@kod and SIRANO<=@sirano" + str1 + "   and HARTIP <>'S'   Group By DOVIZ UNION ALL SELECT DOVIZ=ISCILIKDOVIZ,SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR   Where CARIKOD =@kod and SIRANO<=@sirano" + str1 + " and HARTIP <>'S' and ISCILIKDOVIZ <>'' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL) Group By ISCILIKDOVIZ) select DOVIZ,SUM(BAKIYE) BAKIYE from cte group by DOVIZ ", ANAMENUForm.baglanti);
+          // consignment filters in filtre narrow it further.
+          SqlCommand selectCommand = new SqlCommand(";with cte as (SELECT DOVIZ,SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE FROM CARIHAR Where CARIKOD =@kod and SIRANO<=@sirano" + filtre + "   and HARTIP <>'S'   Group By DOVIZ UNION ALL SELECT DOVIZ=ISCILIKDOVIZ,SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR   Where CARIKOD =@kod and SIRANO<=@sirano" + filtre + " and HARTIP <>'S' and ISCILIKDOVIZ <>'' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL) Group By ISCILIKDOVIZ) select DOVIZ,SUM(BAKIYE) BAKIYE from cte group by DOVIZ ", ANAMENUForm.baglanti);
           selectCommand.Parameters.AddWithValue("@kod", this.carifirmakodutxt.Text);
           // With no focused row, GetFocusedRowCellValue gives null and ToString throws. The catch
           // below then clears the balance grid.
           selectCommand.Parameters.AddWithValue("@sirano", this.grd.GetFocusedRowCellValue("SIRANO").ToString());
-          // @tarih1, @tarih2 and @sube are always added, even when str1 does not use them. An
+          // @tarih1, @tarih2 and @sube are always added, even when filtre does not use them. An
           // unused parameter holding an empty string does not change the result.
           selectCommand.Parameters.AddWithValue("@tarih1", tarih1);
           selectCommand.Parameters.AddWithValue("@tarih2", tarih2);
@@ -322,7 +322,7 @@ namespace FENSAZO
           if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
             ANAMENUForm.baglanti.Open();
           DataTable dataTable = new DataTable();
-          SqlCommand selectCommand = new SqlCommand(";with cte as (SELECT DOVIZ,SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE FROM CARIHAR Where CARIKOD =@kod and TARIHSAAT<= @tarihsaat" + str1 + " and HARTIP <>'S'   Group By DOVIZ UNION ALL SELECT DOVIZ=ISCILIKDOVIZ,SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR   Where CARIKOD =@kod and TARIHSAAT<=@tarihsaat" + str1 + " and HARTIP <>'S' and ISCILIKDOVIZ <>'' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL)   Group By ISCILIKDOVIZ) select DOVIZ,SUM(BAKIYE) BAKIYE from cte group by DOVIZ ", ANAMENUForm.baglanti);
+          SqlCommand selectCommand = new SqlCommand(";with cte as (SELECT DOVIZ,SUM(ALACAKTUTAR)-SUM(BORCTUTAR) as BAKIYE FROM CARIHAR Where CARIKOD =@kod and TARIHSAAT<= @tarihsaat" + filtre + " and HARTIP <>'S'   Group By DOVIZ UNION ALL SELECT DOVIZ=ISCILIKDOVIZ,SUM(ALISISCILIKTUTAR-ISCILIKTUTAR) as BAKIYE FROM CARIHAR   Where CARIKOD =@kod and TARIHSAAT<=@tarihsaat" + filtre + " and HARTIP <>'S' and ISCILIKDOVIZ <>'' and (ISCILIKTUTAR is not NULL or ALISISCILIKTUTAR is not NULL)   Group By ISCILIKDOVIZ) select DOVIZ,SUM(BAKIYE) BAKIYE from cte group by DOVIZ ", ANAMENUForm.baglanti);
           selectCommand.Parameters.AddWithValue("@kod", this.carifirmakodutxt.Text);
           selectCommand.Parameters.AddWithValue("@tarihsaat", this.grd.GetFocusedRowCellValue("TARIHSAAT"));
           selectCommand.Parameters.AddWithValue("@tarih1", tarih1);
@@ -385,21 +385,21 @@ namespace FENSAZO
 
     private void sil_stokguncelle()
     {
-      string str1 = "";
+      string stokturu = "";
       // Only "GRAM MAMUL" and "ÜRÜN MAMUL" map to a stock kind. Every other TUR becomes "TA", and
       // for "TA" no stock row is touched.
       if (this.grd.GetFocusedRowCellValue("TUR").ToString() == "GRAM MAMUL")
-        str1 = "GM";
+        stokturu = "GM";
       else if (this.grd.GetFocusedRowCellValue("TUR").ToString() == "ÜRÜN MAMUL")
-        str1 = "UM";
+        stokturu = "UM";
       else
-        str1 = "TA";
+        stokturu = "TA";
       ANAMENUForm.baglanti.Close();
       ANAMENUForm.baglanti.Open();
       SqlCommand sqlCommand = new SqlCommand();
       sqlCommand.CommandType = CommandType.Text;
       sqlCommand.Connection = ANAMENUForm.baglanti;
-      if (str1 == "GM")
+      if (stokturu == "GM")
       {
         sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @urunkod and SUBE=@sube";
         sqlCommand.Parameters.AddWithValue("@urunkod", this.grd.GetFocusedRowCellValue("MADENKOD").ToString());
@@ -428,7 +428,7 @@ namespace FENSAZO
       else
       {
         // Any kind other than "UM" reaching this branch returns with no stock change.
-        if (!(str1 == "UM"))
+        if (!(stokturu == "UM"))
           return;
         sqlCommand.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @urunkod and PARTI=@parti and SUBE=@sube";
         sqlCommand.Parameters.AddWithValue("@urunkod", this.grd.GetFocusedRowCellValue("MADENKOD").ToString());
