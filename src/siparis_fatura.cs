@@ -155,40 +155,40 @@ public class siparis_fatura : Form
 	}
 	private void siparis_parametreleri_ekle(SqlCommand sqlCommand)
 	{
-		int num = 0;
-		foreach (DataGridViewRow item in (IEnumerable)faturagrid.Rows)
+		int satirno = 0;
+		foreach (DataGridViewRow item in faturagrid.Rows)
 		{
-			sqlCommand.Parameters.AddWithValue("@sno" + num, item.Cells["TEMPSIPARISNO"].Value.ToString());
-			sqlCommand.Parameters.AddWithValue("@sparti" + num, item.Cells["TEMPPARTI"].Value.ToString());
-			num++;
+			sqlCommand.Parameters.AddWithValue("@sno" + satirno, item.Cells["TEMPSIPARISNO"].Value.ToString());
+			sqlCommand.Parameters.AddWithValue("@sparti" + satirno, item.Cells["TEMPPARTI"].Value.ToString());
+			satirno++;
 		}
 	}
 	private void rapor_hazirla_uretim()
 	{
-		// The text opens a parenthesis that the query closes before "and SIPARIS.TUR", so the OR
+		// siparisfiltre opens a parenthesis that the query closes before "and SIPARIS.TUR", so the OR
 		// group is evaluated before the AND.
-		string text = "Where (";
-		string text2 = "Where ";
-		int num = 0;
-		foreach (DataGridViewRow item in (IEnumerable)faturagrid.Rows)
+		string siparisfiltre = "Where (";
+		string baslikfiltre = "Where ";
+		int satirno = 0;
+		foreach (DataGridViewRow item in faturagrid.Rows)
 		{
 			// Terms are joined with " or " except after the last one. With 2 rows this gives
 			// "(…@sno0…@sparti0) or (…@sno1…@sparti1)".
-			text = text + " (SIPARISBASLIK.SIPARISNO= @sno" + num + " and  SIPARISBASLIK.SIPARISPARTI =@sparti" + num + ") ";
-			num++;
-			if (num < faturagrid.RowCount)
+			siparisfiltre = siparisfiltre + " (SIPARISBASLIK.SIPARISNO= @sno" + satirno + " and  SIPARISBASLIK.SIPARISPARTI =@sparti" + satirno + ") ";
+			satirno++;
+			if (satirno < faturagrid.RowCount)
 			{
-				text += " or ";
+				siparisfiltre += " or ";
 			}
 		}
-		num = 0;
-		foreach (DataGridViewRow item2 in (IEnumerable)faturagrid.Rows)
+		satirno = 0;
+		foreach (DataGridViewRow item2 in faturagrid.Rows)
 		{
-			text2 = text2 + " (SIPARISNO= @sno" + num + " and SIPARISPARTI =@sparti" + num + ") ";
-			num++;
-			if (num < faturagrid.RowCount)
+			baslikfiltre = baslikfiltre + " (SIPARISNO= @sno" + satirno + " and SIPARISPARTI =@sparti" + satirno + ") ";
+			satirno++;
+			if (satirno < faturagrid.RowCount)
 			{
-				text2 += " or ";
+				baslikfiltre += " or ";
 			}
 		}
 		if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
@@ -207,13 +207,13 @@ public class siparis_fatura : Form
 		siparis_masraf_table.Clear();
 		siparis_vergi_oran_table.Clear();
 		kdv = 0.0;
-		SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("Select  KODU=SIPARIS.KOD, FISNOSU= CAST(SIPARISBASLIK.SIPARISPARTI as VARCHAR)+CAST(SIPARIS.SIPARISNO as VARCHAR),SIPARISBASLIK.TARIH,SIPARIS.PARTI,SIPARIS.ADET,SIPARIS.TUTAR,SIPARIS.GRAM,SIPARISBASLIK.TESLIMTARIHI,SIPARIS.SIPARISNO,SIPARIS.KOD,SIPARISBASLIK.KISAUNVAN,SIPARISBASLIK.DOVIZ,ACIKLA1,SIPARIS.RESIM,ACIKLAMA=URUNMAMUL.ACIKLAMA2,SIPARIS.AYAR,SIPARIS.TUR,SIPARIS.URUNTUR,SIPARIS.FIYAT,MUSTERISIPARISNO,FATURANO From SIPARISBASLIK JOIN SIPARIS on SIPARISBASLIK.SIPARISNO = SIPARIS.SIPARISNO and SIPARISBASLIK.SIPARISPARTI = SIPARIS.SIPARISPARTI  LEFT JOIN  URUNMAMUL on SIPARIS.KOD = URUNMAMUL.KOD and SIPARIS.PARTI = URUNMAMUL.PARTI  " + text + ") and SIPARIS.TUR <>'BORCLANDIR' ORDER BY SIPARIS.SIRANO ", ANAMENUForm.baglanti);
+		SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("Select  KODU=SIPARIS.KOD, FISNOSU= CAST(SIPARISBASLIK.SIPARISPARTI as VARCHAR)+CAST(SIPARIS.SIPARISNO as VARCHAR),SIPARISBASLIK.TARIH,SIPARIS.PARTI,SIPARIS.ADET,SIPARIS.TUTAR,SIPARIS.GRAM,SIPARISBASLIK.TESLIMTARIHI,SIPARIS.SIPARISNO,SIPARIS.KOD,SIPARISBASLIK.KISAUNVAN,SIPARISBASLIK.DOVIZ,ACIKLA1,SIPARIS.RESIM,ACIKLAMA=URUNMAMUL.ACIKLAMA2,SIPARIS.AYAR,SIPARIS.TUR,SIPARIS.URUNTUR,SIPARIS.FIYAT,MUSTERISIPARISNO,FATURANO From SIPARISBASLIK JOIN SIPARIS on SIPARISBASLIK.SIPARISNO = SIPARIS.SIPARISNO and SIPARISBASLIK.SIPARISPARTI = SIPARIS.SIPARISPARTI  LEFT JOIN  URUNMAMUL on SIPARIS.KOD = URUNMAMUL.KOD and SIPARIS.PARTI = URUNMAMUL.PARTI  " + siparisfiltre + ") and SIPARIS.TUR <>'BORCLANDIR' ORDER BY SIPARIS.SIRANO ", ANAMENUForm.baglanti);
 		siparis_parametreleri_ekle(sqlDataAdapter.SelectCommand);
 		sqlDataAdapter.Fill(siparis_table);
 		sqlDataAdapter = new SqlDataAdapter("select * from PARAMETRE ", ANAMENUForm.baglanti);
 		sqlDataAdapter.Fill(parametre_table);
 		carikodu = "";
-		SqlCommand sqlCommand = new SqlCommand("Select * From SIPARISBASLIK " + text2, ANAMENUForm.baglanti);
+		SqlCommand sqlCommand = new SqlCommand("Select * From SIPARISBASLIK " + baslikfiltre, ANAMENUForm.baglanti);
 		siparis_parametreleri_ekle(sqlCommand);
 		// A connection carries only one open SqlDataReader at a time, so each reader is closed
 		// before the next command runs on the shared connection.
@@ -297,9 +297,9 @@ public class siparis_fatura : Form
 	/// </summary>
 	private void siparis_fatura_KeyPress(object sender, KeyPressEventArgs e)
 	{
-		string text = e.KeyChar.ToString().ToUpper();
-		char[] array = text.ToCharArray();
-		e.KeyChar = array[0];
+		string buyukharf = e.KeyChar.ToString().ToUpper();
+		char[] harfler = buyukharf.ToCharArray();
+		e.KeyChar = harfler[0];
 	}
 	private void fatura_numarasi_ver()
 	{
@@ -316,22 +316,22 @@ public class siparis_fatura : Form
 		{
 			ANAMENUForm.baglanti.Open();
 		}
-		int num = 0;
+		int fatno = 0;
 		try
 		{
 			// FATNO is taken as the highest value plus one, with no filter on year, so numbering
 			// never restarts. FATURA and IADE share one sequence and KONSINYE has its own. An
 			// empty table makes the cast fail and numbering starts at 1.
 			SqlCommand sqlCommand = new SqlCommand("Select TOP 1 FATNO+1 from SIPARIS_FATURA Where " + cmdText + " order by FATNO desc ", ANAMENUForm.baglanti);
-			num = (int)sqlCommand.ExecuteScalar();
+			fatno = (int)sqlCommand.ExecuteScalar();
 		}
 		catch
 		{
-			num = 1;
+			fatno = 1;
 		}
 		// FATURANO is the current four-digit year, a hyphen and FATNO. It must match the value
 		// built into faturanumarasi below, because every later query finds the invoice by it.
-		SqlCommand sqlCommand2 = new SqlCommand(" INSERT INTO SIPARIS_FATURA (CARIKOD,KISAUNVAN,TARIH,FATURANO,NETGRAM,BRUTGRAM,TUR,MUSTERIFATURANO,GONDERINO,DOVIZ,ULKE,TESLIM,FATNO,TOPLAMADET)values(@carikod,@kisaunvan,'" + DateTime.Now.ToString("yyyyMMdd") + "','" + DateTime.Now.ToString("yyyy") + "-" + Convert.ToString(num) + "',@netgram,@brutgram,@tur,@musterifaturano,@gonderino,@doviz,@ulke,@teslim,'" + num.ToString() + "','" + $"{adettoplam:F0}" + "') ", ANAMENUForm.baglanti);
+		SqlCommand sqlCommand2 = new SqlCommand(" INSERT INTO SIPARIS_FATURA (CARIKOD,KISAUNVAN,TARIH,FATURANO,NETGRAM,BRUTGRAM,TUR,MUSTERIFATURANO,GONDERINO,DOVIZ,ULKE,TESLIM,FATNO,TOPLAMADET)values(@carikod,@kisaunvan,'" + DateTime.Now.ToString("yyyyMMdd") + "','" + DateTime.Now.ToString("yyyy") + "-" + Convert.ToString(fatno) + "',@netgram,@brutgram,@tur,@musterifaturano,@gonderino,@doviz,@ulke,@teslim,'" + fatno.ToString() + "','" + $"{adettoplam:F0}" + "') ", ANAMENUForm.baglanti);
 		// Customer and currency come from the focused row of grd, so a row has to be focused.
 		sqlCommand2.Parameters.AddWithValue("@carikod", grd.GetFocusedRowCellValue("CARIKOD").ToString());
 		sqlCommand2.Parameters.AddWithValue("@kisaunvan", grd.GetFocusedRowCellValue("CARIADI").ToString());
@@ -346,7 +346,7 @@ public class siparis_fatura : Form
 		sqlCommand2.ExecuteNonQuery();
 		// Callers read faturanumarasi right after this call to tie the orders and totals to the
 		// new header.
-		faturanumarasi = DateTime.Now.ToString("yyyy") + "-" + Convert.ToString(num);
+		faturanumarasi = DateTime.Now.ToString("yyyy") + "-" + Convert.ToString(fatno);
 	}
 	private void simpleButton5_Click(object sender, EventArgs e)
 	{
@@ -371,25 +371,25 @@ public class siparis_fatura : Form
 		{
 			ANAMENUForm.baglanti.Open();
 		}
-		string text = "Where ";
-		int num = 0;
-		foreach (DataGridViewRow item in (IEnumerable)faturagrid.Rows)
+		string siparisfiltre = "Where ";
+		int satirno = 0;
+		foreach (DataGridViewRow item in faturagrid.Rows)
 		{
-			text = text + " (SIPARISBASLIK.SIPARISNO= @sno" + num + " and  SIPARISBASLIK.SIPARISPARTI =@sparti" + num + ") ";
-			num++;
-			if (num < faturagrid.RowCount)
+			siparisfiltre = siparisfiltre + " (SIPARISBASLIK.SIPARISNO= @sno" + satirno + " and  SIPARISBASLIK.SIPARISPARTI =@sparti" + satirno + ") ";
+			satirno++;
+			if (satirno < faturagrid.RowCount)
 			{
-				text += " or ";
+				siparisfiltre += " or ";
 			}
 		}
 		DataTable dataTable = new DataTable();
 		// Both join keys are needed because SIPARISNO alone matches the lines of every lot.
 		// MADENGRAM is NEWGRAM − NEWTAS, for example 12.5 − 2.0 = 10.5.
-		SqlCommand sqlCommand = new SqlCommand(" Select ROW_NUMBER() OVER(ORDER BY SIRANO) AS SIRA,*,MADENGRAM= NEWGRAM-NEWTAS From SIPARISBASLIK INNER JOIN SIPARIS on SIPARISBASLIK.SIPARISNO=SIPARIS.SIPARISNO and SIPARISBASLIK.SIPARISPARTI= SIPARIS.SIPARISPARTI " + text + " order  by SIRANO", ANAMENUForm.baglanti);
+		SqlCommand sqlCommand = new SqlCommand(" Select ROW_NUMBER() OVER(ORDER BY SIRANO) AS SIRA,*,MADENGRAM= NEWGRAM-NEWTAS From SIPARISBASLIK INNER JOIN SIPARIS on SIPARISBASLIK.SIPARISNO=SIPARIS.SIPARISNO and SIPARISBASLIK.SIPARISPARTI= SIPARIS.SIPARISPARTI " + siparisfiltre + " order  by SIRANO", ANAMENUForm.baglanti);
 		siparis_parametreleri_ekle(sqlCommand);
 		new SqlDataAdapter(sqlCommand).Fill(dataTable);
 		anagrid.DataSource = dataTable;
-		((Control)(object)anagrid).Refresh();
+		anagrid.Refresh();
 		anagrid.RefreshDataSource();
 		try
 		{
@@ -437,8 +437,8 @@ public class siparis_fatura : Form
 			SqlCommand sqlCommand = new SqlCommand(" Select Count(*) from SIPARIS Where SIPARISNO=@siparisno and  KOD=@kod", ANAMENUForm.baglanti_aktar);
 			sqlCommand.Parameters.AddWithValue("@siparisno", grd.GetRowCellValue(i, "MUSTERISIPARISNO").ToString());
 			sqlCommand.Parameters.AddWithValue("@kod", grd.GetRowCellValue(i, "KOD").ToString());
-			int value = (int)sqlCommand.ExecuteScalar();
-			if (value > 0)
+			int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+			if (kayitsayisi > 0)
 			{
 				SqlCommand sqlCommand2 = new SqlCommand("UPDATE SIPARIS SET ACIKLA1=@aciklama,ADET=@adet,GRAM=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "GRAM").ToString()):F}" + ",FIYAT=@fiyat,TUTAR=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "TUTAR").ToString()):F}" + ",ORIJINALDOVIZ=@orijinaldoviz,ORIJINALTUTAR=" + $"{Convert.ToDouble(grd.GetRowCellValue(i, "TUTAR").ToString()):F}" + "Where SIPARISNO = @siparisno and SIPARISPARTI = @siparisparti and KOD = @kod", ANAMENUForm.baglanti_aktar);
 				sqlCommand2.Parameters.AddWithValue("@aciklama", grd.GetRowCellValue(i, "ACIKLA1").ToString());
@@ -486,17 +486,17 @@ public class siparis_fatura : Form
 	}
 	private void simpleButton4_Click(object sender, EventArgs e)
 	{
-		((BaseView)grd).ShowRibbonPrintPreview();
+		grd.ShowRibbonPrintPreview();
 	}
 	private void grd_PrintInitialize(object sender, PrintInitializeEventArgs e)
 	{
-		PrintingSystemBase obj = (PrintingSystemBase)e.PrintingSystem;
-		obj.PageSettings.Landscape = true;
-		obj.PageSettings.PaperName = "A4";
-		obj.PageSettings.LeftMargin = 0;
-		obj.PageSettings.RightMargin = 0;
-		obj.PageSettings.TopMargin = 0;
-		obj.PageSettings.BottomMargin = 0;
+		PrintingSystemBase yazdirmasistemi = (PrintingSystemBase)e.PrintingSystem;
+		yazdirmasistemi.PageSettings.Landscape = true;
+		yazdirmasistemi.PageSettings.PaperName = "A4";
+		yazdirmasistemi.PageSettings.LeftMargin = 0;
+		yazdirmasistemi.PageSettings.RightMargin = 0;
+		yazdirmasistemi.PageSettings.TopMargin = 0;
+		yazdirmasistemi.PageSettings.BottomMargin = 0;
 	}
 	/// <summary>
 	/// When ADET is above 0, this recomputes GRAM from the unit weight times ADET and writes the
@@ -506,14 +506,14 @@ public class siparis_fatura : Form
 	{
 		try
 		{
-			double num = 0.0;
-			double num2 = 0.0;
-			double num3 = 0.0;
+			double gram = 0.0;
+			double tutar = 0.0;
+			double fiyat = 0.0;
 			if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
 			{
 				ANAMENUForm.baglanti.Open();
 			}
-			string text = grd.GetFocusedRowCellValue("TUR1").ToString();
+			string tur = grd.GetFocusedRowCellValue("TUR1").ToString();
 			if (Convert.ToInt32(grd.GetFocusedRowCellValue("ADET").ToString()) > 0)
 			{
 				if (grd.GetFocusedRowCellValue("TUR1").ToString() == "UM")
@@ -521,31 +521,31 @@ public class siparis_fatura : Form
 					SqlCommand sqlCommand = new SqlCommand(" Select BITMISGRAM From URUNMAMUL Where KOD=@kod and PARTI=@parti ", ANAMENUForm.baglanti);
 					sqlCommand.Parameters.AddWithValue("@kod", grd.GetFocusedRowCellValue("KOD").ToString());
 					sqlCommand.Parameters.AddWithValue("@parti", grd.GetFocusedRowCellValue("PARTI").ToString());
-					num = (double)sqlCommand.ExecuteScalar();
-					num *= (double)Convert.ToInt32(grd.GetFocusedRowCellValue("ADET").ToString());
-					num3 = Convert.ToDouble(grd.GetFocusedRowCellValue("FIYAT").ToString());
+					gram = (double)sqlCommand.ExecuteScalar();
+					gram *= (double)Convert.ToInt32(grd.GetFocusedRowCellValue("ADET").ToString());
+					fiyat = Convert.ToDouble(grd.GetFocusedRowCellValue("FIYAT").ToString());
 					// Worked example: BITMISGRAM 3.25 and ADET 4 give GRAM 13.00; FIYAT 40 gives
 					// TUTAR 160.00.
-					num2 = num3 * (double)Convert.ToInt32(grd.GetFocusedRowCellValue("ADET").ToString());
+					tutar = fiyat * (double)Convert.ToInt32(grd.GetFocusedRowCellValue("ADET").ToString());
 				}
 				else
 				{
-					num3 = Convert.ToDouble(grd.GetFocusedRowCellValue("FIYAT").ToString());
-					num2 = Convert.ToDouble(grd.GetFocusedRowCellValue("TUTAR").ToString());
+					fiyat = Convert.ToDouble(grd.GetFocusedRowCellValue("FIYAT").ToString());
+					tutar = Convert.ToDouble(grd.GetFocusedRowCellValue("TUTAR").ToString());
 					try
 					{
 						SqlCommand sqlCommand2 = new SqlCommand(" Select GRAM From GRAMMAMULDAG Where SIRANO=@sirano", ANAMENUForm.baglanti);
 						sqlCommand2.Parameters.AddWithValue("@sirano", grd.GetFocusedRowCellValue("PARTI").ToString());
-						num = (double)sqlCommand2.ExecuteScalar();
-						num *= (double)Convert.ToInt32(grd.GetFocusedRowCellValue("ADET").ToString());
+						gram = (double)sqlCommand2.ExecuteScalar();
+						gram *= (double)Convert.ToInt32(grd.GetFocusedRowCellValue("ADET").ToString());
 					}
 					catch
 					{
 						// If the weight lookup fails, the grid's GRAM is saved unchanged.
-						num = Convert.ToDouble(grd.GetFocusedRowCellValue("GRAM").ToString());
+						gram = Convert.ToDouble(grd.GetFocusedRowCellValue("GRAM").ToString());
 					}
 				}
-				SqlCommand sqlCommand3 = new SqlCommand("UPDATE SIPARIS SET ADET=@adet,TUTAR='" + $"{num2:F2}" + "',FIYAT='" + $"{num3:F2}" + "' ,GRAM='" + $"{num:F2}" + "',LASTUSER=@user,LASTDATE='" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "'  Where SIRANO = @sirano", ANAMENUForm.baglanti);
+				SqlCommand sqlCommand3 = new SqlCommand("UPDATE SIPARIS SET ADET=@adet,TUTAR='" + $"{tutar:F2}" + "',FIYAT='" + $"{fiyat:F2}" + "' ,GRAM='" + $"{gram:F2}" + "',LASTUSER=@user,LASTDATE='" + DateTime.Now.ToString("yyyyMMdd HH:mm:ss") + "'  Where SIRANO = @sirano", ANAMENUForm.baglanti);
 				sqlCommand3.Parameters.AddWithValue("@adet", grd.GetFocusedRowCellValue("ADET").ToString());
 				sqlCommand3.Parameters.AddWithValue("@user", ANAMENUForm.user);
 				sqlCommand3.Parameters.AddWithValue("@sirano", grd.GetFocusedRowCellValue("SIRANO").ToString());
@@ -615,7 +615,7 @@ public class siparis_fatura : Form
 			siparisnotxt.Focus();
 			return;
 		}
-		string text = "";
+		string carikod = "";
 		SqlCommand sqlCommand = new SqlCommand("Select FATURANO,CARIKOD,KISAUNVAN From SIPARISBASLIK  Where SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti ", ANAMENUForm.baglanti);
 		sqlCommand.Parameters.AddWithValue("@siparisno", siparisnotxt.Text);
 		sqlCommand.Parameters.AddWithValue("@siparisparti", siparispartitxt.Text);
@@ -623,11 +623,11 @@ public class siparis_fatura : Form
 		if (sqlDataReader.Read())
 		{
 			siparisfaturano = sqlDataReader["FATURANO"].ToString();
-			text = sqlDataReader["CARIKOD"].ToString();
+			carikod = sqlDataReader["CARIKOD"].ToString();
 		}
 		sqlDataReader.Close();
 		sqlCommand = new SqlCommand("Select ULKE,TESLIM From MUSTERI  Where CARIKODU=@carikodu ", ANAMENUForm.baglanti);
-		sqlCommand.Parameters.AddWithValue("@carikodu", text);
+		sqlCommand.Parameters.AddWithValue("@carikodu", carikod);
 		sqlDataReader = sqlCommand.ExecuteReader();
 		if (sqlDataReader.Read())
 		{
@@ -641,18 +641,18 @@ public class siparis_fatura : Form
 		sqlDataReader.Close();
 		if (rowCount > 0)
 		{
-			string text2 = "";
-			string text3 = "";
-			string text4 = "";
-			string text5 = "";
+			string satircarikod = "";
+			string satirkisaunvan = "";
+			string yenicarikod = "";
+			string yenikisaunvan = "";
 			sqlCommand = new SqlCommand("Select CARIKOD,KISAUNVAN From SIPARISBASLIK  Where SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti ", ANAMENUForm.baglanti);
 			sqlCommand.Parameters.AddWithValue("@siparisno", faturagrid.CurrentRow.Cells["TEMPSIPARISNO"].Value.ToString());
 			sqlCommand.Parameters.AddWithValue("@siparisparti", faturagrid.CurrentRow.Cells["TEMPPARTI"].Value.ToString());
 			sqlDataReader = sqlCommand.ExecuteReader();
 			if (sqlDataReader.Read())
 			{
-				text3 = sqlDataReader["KISAUNVAN"].ToString();
-				text2 = sqlDataReader["CARIKOD"].ToString();
+				satirkisaunvan = sqlDataReader["KISAUNVAN"].ToString();
+				satircarikod = sqlDataReader["CARIKOD"].ToString();
 			}
 			sqlDataReader.Close();
 			sqlCommand = new SqlCommand("Select CARIKOD,KISAUNVAN From SIPARISBASLIK  Where SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti ", ANAMENUForm.baglanti);
@@ -661,13 +661,13 @@ public class siparis_fatura : Form
 			sqlDataReader = sqlCommand.ExecuteReader();
 			if (sqlDataReader.Read())
 			{
-				text5 = sqlDataReader["KISAUNVAN"].ToString();
-				text4 = sqlDataReader["CARIKOD"].ToString();
+				yenikisaunvan = sqlDataReader["KISAUNVAN"].ToString();
+				yenicarikod = sqlDataReader["CARIKOD"].ToString();
 			}
 			sqlDataReader.Close();
 			// Every added order must belong to the same customer as the current row, so one
 			// invoice covers one customer.
-			if (!(text2 == text4))
+			if (!(satircarikod == yenicarikod))
 			{
 				MessageBox.Show(ANAMENUForm.eksikmesaji);
 				siparisnotxt.Focus();
@@ -703,12 +703,11 @@ public class siparis_fatura : Form
 		// six-digit date followed by the count with no padding, so counts 7 and 17 differ only in
 		// length.
 		SqlCommand sqlCommand = new SqlCommand("Select Count(*)+1 From REFERANS Where TARIH = '" + $"{DateTime.Now.Date:yyyyMMdd}" + "'", ANAMENUForm.baglanti);
-		int num = (int)sqlCommand.ExecuteScalar();
-		refno = $"{DateTime.Now.Date:yyMMdd}" + num;
+		int fisno = (int)sqlCommand.ExecuteScalar();
+		refno = $"{DateTime.Now.Date:yyMMdd}" + fisno;
 		// This reuses the count command. It has no parameters yet, so @user is the only one.
-		SqlCommand sqlCommand2 = sqlCommand;
-		sqlCommand2.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'" + refno + "','" + num + "','" + $"{DateTime.Now.Date:yyyyMMdd}" + "','TEDİYE HAREKETLERİ','TEDİYE HAREKET FİŞİ')";
-		sqlCommand2.Parameters.AddWithValue("@user", ANAMENUForm.user);
+		sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'" + refno + "','" + fisno + "','" + $"{DateTime.Now.Date:yyyyMMdd}" + "','TEDİYE HAREKETLERİ','TEDİYE HAREKET FİŞİ')";
+		sqlCommand.Parameters.AddWithValue("@user", ANAMENUForm.user);
 		sqlCommand.ExecuteNonQuery();
 		try
 		{
@@ -735,7 +734,7 @@ public class siparis_fatura : Form
 		{
 			ANAMENUForm.baglanti.Open();
 		}
-		int num2 = 0;
+		int kayitsayisi = 0;
 		try
 		{
 			// This count makes posting idempotent per invoice and type. With no entry an account
@@ -744,33 +743,32 @@ public class siparis_fatura : Form
 			sqlCommand = new SqlCommand("Select Count(*) from  CARIHAR Where BAGLANTI=@baglanti and BAGLANTITUR=@baglantitur ", ANAMENUForm.baglanti);
 			sqlCommand.Parameters.AddWithValue("@baglanti", faturanumarasi);
 			sqlCommand.Parameters.AddWithValue("@baglantitur", turtxt.Text);
-			num2 = (int)sqlCommand.ExecuteScalar();
+			kayitsayisi = (int)sqlCommand.ExecuteScalar();
 		}
 		catch
 		{
 		}
-		if (num2 == 0)
+		if (kayitsayisi == 0)
 		{
-			SqlCommand sqlCommand3 = sqlCommand;
 			// The debit entry stores toplam as both FIYAT and BORCTUTAR, so the totals in
 			// simpleButton1_Click must already be computed.
-			sqlCommand3.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA2,ACIKLAMA,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF,BOLUM,BANKO,GRAM,ADET,BAGLANTI,BAGLANTITUR,MADEN,PARTI)values ( @carikod,@cariadi,'ANA',@doviz,'VS','" + $"{DateTime.Now:yyyyMMdd}" + "','UM',@aciklama2,@aciklama," + $"{toplam:F2}" + "," + $"{toplam:F2}" + ",'SIPARIS',@doviz,'N',@evrakno,@belgeno,@aciklama,'" + refno + "','" + $"{DateTime.Now:yyyyMMdd}" + "',@user,'" + $"{DateTime.Now:yyyyMMdd HH:mm:ss}" + "','N','ANA','ANA',@gram,'" + $"{Convert.ToInt32(grd.Columns["ADET"].SummaryItem.SummaryValue):F0}" + "',@baglanti,@baglantitur,@maden,'1')";
+			sqlCommand.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA2,ACIKLAMA,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF,BOLUM,BANKO,GRAM,ADET,BAGLANTI,BAGLANTITUR,MADEN,PARTI)values ( @carikod,@cariadi,'ANA',@doviz,'VS','" + $"{DateTime.Now:yyyyMMdd}" + "','UM',@aciklama2,@aciklama," + $"{toplam:F2}" + "," + $"{toplam:F2}" + ",'SIPARIS',@doviz,'N',@evrakno,@belgeno,@aciklama,'" + refno + "','" + $"{DateTime.Now:yyyyMMdd}" + "',@user,'" + $"{DateTime.Now:yyyyMMdd HH:mm:ss}" + "','N','ANA','ANA',@gram,'" + $"{Convert.ToInt32(grd.Columns["ADET"].SummaryItem.SummaryValue):F0}" + "',@baglanti,@baglantitur,@maden,'1')";
 			// The command object is reused from the count query. Clearing removes its @baglanti
 			// and @baglantitur, which would otherwise be added a second time under the same names.
-			sqlCommand3.Parameters.Clear();
-			sqlCommand3.Parameters.AddWithValue("@carikod", grd.GetFocusedRowCellValue("CARIKOD").ToString());
-			sqlCommand3.Parameters.AddWithValue("@cariadi", grd.GetFocusedRowCellValue("CARIADI").ToString());
-			sqlCommand3.Parameters.AddWithValue("@doviz", grd.GetFocusedRowCellValue("DOVIZ").ToString());
-			sqlCommand3.Parameters.AddWithValue("@aciklama2", toplam.ToString() + " " + grd.GetFocusedRowCellValue("TUTAR").ToString());
-			sqlCommand3.Parameters.AddWithValue("@aciklama", inputmesaj);
-			sqlCommand3.Parameters.AddWithValue("@evrakno", grd.GetFocusedRowCellValue("SIPARISNO").ToString());
-			sqlCommand3.Parameters.AddWithValue("@belgeno", grd.GetFocusedRowCellValue("SIPARISPARTI").ToString());
-			sqlCommand3.Parameters.AddWithValue("@user", ANAMENUForm.user);
-			sqlCommand3.Parameters.AddWithValue("@gram", $"{netgramtxt.EditValue:F2}");
-			sqlCommand3.Parameters.AddWithValue("@baglanti", faturanumarasi);
-			sqlCommand3.Parameters.AddWithValue("@baglantitur", turtxt.Text);
-			sqlCommand3.Parameters.AddWithValue("@maden", ANAMENUForm.parametrekod);
-			sqlCommand3.ExecuteNonQuery();
+			sqlCommand.Parameters.Clear();
+			sqlCommand.Parameters.AddWithValue("@carikod", grd.GetFocusedRowCellValue("CARIKOD").ToString());
+			sqlCommand.Parameters.AddWithValue("@cariadi", grd.GetFocusedRowCellValue("CARIADI").ToString());
+			sqlCommand.Parameters.AddWithValue("@doviz", grd.GetFocusedRowCellValue("DOVIZ").ToString());
+			sqlCommand.Parameters.AddWithValue("@aciklama2", toplam.ToString() + " " + grd.GetFocusedRowCellValue("TUTAR").ToString());
+			sqlCommand.Parameters.AddWithValue("@aciklama", inputmesaj);
+			sqlCommand.Parameters.AddWithValue("@evrakno", grd.GetFocusedRowCellValue("SIPARISNO").ToString());
+			sqlCommand.Parameters.AddWithValue("@belgeno", grd.GetFocusedRowCellValue("SIPARISPARTI").ToString());
+			sqlCommand.Parameters.AddWithValue("@user", ANAMENUForm.user);
+			sqlCommand.Parameters.AddWithValue("@gram", $"{netgramtxt.EditValue:F2}");
+			sqlCommand.Parameters.AddWithValue("@baglanti", faturanumarasi);
+			sqlCommand.Parameters.AddWithValue("@baglantitur", turtxt.Text);
+			sqlCommand.Parameters.AddWithValue("@maden", ANAMENUForm.parametrekod);
+			sqlCommand.ExecuteNonQuery();
 		}
 		else
 		{
@@ -790,11 +788,10 @@ public class siparis_fatura : Form
 			ANAMENUForm.baglanti.Open();
 		}
 		SqlCommand sqlCommand = new SqlCommand("Select Count(*)+1 From REFERANS Where TARIH = '" + $"{DateTime.Now.Date:yyyyMMdd}" + "'", ANAMENUForm.baglanti);
-		int num = (int)sqlCommand.ExecuteScalar();
-		refno = $"{DateTime.Now.Date:yyMMdd}" + num;
-		SqlCommand sqlCommand2 = sqlCommand;
-		sqlCommand2.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'" + refno + "','" + num + "','" + $"{DateTime.Now.Date:yyyyMMdd}" + "','TEDİYE HAREKETLERİ','TEDİYE HAREKET FİŞİ')";
-		sqlCommand2.Parameters.AddWithValue("@user", ANAMENUForm.user);
+		int fisno = (int)sqlCommand.ExecuteScalar();
+		refno = $"{DateTime.Now.Date:yyMMdd}" + fisno;
+		sqlCommand.CommandText = "INSERT INTO REFERANS(USERID,REFNO,FISNO,TARIH,DEPARTMAN,ACIKLAMA)values (@user,'" + refno + "','" + fisno + "','" + $"{DateTime.Now.Date:yyyyMMdd}" + "','TEDİYE HAREKETLERİ','TEDİYE HAREKET FİŞİ')";
+		sqlCommand.Parameters.AddWithValue("@user", ANAMENUForm.user);
 		sqlCommand.ExecuteNonQuery();
 		try
 		{
@@ -820,7 +817,7 @@ public class siparis_fatura : Form
 		{
 			ANAMENUForm.baglanti.Open();
 		}
-		int num2 = 0;
+		int kayitsayisi = 0;
 		try
 		{
 			// This count matches on BAGLANTI and BAGLANTITUR, so only an existing entry of this
@@ -828,27 +825,26 @@ public class siparis_fatura : Form
 			sqlCommand = new SqlCommand("Select Count(*) from  CARIHAR Where BAGLANTI=@baglanti and BAGLANTITUR=@baglantitur ", ANAMENUForm.baglanti);
 			sqlCommand.Parameters.AddWithValue("@baglanti", faturanumarasi);
 			sqlCommand.Parameters.AddWithValue("@baglantitur", turtxt.Text);
-			num2 = (int)sqlCommand.ExecuteScalar();
+			kayitsayisi = (int)sqlCommand.ExecuteScalar();
 		}
 		catch
 		{
 		}
-		if (num2 == 0)
+		if (kayitsayisi == 0)
 		{
-			SqlCommand sqlCommand3 = sqlCommand;
-			sqlCommand3.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA2,ACIKLAMA,FIYAT,ALACAKTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF,BOLUM,BANKO,GRAM,ADET,BAGLANTI,BAGLANTITUR,BORCTUTAR)values ( @carikod,@cariadi,'ANA',@doviz,'A','" + $"{DateTime.Now:yyyyMMdd}" + "','O',@aciklama2,@aciklama," + $"{toplam:F2}" + "," + $"{toplam:F2}" + ",'SIPARIS',@doviz,'N',@evrakno,@belgeno,@aciklama,'" + refno + "','" + $"{DateTime.Now:yyyyMMdd}" + "',@user,'" + $"{DateTime.Now:yyyyMMdd HH:mm:ss}" + "','N','ANA','ANA','" + $"{Convert.ToDouble(grd.Columns["GRAM"].SummaryItem.SummaryValue):F2}" + "','" + $"{Convert.ToInt32(grd.Columns["ADET"].SummaryItem.SummaryValue):F0}" + "',@baglanti,@baglantitur,'0')";
-			sqlCommand3.Parameters.Clear();
-			sqlCommand3.Parameters.AddWithValue("@carikod", grd.GetFocusedRowCellValue("CARIKOD").ToString());
-			sqlCommand3.Parameters.AddWithValue("@cariadi", grd.GetFocusedRowCellValue("CARIADI").ToString());
-			sqlCommand3.Parameters.AddWithValue("@doviz", grd.GetFocusedRowCellValue("DOVIZ").ToString());
-			sqlCommand3.Parameters.AddWithValue("@aciklama2", toplam.ToString() + " " + grd.GetFocusedRowCellValue("TUTAR").ToString());
-			sqlCommand3.Parameters.AddWithValue("@aciklama", inputmesaj);
-			sqlCommand3.Parameters.AddWithValue("@evrakno", grd.GetFocusedRowCellValue("SIPARISNO").ToString());
-			sqlCommand3.Parameters.AddWithValue("@belgeno", grd.GetFocusedRowCellValue("SIPARISPARTI").ToString());
-			sqlCommand3.Parameters.AddWithValue("@user", ANAMENUForm.user);
-			sqlCommand3.Parameters.AddWithValue("@baglanti", faturanumarasi);
-			sqlCommand3.Parameters.AddWithValue("@baglantitur", turtxt.Text);
-			sqlCommand3.ExecuteNonQuery();
+			sqlCommand.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA2,ACIKLAMA,FIYAT,ALACAKTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF,BOLUM,BANKO,GRAM,ADET,BAGLANTI,BAGLANTITUR,BORCTUTAR)values ( @carikod,@cariadi,'ANA',@doviz,'A','" + $"{DateTime.Now:yyyyMMdd}" + "','O',@aciklama2,@aciklama," + $"{toplam:F2}" + "," + $"{toplam:F2}" + ",'SIPARIS',@doviz,'N',@evrakno,@belgeno,@aciklama,'" + refno + "','" + $"{DateTime.Now:yyyyMMdd}" + "',@user,'" + $"{DateTime.Now:yyyyMMdd HH:mm:ss}" + "','N','ANA','ANA','" + $"{Convert.ToDouble(grd.Columns["GRAM"].SummaryItem.SummaryValue):F2}" + "','" + $"{Convert.ToInt32(grd.Columns["ADET"].SummaryItem.SummaryValue):F0}" + "',@baglanti,@baglantitur,'0')";
+			sqlCommand.Parameters.Clear();
+			sqlCommand.Parameters.AddWithValue("@carikod", grd.GetFocusedRowCellValue("CARIKOD").ToString());
+			sqlCommand.Parameters.AddWithValue("@cariadi", grd.GetFocusedRowCellValue("CARIADI").ToString());
+			sqlCommand.Parameters.AddWithValue("@doviz", grd.GetFocusedRowCellValue("DOVIZ").ToString());
+			sqlCommand.Parameters.AddWithValue("@aciklama2", toplam.ToString() + " " + grd.GetFocusedRowCellValue("TUTAR").ToString());
+			sqlCommand.Parameters.AddWithValue("@aciklama", inputmesaj);
+			sqlCommand.Parameters.AddWithValue("@evrakno", grd.GetFocusedRowCellValue("SIPARISNO").ToString());
+			sqlCommand.Parameters.AddWithValue("@belgeno", grd.GetFocusedRowCellValue("SIPARISPARTI").ToString());
+			sqlCommand.Parameters.AddWithValue("@user", ANAMENUForm.user);
+			sqlCommand.Parameters.AddWithValue("@baglanti", faturanumarasi);
+			sqlCommand.Parameters.AddWithValue("@baglantitur", turtxt.Text);
+			sqlCommand.ExecuteNonQuery();
 		}
 		else
 		{
@@ -901,7 +897,7 @@ public class siparis_fatura : Form
 		{
 			ANAMENUForm.baglanti.Open();
 		}
-		int num = 0;
+		int satirno = 0;
 		bool yeniFatura = false;
 		faturanumarasi = "";
 		nettutar = 0.0;
@@ -909,18 +905,18 @@ public class siparis_fatura : Form
 		kdvtutar = 0.0;
 		kdv = 0.0;
 		toplam = 0.0;
-		num = 0;
+		satirno = 0;
 		adettoplam = 0;
 		// The first listed row decides the invoice number. If its FATURANO is blank, a new invoice
 		// header is created, and on that same first pass every listed order is stamped with the
 		// number and type.
-		foreach (DataGridViewRow item in (IEnumerable)faturagrid.Rows)
+		foreach (DataGridViewRow item in faturagrid.Rows)
 		{
-			if (num == 0)
+			if (satirno == 0)
 			{
 				faturanumarasi = item.Cells["FATURANO"].Value.ToString();
 			}
-			if (faturanumarasi == "" && num == 0)
+			if (faturanumarasi == "" && satirno == 0)
 			{
 				fatura_numarasi_ver();
 				yeniFatura = true;
@@ -929,9 +925,9 @@ public class siparis_fatura : Form
 			{
 				ANAMENUForm.baglanti.Open();
 			}
-			if (num == 0)
+			if (satirno == 0)
 			{
-				foreach (DataGridViewRow item2 in (IEnumerable)faturagrid.Rows)
+				foreach (DataGridViewRow item2 in faturagrid.Rows)
 				{
 					SqlCommand updateCommand = new SqlCommand("UPDATE SIPARISBASLIK SET FATURANO =@faturano,TUR=@tur  WHERE SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti", ANAMENUForm.baglanti);
 					updateCommand.Parameters.AddWithValue("@faturano", faturanumarasi);
@@ -941,7 +937,7 @@ public class siparis_fatura : Form
 					updateCommand.ExecuteNonQuery();
 				}
 			}
-			num++;
+			satirno++;
 			// The totals below are computed over the whole invoice, not over this row. Every pass
 			// gives the same figures, and the values from the last pass are the ones used.
 			if (faturanumarasi != "")
@@ -959,7 +955,7 @@ public class siparis_fatura : Form
 				catch
 				{
 				}
-				num = 1;
+				satirno = 1;
 				try
 				{
 					SqlCommand sqlCommand = new SqlCommand("Select  TUTAR=KDV,DOVIZ=KDV from  FATURA_ACIKLAMA Where ULKE=@ulke ", ANAMENUForm.baglanti);
@@ -1030,7 +1026,7 @@ public class siparis_fatura : Form
 		faturaCommand.Parameters.AddWithValue("@faturano", faturanumarasi);
 		faturaCommand.Parameters.AddWithValue("@tur", turtxt.Text);
 		faturaCommand.ExecuteNonQuery();
-		string text = "N";
+		string kaydedildi = "N";
 		try
 		{
 			if (grd.RowCount > 0)
@@ -1061,8 +1057,8 @@ public class siparis_fatura : Form
 							// "Y" marks the invoice as committed. Any path that leaves it "N" (a
 							// declined prompt or an empty shipment number) runs the rollback
 							// below when the invoice was numbered by this click.
-							text = "Y";
-							foreach (DataGridViewRow item3 in (IEnumerable)faturagrid.Rows)
+							kaydedildi = "Y";
+							foreach (DataGridViewRow item3 in faturagrid.Rows)
 							{
 								if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
 								{
@@ -1124,13 +1120,13 @@ public class siparis_fatura : Form
 					// Rollback: this deletes the invoice header numbered by this click, by number
 					// and type, and clears FATURANO and TUR on every listed order, so the orders
 					// can be invoiced again.
-					if (text == "N" && yeniFatura)
+					if (kaydedildi == "N" && yeniFatura)
 					{
 						SqlCommand silCommand = new SqlCommand("Delete from  SIPARIS_FATURA WHERE FATURANO=@faturano and TUR=@tur", ANAMENUForm.baglanti);
 						silCommand.Parameters.AddWithValue("@faturano", faturanumarasi);
 						silCommand.Parameters.AddWithValue("@tur", turtxt.Text);
 						silCommand.ExecuteNonQuery();
-						foreach (DataGridViewRow item4 in (IEnumerable)faturagrid.Rows)
+						foreach (DataGridViewRow item4 in faturagrid.Rows)
 						{
 							SqlCommand geriAlCommand = new SqlCommand("UPDATE SIPARISBASLIK SET FATURANO ='',TUR=''  WHERE SIPARISNO=@siparisno and SIPARISPARTI=@siparisparti", ANAMENUForm.baglanti);
 							geriAlCommand.Parameters.AddWithValue("@siparisno", item4.Cells["TEMPSIPARISNO"].Value.ToString());
