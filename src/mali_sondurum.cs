@@ -257,20 +257,20 @@ namespace FENSAZO
 		{
 			if (doviztxt.Text != "")
 			{
-				string text = doviz;
-				string text2 = doviztxt.Text;
+				string satirdoviz = doviz;
+				string rapordoviz = doviztxt.Text;
 				// Here "TICKET" is replaced on the row's currency side. kurlar replaces it on the
 				// report currency side instead.
-				if (text == "TICKET")
+				if (satirdoviz == "TICKET")
 				{
-					text = "TRL";
+					satirdoviz = "TRL";
 				}
-				text2 = "DS_" + text2;
-				text = "DS_" + text;
+				rapordoviz = "DS_" + rapordoviz;
+				satirdoviz = "DS_" + satirdoviz;
 				// Currency codes become column names DS_<code> of KURLAR. Doubling "]" keeps the
 				// code inside the bracketed identifier. Column 0 is the report currency and column
 				// 1 the row currency, and the latest TARIH row is used.
-				SqlCommand sqlCommand = new SqlCommand("Select TOP 1 [" + text2.Replace("]", "]]") + "],[" + text.Replace("]", "]]") + "] From KURLAR  order by TARIH desc ", ANAMENUForm.baglanti);
+				SqlCommand sqlCommand = new SqlCommand("Select TOP 1 [" + rapordoviz.Replace("]", "]]") + "],[" + satirdoviz.Replace("]", "]]") + "] From KURLAR  order by TARIH desc ", ANAMENUForm.baglanti);
 				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 				// If KURLAR has no rows, both rates keep the values from the previous call.
 				if (sqlDataReader.Read())
@@ -304,8 +304,8 @@ namespace FENSAZO
 				// Upsert by CINS: the first row of a kind inserts, later rows add to GRAM and HAS.
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #OZETTMP Where CINS = @cins", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@cins", row["CINS"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					doviz = row["DOVIZ"].ToString();
 					has = Convert.ToDouble(row["HAS"].ToString());
@@ -347,8 +347,8 @@ namespace FENSAZO
 			{
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #HAMMADDETMP4 Where KOD = @kod", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@kod", row["KOD"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #HAMMADDETMP4(KOD,GRAM) values(@kod,@gram)", ANAMENUForm.baglanti);
 					sqlCommand2.Parameters.AddWithValue("@kod", row["KOD"].ToString());
@@ -378,8 +378,8 @@ namespace FENSAZO
 			{
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #HAMMADDETMP3 Where KOD = @kod", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@kod", row["KOD"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #HAMMADDETMP3(KOD,GRAM) values(@kod,@gram)", ANAMENUForm.baglanti);
 					sqlCommand2.Parameters.AddWithValue("@kod", row["KOD"].ToString());
@@ -497,8 +497,8 @@ namespace FENSAZO
 				{
 					SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #HAMMADDETMP Where KOD=@kod", ANAMENUForm.baglanti);
 					sqlCommand.Parameters.AddWithValue("@kod", row2["KOD"].ToString());
-					int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-					if (num == 0)
+					int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+					if (kayitsayisi == 0)
 					{
 						SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #HAMMADDETMP(KOD,GRAM,HAS) values(@kod,@gram,@has)", ANAMENUForm.baglanti);
 						sqlCommand2.Parameters.AddWithValue("@kod", row2["KOD"].ToString());
@@ -533,8 +533,8 @@ namespace FENSAZO
 			{
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #HAMMADDETMP Where KOD = @kasa", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@kasa", row["KASA"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #HAMMADDETMP(KOD,GRAM,HAS) values(@kasa,@gram,@has)", ANAMENUForm.baglanti);
 					sqlCommand2.Parameters.AddWithValue("@kasa", row["KASA"].ToString());
@@ -738,8 +738,8 @@ namespace FENSAZO
 		/// </summary>
 		private void mali_sondurum_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			string text = e.KeyChar.ToString().ToUpper();
-			char[] c = text.ToCharArray();
+			string buyukharf = e.KeyChar.ToString().ToUpper();
+			char[] c = buyukharf.ToCharArray();
 			e.KeyChar = c[0];
 		}
 
@@ -751,18 +751,18 @@ namespace FENSAZO
 		{
 			if (doviz != "")
 			{
-				string text = doviztxt.Text;
-				string text2 = doviz;
+				string rapordoviz = doviztxt.Text;
+				string satirdoviz = doviz;
 				// "TICKET" as the report currency reads the TRL column.
-				if (text == "TICKET")
+				if (rapordoviz == "TICKET")
 				{
-					text = "TRL";
+					rapordoviz = "TRL";
 				}
-				text2 = "DS_" + text2;
-				text = "DS_" + text;
+				satirdoviz = "DS_" + satirdoviz;
+				rapordoviz = "DS_" + rapordoviz;
 				// The column order is the reverse of ex_hesapla: column 0 is the row currency and
 				// column 1 the report currency.
-				SqlCommand sqlCommand = new SqlCommand("Select TOP 1 [" + text2.Replace("]", "]]") + "],[" + text.Replace("]", "]]") + "] From KURLAR  order by TARIH desc ", ANAMENUForm.baglanti);
+				SqlCommand sqlCommand = new SqlCommand("Select TOP 1 [" + satirdoviz.Replace("]", "]]") + "],[" + rapordoviz.Replace("]", "]]") + "] From KURLAR  order by TARIH desc ", ANAMENUForm.baglanti);
 				SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
 				if (sqlDataReader.Read())
 				{
@@ -798,8 +798,8 @@ namespace FENSAZO
 				// material CINS merges into the same line.
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #OZETTMP Where CINS = @cins", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #OZETTMP(CINS,GRAM,HAS) values(@cins,@gram,@has)", ANAMENUForm.baglanti);
 					sqlCommand2.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
@@ -833,8 +833,8 @@ namespace FENSAZO
 				row["SONUC"] = tutar;
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #OZETTMP Where CINS = @cins", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #OZETTMP(CINS,GRAM,HAS) values(@cins,@gram,@has)", ANAMENUForm.baglanti);
 					sqlCommand2.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
@@ -1025,8 +1025,8 @@ namespace FENSAZO
 				row["SONUC"] = tutar;
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #OZETTMP Where CINS = @cins", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #OZETTMP(CINS,GRAM,HAS) values(@cins,@gram,@has)", ANAMENUForm.baglanti);
 					sqlCommand2.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
@@ -1082,8 +1082,8 @@ namespace FENSAZO
 				row["SONUC"] = tutar;
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #OZETTMP Where CINS = @cins", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #OZETTMP(CINS,GRAM,HAS) values(@cins,@gram,@has)", ANAMENUForm.baglanti);
 					sqlCommand2.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
@@ -1118,8 +1118,8 @@ namespace FENSAZO
 				row["SONUC"] = tutar;
 				SqlCommand sqlCommand = new SqlCommand("Select Count(*) From #OZETTMP Where CINS = @cins", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
-				int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-				if (num == 0)
+				int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+				if (kayitsayisi == 0)
 				{
 					SqlCommand sqlCommand2 = new SqlCommand("INSERT INTO #OZETTMP(CINS,GRAM,HAS) values(@cins,@gram,@has)", ANAMENUForm.baglanti);
 					sqlCommand2.Parameters.AddWithValue("@cins", row["DOVIZ"].ToString());
@@ -1187,8 +1187,8 @@ namespace FENSAZO
 					ANAMENUForm.baglanti.Open();
 					SqlCommand sqlCommand = new SqlCommand("Select Count(*) From KASA Where DOVIZ = @doviz", ANAMENUForm.baglanti);
 					sqlCommand.Parameters.AddWithValue("@doviz", doviztxt.Text);
-					int num = Convert.ToInt32(sqlCommand.ExecuteScalar());
-					if (num == 0)
+					int kayitsayisi = Convert.ToInt32(sqlCommand.ExecuteScalar());
+					if (kayitsayisi == 0)
 					{
 						MessageBox.Show("döviz bulunamadı, kontrol ediniz");
 						doviztxt.Focus();
