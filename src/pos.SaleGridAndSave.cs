@@ -217,10 +217,10 @@ namespace FENSAZO
             {
                 // The model picture is looked up as MODEL\<MADEN>.jpg under resimpath. A null
                 // MADEN throws and the catch leaves the picture empty.
-                string text = ANAMENUForm.resimpath + "\\MODEL\\" + this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString() + ".jpg";
-                if (File.Exists(text))
+                string resimdosyasi = ANAMENUForm.resimpath + "\\MODEL\\" + this.satisgrid.CurrentRow.Cells["MADEN"].Value.ToString() + ".jpg";
+                if (File.Exists(resimdosyasi))
                 {
-                    this.resim.Image = Image.FromFile(text);
+                    this.resim.Image = Image.FromFile(resimdosyasi);
                 }
                 else
                 {
@@ -397,17 +397,17 @@ namespace FENSAZO
 
         private void indirimi_yansit()
         {
-            double num = 0.0;
-            double num2 = 0.0;
+            double toplam = 0.0;
+            double indirim = 0.0;
             // kayitsatir must point at the discount row of odemegrid when this runs; sakla_Click
             // sets it in its payment loop.
-            num2 = Convert.ToDouble(this.odemegrid.Rows[this.kayitsatir].Cells["HESAPTUTAR"].Value);
+            indirim = Convert.ToDouble(this.odemegrid.Rows[this.kayitsatir].Cells["HESAPTUTAR"].Value);
             SqlCommand sqlCommand = new SqlCommand("Select SUM(BORCTUTAR) from CARIHAR Where EVRAKNO=@evrakno and HARTIP IN('VS')", ANAMENUForm.baglanti);
             sqlCommand.Parameters.AddWithValue("@evrakno", this.evraknotxt.Text);
             // With no VS lines on this document the SUM is NULL and the cast throws. The unboxing
             // also needs the scalar to be exactly a double. Either way the caller's empty catch
             // skips the discount.
-            num = (double)sqlCommand.ExecuteScalar();
+            toplam = (double)sqlCommand.ExecuteScalar();
             sqlCommand = new SqlCommand("Select * from CARIHAR Where EVRAKNO=@evrakno and HARTIP IN('VS')", ANAMENUForm.baglanti);
             sqlCommand.Parameters.AddWithValue("@evrakno", this.evraknotxt.Text);
             DataTable dataTable = new DataTable();
@@ -419,8 +419,8 @@ namespace FENSAZO
                 // BORCTUTAR. For example, lines of 600 and 400 (total 1000) with a 50 discount get
                 // BORCTUTAR2 of 570 and 380.
                 sqlCommand = new SqlCommand("UPDATE CARIHAR   SET BORCTUTAR2=BORCTUTAR-((BORCTUTAR/@toplam)*@indirim)  Where SIRANO=@sirano", ANAMENUForm.baglanti);
-                sqlCommand.Parameters.AddWithValue("@toplam", num);
-                sqlCommand.Parameters.AddWithValue("@indirim", num2);
+                sqlCommand.Parameters.AddWithValue("@toplam", toplam);
+                sqlCommand.Parameters.AddWithValue("@indirim", indirim);
                 sqlCommand.Parameters.AddWithValue("@sirano", dataRow["SIRANO"].ToString());
                 sqlCommand.ExecuteNonQuery();
             }

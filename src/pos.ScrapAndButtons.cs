@@ -219,10 +219,10 @@ namespace FENSAZO
             // / (500 × 2.5) = 0.800, shown with three decimals.
             try
             {
-                double num = Convert.ToDouble(ohurdafiyattxt.Text) * Convert.ToDouble(ohurdagramtxt.Text);
-                if (num != 0.0)
+                double fiyatgram = Convert.ToDouble(ohurdafiyattxt.Text) * Convert.ToDouble(ohurdagramtxt.Text);
+                if (fiyatgram != 0.0)
                 {
-                    ohurdamilyemtxt.Text = string.Format("{0:N3}", Convert.ToDouble(ohurdatutartxt.Text) / num);
+                    ohurdamilyemtxt.Text = string.Format("{0:N3}", Convert.ToDouble(ohurdatutartxt.Text) / fiyatgram);
                 }
             }
             catch
@@ -236,7 +236,7 @@ namespace FENSAZO
         /// </summary>
         private void stok_kontrol(string kod = "", double gram = 0.0, string sube = "")
         {
-            double num = 0.0;
+            double stokgram = 0.0;
             try
             {
                 if (ANAMENUForm.baglanti.State == ConnectionState.Closed)
@@ -248,13 +248,13 @@ namespace FENSAZO
                 sqlCommand.Parameters.AddWithValue("@kod", kod ?? "");
                 // Any failure here, including a query that finds no rows, falls to the catch and
                 // counts as zero stock, so the out-of-stock message then shows.
-                num = (double)sqlCommand.ExecuteScalar();
+                stokgram = (double)sqlCommand.ExecuteScalar();
             }
             catch
             {
-                num = 0.0;
+                stokgram = 0.0;
             }
-            if (num <= gram)
+            if (stokgram <= gram)
             {
                 MessageBox.Show("stokta yok");
                 ohurdamadentxt.Focus();
@@ -419,8 +419,8 @@ namespace FENSAZO
         {
             if (iadekodtxt.Text.Trim() != "")
             {
-                string text = "";
-                string text2 = "";
+                string iademaden = "";
+                string iadeparti = "";
                 ANAMENUForm.baglanti.Close();
                 ANAMENUForm.baglanti.Open();
                 // Only sale movements (HARTIP S or VS) with this code can be returned. When
@@ -430,8 +430,8 @@ namespace FENSAZO
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
                 if (sqlDataReader.Read())
                 {
-                    text = sqlDataReader["MADEN"].ToString();
-                    text2 = sqlDataReader["PARTI"].ToString();
+                    iademaden = sqlDataReader["MADEN"].ToString();
+                    iadeparti = sqlDataReader["PARTI"].ToString();
                     iadetutartxt.EditValue = Convert.ToDouble(sqlDataReader["BORCTUTAR"].ToString());
                     iadegram = Convert.ToDouble(sqlDataReader["GRAM"].ToString());
                     iadeadet = Convert.ToInt32(sqlDataReader["ADET"].ToString());
