@@ -178,12 +178,12 @@ namespace FENSAZO
 
         /// <summary>
         /// The next group name is the numeric suffix of the most recent GRUP, taken by highest ID,
-        /// plus one. For example, "FIYAT12" becomes "FIYAT13". With no rows, num stays 0 and the
+        /// plus one. For example, "FIYAT12" becomes "FIYAT13". With no rows, grupno stays 0 and the
         /// name is "FIYAT1".
         /// </summary>
         private void yeni_kod()
         {
-            int num = 0;
+            int grupno = 0;
             SqlCommand sqlCommand = new SqlCommand("Select TOP 1 GRUP From FIYAT_GRUP order by ID desc ", ANAMENUForm.baglanti);
             SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
             if (sqlDataReader.Read())
@@ -192,11 +192,11 @@ namespace FENSAZO
                 string value = sqlDataReader["GRUP"].ToString();
                 // Skips the first five characters, the length of the "FIYAT" prefix. If the rest
                 // is not an integer, Convert throws.
-                num = Convert.ToInt32(sqlDataReader["GRUP"].ToString().Substring(5, length - 5));
+                grupno = Convert.ToInt32(sqlDataReader["GRUP"].ToString().Substring(5, length - 5));
             }
             // The reader must be closed before any other command runs on the shared connection.
             sqlDataReader.Close();
-            grup_adi = "FIYAT" + Convert.ToString(num + 1);
+            grup_adi = "FIYAT" + Convert.ToString(grupno + 1);
         }
 
         private void fiyat_grubu_detay_Load(object sender, EventArgs e)
