@@ -36,9 +36,9 @@ namespace FENSAZO
 			SqlCommand sqlCommand = new SqlCommand("Select Count(*) from STOKDUR Where URUNKOD =@kod and PARTI=@parti ", ANAMENUForm.baglanti);
 			sqlCommand.Parameters.AddWithValue("@kod", kodtxt.Text);
 			sqlCommand.Parameters.AddWithValue("@parti", partitxt.Text);
-			int num = (int)sqlCommand.ExecuteScalar();
+			int kayitsayisi = (int)sqlCommand.ExecuteScalar();
 			// Any STOKDUR row for this code and lot locks the purchased flag.
-			if (num > 0)
+			if (kayitsayisi > 0)
 			{
 				MessageBox.Show("üretilen üründe bu değişiklik yapılamaz");
 				// The box is forced back from durum. 'N' restores it to checked, and any other
@@ -76,8 +76,8 @@ namespace FENSAZO
 				// database collation, not this code.
 				SqlCommand sqlCommand = new SqlCommand("select  COUNT(*) from DOVCINS Where KOD = @kod", ANAMENUForm.baglanti);
 				sqlCommand.Parameters.AddWithValue("@kod", uaisdoviztxt.Text);
-				int num = (int)sqlCommand.ExecuteScalar();
-				if (num == 0)
+				int kayitsayisi = (int)sqlCommand.ExecuteScalar();
+				if (kayitsayisi == 0)
 				{
 					MessageBox.Show("döviz yanlış girilmiş kontrol ediniz");
 					uaisdoviztxt.Focus();
