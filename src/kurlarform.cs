@@ -210,11 +210,11 @@ public class kurlarform : Form
         // ArgumentOutOfRangeException.
         tarihtxt = tarihtxt.Substring(6, 4) + tarihtxt.Substring(3, 2) + tarihtxt.Substring(0, 2);
         command.CommandText = "Select Count(*) From KURLAR Where TARIH = " + parametre(command, tarihtxt);
-        int num = (int) command.ExecuteScalar();
+        int kayitsayisi = (int) command.ExecuteScalar();
         // Resets numbering to @p0 and removes the count query's parameter before the update or
         // insert builds its own list.
         command.Parameters.Clear();
-        if (num > 0)
+        if (kayitsayisi > 0)
         {
             // Every value is sent as a string, and the server converts it to the column type.
             // TARIH is also set to itself, and the WHERE clause gets a separate parameter with the
@@ -1306,10 +1306,9 @@ public class kurlarform : Form
             string tarih = "";
 
             string tarihtxt = this.tarihtxt.Text;
-            string text2 = this.tarihtxt.Text;
             // The exact-text comparison only works while the date box shows dd/MM/yyyy with
             // slashes, the same layout produced by ToString("dd/MM/yyyy").
-            if (text2 == System.DateTime.Now.Date.ToString("dd/MM/yyyy"))
+            if (tarihtxt == System.DateTime.Now.Date.ToString("dd/MM/yyyy"))
             {
                 tarih = ANAMENUForm.ayar_oku("KURADRES") + "today.xml";
             }
