@@ -188,10 +188,10 @@ namespace FENSAZO
                     // to "0".
                     SqlCommand command = new SqlCommand("Select SUM(GGIREN-GCIKAN) from STOKDUR Where URUNKOD = @kod and SUBE= 'ANA' group by URUNKOD", ANAMENUForm.baglanti);
                     command.Parameters.AddWithValue("@kod", this.madentxt.Text);
-                    double num = Convert.ToDouble(string.Format("{0:F3}", (double)command.ExecuteScalar()));
+                    double stokgram = Convert.ToDouble(string.Format("{0:F3}", (double)command.ExecuteScalar()));
                     // An amount above stock keeps focus here. An amount exactly equal to stock
                     // passes.
-                    if (num < Convert.ToDouble(this.gramtxt.Text))
+                    if (stokgram < Convert.ToDouble(this.gramtxt.Text))
                     {
                         MessageBox.Show("stokta olmayan miktardagram virman yapamamazsınız");
                         this.gramtxt.Focus();
@@ -214,8 +214,8 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Open();
                     SqlCommand command2 = new SqlCommand("Select SUM(AGIREN-ACIKAN) from STOKDUR Where URUNKOD = @kod and SUBE= 'ANA' group by URUNKOD", ANAMENUForm.baglanti);
                     command2.Parameters.AddWithValue("@kod", this.madentxt.Text);
-                    int num2 = (int)command2.ExecuteScalar();
-                    if (num2 < Convert.ToDouble(this.adettxt.Text))
+                    int stokadet = (int)command2.ExecuteScalar();
+                    if (stokadet < Convert.ToDouble(this.adettxt.Text))
                     {
                         MessageBox.Show("stokta olmayan miktarda adet virman yapamamazsınız");
                         this.gramtxt.Focus();
