@@ -641,14 +641,14 @@ namespace SwingU_Demo
 
             private void Swing_NotifyTagFound(string data)
             {
-                string[] array = new string[2];
-                array = data.Split(',');
+                string[] datas = new string[2];
+                datas = data.Split(',');
                 try
                 {
                     // The report format is "index,uid". Fewer than two fields or a non-numeric
                     // index throws, and the catch drops the report without a message.
-                    ulong index = Convert.ToUInt32(array[0]);
-                    string uid = array[1];
+                    ulong index = Convert.ToUInt32(datas[0]);
+                    string uid = datas[1];
 
                     // Index 0 means no target was found, so nothing is added to the grid.
                     if (index == 0)
@@ -900,7 +900,7 @@ namespace SwingU_Demo
             private void CloseThreadFunction(object normal)
             {
                 // The argument must be a boxed bool; anything else makes this cast throw.
-                bool flag = (bool)normal;
+                bool is_normal = (bool)normal;
                 System.Threading.Thread.Sleep(1000);
                 // The port is closed on the UI thread. The message box below is shown from this
                 // worker after the close has finished.
@@ -908,7 +908,7 @@ namespace SwingU_Demo
                 {
                     button_com_close_Click(null, null);
                 }));
-                if (flag)
+                if (is_normal)
                     MessageBox.Show("Swing-U is turned off by user", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                     MessageBox.Show("Swing-U is turned down abnormaly", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -1017,8 +1017,8 @@ namespace SwingU_Demo
             {
                 if (data.Contains(","))
                 {
-                    string[] array = data.Split(',');
-                    double RSSI = Convert.ToDouble(array[1]);
+                    string[] datas = data.Split(',');
+                    double RSSI = Convert.ToDouble(datas[1]);
                     // GetRFPower returns the combo index, and the combo lists 30 down to 3, so 30
                     // minus the index is the displayed setting. Example: index 5 gives power 25.
                     double power = 30 - Swing.GetRFPower();
@@ -1026,7 +1026,7 @@ namespace SwingU_Demo
                     // 30 + 110 - 130 = 10, and sqrt(0.4 / 10) = 0.2. A zero denominator yields
                     // Infinity and a negative one NaN, and that is what the grid then shows.
                     double meter = Math.Sqrt(0.4 / (power - RSSI - 130));
-                    UpdateUID(array[0], RSSI, meter);
+                    UpdateUID(datas[0], RSSI, meter);
                 }
                 else
                 {
@@ -1041,11 +1041,11 @@ namespace SwingU_Demo
             {
                 if (data.Contains(","))
                 {
-                    string[] array = data.Split(',');
-                    double RSSI = Convert.ToDouble(array[1]);
+                    string[] datas = data.Split(',');
+                    double RSSI = Convert.ToDouble(datas[1]);
                     double power = 30 - Swing.GetRFPower();
                     double meter = Math.Sqrt(0.4 / (power - RSSI - 130));
-                    UpdateUID(array[0], RSSI, meter, mode);
+                    UpdateUID(datas[0], RSSI, meter, mode);
                 }
                 else
                 {
@@ -1143,18 +1143,18 @@ namespace SwingU_Demo
                     else
                     {
                         new_item = true;
-                        string[] array = new string[transfergrid.Columns.Count];
+                        string[] subitems = new string[transfergrid.Columns.Count];
                         
                         // Row numbers are 1-based and padded to five digits, e.g. the first row
                         // gets 00001.
-                        array[0] = string.Format("{0:D5}", transfergrid.Items.Count + 1);
-                        array[1] = "R";
-                        array[2] = UID;
-                        array[3] = "1";
-                        array[4] = string.Format("{0}", RSSI);
-                        array[5] = string.Format("{0:F3}", meter);
+                        subitems[0] = string.Format("{0:D5}", transfergrid.Items.Count + 1);
+                        subitems[1] = "R";
+                        subitems[2] = UID;
+                        subitems[3] = "1";
+                        subitems[4] = string.Format("{0}", RSSI);
+                        subitems[5] = string.Format("{0:F3}", meter);
                         transfergrid.BeginUpdate();
-                        transfergrid.Items.Add(new ListViewItem(array));
+                        transfergrid.Items.Add(new ListViewItem(subitems));
                         transfergrid.EndUpdate();
                     }
                 }));
@@ -1195,16 +1195,16 @@ namespace SwingU_Demo
                     else
                     {
                         new_item = true;
-                        string[] array = new string[transfergrid.Columns.Count];
+                        string[] subitems = new string[transfergrid.Columns.Count];
                         
-                        array[0] = string.Format("{0:D5}", transfergrid.Items.Count + 1);
-                        array[1] = mode;
-                        array[2] = UID;
-                        array[3] = "1";
-                        array[4] = string.Format("{0}", RSSI);
-                        array[5] = string.Format("{0:F3}", meter);
+                        subitems[0] = string.Format("{0:D5}", transfergrid.Items.Count + 1);
+                        subitems[1] = mode;
+                        subitems[2] = UID;
+                        subitems[3] = "1";
+                        subitems[4] = string.Format("{0}", RSSI);
+                        subitems[5] = string.Format("{0:F3}", meter);
                         transfergrid.BeginUpdate();
-                        transfergrid.Items.Add(new ListViewItem(array));
+                        transfergrid.Items.Add(new ListViewItem(subitems));
                         transfergrid.EndUpdate();
                     }
                 }));
@@ -1256,24 +1256,24 @@ namespace SwingU_Demo
                     else
                     {
                         new_item = true;
-                        string[] array = new string[transfergrid.Columns.Count + 1];
+                        string[] subitems = new string[transfergrid.Columns.Count + 1];
                        
-                        array[0] = string.Format("{0:D5}", transfergrid.Items.Count + 1);
+                        subitems[0] = string.Format("{0:D5}", transfergrid.Items.Count + 1);
                         rfidkod = UID;
                         // This runs on the UI thread inside the Invoke, so urunokuma's database
                         // queries and any mismatch MessageBox block the form until they finish.
                         // rfidkod must hold the raw UID before the call; afterwards it holds the
                         // product code read from the database.
                         urunokuma();
-                        array[1] = tur;
-                        array[2] = rfidkod;
-                        array[3] = rfidparti;
-                        array[4] = rfidgram;
-                        array[5] = rfidayar;
+                        subitems[1] = tur;
+                        subitems[2] = rfidkod;
+                        subitems[3] = rfidparti;
+                        subitems[4] = rfidgram;
+                        subitems[5] = rfidayar;
 
 
                         transfergrid.BeginUpdate();
-                        transfergrid.Items.Add(new ListViewItem(array) { Name = UID });
+                        transfergrid.Items.Add(new ListViewItem(subitems) { Name = UID });
                         transfergrid.EndUpdate();
                     }
                 }));
@@ -1323,14 +1323,14 @@ namespace SwingU_Demo
                 else
                 {
                     new_item = true;
-                    string[] array = new string[transfergrid.Columns.Count];
+                    string[] subitems = new string[transfergrid.Columns.Count];
                    
-                    array[0] = string.Format("{0:D5}", transfergrid.Items.Count + 1);
-                    array[1] = tur;
-                    array[2] = UID;
-                    array[3] = "1";
+                    subitems[0] = string.Format("{0:D5}", transfergrid.Items.Count + 1);
+                    subitems[1] = tur;
+                    subitems[2] = UID;
+                    subitems[3] = "1";
                     transfergrid.BeginUpdate();
-                    transfergrid.Items.Add(new ListViewItem(array));
+                    transfergrid.Items.Add(new ListViewItem(subitems));
                     transfergrid.EndUpdate();
                 }
             }));
@@ -1364,15 +1364,15 @@ namespace SwingU_Demo
 
                     if (item == null)
                     {
-                        string[] array = new string[transfergrid.Columns.Count];
+                        string[] subitems = new string[transfergrid.Columns.Count];
 
 
-                        array[0] = string.Format("{0:0000}", transfergrid.Items.Count + 1);
-                        array[1] = tur;
-                        array[2] = UID;
-                        array[3] = "1";
+                        subitems[0] = string.Format("{0:0000}", transfergrid.Items.Count + 1);
+                        subitems[1] = tur;
+                        subitems[2] = UID;
+                        subitems[3] = "1";
                         transfergrid.BeginUpdate();
-                        transfergrid.Items.Add(new ListViewItem(array));
+                        transfergrid.Items.Add(new ListViewItem(subitems));
                         transfergrid.EndUpdate();
                         ddc_ivt.DigitText = string.Format("{0:0000}", transfergrid.Items.Count);
 
@@ -1395,14 +1395,14 @@ namespace SwingU_Demo
 
                     if (item == null)
                     {
-                        string[] array = new string[transfergrid.Columns.Count];
+                        string[] subitems = new string[transfergrid.Columns.Count];
 
-                        array[0] = string.Format("{0:0000}", transfergrid.Items.Count + 1);
-                        array[1] = tur;
-                        array[2] = UID;
-                        array[3] = "1";
+                        subitems[0] = string.Format("{0:0000}", transfergrid.Items.Count + 1);
+                        subitems[1] = tur;
+                        subitems[2] = UID;
+                        subitems[3] = "1";
                         transfergrid.BeginUpdate();
-                        transfergrid.Items.Add(new ListViewItem(array));
+                        transfergrid.Items.Add(new ListViewItem(subitems));
                         transfergrid.EndUpdate();
 
                    
@@ -1751,21 +1751,21 @@ namespace SwingU_Demo
                 int step = 0;
                 int mode = comboBox_inventory_mode.SelectedIndex;
 
-                bool flag = true;
+                bool parsed = true;
 
                 try
                 {
                     threshold = System.Int16.Parse(textBox_find_threshold.Text.Trim());
                 }
-                catch { flag = false; }
+                catch { parsed = false; }
 
                 try
                 {
                     step = System.Int16.Parse(textBox_find_unit.Text.Trim());
                 }
-                catch { flag = false; }
+                catch { parsed = false; }
 
-                if (flag)
+                if (parsed)
                 {
                     Swing.SetFindStepUnit(step);
                     Swing.SetFindThreshold(threshold);
@@ -1806,13 +1806,13 @@ namespace SwingU_Demo
 
                 if (item == null)
                 {
-                    string[] array = new string[listView_target_list.Columns.Count];
+                    string[] subitems = new string[listView_target_list.Columns.Count];
 
-                    array[0] = string.Format("{0:D3}", index);
-                    array[1] = uid;
+                    subitems[0] = string.Format("{0:D3}", index);
+                    subitems[1] = uid;
 
                     listView_target_list.BeginUpdate();
-                    listView_target_list.Items.Add(new ListViewItem(array));
+                    listView_target_list.Items.Add(new ListViewItem(subitems));
                     listView_target_list.EndUpdate();
                 }
             }
