@@ -349,11 +349,11 @@ namespace FENSAZO
                         if (sqltip == "Windows")
                         {
 
-                            baglanti.ConnectionString = "server=" + server + ";database=" + database + ";Integrated Security=true";
+                            baglanti.ConnectionString = new SqlConnectionStringBuilder("server=" + server + ";Integrated Security=true") { InitialCatalog = database.Trim() }.ConnectionString;
                         }
                         else
                         {
-                            baglanti.ConnectionString = "server=" + server + ";database=" + database + ";User id=<DB_USER>;Password=<DB_PASSWORD>;integrated security=false";
+                            baglanti.ConnectionString = new SqlConnectionStringBuilder("server=" + server + ";integrated security=false") { InitialCatalog = database.Trim(), UserID = rwini.ReadIni("", "SQLUSER"), Password = rwini.ReadIni("", "SQLSIFRE") }.ConnectionString;
                         }
                     }
                     catch (Exception esx)
@@ -443,7 +443,7 @@ namespace FENSAZO
                         }
                         else
                         {
-                            ANAMENUForm.baglanti_aktar.ConnectionString = "server=" + server + ";database=" + database_aktar + ";User id=<DB_USER>;password=<DB_PASSWORD>;integrated security=false";
+                            ANAMENUForm.baglanti_aktar.ConnectionString = "server=" + server + ";database=" + database_aktar + ";User id=" + ayar_oku("SQLUSER") + ";password=" + ayar_oku("SQLSIFRE") + ";integrated security=false";
                         }
                     }
                     catch (Exception esx)
@@ -460,7 +460,7 @@ namespace FENSAZO
                         }
                         else
                         {
-                            ANAMENUForm.merkez_baglanti.ConnectionString = "server=" + server + ";database=" + merkezdatabase + ";User id=<DB_USER>;Password=<DB_PASSWORD>;integrated security=false";
+                            ANAMENUForm.merkez_baglanti.ConnectionString = "server=" + server + ";database=" + merkezdatabase + ";User id=" + ayar_oku("SQLUSER") + ";Password=" + ayar_oku("SQLSIFRE") + ";integrated security=false";
                         }
                     }
                     catch (Exception esx)

@@ -94,13 +94,13 @@ namespace FENSAZO
                 { 
                 if (ANAMENUForm.sqltip == "Windows")
                 {
-                        baglanti.ConnectionString = "server=" + ANAMENUForm.server + ";database=" +
-                                                              sirkettxt.Text + ";Integrated Security=true";
+                        baglanti.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server +
+                                                              ";Integrated Security=true") { InitialCatalog = sirkettxt.Text.Trim() }.ConnectionString;
                 }
                 else
                     {
-                        baglanti.ConnectionString = "server=" + ANAMENUForm.server + ";database=" +
-                        sirkettxt.Text + ";User id=YOUR_DB_USER;Password=YOUR_DB_PASSWORD;integrated security=false";
+                        baglanti.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";integrated security=false")
+                        { InitialCatalog = sirkettxt.Text.Trim(), UserID = INI.ReadIni("", "SQLUSER"), Password = INI.ReadIni("", "SQLSIFRE") }.ConnectionString;
                     }
                 }
                 catch { }
@@ -216,13 +216,13 @@ namespace FENSAZO
                 {
                     if (ANAMENUForm.sqltip == "Windows")
                     {
-                        baglanti.ConnectionString = "server=" + ANAMENUForm.server + ";database=" +
-                                                              sirkettxt.Text + ";Integrated Security=true";
+                        baglanti.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server +
+                                                              ";Integrated Security=true") { InitialCatalog = sirkettxt.Text.Trim() }.ConnectionString;
                     }
                     else
                     {
-                        baglanti.ConnectionString = "server=" + ANAMENUForm.server + ";database=" +
-                        sirkettxt.Text + ";User id=YOUR_DB_USER;Password=YOUR_DB_PASSWORD;integrated security=false";
+                        baglanti.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";integrated security=false")
+                        { InitialCatalog = sirkettxt.Text.Trim(), UserID = ANAMENUForm.ayar_oku("SQLUSER"), Password = ANAMENUForm.ayar_oku("SQLSIFRE") }.ConnectionString;
 
                     }
                 }

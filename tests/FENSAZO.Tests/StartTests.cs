@@ -118,6 +118,26 @@ namespace FENSAZO.Tests
             Assert.Equal(300.0, Convert.ToDouble(kasa.GetRowCellValue(0, "BAKIYE")));
         }
 
+        // A company code with a ';' in it names one database in whole: an undefined one lets no
+        // one in, not even to the company before the ';'.
+        [Fact]
+        public void LoginTakesACompanyCodeWithASemicolonWhole()
+        {
+            string eski = ANAMENUForm.dosyaKonumu;
+            ANAMENUForm.dosyaKonumu = Path.Combine(dir, "FENSAZO.ini");
+            File.WriteAllText(ANAMENUForm.dosyaKonumu, "SERVERNAME=" + dir + "\nSQLTIP=Windows\nSIRKET=MERKEZ;2024\nUSER=YONETICI\n");
+            ANAMENUForm.userid = "";
+            try
+            {
+                var giris = Goster(new UserDlgForm());
+                Alan<TextBox>(giris, "sifretexbox").Text = "1234";
+                Tikla(giris, "girisbtn_Click");
+            }
+            finally { ANAMENUForm.dosyaKonumu = eski; }
+            Assert.Equal("", ANAMENUForm.userid);
+            Assert.Contains("\"MERKEZ;2024\"", mesajlar.Last());
+        }
+
         // A company code saved on a server folder without gsirket creates gsirket, the company's
         // database with its first user and its parameters; saving it again adds nothing.
         [Fact]
