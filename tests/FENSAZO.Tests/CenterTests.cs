@@ -421,6 +421,11 @@ namespace FENSAZO.Tests
             Tikla(liste, "gosterbtn_Click");
             Assert.Equal(1, ((DataTable)Alan<GridControl>(liste, "musterigrid").DataSource).Rows.Count);
             liste.Close();
+            // the staff commission report gives the returned line its commission back
+            var kom = Goster(new center_personel_komisyon());
+            DataRow iade = ((DataTable)Alan<GridControl>(kom, "musterigrid").DataSource).Rows.Cast<DataRow>().Single(d => (string)d["IADE"] == "EVET");
+            Assert.Equal(-112.5, Sayi(iade["KOMISYON"]));
+            kom.Close();
         }
 
         [Fact]
