@@ -570,18 +570,14 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Open();
                 }
                 DataTable tablo = new DataTable();
-                // Sums every REZHAREKET line of the reservation per product group (AILE) and rate
-                // combination. The ORAN columns are selected only to split the groups and are not
-                // written back below.
-                SqlDataAdapter adr = new SqlDataAdapter(" Select KOD, AILE, ACENTEORAN, SUM(ANAACENTETUTAR) as ANAACENTETUTAR, ALTACENTEORAN, SUM(ALTACENTETUTAR) as ALTACENTETUTAR, ALTACENTE2ORAN, SUM(ALTACENTE2TUTAR) as ALTACENTE2TUTAR, REHBERORAN, SUM(REHBERTUTAR) as REHBERTUTAR, CANAKORAN, SUM(CANAKTUTAR) as CANAKTUTAR, KAPTANORAN, SUM(KAPTANTUTAR) as KAPTANTUTAR, GRUPLIDERIORAN, SUM(GRUPLIDERITUTAR) as GRUPLIDERITUTAR, DIGERORAN, SUM(DIGERTUTAR) as DIGERTUTAR From REZHAREKET Where KOD = @kod  Group By KOD, AILE, ACENTEORAN, ALTACENTEORAN, ALTACENTE2ORAN, REHBERORAN, KAPTANORAN, CANAKORAN, GRUPLIDERIORAN, DIGERORAN ", ANAMENUForm.baglanti);
+                // Sums every REZHAREKET line of the reservation per product group (AILE), whatever
+                // its rates.
+                SqlDataAdapter adr = new SqlDataAdapter(" Select KOD, AILE, SUM(ANAACENTETUTAR) as ANAACENTETUTAR, SUM(ALTACENTETUTAR) as ALTACENTETUTAR, SUM(ALTACENTE2TUTAR) as ALTACENTE2TUTAR, SUM(REHBERTUTAR) as REHBERTUTAR, SUM(CANAKTUTAR) as CANAKTUTAR, SUM(KAPTANTUTAR) as KAPTANTUTAR, SUM(GRUPLIDERITUTAR) as GRUPLIDERITUTAR, SUM(DIGERTUTAR) as DIGERTUTAR From REZHAREKET Where KOD = @kod  Group By KOD, AILE ", ANAMENUForm.baglanti);
                 adr.SelectCommand.Parameters.AddWithValue("@kod", kodtxt.Text);
                 adr.Fill(tablo);
                 foreach (DataRow row in tablo.Rows)
                 {
                     // Each grouped row updates the REZ_KOMISYON row whose URUNTUR equals its AILE.
-                    // The rate columns take part in the grouping, so one AILE with two different
-                    // rate sets yields two rows. The second UPDATE then overwrites the first, and
-                    // only the sums of the last row returned remain.
                     SqlCommand guncelle = new SqlCommand("UPDATE REZ_KOMISYON SET ANAACENTETUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["ANAACENTETUTAR"])) + "',ALTACENTETUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["ALTACENTETUTAR"])) + "',REHBERTUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["REHBERTUTAR"])) + "',CANAKTUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["CANAKTUTAR"])) + "',KAPTANTUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["KAPTANTUTAR"])) + "',ALTACENTE2TUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["ALTACENTE2TUTAR"])) + "',GRUPLIDERITUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["GRUPLIDERITUTAR"])) + "',DIGERTUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["DIGERTUTAR"])) + "' Where REZKOD=@rezkod and URUNTUR=@uruntur ", ANAMENUForm.baglanti);
                     guncelle.Parameters.AddWithValue("@rezkod", kodtxt.Text);
                     guncelle.Parameters.AddWithValue("@uruntur", row["AILE"].ToString());

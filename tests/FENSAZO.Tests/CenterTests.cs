@@ -243,6 +243,11 @@ namespace FENSAZO.Tests
             Assert.Equal(Convert.ToInt32(t.Rows[0]["SIRANO"]), Convert.ToInt32(k.Rows[0]["REZTAHSILATID"]));
             // the reservation's commission table carries the sold amounts of the family
             Assert.Equal(100.0, Sayi(Sorgu("Select ANAACENTETUTAR From REZ_KOMISYON").Rows[0][0]));
+            // a second line of the family at another agency rate: the table carries both
+            Exec("INSERT INTO REZHAREKET (KOD,EVRAKNO,AILE,ACENTEORAN,ANAACENTETUTAR,REHBERORAN,REHBERTUTAR) VALUES ('7','K101','KUYUM',12,60,5,25)");
+            Dialog<Form>(f => f.Close());
+            Tikla(rs, "yeni_Click");
+            Assert.Equal(160.0, Sayi(Sorgu("Select ANAACENTETUTAR From REZ_KOMISYON").Rows[0][0]));
 
             // the contract read back into the sheet shows the staff member's account
             string kom1 = null;
