@@ -35,7 +35,7 @@ namespace FENSAZO
             if ((turtxt.Text != "") && haricitxt.Checked == false)
             {
                 tur = ",REZHAREKET.CINS";
-                harici = " and REZHAREKET.CINS!=@CINS ";
+                harici = " and REZHAREKET.CINS=@CINS ";
                 parametreler["@CINS"] = turtxt.Text;
             }
             if ((turtxt.Text != "") && haricitxt.Checked == true)

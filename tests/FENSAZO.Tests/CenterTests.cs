@@ -346,6 +346,12 @@ namespace FENSAZO.Tests
             var r2 = Goster(new CenterRaporu2());
             Assert.Equal(1, Alan<GridView>(r2, "grd2").RowCount);
             Assert.Equal(1000.0, Sayi(Alan<GridView>(r2, "grd2").GetRowCellValue(0, "ORIJINALTUTAR")));
+            // a type given: only that type, or with HARİCİ ticked all but that type
+            Yaz(r2, "turtxt", (string)Sorgu("Select CINS From REZHAREKET").Rows[0][0]);
+            Tikla(r2, "tarih1txt_Leave");
+            Assert.Equal(1, Alan<GridView>(r2, "grd2").RowCount);
+            Alan<CheckBox>(r2, "haricitxt").Checked = true;
+            Assert.Equal(0, Alan<GridView>(r2, "grd2").RowCount);
             var th = Goster(new center_satis_tahsilat());
             Assert.Equal(1, Alan<GridView>(th, "grd").RowCount);
             r2.Close(); th.Close();
