@@ -228,9 +228,9 @@ namespace FENSAZO
             DataSet dataSet1 = new DataSet();
             dataSet1.Tables.Add(dt);
             dataSet1.Tables.Add(dt1);
-            // Relations.Add creates constraints by default, so KOD must be unique in dt and every
-            // non-null KOD in dt1 must also appear in dt, or this line throws.
-            dataSet1.Relations.Add("rezervasyon satış detayları", dt.Columns["KOD"], dt1.Columns["KOD"]);
+            // No constraints are made: a reservation whose lines differ in a grouped field, such
+            // as the currency, has several rows in dt.
+            dataSet1.Relations.Add("rezervasyon satış detayları", dt.Columns["KOD"], dt1.Columns["KOD"], false);
             // The level name must equal the relation name so that grd shows the detail rows of
             // each booking.
             acentegrid.LevelTree.Nodes.Add(dataSet1.Relations["rezervasyon satış detayları"].RelationName, grd);

@@ -629,8 +629,9 @@ namespace FENSAZO
 			dataSet.Tables.Add(dataTable2);
 			// The relation name is also the key of the level-tree node below, which makes grd the
 			// detail view for each reservation. Both tables come from the same join and WHERE
-			// text, so every detail KOD has a master row.
-			dataSet.Relations.Add("rezervasyon satış detayları", dataTable.Columns["KOD"], dataTable2.Columns["KOD"]);
+			// text, so every detail KOD has a master row. A reservation whose lines differ in a
+			// grouped field has several master rows, so the relation makes no constraints.
+			dataSet.Relations.Add("rezervasyon satış detayları", dataTable.Columns["KOD"], dataTable2.Columns["KOD"], false);
 			this.acentegrid.LevelTree.Nodes.Add(dataSet.Relations["rezervasyon satış detayları"].RelationName, this.grd);
 			this.acentegrid.DataSource = dataSet.Tables[0];
 			this.acentegrid.DataSource = dataTable;

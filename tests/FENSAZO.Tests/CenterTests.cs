@@ -376,6 +376,15 @@ namespace FENSAZO.Tests
             DataRow satir = Alan<GridView>(th, "grd").GetDataRow(0);
             Assert.Equal(new[] { 1000.0, 1200.0, -200.0 }, new[] { "REZERVASYONTUTAR", "TAHSILATTUTAR", "FARK" }.Select(k => Sayi(satir[k])));
             th.Close();
+
+            // a second sale of the reservation in another currency: both reports list it in two rows
+            Exec("INSERT INTO REZHAREKET (KOD,SUBE,TARIH,EVRAKNO,AILE,URUNTUR,ADET,MALIYET,MALIYET2,ORIJINALDOVIZ,ORIJINALTUTAR,IADEORIJINALTUTAR,CIROYANSIT) " +
+                "SELECT KOD,SUBE,TARIH,'K101',AILE,URUNTUR,ADET,MALIYET,MALIYET2,'EUR',500,0,CIROYANSIT FROM REZHAREKET");
+            foreach (Form f in new Form[] { Goster(new centerraporu()), Goster(new CenterRaporu2()) })
+            {
+                Assert.Equal(2, Alan<GridView>(f, "grd2").RowCount);
+                f.Close();
+            }
         }
 
         // The stock summary and the supplier report list the ring, which has no photo (RESIM is NULL);
