@@ -1145,6 +1145,7 @@ public class teklifform : Form
 			{
 				referansadi = sqlDataReader["REFERANS"].ToString();
 			}
+			sqlDataReader.Close();
 			string extension = Path.GetExtension(ANAMENUForm.resimpath + "\\REFERANS\\" + referansadi);
 			// The extension test is case-sensitive: only lower-case .jpg, .bmp and .gif are
 			// previewed. Any other value, including an empty reference, shows the file name in
@@ -1502,6 +1503,7 @@ public class teklifform : Form
 		{
 			referansadi = sqlDataReader["REFERANS"].ToString();
 		}
+		sqlDataReader.Close();
 		// An empty REFERANS means no file was ever linked to this line.
 		if (referansadi != "")
 		{

@@ -255,6 +255,30 @@ namespace FENSAZO.Tests
             Assert.Equal("18K", s["AYAR"]);
         }
 
+        // A ring read by the RFID reader after a line of the quote was entered joins the quote.
+        [Fact]
+        public void TeklifRfidTransferAddsTheReadRingAfterALineWasEntered()
+        {
+            Exec("INSERT INTO ONS (SIPARISNO,FIRMAKOD,FIRMAADI,DOVIZ,ONSALTIN,ONSGUMUS,PARITA,ALTORAN,MAMORAN,TARIH) VALUES (1,'C001','ALTIN AS','USD',2000,25,1,80,80,'" + DateTime.Now.ToString("yyyyMMdd") + "')");
+            Exec("INSERT INTO SIPARIS (SIPARISNO,TUR,KOD,PARTI,ACIKLA1,ADET,GRAM,FIYAT,TUTAR,DOVIZ,ORAN,ONSALTIN,ONSGUMUS,TARIH,CARIKOD,CARIADI) VALUES (1,'UM','YZ0001',1,'TEKTAŞ YÜZÜK',1,3.5,160,160,'USD',80,2000,25,'" + DateTime.Now.ToString("yyyyMMdd") + "','C001','ALTIN AS')");
+            string id = Sorgu("SELECT ID FROM URUNMAMUL WHERE KOD='YZ0001'").Rows[0][0].ToString();
+            var t = Goster(new teklifform());
+            Alan<ComboBox>(t, "siparisnotxt").Text = "ALTIN AS;1";
+            DataGridView grid = Alan<DataGridView>(t, "teklifgrid");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[0].Cells["TARIHH"];
+            Dialog<Form>(m =>
+            {
+                Yaz(m, "comboBox_ports", "COM3");
+                Tikla(m, "button_com_open_Click");
+                SwingLibrary.SwingAPI.PresentTag("E280" + id.Length + id);
+                Tikla(m, "tamambtn_Click");
+            });
+            Tikla(t, "button9_Click");
+            Assert.True(hatalar.Count == 0, string.Join("\n", hatalar));
+            Assert.Equal(2, Sorgu("Select KOD From SIPARIS Where KOD='YZ0001'").Rows.Count);
+        }
+
         // A new quote line is saved with the delivery date typed on it.
         [Fact]
         public void TeklifNewLineKeepsTheTypedDeliveryDate()
