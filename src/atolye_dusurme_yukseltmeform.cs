@@ -322,9 +322,11 @@ namespace FENSAZO
                                     double ikinci = Convert.ToDouble(yukseltmemilyem) - Convert.ToDouble(hedefmilyem);
                                     yukseltmegram = (birinci / ikinci) * Convert.ToDouble(gramtxt.Text);
                                     hedefgramtxt.Text = String.Format("{0:F3}", yukseltmegram + Convert.ToDouble(gramtxt.Text));
-                                    // The weighed gram defaults to the computed batch weight, so
-                                    // the loss starts at zero until staff enter a real weighing.
+                                    // The weighed gram defaults to the computed batch weight, and
+                                    // its krat value with it, so the loss starts at zero until
+                                    // staff enter a real weighing.
                                     tartilangramtxt.Text = hedefgramtxt.Text;
+                                    hedefkrat = Convert.ToDouble(hedefgramtxt.Text) * 5;
                                     ilavegramtxt.Text = String.Format("{0:F3}", Convert.ToDouble(hedefgramtxt.Text) - Convert.ToDouble(gramtxt.Text));
                                     // The raw double yukseltmegram, not the rounded text, is what
                                     // button2 later writes for the added metal. For example,
@@ -468,8 +470,8 @@ namespace FENSAZO
                     // The loss is the computed batch weight minus the weighed weight. Example:
                     // 16.735 − 16.700 = 0.035.
                     firegramtxt.Text = String.Format("{0:F3}", hgram - girgram);
-                    // hedefkrat is set only when the weighing passes both checks. The inflow row
-                    // at 542 writes whatever value it last held.
+                    // hedefkrat follows the weighing only when it passes both checks. The inflow
+                    // row writes whatever value it last held.
                     hedefkrat=Convert.ToDouble(tartilangramtxt.Text);
                     hedefkrat = hedefkrat * 5;
                 }

@@ -130,6 +130,24 @@ namespace FENSAZO.Tests
                 Sorgu("Select ATOLYE,KOD,GIREN,CIKAN,DURUM,FIRE From ATOLYE").Rows.Cast<System.Data.DataRow>().Select(r => string.Join(" ", r.ItemArray)));
         }
 
+        // Raising 10 g of 585 to 750 with 995 gives a 16.735 g batch; saved with the weighed weight
+        // it fills in, the target inflow books five times that weight as its krat.
+        [Fact]
+        public void PurityRaiseBooksTheKratOfTheFilledInWeight()
+        {
+            Exec("INSERT INTO GRAMMAMUL (KOD,MILYEM,BARKODSUZ,SARRAFIYE) VALUES ('HAM14',585,'Y','N'),('HAM18',750,'Y','N'),('HAM24',995,'Y','N')");
+            var f = Goster(new atolye_dusurme_yukseltmeform());
+            Alan<ComboBox>(f, "personeltxt").Text = Alan<ComboBox>(f, "hpersoneltxt").Text = "ALI USTA";
+            foreach (var (k, v, h) in new[] { ("atolyetxt", "ATL1", "atolyetxt_Leave"), ("hammaddetxt", "HAM14", "hammaddetxt_Leave"), ("gramtxt", "10", "gramtxt_Leave"),
+                ("hedefhammaddetxt", "HAM18", "textBox1_Leave"), ("yukseltmehammaddetxt", "HAM24", "yhammaddetxt_Leave") })
+            {
+                Yaz(f, k, v);
+                Tikla(f, h);
+            }
+            Tikla(f, "button2_Click");
+            Assert.Equal(83.675, Sayi("Select GIRENCT From ATOLYE Where KOD='HAM18'"), 3);
+        }
+
         // Alloying 10 g of 22 carat into 14 carat works the target weight out after the source
         // lookup; the performance list keeps a person's equal sums of two roles.
         [Fact]
