@@ -106,6 +106,19 @@ namespace FENSAZO.Tests
             Assert.Equal(1, Say("Select Count(*) From CARIHAR"));
         }
 
+        // A labour line left without price and total, as its checks allow, is saved at 0 with its
+        // one reference row.
+        [Fact]
+        public void LabourLineWithoutPriceOrTotalIsSavedAtZero()
+        {
+            var kart = Goster(new urunmamul());
+            foreach (var (k, v) in new[] { ("kodtxt", "T350"), ("partitxt", "1"), ("Uislemtiptxt", "İŞÇİLİK"), ("ukodtxt", "CILA"), ("ufiyattxt", ""), ("uttutartxt", "") })
+                Yaz(kart, k, v);
+            Tikla(kart, "simpleButton17_Click");
+            Assert.Equal(0.0, Convert.ToDouble(Sorgu("Select TTUTAR From URUNMAMULDETAY Where URUNKOD='T350'").Rows[0][0]));
+            Assert.Equal(1, Say("Select Count(*) From REFERANS Where DEPARTMAN='URUNMAMULDETAY'"));
+        }
+
         // Repricing a product made of stones alone prices the stones anew, and its cost and label
         // price with them: 3 carats at 50 cost 150, labelled 300 at multiplier 2.
         [Fact]
