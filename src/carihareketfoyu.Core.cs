@@ -80,6 +80,8 @@ namespace FENSAZO
 
 		SqlDataAdapter sec=new SqlDataAdapter(listele);
 		sec.Fill(bilgial);
+		// The consignment counts start again for the rows of this load.
+		konsinye_sayilan.Clear(); konsinye_satis_adet=konsinye_alis_adet=0; konsinye_satis_gram=konsinye_alis_gram=0;
 		//bu sorgu dan geri gelen degeri grid e yolladiktan sonra grid de datasource u degistriyorum
 		if (carifirmaaditxt.Text.Trim()!="")  {
 		hareketgrid.DataSource=bilgial;
@@ -801,6 +803,7 @@ namespace FENSAZO
 			string tur=View.GetRowCellDisplayText(e.RowHandle, View.Columns["TUR"]);
 			string adett=View.GetRowCellDisplayText(e.RowHandle, View.Columns["ADET"]);
 			string gramm=View.GetRowCellDisplayText(e.RowHandle, View.Columns["GRAM"]);
+			string siranoo=View.GetRowCellDisplayText(e.RowHandle, View.Columns["SIRANO"]);
 			// The first matching type sets the colour. KS rows then set their own colour below,
 			// and KA rows turn red and also count as consignment purchases.
 			if (turrr=="NT") e.Appearance.BackColor = Color.Gray;
@@ -814,8 +817,10 @@ namespace FENSAZO
 			if (turrr=="KS")
 				{ 
 				e.Appearance.BackColor = Color.Aquamarine;
-				// Display text is parsed. If a value fails to convert, the rest is skipped, but
-				// anything already added stays.
+				// Display text is parsed, and a row is counted only on its first paint after a
+				// load. If a value fails to convert, the rest is skipped, but anything already
+				// added stays.
+				if (konsinye_sayilan.Add(siranoo))
 				try
 					{
 					if (adett!="")
@@ -825,7 +830,7 @@ namespace FENSAZO
 					}
 				catch{}
 				}
-			else if (turrr=="KA" )
+			else if (turrr=="KA" && konsinye_sayilan.Add(siranoo))
 				{
 				try
 					{

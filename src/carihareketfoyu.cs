@@ -45,6 +45,8 @@ namespace FENSAZO
     private int urunmiktar;
     private double konsinye_satis_gram;
     private double konsinye_alis_gram;
+    // SIRANO of the rows already in the consignment counts since the sheet was last loaded.
+    private HashSet<string> konsinye_sayilan = new HashSet<string>();
     private Label label1;
     private Label label2;
     private ContextMenuStrip satismenu;

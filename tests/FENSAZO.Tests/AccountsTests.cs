@@ -317,6 +317,9 @@ namespace FENSAZO.Tests
         {
             Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,DOVIZ,BORCTUTAR,ALACAKTUTAR,TARIH,SUBE) VALUES ('C001','ALTIN AS','KS','UM','YZK1',1,3,6,'USD',30,0,'20240106','ANA')");
             var foy = Foy("C001");
+            // the sheet's consignment count stays the same however often the grid repaints
+            for (int i = 0; i < 3; i++) { foy.hareketgrid.Refresh(); Application.DoEvents(); }
+            Assert.Equal("Konsinye:3 adet, 6.000 gram", Alan<Label>(foy, "konsinyelbl").Text);
             Dialog<konsinye_detayform>(d =>
             {
                 var o = (DataTable)Alan<DataGridView>(d, "ozetgrid").DataSource;
