@@ -37,6 +37,11 @@ namespace FENSAZO
         /// this rate.
         /// </summary>
         public double personeloran = 0;
+        /// <summary>
+        /// bakiyeyetersiz is set while TUTARTXT_Leave's balance check has not passed, so that
+        /// saklabtn_Click saves nothing after its warning.
+        /// </summary>
+        bool bakiyeyetersiz = false;
         public kasa_fisiform()
         {
             InitializeComponent();
@@ -860,8 +865,10 @@ namespace FENSAZO
 
         private void saklabtn_Click(object sender, EventArgs e)
         {
-            // Runs the balance check first so its warning appears before the field checks.
+            // Runs the balance check first so its warning appears before the field checks, and
+            // saves nothing when it warns.
             TUTARTXT_Leave(sender, e);
+            if (bakiyeyetersiz) return;
             // The first empty required field gets a message and focus, and nothing is saved.
             if (kasatxt.Text == "")
             {
@@ -1160,6 +1167,7 @@ namespace FENSAZO
         {
             // The balance check runs only for cash payments from a chosen desk. Receipts, cheques
             // and notes skip it.
+            bakiyeyetersiz = true;
             if (tutartxt.Text!="" && TEDIYE.Checked==true && hartiptxt.Text=="NAKİT" && kasatxt.Text!="")
             {
                 ANAMENUForm.baglanti.Close();
@@ -1227,6 +1235,7 @@ namespace FENSAZO
                     }
                 }
             }
+            bakiyeyetersiz = false;
         }
 
         private void hartiptxt_Leave(object sender, EventArgs e)

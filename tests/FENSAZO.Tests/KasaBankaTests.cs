@@ -119,6 +119,18 @@ namespace FENSAZO.Tests
         }
 
         [Fact]
+        public void KasaFisiRefusesACashPaymentAboveTheDeskBalance()
+        {
+            Exec("INSERT INTO KASAHAR (KASA,DOVIZ,ALACAK,BORC,HARTIP,SENETGONDERILDI,DURUM,SUBE) VALUES ('TL1','TRL',50,0,'N','N','K','ANA')");
+            var f = Goster(new kasa_fisiform());
+            f.kasatxt.Text = "TL1"; f.doviztxt.Text = "TRL"; f.subetxt.Text = "ANA"; f.hartiptxt.Text = "NAKİT";
+            f.TEDIYE.Checked = true; f.masraftxt.Text = "KIRA"; f.tutartxt.EditValue = 100m;
+            Tikla(f, "saklabtn_Click");
+            Assert.Contains(" kasa bakiyesi işlem için yeterli değil, kontrol ediniz..!!", mesajlar);
+            Assert.Equal(1, Say("Select Count(*) From KASAHAR"));
+        }
+
+        [Fact]
         public void KasaHareketleriListsChangesAndDeletesACashSlip()
         {
             var f = Goster(new kasa_fisiform());
