@@ -298,10 +298,11 @@ namespace FENSAZO
 
                     //STOK HAREKELERI AKT
 
-                    System.Data.SqlClient.SqlCommand cmd3 = new System.Data.SqlClient.SqlCommand("Select Count(*) From STOKDUR Where URUNKOD = @maden and SUBE='ANA'", ANAMENUForm.baglanti);
+                    System.Data.SqlClient.SqlCommand cmd3 = new System.Data.SqlClient.SqlCommand("Select Count(*) From STOKDUR Where URUNKOD = @maden and SUBE='ANA' and AYAR=@ayar", ANAMENUForm.baglanti);
                     // Stock totals are adjusted for every slip line, whether or not a card was
                     // copied above. Only the 'ANA' branch is touched.
                     cmd3.Parameters.AddWithValue("@maden", veri53["MADEN"].ToString());
+                    cmd3.Parameters.AddWithValue("@ayar", veri53["AYAR"].ToString());
                     int result43 = (int)cmd3.ExecuteScalar();
                     if (result43 > 0)
                     {
@@ -317,8 +318,8 @@ namespace FENSAZO
                     }
                     else
                     {
-                        // This insert reuses cmd3, so the @maden parameter added for the count
-                        // above is still attached and is not added again. A new row starts with
+                        // This insert reuses cmd3, so the @maden and @ayar parameters added for the count
+                        // above are still attached and are not added again. A new row starts with
                         // the incoming amounts and zero outgoing, under PARTI '1' and TUR 'UM' at
                         // the 'ANA' location.
                         cmd3.CommandText = "insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE,AYAR)" +
@@ -326,7 +327,6 @@ namespace FENSAZO
                         cmd3.Parameters.AddWithValue("@uruntur", veri53["URUNTUR"].ToString());
                         cmd3.Parameters.AddWithValue("@uruncins", veri53["URUNCINS"].ToString());
                         cmd3.Parameters.AddWithValue("@urunaile", veri53["URUNAILE"].ToString());
-                        cmd3.Parameters.AddWithValue("@ayar", veri53["AYAR"].ToString());
                         cmd3.ExecuteNonQuery(); 
                     }
                     //STOK HAREKE AKT

@@ -389,10 +389,12 @@ namespace FENSAZO.Tests
             ANAMENUForm.baglanti = new SqlConnection("server=" + dir + ";database=MERKEZ;Integrated Security=true");
             Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI) VALUES ('B001','BAYI AS','ALICI - sadece SATILIR-mal ve hizmet')");
             Exec("INSERT INTO URUNMAMUL (KOD,PARTI,TUR,ACIKLAMA1) VALUES ('YZK9',1,'YUZUK','TEK TASLI')");
-            Exec("INSERT INTO CARIHAR (CARIKOD,HARTIP,EVRAKNO,MADEN,FIYAT,ADET,GRAM,URUNTUR,URUNCINS,URUNAILE) VALUES ('B001','S','E1','YZK9',80,2,5.25,'YUZUK','ALTIN','KADIN')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,HARTIP,EVRAKNO,MADEN,FIYAT,ADET,GRAM,URUNTUR,URUNCINS,URUNAILE,AYAR) VALUES ('B001','S','E1','YZK9',80,2,5.25,'YUZUK','ALTIN','KADIN','22')");
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti = cari;
             ANAMENUForm.parametreurunmamulcarpan = 1.5;
+            // the product is already in stock here, but of another carat
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,AYAR,AGIREN,GGIREN) VALUES ('YZK9',1,'ANA','ANA','ANA','14',1,3)");
 
             var al = Goster(new merkez_cari_al());
             Tikla(al, "simpleButton2_Click");
@@ -412,7 +414,7 @@ namespace FENSAZO.Tests
             DataRow kart = Sorgu("SELECT ACIKLAMA1,MALIYET,ETIKET FROM URUNMAMUL WHERE KOD='YZK9' AND PARTI=1").Rows[0];
             Assert.Equal("TEK TASLI", kart["ACIKLAMA1"]);
             Assert.Equal(120.0, Convert.ToDouble(kart["ETIKET"]));
-            DataRow stok = Sorgu("SELECT AGIREN,GGIREN,URUNTUR FROM STOKDUR WHERE URUNKOD='YZK9' AND SUBE='ANA'").Rows[0];
+            DataRow stok = Sorgu("SELECT AGIREN,GGIREN,URUNTUR FROM STOKDUR WHERE URUNKOD='YZK9' AND SUBE='ANA' AND AYAR='22'").Rows[0];
             Assert.Equal(2.0, Convert.ToDouble(stok["AGIREN"]));
             Assert.Equal(5.25, Convert.ToDouble(stok["GGIREN"]));
             Assert.Equal(1, Say("SELECT COUNT(*) FROM REFERANS WHERE DEPARTMAN='URUNMAMUL'"));
