@@ -81,7 +81,7 @@ namespace FENSAZO
             DataTable dt1 = new DataTable();
             // Grouping by HARTIP, BORCTUTAR2 and BORCTUTAR lets the CASE read row values. The temp
             // table then re-sums these partial rows per SUBE and DOVIZ.
-            SqlDataAdapter adp1 = new SqlDataAdapter("Select  DOVIZ, BORCTUTAR2=Case WHEN HARTIP='IA' THEN SUM(-ALACAKTUTAR)  else  Case WHEN BORCTUTAR2 =0  THEN SUM(BORCTUTAR)  else Case WHEN BORCTUTAR>0 THEN SUM(BORCTUTAR2) end end end,SUBE from CARIHAR Where CARIKOD <> ''  and TARIH >= '20230617'  " + tarihler + " group by SUBE, DOVIZ, HARTIP, BORCTUTAR2, BORCTUTAR", ANAMENUForm.baglanti);
+            SqlDataAdapter adp1 = new SqlDataAdapter("Select  DOVIZ, BORCTUTAR2=Case WHEN HARTIP='IA' THEN SUM(-ALACAKTUTAR)  else  Case WHEN BORCTUTAR2 =0  THEN SUM(BORCTUTAR)  else Case WHEN BORCTUTAR>0 THEN SUM(BORCTUTAR2) end end end,SUBE from CARIHAR Where CARIKOD <> ''  " + tarihler + " group by SUBE, DOVIZ, HARTIP, BORCTUTAR2, BORCTUTAR", ANAMENUForm.baglanti);
             adp1.SelectCommand.Parameters.AddWithValue("@tarih1", tarih1);
             adp1.SelectCommand.Parameters.AddWithValue("@tarih2", tarih2);
             adp1.Fill(dt1);

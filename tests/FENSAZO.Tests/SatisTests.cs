@@ -326,6 +326,13 @@ namespace FENSAZO.Tests
             Tikla(s, "yazicibtn_Click");
             Assert.Contains("YZ001\t4\t", File.ReadAllText(Path.Combine(dir, "satisistatislik.txt")));
             s.Close();
+            // A sale of 2023 joins the day report's per-currency sales when the start date reaches back to it.
+            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,SUBE,TARIH,EVRAKNO,DOVIZ,HARTIP,TUR,MADEN,ADET,BORCTUTAR) VALUES ('C001','ALTIN AS','ANA','20230101','2','TRL','S','UM','YZ001',1,1000)");
+            i = Goster(new gunlukislem_raporu());
+            Alan<MaskedTextBox>(i, "tarih1txt").Text = "01/01/2023";
+            Tikla(i, "gosterbtn_Click");
+            Assert.Equal(5500.0, Convert.ToDouble(((DataTable)Alan<DataGridView>(i, "kasagunluk").DataSource).Rows[0]["BAKIYE"]));
+            i.Close();
         }
     }
 }
