@@ -94,12 +94,13 @@ namespace FENSAZO
         }
 
         /// <summary>
-        /// All three parameters are always added, even when the filter text does not use them.
+        /// All four parameters are always added, even when the filter text does not use them.
         /// Dates go in as yyyyMMdd text.
         /// </summary>
         private void filtre_parametreleri(SqlCommand komut, String t1, String t2)
         {
             komut.Parameters.AddWithValue("@carikod", hesapnotxt.Text);
+            komut.Parameters.AddWithValue("@maden", madentxt.Text);
             komut.Parameters.AddWithValue("@tarih1", t1);
             komut.Parameters.AddWithValue("@tarih2", t2);
         }
@@ -137,6 +138,7 @@ namespace FENSAZO
             // This fragment is appended to each of the three SELECTs, so every branch shares the
             // same parameter names.
             if (hesapnotxt.Text != "") { parti = " and CARIHAR.CARIKOD= @carikod" ; }
+            if (madentxt.Text != "") { parti = parti + " and CARIHAR.MADEN= @maden"; }
 
             String t1 = tarih1txt.Text; String t2 = tarih2txt.Text;
             // The date boxes use the mask 00/00/0000, read as day/month/year. Characters 6–9, 3–4

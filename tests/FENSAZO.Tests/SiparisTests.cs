@@ -439,6 +439,20 @@ namespace FENSAZO.Tests
             Assert.Equal(7.0, Convert.ToDouble(st.Rows[0]["GCIKAN"]));
         }
 
+        // The consignment list keeps to the maden typed in.
+        [Fact]
+        public void KonsinyeListesiKeepsToTheMadenTyped()
+        {
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ACIKLAMA1,TUR) VALUES ('YZ0002',1,'ALYANS','YUZUK')");
+            Exec("INSERT INTO CARIHAR (CARIKOD,CARIADI,TARIH,HARTIP,TUR,MADEN,PARTI,ADET,GRAM,BORCTUTAR) VALUES " +
+                 "('C001','ALTIN AS','20240110','KS','UM','YZ0001',1,2,7,300),('C001','ALTIN AS','20240110','KS','UM','YZ0002',1,1,3,100)");
+            var f = Goster(new konsinye_listesiform());
+            Alan<TextBox>(f, "madentxt").Text = "YZ0002";
+            Tikla(f, "yazicibtn_Click");
+            var t = (DataTable)Alan<DevExpress.XtraGrid.GridControl>(f, "konsinye_fotosuz").DataSource;
+            Assert.Equal(new[] { "YZ0002.1" }, t.Rows.Cast<DataRow>().Select(r => r["KOD"].ToString()));
+        }
+
         [Fact]
         public void SiparisFaturaInvoicesAnApprovedOrderClosesItAndPostsItToTheAccount()
         {
