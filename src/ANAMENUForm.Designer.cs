@@ -74,7 +74,7 @@ namespace FENSAZO
             if (sqltip == "Windows")
                 baglanti2.ConnectionString = "server=" + server + ";database=" + database2 + ";Integrated Security=true";
             else
-                baglanti2.ConnectionString = "server=" + server + ";database=" + database2 + ";User id=<DB_USER>;Password=<DB_PASSWORD>;integrated security=false";
+                baglanti2.ConnectionString = "server=" + server + ";database=" + database2 + ";User id=" + ayar_oku("SQLUSER") + ";Password=" + ayar_oku("SQLSIFRE") + ";integrated security=false";
         }
 
         // The session's #REZGUNLUKSATIS table that ciro_center_toplamalar fills, emptied each time.

@@ -50,7 +50,7 @@ namespace FENSAZO
         void baglan(string database)
         {
             baglanti.Close();
-            baglanti.ConnectionString = "server=" + ANAMENUForm.server + ";database=" + database + ";Integrated Security=true";
+            baglanti.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";Integrated Security=true") { InitialCatalog = database }.ConnectionString;
             baglanti.Open();
         }
 

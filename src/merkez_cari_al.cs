@@ -57,7 +57,7 @@ namespace FENSAZO
                         }
                         else
                         {
-                            csb = new System.Data.SqlClient.SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";User id=<user>;password=<password>;integrated security=false");
+                            csb = new System.Data.SqlClient.SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";User id=" + ANAMENUForm.ayar_oku("SQLUSER") + ";password=" + ANAMENUForm.ayar_oku("SQLSIFRE") + ";integrated security=false");
                         }
                         // The company code picked in sirkettxt is used directly as the catalog
                         // name of the transfer connection.

@@ -75,11 +75,11 @@ namespace FENSAZO
                     {
                         if (ANAMENUForm.sqltip == "Windows")
                         {
-                            ANAMENUForm.baglanti_aktar.ConnectionString = "server=" + ANAMENUForm.server + ";database=" + sirkettxt.Text.Trim() + ";Integrated Security=true";
+                            ANAMENUForm.baglanti_aktar.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";Integrated Security=true") { InitialCatalog = sirkettxt.Text.Trim() }.ConnectionString;
                         }
                         else
                         {
-                            ANAMENUForm.baglanti_aktar.ConnectionString = "server=" + ANAMENUForm.server + ";database=" + sirkettxt.Text.Trim() + ";User id=app_user;password=YOUR_PASSWORD;integrated security=false";
+                            ANAMENUForm.baglanti_aktar.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";integrated security=false") { InitialCatalog = sirkettxt.Text.Trim(), UserID = ANAMENUForm.ayar_oku("SQLUSER"), Password = ANAMENUForm.ayar_oku("SQLSIFRE") }.ConnectionString;
                         }
                     }
                     catch { }

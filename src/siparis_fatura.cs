@@ -419,7 +419,7 @@ public class siparis_fatura : Form
 				}
 				else
 				{
-					ANAMENUForm.baglanti_aktar.ConnectionString = "server=" + ANAMENUForm.server + ";database=" + grd.GetFocusedRowCellValue("SUBEGELEN").ToString() + ";User id=<db-user>;password=<db-password>;integrated security=false";
+					ANAMENUForm.baglanti_aktar.ConnectionString = "server=" + ANAMENUForm.server + ";database=" + grd.GetFocusedRowCellValue("SUBEGELEN").ToString() + ";User id=" + ANAMENUForm.ayar_oku("SQLUSER") + ";password=" + ANAMENUForm.ayar_oku("SQLSIFRE") + ";integrated security=false";
 				}
 			}
 			catch

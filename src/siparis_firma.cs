@@ -40,7 +40,7 @@ try
 // Only the sqltip value "Windows" selects integrated security. Any other value uses SQL logon.
 ANAMENUForm.baglanti_aktar.Close();
 if(ANAMENUForm.sqltip=="Windows") {ANAMENUForm.baglanti_aktar.ConnectionString = "server="+ANAMENUForm.server+";database="+ANAMENUForm.database_aktar+";Integrated Security=true";}
-else {ANAMENUForm.baglanti_aktar.ConnectionString = "server="+ANAMENUForm.server+";database="+ANAMENUForm.database_aktar+";User id=<db-user>;password=<db-password>;integrated security=false";}
+else {ANAMENUForm.baglanti_aktar.ConnectionString = "server="+ANAMENUForm.server+";database="+ANAMENUForm.database_aktar+";User id="+ANAMENUForm.ayar_oku("SQLUSER")+";password="+ANAMENUForm.ayar_oku("SQLSIFRE")+";integrated security=false";}
 } catch{}
 }
 if(ANAMENUForm.baglanti_aktar.State == ConnectionState.Closed) {ANAMENUForm.baglanti_aktar.Open();}

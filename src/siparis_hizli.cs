@@ -157,11 +157,11 @@ namespace FENSAZO
                         // uses a SQL login.
                         if (ANAMENUForm.sqltip == "Windows")
                         {
-                            ANAMENUForm.baglanti_aktar.ConnectionString = "server=" + ANAMENUForm.server + ";database=" + bayisirkettxt.Text.Trim() + ";Integrated Security=true";
+                            ANAMENUForm.baglanti_aktar.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";Integrated Security=true") { InitialCatalog = bayisirkettxt.Text.Trim() }.ConnectionString;
                         }
                         else
                         {
-                            ANAMENUForm.baglanti_aktar.ConnectionString = @"server=" + ANAMENUForm.server + ";database=" + bayisirkettxt.Text.Trim() + ";User id=ck;password=YOUR_PASSWORD;integrated security=false";
+                            ANAMENUForm.baglanti_aktar.ConnectionString = new SqlConnectionStringBuilder("server=" + ANAMENUForm.server + ";integrated security=false") { InitialCatalog = bayisirkettxt.Text.Trim(), UserID = ANAMENUForm.ayar_oku("SQLUSER"), Password = ANAMENUForm.ayar_oku("SQLSIFRE") }.ConnectionString;
                         }
                     }
                     catch { }
