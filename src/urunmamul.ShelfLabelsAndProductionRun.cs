@@ -461,10 +461,6 @@ namespace FENSAZO
                 return;
             }
 
-            // kaydet runs before the account fields are checked. A return at those checks keeps
-            // what kaydet wrote but skips the branch, reference, stock and account steps.
-            kaydet(sender, e, 1);
-
             if (caritxt.Checked == true)
             {
                 if (hartiptxt.Text == "")
@@ -485,6 +481,8 @@ namespace FENSAZO
 
 
             }
+            // The account fields are checked before kaydet, so a refused run saves nothing.
+            kaydet(sender, e, 1);
             //-----------------------SÜREKLİ ETİKET YAZDIRMA İÇİN--------------------------//
             uretildi = 1;
             // Convert.ToInt16 throws for a count that is not numeric or is above 32767, and kaydet

@@ -205,6 +205,20 @@ namespace FENSAZO.Tests
             Assert.Equal("", Alan<TextBox>(kart, "uttutartxt").Text);
         }
 
+        // A production run with account posting ticked but no transaction type is refused before
+        // the card is saved.
+        [Fact]
+        public void ProductionRunWithoutItsAccountTypeSavesNothing()
+        {
+            var kart = Goster(new urunmamul());
+            foreach (var (k, v) in new[] { ("kodtxt", "T800"), ("partitxt", "1"), ("adettxt", "1"), ("subetxt", "ANA"), ("hartiptxt", "") })
+                Yaz(kart, k, v);
+            Alan<DevExpress.XtraEditors.CheckEdit>(kart, "caritxt").Checked = true;
+            Tikla(kart, "button4_Click", kart, EventArgs.Empty);
+            Assert.Equal("işlem tipi girilmemiş, kontrol ediniz..!!", mesajlar.Last());
+            Assert.Equal(0, Say("Select Count(*) From URUNMAMUL"));
+        }
+
         // The calculation form writes a price as two decimals, and a cleared one as 0.00, which
         // it then saves.
         [Fact]
