@@ -348,10 +348,9 @@ namespace FENSAZO
             {
                 gercektutar = Convert.ToDecimal(grd.Columns["GTUTAR"].SummaryItem.SummaryValue);
 
-                // TTUTAR enters the cost only on the ZER database for İŞÇİLİK or DİĞER. In every
-                // other case ttartoplam stays 0, so cost and label price show 0.00. Example: a
-                // TTUTAR sum of 150 gives a cost of 300, and with multiplier 1.5 the label price
-                // is 450.00.
+                // TTUTAR enters the cost doubled on the ZER database for İŞÇİLİK or DİĞER, and
+                // as it is in every other case. Example: a TTUTAR sum of 150 gives a cost of 300
+                // there, and with multiplier 1.5 the label price is 450.00.
                 if (ANAMENUForm.database == "ZER" && (Uislemtiptxt.Text == "İŞÇİLİK" || Uislemtiptxt.Text == "DİĞER"))
                 {
                     ttartoplam = Convert.ToDecimal(grd.Columns["TTUTAR"].SummaryItem.SummaryValue) * Convert.ToDecimal(2);
@@ -359,6 +358,7 @@ namespace FENSAZO
                 else
                 {
                     gercektutar = Convert.ToDecimal(grd.Columns["GTUTAR"].SummaryItem.SummaryValue);
+                    ttartoplam = Convert.ToDecimal(grd.Columns["TTUTAR"].SummaryItem.SummaryValue);
                 }
                 tgramtoplam = Convert.ToDecimal(grd.Columns["GRAM"].SummaryItem.SummaryValue);
                 toplamtasadet = Convert.ToInt32(grd.Columns["ADET"].SummaryItem.SummaryValue);

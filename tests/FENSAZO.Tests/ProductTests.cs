@@ -219,6 +219,21 @@ namespace FENSAZO.Tests
             Assert.Equal(0, Say("Select Count(*) From URUNMAMUL"));
         }
 
+        // Outside the doubled labour case the lines' total is the cost: 30, labelled 60 at 2.
+        [Fact]
+        public void LineTotalsGiveTheCostAndLabelPrice()
+        {
+            Exec("INSERT INTO URUNMAMULDETAY (URUNKOD,PARTI,ISLEMTIP,KOD,MIKTAR,TTUTAR) VALUES ('T900',1,'STOK','PIR',3,30)");
+            var kart = Goster(new urunmamul());
+            Yaz(kart, "kodtxt", "T900");
+            Yaz(kart, "partitxt", "1");
+            Alan<DevExpress.XtraEditors.CalcEdit>(kart, "carpantxt").Value = 2;
+            Tikla(kart, "uretim_yenile");
+            Tikla(kart, "ufiyat_hesap_2");
+            Assert.Equal(30m, Alan<DevExpress.XtraEditors.CalcEdit>(kart, "maliyettxt").Value);
+            Assert.Equal(60m, Alan<DevExpress.XtraEditors.CalcEdit>(kart, "etikettxt").Value);
+        }
+
         // The calculation form writes a price as two decimals, and a cleared one as 0.00, which
         // it then saves.
         [Fact]
