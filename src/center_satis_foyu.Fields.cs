@@ -59,6 +59,8 @@ namespace FENSAZO
         public static string aile = "";
 
         public static string personelkomisyonturu = "";
+        public static string personelkomisyonturu2 = "";
+        public static string personelkomisyonturu3 = "";
         public static string personelkomisyonailesi = "";
 
 

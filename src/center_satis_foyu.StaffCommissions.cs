@@ -298,7 +298,7 @@ namespace FENSAZO
                     if (oku.Read())
                     {
                         kom2orantxt.Text = string.Format("{0:N2}", oku["ORAN"].ToString());
-                        personelkomisyonturu = oku["TUR"].ToString();
+                        personelkomisyonturu2 = oku["TUR"].ToString();
                         personelkomisyonailesi = oku["AILE"].ToString();
                     }
                     oku.Close();
@@ -323,7 +323,7 @@ namespace FENSAZO
                     if (oku.Read())
                     {
                         kom3orantxt.Text = string.Format("{0:N2}", oku["ORAN"].ToString());
-                        personelkomisyonturu = oku["TUR"].ToString();
+                        personelkomisyonturu3 = oku["TUR"].ToString();
                         personelkomisyonailesi = oku["AILE"].ToString();
                     }
                     oku.Close();
@@ -347,8 +347,7 @@ namespace FENSAZO
             {
                 if (Convert.ToDouble(kom1orantxt.Text) > 0)
                 {
-                    // personelkomisyonturu holds whatever row personel_komisyon_yukle read last,
-                    // so one type decides the formula for all three agents.
+                    // Each agent's formula follows the type of that agent's own commission row.
                     if (personelkomisyonturu == "KAR")
                     {
                         // Profit basis: (sale total − cost − toplamtutartxt) × rate / 100. For
@@ -369,7 +368,7 @@ namespace FENSAZO
             {
                 if (Convert.ToDouble(kom2orantxt.Text) > 0)
                 {
-                    if (personelkomisyonturu == "KAR")
+                    if (personelkomisyonturu2 == "KAR")
                     {
                         kom2tutartxt.Text = string.Format("{0:F2}", (orijinaltutar - orijinalmaliyet - Convert.ToDouble(toplamtutartxt.Text)) * (Convert.ToDouble(kom2orantxt.Text) / 100));
                     }
@@ -385,7 +384,7 @@ namespace FENSAZO
             {
                 if (Convert.ToDouble(kom3orantxt.Text) > 0)
                 {
-                    if (personelkomisyonturu == "KAR")
+                    if (personelkomisyonturu3 == "KAR")
                     {
                         kom3tutartxt.Text = string.Format("{0:F2}", (orijinaltutar - orijinalmaliyet - Convert.ToDouble(toplamtutartxt.Text)) * (Convert.ToDouble(kom3orantxt.Text) / 100));
                     }

@@ -264,6 +264,48 @@ namespace FENSAZO.Tests
             Assert.Equal("P001", kom1);
         }
 
+        // Two staff members with a sale-based and a profit-based rate: each is worked out by its own type.
+        [Fact]
+        public void SalesSheetWorksOutEachStaffCommissionByItsOwnType()
+        {
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE,GRUP4) VALUES ('P002','VELI KARCI','PERSONEL','Y','')");
+            Exec("INSERT INTO PERSONEL_KOMISYON (CARIKODU,AILE,TUR,ORAN) VALUES ('P002','YUZUK','KAR',10)");
+            Rezervasyon();
+            rezervasyon_satis.kod = "7";
+            var rs = Goster(new rezervasyon_satis());
+            string kom2 = null, kom3 = null;
+            Dialog<Form>(f =>
+            {
+                var s = (center_satis_foyu)f;
+                s.evraknotxt.Text = "K100";
+                Tikla(s, "evraknotxt_Leave");
+                Yaz(s, "hartiptxt", "S");
+                Yaz(s, "kasatxt", "USD1");
+                Tikla(s, "kasatxt_Leave");
+                Yaz(s, "urunturutxt", "UM");
+                Yaz(s, "madentxt", "YZ01");
+                Yaz(s, "partitxt", "1");
+                Tikla(s, "partitxt_Leave");
+                Tikla(s, "eklebtn_Click");
+                Yaz(s, "madentxt", "");
+                Tikla(s, "madentxt_Leave");
+                Tikla(s, "kom2txt_Enter");
+                Yaz(s, "kom2txt", "AYSE SATICI");
+                Tikla(s, "kom2txt_Leave");
+                Tikla(s, "kom3txt_Enter");
+                Yaz(s, "kom3txt", "VELI KARCI");
+                Tikla(s, "komisyon3txt_Leave");
+                Tikla(s, "kom1orantxt_Leave");
+                kom2 = Alan<DevExpress.XtraEditors.TextEdit>(s, "kom2tutartxt").Text;
+                kom3 = Alan<DevExpress.XtraEditors.TextEdit>(s, "kom3tutartxt").Text;
+                s.Close();
+            });
+            Tikla(rs, "yeni_Click");
+            Hata();
+            Assert.Equal("20.00", kom2);        // 2% of the sale of 1000
+            Assert.Equal("45.00", kom3);        // 10% of 1000 less cost 400 and commissions 150
+        }
+
         [Fact]
         public void ReservationSalesScreenChangesDeliveryAndCostAndDeletesACollection()
         {
