@@ -104,9 +104,9 @@ namespace FENSAZO
                 }
                 musterigrid.DataSource = dt;
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -491,6 +491,15 @@ namespace FENSAZO.Tests
         }
 
         [Fact]
+        public void ReturnsListTellsOfAPartlyTypedDate()
+        {
+            var liste = Goster(new center_iade());
+            Yaz(liste, "tarih1txt", "1202");                // a date typed in part
+            Tikla(liste, "gosterbtn_Click");
+            Assert.NotEmpty(mesajlar);
+        }
+
+        [Fact]
         public void ReservationSheetIsRefusedForAnUnknownAgencyThenImported()
         {
             var r = Goster(new center_rezervasyon());
