@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -578,7 +579,15 @@ namespace FENSAZO
                 foreach (DataRow row in tablo.Rows)
                 {
                     // Each grouped row updates the REZ_KOMISYON row whose URUNTUR equals its AILE.
-                    SqlCommand guncelle = new SqlCommand("UPDATE REZ_KOMISYON SET ANAACENTETUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["ANAACENTETUTAR"])) + "',ALTACENTETUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["ALTACENTETUTAR"])) + "',REHBERTUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["REHBERTUTAR"])) + "',CANAKTUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["CANAKTUTAR"])) + "',KAPTANTUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["KAPTANTUTAR"])) + "',ALTACENTE2TUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["ALTACENTE2TUTAR"])) + "',GRUPLIDERITUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["GRUPLIDERITUTAR"])) + "',DIGERTUTAR='" + string.Format("{0:F2}", Convert.ToDouble(row["DIGERTUTAR"])) + "' Where REZKOD=@rezkod and URUNTUR=@uruntur ", ANAMENUForm.baglanti);
+                    SqlCommand guncelle = new SqlCommand("UPDATE REZ_KOMISYON SET ANAACENTETUTAR=@ANAACENTETUTAR,ALTACENTETUTAR=@ALTACENTETUTAR,REHBERTUTAR=@REHBERTUTAR,CANAKTUTAR=@CANAKTUTAR,KAPTANTUTAR=@KAPTANTUTAR,ALTACENTE2TUTAR=@ALTACENTE2TUTAR,GRUPLIDERITUTAR=@GRUPLIDERITUTAR,DIGERTUTAR=@DIGERTUTAR Where REZKOD=@rezkod and URUNTUR=@uruntur ", ANAMENUForm.baglanti);
+                    guncelle.Parameters.AddWithValue("@ANAACENTETUTAR", string.Format(CultureInfo.InvariantCulture, "{0:F2}", Convert.ToDouble(row["ANAACENTETUTAR"])));
+                    guncelle.Parameters.AddWithValue("@ALTACENTETUTAR", string.Format(CultureInfo.InvariantCulture, "{0:F2}", Convert.ToDouble(row["ALTACENTETUTAR"])));
+                    guncelle.Parameters.AddWithValue("@REHBERTUTAR", string.Format(CultureInfo.InvariantCulture, "{0:F2}", Convert.ToDouble(row["REHBERTUTAR"])));
+                    guncelle.Parameters.AddWithValue("@CANAKTUTAR", string.Format(CultureInfo.InvariantCulture, "{0:F2}", Convert.ToDouble(row["CANAKTUTAR"])));
+                    guncelle.Parameters.AddWithValue("@KAPTANTUTAR", string.Format(CultureInfo.InvariantCulture, "{0:F2}", Convert.ToDouble(row["KAPTANTUTAR"])));
+                    guncelle.Parameters.AddWithValue("@ALTACENTE2TUTAR", string.Format(CultureInfo.InvariantCulture, "{0:F2}", Convert.ToDouble(row["ALTACENTE2TUTAR"])));
+                    guncelle.Parameters.AddWithValue("@GRUPLIDERITUTAR", string.Format(CultureInfo.InvariantCulture, "{0:F2}", Convert.ToDouble(row["GRUPLIDERITUTAR"])));
+                    guncelle.Parameters.AddWithValue("@DIGERTUTAR", string.Format(CultureInfo.InvariantCulture, "{0:F2}", Convert.ToDouble(row["DIGERTUTAR"])));
                     guncelle.Parameters.AddWithValue("@rezkod", kodtxt.Text);
                     guncelle.Parameters.AddWithValue("@uruntur", row["AILE"].ToString());
                     guncelle.ExecuteNonQuery();
