@@ -99,6 +99,12 @@ namespace FENSAZO.Tests
             Assert.Equal(1, Sorgu("Select * From CARIHAR").Rows.Count);
             Assert.Equal(2.0, Sorgu("Select ACIKAN From STOKDUR").Rows[0][0]);
             Assert.Equal(0, Sorgu("Select * From KASAHAR").Rows.Count);
+
+            // An item with no stock rows in the branch is refused, whatever the last line left.
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ETIKET,DOVIZ,ACIKLAMA1,BITMISGRAM) VALUES ('KP001',1,800,'TRL','ALTIN KÜPE',2)");
+            Yaz(f, "barkodtxt", "KP001");
+            Tikla(f, "barkodtxt_Leave");
+            Assert.Contains("stokta olmayan ürünü satamazsınız, kontrol ediniz", mesajlar);
             f.Close();
         }
 
