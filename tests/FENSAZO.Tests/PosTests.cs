@@ -91,6 +91,20 @@ namespace FENSAZO.Tests
             Assert.Empty(hatalar);
         }
 
+        // A sale kept in HAS takes dollars at the gram gold rate: 65.916 × 30 / (2050 / 31.1 × 30) = 1.
+        [Fact]
+        public void ACollectionForAHasSaleIsTakenAtTheGramGoldRate()
+        {
+            var f = Ac();
+            Yaz(f, "doviztxt", "HAS");
+            Yaz(f, "tahsiltutartxt", "65.916");
+            Yaz(f, "tahsildoviztxt", "USD");
+            Tikla(f, "odenendoviztxt_Leave");
+            Yaz(f, "kurtxt", "30");
+            Tikla(f, "odenenkurtxt_Leave");
+            Assert.Equal("1.000", Alan<TextBox>(f, "tahsilhesaptutartxt").Text);
+        }
+
         [Fact]
         public void AProductIsScannedPaidInCashSavedAndItsSlipPrinted()
         {
