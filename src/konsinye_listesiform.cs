@@ -117,9 +117,9 @@ namespace FENSAZO
 
         private void miktar_parametreleri(SqlCommand komut, DataRow dr)
         {
-            komut.Parameters.AddWithValue("@gram", string.Format("{0:F}", dr["GRAM"].ToString()));
+            komut.Parameters.AddWithValue("@gram", Convert.ToString(dr["GRAM"], System.Globalization.CultureInfo.InvariantCulture));
             komut.Parameters.AddWithValue("@adet", dr["ADET"].ToString());
-            komut.Parameters.AddWithValue("@borctutar", string.Format("{0:F}", dr["BORCTUTAR"].ToString()));
+            komut.Parameters.AddWithValue("@borctutar", Convert.ToString(dr["BORCTUTAR"], System.Globalization.CultureInfo.InvariantCulture));
         }
 
         private void data_getir()
