@@ -230,9 +230,9 @@ namespace FENSAZO
 
         private void gramtxt_Leave(object sender, EventArgs e)
         {
-            if (gramtxt.Text != "")
+            double bfire;
+            if (double.TryParse(gramtxt.Text, out bfire))
             {
-                double bfire = Convert.ToDouble(gramtxt.Text);
                 // One gram is five carats, so 2.5 typed here shows 12.500 in the carat box.
                 // Leaving this box overwrites the carat value, so the last box left wins.
                 bfire = bfire * (double)5;
@@ -242,9 +242,9 @@ namespace FENSAZO
 
         private void krattxt_Leave(object sender, EventArgs e)
         {
-            if (krattxt.Text != "")
+            double bfire;
+            if (double.TryParse(krattxt.Text, out bfire))
             {
-                double bfire = Convert.ToDouble(krattxt.Text);
                 // This is the inverse of the gram conversion: 12.5 carats shows 2.500 grams.
                 bfire = bfire / (double)5;
                 gramtxt.Text = string.Format("{0:0.000}", bfire);

@@ -148,6 +148,18 @@ namespace FENSAZO.Tests
             Assert.Equal(83.675, Sayi("Select GIRENCT From ATOLYE Where KOD='HAM18'"), 3);
         }
 
+        // On the loss screen a lone period in the gram box is let by, and 5 carats give 1 gram.
+        [Fact]
+        public void LossScreenLetsALonePeriodByAndTurnsCaratsIntoGrams()
+        {
+            var f = Goster(new atolye_fire());
+            Yaz(f, "gramtxt", ".");
+            Tikla(f, "gramtxt_Leave");
+            Yaz(f, "krattxt", "5");
+            Tikla(f, "krattxt_Leave");
+            Assert.Equal("1.000", Alan<TextBox>(f, "gramtxt").Text);
+        }
+
         // Alloying 10 g of 22 carat into 14 carat works the target weight out after the source
         // lookup; the performance list keeps a person's equal sums of two roles.
         [Fact]
