@@ -181,9 +181,9 @@ namespace FENSAZO
         }
         private void gramtxt_Leave(object sender, EventArgs e)
         {
-            if (gramtxt.Text != "")
+            double kgram;
+            if (double.TryParse(gramtxt.Text, out kgram))
             {
-                double kgram = Convert.ToDouble(gramtxt.Text);
                 // The krat box mirrors the gram box at five times its value, and krattxt_Leave
                 // reverses it. Example: 10 g shows 50.000.
                 kgram = kgram * 5;
@@ -192,9 +192,9 @@ namespace FENSAZO
         }
         private void krattxt_Leave(object sender, EventArgs e)
         {
-            if (krattxt.Text != "")
+            double kgram;
+            if (double.TryParse(krattxt.Text, out kgram))
             {
-                double kgram = Convert.ToDouble(krattxt.Text);
                 kgram = kgram / 5;
                 gramtxt.Text = String.Format("{0:F3}", kgram);
             }
@@ -230,10 +230,9 @@ namespace FENSAZO
                         hedefmilyem = drduyari["MILYEM"].ToString();
                         hedeflbl.Text = hedefmilyem;
                         // The target must be strictly purer than the source. Otherwise the first
-                        // difference at 282 is zero or negative and no grams could be added. This
-                        // needs the source metal to have been looked up first, so that
-                        // kaynakmilyem holds a number.
-                        if (Convert.ToDouble(kaynakmilyem) >= Convert.ToDouble(hedefmilyem))
+                        // difference at 282 is zero or negative and no grams could be added. With
+                        // no source metal looked up yet there is nothing to compare against.
+                        if (kaynakmilyem != "" && Convert.ToDouble(kaynakmilyem) >= Convert.ToDouble(hedefmilyem))
                         {
                             MessageBox.Show("hedef hammadde milyemi kaynak hammadde milyeminden büyük olmalı, kontrol ediniz..!!!");
                             hedefhammaddetxt.Focus();
@@ -300,9 +299,9 @@ namespace FENSAZO
                     {
                         tanimtxt.Text = "MADEN";
                         yukseltmemilyem = drduyari["MILYEM"].ToString();
-                        // This check runs before the emptiness checks below, so the target metal
-                        // must already be looked up. It also keeps the divisor at 284 above zero.
-                        if (Convert.ToDouble(yukseltmemilyem) <=Convert.ToDouble(hedefmilyem))
+                        // This keeps the divisor at 284 above zero. With no target metal looked
+                        // up yet there is nothing to compare against.
+                        if (hedefmilyem != "" && Convert.ToDouble(yukseltmemilyem) <=Convert.ToDouble(hedefmilyem))
                         {
                             MessageBox.Show("yükseltme hammadde milyemi hedef hammadde milyeminden büyük olmalı, kontrol ediniz..!!!");
                             yukseltmehammaddetxt.Focus();
@@ -312,7 +311,8 @@ namespace FENSAZO
                         {
                             if (hedefmilyem != "")
                             {
-                                if (yukseltmemilyem != "")
+                                double kgram;
+                                if (yukseltmemilyem != "" && double.TryParse(gramtxt.Text, out kgram))
                                 {
                                     // Alligation mix: the added grams times (addition − target)
                                     // must equal the source grams times (target − source).
@@ -451,10 +451,12 @@ namespace FENSAZO
         {
             if(hedefgramtxt.Text!="")
             {
-                double girgram = Convert.ToDouble(tartilangramtxt.Text);
+                double girgram;
+                double.TryParse(tartilangramtxt.Text, out girgram);
                 double hgram = Convert.ToDouble(hedefgramtxt.Text);
                 // The weighed weight cannot exceed the computed batch weight. Zero or negative
-                // weights are rejected too, and in both cases no loss is calculated.
+                // weights, and text that is no number (read as zero), are rejected too, and in
+                // both cases no loss is calculated.
                 if(girgram>hgram)
                 {
                     MessageBox.Show("tartılan gram kaynak gramdan büyük olamaz, kontrol ediniz");
