@@ -104,7 +104,7 @@ namespace FENSAZO
             // Opens the shared connection only when it is closed. It is closed again only after a
             // successful fill.
             if (ANAMENUForm.baglanti.State == ConnectionState.Closed) ANAMENUForm.baglanti.Open();
-            // Any failure is swallowed and the grid keeps whatever it showed before.
+            // Any failure is shown to the user and the grid keeps whatever it showed before.
             try
             {
                 string wh = "";
@@ -148,7 +148,7 @@ namespace FENSAZO
                 isemrigrid.DataSource = dt;
                 ANAMENUForm.baglanti.Close();
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         private void isemri_akisi_Load(object sender, EventArgs e)
         {

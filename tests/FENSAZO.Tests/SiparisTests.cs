@@ -661,6 +661,17 @@ namespace FENSAZO.Tests
             Assert.Equal(DateTime.Today, Convert.ToDateTime(a.Rows[0]["ONAYZAMAN"]).Date);
         }
 
+        // A partly typed date on the work order flow is not listed without a word.
+        [Fact]
+        public void WorkOrderFlowTellsOfAPartlyTypedDate()
+        {
+            var f = Goster(new isemri_akisi());
+            mesajlar.Clear();
+            Alan<MaskedTextBox>(f, "tarih1txt").Text = "12";
+            Tikla(f, "gosterbtn_Click");
+            Assert.Single(mesajlar);
+        }
+
         [Fact]
         public void IsemriOtomatikRefusesASheetWithAnUnknownModelThenMakesAWorkOrderOfEachModel()
         {
