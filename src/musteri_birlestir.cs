@@ -114,22 +114,21 @@ namespace FENSAZO
                         {
                             ANAMENUForm.baglanti.Open();
                         }
-                        // Each statement runs on its own, with no transaction. An exception is
-                        // swallowed and the next table is still tried. A failure leaves that table
-                        // on the old code while the others move, and nothing tells the user.
+                        // Each statement runs on its own, with no transaction. A failure is shown
+                        // and the merge stops there, before the later tables and the delete.
                         try
                         {
                             SqlCommand komut_cari_sil = birlestirmekomutu("UPDATE CARIHAR SET CARIKOD=@yenikod,CARIADI=@yeniunvan WHERE CARIKOD=@eskikod ");
                             komut_cari_sil.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             // CARIBASLIK keys on KOD, not CARIKOD like the movement tables.
                             SqlCommand carikartikomutu = birlestirmekomutu("UPDATE CARIBASLIK SET KOD=@yenikod,KISAUNVAN=@yeniunvan WHERE KOD=@eskikod ");
                             carikartikomutu.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             // KASAHAR gets only the new code. Unlike the other tables, no name
@@ -137,36 +136,36 @@ namespace FENSAZO
                             SqlCommand komutkasa = birlestirmekomutu("UPDATE KASAHAR SET CARIKOD=@yenikod WHERE CARIKOD=@eskikod ");
                             komutkasa.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komutbanka = birlestirmekomutu("UPDATE BANKAHAR SET CARIKOD=@yenikod,CARIADI=@yeniunvan WHERE CARIKOD=@eskikod");
                             komutbanka.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komuthavuz = birlestirmekomutu("UPDATE HAVUZ SET CARIKODU=@yenikod,KIME=@yeniunvan WHERE CARIKODU=@eskikod");
                             komuthavuz.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komutsipari = birlestirmekomutu("UPDATE SIPARIS SET CARIKOD=@yenikod,CARIADI=@yeniunvan WHERE CARIKOD=@eskikod");
                             komutsipari.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komutsiparibaslik = birlestirmekomutu("UPDATE SIPARISBASLIK SET CARIKOD=@yenikod,KISAUNVAN=@yeniunvan WHERE CARIKOD=@eskikod");
                             komutsiparibaslik.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand atolyegirismusterisil = birlestirmekomutu("UPDATE ATOLYE_TANIMI SET CARIKOD=@yenikod,KISAUNVAN=@yeniunvan WHERE CARIKOD=@eskikod");
                             atolyegirismusterisil.ExecuteNonQuery();
-                        }catch { }
+                        }catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         // A reservation can name the duplicate in several roles. Each role column
                         // pair gets its own UPDATE, and each WHERE matches only that column, so
                         // every role is moved independently.
@@ -175,67 +174,67 @@ namespace FENSAZO
                             SqlCommand komut52 = birlestirmekomutu("UPDATE REZERVASYON SET ACENTECARIKODU=@yenikod,ACENTA=@yeniunvan WHERE ACENTECARIKODU=@eskikod");
                             komut52.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut53 = birlestirmekomutu("UPDATE REZERVASYON SET ALTACENTECARIKODU=@yenikod,ALTACENTA=@yeniunvan WHERE ALTACENTECARIKODU=@eskikod");
                             komut53.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut54 = birlestirmekomutu("UPDATE REZERVASYON SET ALTACENTE2CARIKODU=@yenikod,ALTACENTA2=@yeniunvan WHERE ALTACENTE2CARIKODU=@eskikod");
                             komut54.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut55 = birlestirmekomutu("UPDATE REZERVASYON SET REHBERCARIKODU=@yenikod,REHBER=@yeniunvan WHERE REHBERCARIKODU=@eskikod");
                             komut55.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut56 = birlestirmekomutu("UPDATE REZERVASYON SET REHBERCARIKODU=@yenikod,REHBER=@yeniunvan WHERE REHBERCARIKODU=@eskikod");
                             komut56.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut57 = birlestirmekomutu("UPDATE REZERVASYON SET CANAKCARIKODU=@yenikod,CANAK=@yeniunvan WHERE CANAKCARIKODU=@eskikod");
                             komut57.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut58 = birlestirmekomutu("UPDATE REZERVASYON SET GRUPLIDERICARIKODU=@yenikod,GRUPLIDERI=@yeniunvan WHERE GRUPLIDERICARIKODU=@eskikod");
                             komut58.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut59 = birlestirmekomutu("UPDATE REZERVASYON SET KAPTANCARIKODU=@yenikod,KAPTAN=@yeniunvan WHERE KAPTANCARIKODU=@eskikod");
                             komut59.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut60 = birlestirmekomutu("UPDATE REZERVASYON SET DIGERCARIKODU=@yenikod,DIGER=@yeniunvan WHERE DIGERCARIKODU=@eskikod");
                             komut60.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut61 = birlestirmekomutu("UPDATE REZERVASYON SET SERVISCARIKODU=@yenikod,SERVIS=@yeniunvan WHERE SERVISCARIKODU=@eskikod");
                             komut61.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut62 = birlestirmekomutu("UPDATE REZERVASYON SET SERVISCARIKODU=@yenikod,SERVIS=@yeniunvan WHERE SERVISCARIKODU=@eskikod");
                             komut62.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         // Same per-role pattern for REZHAREKET, including the numbered KOM1 to
                         // KOM10 columns.
                         try
@@ -243,101 +242,99 @@ namespace FENSAZO
                             SqlCommand komut63 = birlestirmekomutu("UPDATE REZHAREKET SET ANAACENTECARIKODU=@yenikod,ANAACENTE=@yeniunvan WHERE ANAACENTECARIKODU=@eskikod");
                             komut63.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut64 = birlestirmekomutu("UPDATE REZHAREKET SET ALTACENTECARIKODU=@yenikod,ALTACENTE=@yeniunvan WHERE ALTACENTECARIKODU=@eskikod");
                             komut64.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut65 = birlestirmekomutu("UPDATE REZHAREKET SET ALTACENTE2CARIKODU=@yenikod,ALTACENTE2=@yeniunvan WHERE ALTACENTE2CARIKODU=@eskikod");
                             komut65.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut66 = birlestirmekomutu("UPDATE REZHAREKET SET REHBERCARIKODU=@yenikod,REHBER=@yeniunvan WHERE REHBERCARIKODU=@eskikod");
                             komut66.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut67 = birlestirmekomutu("UPDATE REZHAREKET SET CANAKCARIKODU=@yenikod,CANAK=@yeniunvan WHERE CANAKCARIKODU=@eskikod");
                             komut67.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut68 = birlestirmekomutu("UPDATE REZHAREKET SET SATICICARIKODU=@yenikod,SATICI=@yeniunvan WHERE SATICICARIKODU=@eskikod");
                             komut68.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut69 = birlestirmekomutu("UPDATE REZHAREKET SET KOM1CARIKODU=@yenikod,KOM1=@yeniunvan WHERE KOM1CARIKODU=@eskikod");
                             komut69.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut70 = birlestirmekomutu("UPDATE REZHAREKET SET KOM2CARIKODU=@yenikod,KOM2=@yeniunvan WHERE KOM2CARIKODU=@eskikod");
                             komut70.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut71 = birlestirmekomutu("UPDATE REZHAREKET SET KOM3CARIKODU=@yenikod,KOM3=@yeniunvan WHERE KOM3CARIKODU=@eskikod");
                             komut71.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut72 = birlestirmekomutu("UPDATE REZHAREKET SET KOM4CARIKODU=@yenikod,KOM4=@yeniunvan WHERE KOM4CARIKODU=@eskikod");
                             komut72.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut73 = birlestirmekomutu("UPDATE REZHAREKET SET KOM5CARIKODU=@yenikod,KOM5=@yeniunvan WHERE KOM5CARIKODU=@eskikod");
                             komut73.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut74 = birlestirmekomutu("UPDATE REZHAREKET SET KOM6CARIKODU=@yenikod,KOM6=@yeniunvan WHERE KOM6CARIKODU=@eskikod");
                             komut74.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut75 = birlestirmekomutu("UPDATE REZHAREKET SET KOM7CARIKODU=@yenikod,KOM7=@yeniunvan WHERE KOM7CARIKODU=@eskikod");
                             komut75.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut76 = birlestirmekomutu("UPDATE REZHAREKET SET KOM8CARIKODU=@yenikod,KOM8=@yeniunvan WHERE KOM8CARIKODU=@eskikod");
                             komut76.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut77 = birlestirmekomutu("UPDATE REZHAREKET SET KOM9CARIKODU=@yenikod,KOM9=@yeniunvan WHERE KOM9CARIKODU=@eskikod");
                             komut77.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
                         try
                         {
                             SqlCommand komut78 = birlestirmekomutu("UPDATE REZHAREKET SET KOM10CARIKODU=@yenikod,KOM10=@yeniunvan WHERE KOM10CARIKODU=@eskikod");
                             komut78.ExecuteNonQuery();
                         }
-                        catch { }
+                        catch (Exception ex) { MessageBox.Show(ex.Message); return; }
 
-                        // The delete is only offered after every update has run. It is offered
-                        // even when some of them failed silently, because those failures are never
-                        // reported.
+                        // The delete is only offered after every update has run without error.
                         if (MessageBox.Show("DİKKAT;CARİ KART BİRLEŞTİRME YAPILAN BOŞ KART SİLİNECEKTİR, ONAYLIYORMUSUNUZ?", "Onay Mesajı",
                      MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
                         {
@@ -349,7 +346,7 @@ namespace FENSAZO
                                 SqlCommand komutsil = birlestirmekomutu("DELETE FROM MUSTERI WHERE CARIKODU=@eskikod");
                                 komutsil.ExecuteNonQuery();
                             }
-                            catch { }
+                            catch (Exception ex) { MessageBox.Show(ex.Message); return; }
 
                         }
                         // The form closes whether or not the delete was confirmed. On No or Cancel

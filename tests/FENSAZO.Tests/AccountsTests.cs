@@ -357,6 +357,30 @@ namespace FENSAZO.Tests
             Assert.Equal(1, Say("SELECT COUNT(*) FROM CARIHAR WHERE CARIKOD='C001' AND CARIADI='ALTIN AS' AND ALACAKTUTAR=5"));
         }
 
+        // The card's name is too long for a work order's KIME: the merge says so and stops, and
+        // the second card stays.
+        [Fact]
+        public void MergeThatCannotMoveARowTellsTheUserAndKeepsTheSecondCard()
+        {
+            Exec("UPDATE MUSTERI SET KISAUNVAN='" + new string('A', 120) + "' WHERE CARIKODU='C001'");
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN) VALUES ('C002','ALTIN AS 2')");
+            Exec("INSERT INTO HAVUZ (CARIKODU,KIME) VALUES ('C002','ALTIN AS 2')");
+            var kart = new musteriform();
+            kart.hesapnotxt.Text = "C001";
+            musteriform.acikkapali = 1;
+            Goster(kart);
+            Dialog<musteri_birlestir>(b =>
+            {
+                Alan<TextBox>(b, "carikodtxt").Text = "C002";
+                Tikla(b, "hesapnotxt_Leave");
+                Tikla(b, "sakla_Click");
+                b.Close();
+            });
+            Tikla(kart, "birlestir_Click");
+            Assert.Contains(mesajlar, m => m.Contains("truncated"));
+            Assert.Equal(1, Say("SELECT COUNT(*) FROM MUSTERI WHERE CARIKODU='C002'"));
+        }
+
         [Fact]
         public void InvoiceDateChangeIgnoresAnEmptyDateThenMovesTheInvoiceAndItsRow()
         {
