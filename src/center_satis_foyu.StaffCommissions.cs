@@ -47,6 +47,11 @@ namespace FENSAZO
                 {
                     kom1carikodu.Text = "";
                 }
+                // Rates are reloaded only when the name differs from perkom1cari.
+                if (perkom1cari != kom1txt.Text)
+                {
+                    personel_komisyon_yukle();
+                }
             }
         }
 

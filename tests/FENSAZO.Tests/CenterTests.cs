@@ -273,7 +273,7 @@ namespace FENSAZO.Tests
             Rezervasyon();
             rezervasyon_satis.kod = "7";
             var rs = Goster(new rezervasyon_satis());
-            string kom2 = null, kom3 = null;
+            string kom1 = null, kom2 = null, kom3 = null;
             Dialog<Form>(f =>
             {
                 var s = (center_satis_foyu)f;
@@ -289,6 +289,11 @@ namespace FENSAZO.Tests
                 Tikla(s, "eklebtn_Click");
                 Yaz(s, "madentxt", "");
                 Tikla(s, "madentxt_Leave");
+                Tikla(s, "kom1txt_Enter");
+                Yaz(s, "kom1txt", "AYSE SATICI");
+                Tikla(s, "kom1txt_Leave");                  // agent 1 alone gets the rate too
+                Tikla(s, "kom1orantxt_Leave");
+                kom1 = Alan<DevExpress.XtraEditors.TextEdit>(s, "kom1tutartxt").Text;
                 Tikla(s, "kom2txt_Enter");
                 Yaz(s, "kom2txt", "AYSE SATICI");
                 Tikla(s, "kom2txt_Leave");
@@ -302,7 +307,8 @@ namespace FENSAZO.Tests
             });
             Tikla(rs, "yeni_Click");
             Hata();
-            Assert.Equal("20.00", kom2);        // 2% of the sale of 1000
+            Assert.Equal("20.00", kom1);        // 2% of the sale of 1000
+            Assert.Equal("20.00", kom2);
             Assert.Equal("45.00", kom3);        // 10% of 1000 less cost 400 and commissions 150
         }
 
