@@ -63,6 +63,28 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO REZ_KOMISYON (REZKOD,CARIKODU,URUNTUR,AYAK,ANAACENTE,ALTACENTE,ALTACENTE2,REHBER,CANAK,GRUPLIDERI,KAPTAN,DIGER,TOPLAM) VALUES ('7','A001','KUYUM',1,10,0,0,5,0,0,0,0,15)");
         }
 
+        // Opens contract K100 on the sales sheet, on cash till USD1, for a finished-goods line.
+        void Baslik(center_satis_foyu s)
+        {
+            s.evraknotxt.Text = "K100";
+            Tikla(s, "evraknotxt_Leave");
+            Yaz(s, "hartiptxt", "S");
+            Yaz(s, "kasatxt", "USD1");
+            Tikla(s, "kasatxt_Leave");
+            Yaz(s, "urunturutxt", "UM");
+        }
+
+        // Adds the ring YZ01 as a line and ends line entry.
+        void Kalem(center_satis_foyu s)
+        {
+            Yaz(s, "madentxt", "YZ01");
+            Yaz(s, "partitxt", "1");
+            Tikla(s, "partitxt_Leave");
+            Tikla(s, "eklebtn_Click");
+            Yaz(s, "madentxt", "");
+            Tikla(s, "madentxt_Leave");
+        }
+
         // Sells the ring on contract K100 of reservation 7 through the reservation sales screen and
         // its sales sheet, with a cash collection of the whole amount; returns the sales screen.
         rezervasyon_satis Satis()
@@ -74,19 +96,9 @@ namespace FENSAZO.Tests
             Dialog<Form>(f =>
             {
                 var s = (center_satis_foyu)f;
-                s.evraknotxt.Text = "K100";
-                Tikla(s, "evraknotxt_Leave");
-                Yaz(s, "hartiptxt", "S");
-                Yaz(s, "kasatxt", "USD1");
-                Tikla(s, "kasatxt_Leave");
-                Yaz(s, "urunturutxt", "UM");
+                Baslik(s);
                 Tikla(s, "eklebtn_Click");                  // no item yet: refused
-                Yaz(s, "madentxt", "YZ01");
-                Yaz(s, "partitxt", "1");
-                Tikla(s, "partitxt_Leave");
-                Tikla(s, "eklebtn_Click");
-                Yaz(s, "madentxt", "");
-                Tikla(s, "madentxt_Leave");                 // line entry done: the commissions are worked out
+                Kalem(s);                                   // line entry done: the commissions are worked out
                 Assert.Equal("100.00", Alan<DevExpress.XtraEditors.TextEdit>(s, "anaacentetutartxt").Text);
                 Assert.Equal("50.00", Alan<DevExpress.XtraEditors.TextEdit>(s, "rehbertutartxt").Text);
                 Assert.Equal("150.00", Alan<DevExpress.XtraEditors.TextEdit>(s, "toplamtutartxt").Text);
@@ -277,18 +289,8 @@ namespace FENSAZO.Tests
             Dialog<Form>(f =>
             {
                 var s = (center_satis_foyu)f;
-                s.evraknotxt.Text = "K100";
-                Tikla(s, "evraknotxt_Leave");
-                Yaz(s, "hartiptxt", "S");
-                Yaz(s, "kasatxt", "USD1");
-                Tikla(s, "kasatxt_Leave");
-                Yaz(s, "urunturutxt", "UM");
-                Yaz(s, "madentxt", "YZ01");
-                Yaz(s, "partitxt", "1");
-                Tikla(s, "partitxt_Leave");
-                Tikla(s, "eklebtn_Click");
-                Yaz(s, "madentxt", "");
-                Tikla(s, "madentxt_Leave");
+                Baslik(s);
+                Kalem(s);
                 Tikla(s, "kom1txt_Enter");
                 Yaz(s, "kom1txt", "AYSE SATICI");
                 Tikla(s, "kom1txt_Leave");                  // agent 1 alone gets the rate too
