@@ -562,7 +562,7 @@ namespace FENSAZO
             // The labour charge is satis.gram × digeriscilik, written with two decimals into both
             // FIYAT and BORCTUTAR. For 12.5 g at 3 per gram, both hold 37.50. digerdoviz fills
             // both DOVIZ and KASA.
-            sqlCommand3.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF)values ( @carikod,@cariadi,@sube,@doviz,'IS',@tarih,'O','İŞÇİLİK','İŞÇİLİK SATIŞI'," + string.Format("{0:F}", satis.gram * digeriscilik) + "," + string.Format("{0:F}", System.Convert.ToDouble(satis.gram * digeriscilik)) + ",'BARKODLU SATIŞ',@doviz,'N',@evrakno,@belgeno,'',@refno,@odemetarihi,@firstuser,@firsttime,'N')";
+            sqlCommand3.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF)values ( @carikod,@cariadi,@sube,@doviz,'IS',@tarih,'O','İŞÇİLİK','İŞÇİLİK SATIŞI'," + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F}", satis.gram * digeriscilik) + "," + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F}", System.Convert.ToDouble(satis.gram * digeriscilik)) + ",'BARKODLU SATIŞ',@doviz,'N',@evrakno,@belgeno,'',@refno,@odemetarihi,@firstuser,@firsttime,'N')";
             sqlCommand3.Parameters.AddWithValue("@carikod", carihareketfoyu.carifirmakod);
             sqlCommand3.Parameters.AddWithValue("@cariadi", carihareketfoyu.carifirmaadi);
             sqlCommand3.Parameters.AddWithValue("@sube", carihareketfoyu.sube);
@@ -594,7 +594,7 @@ namespace FENSAZO
             // The amount is barkodtutartxt rounded to two decimals by formatting and parsing back,
             // so 1234.567 is saved as 1234.57. TARIH and VADETARIH both come from tarihtxt, and
             // REFNO and BAGLANTI both take satis.refno.
-            sqlCommand.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,CARIADI,DOVIZ,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BAGLANTI,ODENDI,MASRAF)values ( @aciklama,@kasa,@carikod,@cariadi,@doviz," + System.Convert.ToDouble(string.Format("{0:n2}", barkodtutartxt.Value)).ToString() + ",'NAKİT','N',@tarih,@tarih,@sube,@refno,@refno,'N','')";
+            sqlCommand.CommandText = "INSERT INTO KASAHAR(ACIKLAMA,KASA,CARIKOD,CARIADI,DOVIZ,ALACAK,TIP,HARTIP,TARIH,VADETARIH,SUBE,REFNO,BAGLANTI,ODENDI,MASRAF)values ( @aciklama,@kasa,@carikod,@cariadi,@doviz," + System.Convert.ToDouble(string.Format("{0:n2}", barkodtutartxt.Value)).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",'NAKİT','N',@tarih,@tarih,@sube,@refno,@refno,'N','')";
             sqlCommand.Parameters.AddWithValue("@aciklama", this.barkodaciklamatxt.Text);
             sqlCommand.Parameters.AddWithValue("@kasa", this.kasatxt.Text);
             sqlCommand.Parameters.AddWithValue("@carikod", carihareketfoyu.carifirmakod);
@@ -639,7 +639,7 @@ namespace FENSAZO
             ANAMENUForm.baglanti.Close();
             ANAMENUForm.baglanti.Open();
             // With 10 g and alasimoran 0.4, FIYAT and BORCTUTAR both hold 4.00.
-            sqlCommand3.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF)values ( @carikod,@cariadi,@sube,@doviz,'IS',@tarih,'O','İŞÇİLİK','İŞÇİLİK SATIŞI'," + string.Format("{0:F}", satis.gram * alasimoran) + "," + string.Format("{0:F}", System.Convert.ToDouble(satis.gram * alasimoran)) + ",'BARKODLU SATIŞ',@doviz,'N',@evrakno,@belgeno,'',@refno,@odemetarihi,@firstuser,@firsttime,'N')";
+            sqlCommand3.CommandText = "INSERT INTO CARIHAR(CARIKOD,CARIADI,SUBE,DOVIZ,HARTIP,TARIH,TUR,ACIKLAMA,ACIKLAMA2,FIYAT,BORCTUTAR,DEPARTMAN,KASA,SENETGONDERILDI,EVRAKNO,BELGENO,REFERANS,REFNO,ODEMETARIHI,FIRSTUSER,FIRSTTIME,MASRAF)values ( @carikod,@cariadi,@sube,@doviz,'IS',@tarih,'O','İŞÇİLİK','İŞÇİLİK SATIŞI'," + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F}", satis.gram * alasimoran) + "," + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F}", System.Convert.ToDouble(satis.gram * alasimoran)) + ",'BARKODLU SATIŞ',@doviz,'N',@evrakno,@belgeno,'',@refno,@odemetarihi,@firstuser,@firsttime,'N')";
             sqlCommand3.Parameters.AddWithValue("@carikod", carihareketfoyu.carifirmakod);
             sqlCommand3.Parameters.AddWithValue("@cariadi", carihareketfoyu.carifirmaadi);
             sqlCommand3.Parameters.AddWithValue("@sube", carihareketfoyu.sube);

@@ -105,6 +105,17 @@ namespace FENSAZO.Tests
             Yaz(f, "barkodtxt", "KP001");
             Tikla(f, "barkodtxt_Leave");
             Assert.Contains("stokta olmayan ürünü satamazsınız, kontrol ediniz", mesajlar);
+
+            // Under a comma-decimal culture the labour and alloy charges and a fractional cash
+            // receipt are still written.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            satis.gram = 12.5; satis.digeriscilik = 3; satis.alasimoran = 0.4;
+            Tikla(f, "iscilik_data_yaz");
+            Tikla(f, "alasim_data_yaz");
+            Assert.Equal(new object[] { 37.5, 5.0 }, Sorgu("Select BORCTUTAR From CARIHAR Where HARTIP='IS' Order By BORCTUTAR DESC").AsEnumerable().Select(r => r[0]).ToArray());
+            Alan<CalcEdit>(f, "barkodtutartxt").Value = 1234.57m;
+            Tikla(f, "kasa_guncelle_pesin");
+            Assert.Equal(1234.57, Sorgu("Select ALACAK From KASAHAR").Rows[0][0]);
             f.Close();
         }
 
