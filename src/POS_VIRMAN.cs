@@ -214,7 +214,7 @@ namespace FENSAZO
                     ANAMENUForm.baglanti.Open();
                     SqlCommand command2 = new SqlCommand("Select SUM(AGIREN-ACIKAN) from STOKDUR Where URUNKOD = @kod and SUBE= 'ANA' group by URUNKOD", ANAMENUForm.baglanti);
                     command2.Parameters.AddWithValue("@kod", this.madentxt.Text);
-                    int stokadet = (int)command2.ExecuteScalar();
+                    int stokadet = Convert.ToInt32(command2.ExecuteScalar());
                     if (stokadet < Convert.ToDouble(this.adettxt.Text))
                     {
                         MessageBox.Show("stokta olmayan miktarda adet virman yapamamazsınız");

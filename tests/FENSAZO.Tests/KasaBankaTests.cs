@@ -550,6 +550,17 @@ namespace FENSAZO.Tests
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal(new object[] { "G22", 100.0, 12.5 }, dt.Rows[0].ItemArray.Select(v => v is string ? v : (object)Convert.ToDouble(v)).ToArray());
             Assert.Equal(new object[] { "G22B", 12.5 }, dt.Rows[1].ItemArray.Take(2).Select(v => v is string ? v : (object)Convert.ToDouble(v)).ToArray());
+
+            // A coin source is also checked by its pieces on hand.
+            Exec("INSERT INTO GRAMMAMUL (KOD,MILYEM,BARKODSUZ,SARRAFIYE,AVERAJGRAM) VALUES ('C22',916,'Y','Y',7.216)");
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('C22',0,'ANA','ANA','ANA',14.432,0,2,0)");
+            f = Goster(new pos_virman());
+            Alan<ComboBox>(f, "madentxt").Text = "C22";
+            Tikla(f, "madentxt_Leave");
+            Alan<TextBox>(f, "adettxt").Text = "3";
+            Alan<TextBox>(f, "gramtxt").Text = "7.216";
+            Tikla(f, "gramtxt_Leave");
+            Assert.Contains("stokta olmayan miktarda adet virman yapamamazsınız", mesajlar);
         }
 
         [Fact]
