@@ -86,38 +86,42 @@ namespace FENSAZO
             }
             else
             {
+                SqlTransaction islem = null;
                 try
                 {
-                    // The source is booked out before the target is booked in. The form closes
-                    // whether or not either write succeeded.
-                    this.data_yaz();
-                    this.data_yaz_cikis();
+                    // Closing first lets Open succeed whatever state an earlier handler left the
+                    // shared connection in. The source is booked out before the target is booked
+                    // in, in one transaction, so a failed write undoes both. The form closes
+                    // whether or not the transfer was saved.
+                    ANAMENUForm.baglanti.Close();
+                    ANAMENUForm.baglanti.Open();
+                    islem = ANAMENUForm.baglanti.BeginTransaction();
+                    this.data_yaz(islem);
+                    this.data_yaz_cikis(islem);
+                    islem.Commit();
                 }
                 catch
                 {
+                    if (islem != null) islem.Rollback();
                     MessageBox.Show("işlem başarısız oldu, kontrol ediniz..");
                 }
+                ANAMENUForm.baglanti.Close();
                 base.Close();
             }
         }
 
-        private void data_yaz()
+        private void data_yaz(SqlTransaction islem)
         {
-            // Closing first lets Open succeed whatever state an earlier handler left the shared
-            // connection in.
-            ANAMENUForm.baglanti.Close();
             SqlCommand command = new SqlCommand();
             command.CommandType = CommandType.Text;
             command.Connection = ANAMENUForm.baglanti;
-            ANAMENUForm.baglanti.Open();
+            command.Transaction = islem;
             command.CommandText = "Select Count(*) From STOKDUR  Where URUNKOD = @kod and SUBE ='ANA'";
             command.Parameters.AddWithValue("@kod", this.madentxt.Text);
             // Without an 'ANA' row for the source, nothing is booked out and the transfer stops.
             // The UPDATE reuses the @kod parameter already on this command.
             if (((int)command.ExecuteScalar()) > 0)
             {
-                ANAMENUForm.baglanti.Close();
-                ANAMENUForm.baglanti.Open();
                 command.CommandText = "UPDATE STOKDUR SET GCIKAN =GCIKAN +@gram, ACIKAN =ACIKAN +@adet  Where URUNKOD = @kod and SUBE ='ANA'";
                 command.Parameters.AddWithValue("@gram", Convert.ToDouble(this.gramtxt.Text));
                 command.Parameters.AddWithValue("@adet", this.adettxt.Text);
@@ -125,19 +129,16 @@ namespace FENSAZO
             }
             else
             {
-                ANAMENUForm.baglanti.Close();
                 throw new InvalidOperationException();
             }
-            ANAMENUForm.baglanti.Close();
         }
 
-        private void data_yaz_cikis()
+        private void data_yaz_cikis(SqlTransaction islem)
         {
-            ANAMENUForm.baglanti.Close();
             SqlCommand command = new SqlCommand();
             command.CommandType = CommandType.Text;
             command.Connection = ANAMENUForm.baglanti;
-            ANAMENUForm.baglanti.Open();
+            command.Transaction = islem;
             command.CommandText = "Select Count(*) From STOKDUR  Where URUNKOD = @kod and SUBE ='ANA'";
             command.Parameters.AddWithValue("@kod", this.hedefmadentxt.Text);
             // An existing target row gets the grams added to GGIREN and the piece count to AGIREN.
@@ -146,8 +147,6 @@ namespace FENSAZO
             // table.
             if (((int)command.ExecuteScalar()) > 0)
             {
-                ANAMENUForm.baglanti.Close();
-                ANAMENUForm.baglanti.Open();
                 command.CommandText = "UPDATE STOKDUR SET GGIREN =GGIREN +@gram, AGIREN =AGIREN +@adet  Where URUNKOD = @kod and SUBE ='ANA'";
                 command.Parameters.AddWithValue("@gram", Convert.ToDouble(this.gramtxt.Text));
                 command.Parameters.AddWithValue("@adet", this.adettxt.Text);
@@ -155,14 +154,11 @@ namespace FENSAZO
             }
             else
             {
-                ANAMENUForm.baglanti.Close();
-                ANAMENUForm.baglanti.Open();
                 command.CommandText = "INSERT INTO STOKDUR (URUNKOD,GGIREN,AGIREN,SUBE) values(@kod,@gram,@adet,'ANA')";
                 command.Parameters.AddWithValue("@gram", Convert.ToDouble(this.gramtxt.Text));
                 command.Parameters.AddWithValue("@adet", this.adettxt.Text);
                 command.ExecuteNonQuery();
             }
-            ANAMENUForm.baglanti.Close();
         }
 
         protected override void Dispose(bool disposing)
