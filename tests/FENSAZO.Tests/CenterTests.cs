@@ -419,6 +419,11 @@ namespace FENSAZO.Tests
                 f.Close();
             }
             Hata();
+            // a ring sold at more than six times its cost: the staff commission is 3.5%
+            Exec("UPDATE REZHAREKET SET MALIYET=150");
+            var kom = Goster(new center_personel_komisyon());
+            Assert.Equal(35.0, Sayi(((DataTable)Alan<GridControl>(kom, "musterigrid").DataSource).Rows[0]["KOMISYON"]));
+            kom.Close();
 
             // a second instalment: the sale is counted once and the collections are summed
             Exec("INSERT INTO REZTAHSILAT (KOD,EVRAKNO,TUR,KASA,DOVIZ,TUTAR,DOVIZTUTAR,TARIH) VALUES ('7','K100','NAKİT','USD1','USD',200,200,'" + Bugun + "')");
