@@ -268,14 +268,14 @@ namespace FENSAZO
 
                             double fiyat_urunmamul = 0;
                             // ETIKET is the line's FIYAT times the menu multiplier, formatted with
-                            // two decimals in the current culture. For example, FIYAT 100 with a
-                            // multiplier of 1.5 gives 150.00. MALIYET and MALIYET2 take FIYAT
-                            // unchanged.
+                            // two decimals and a '.' point whatever the culture. For example, FIYAT
+                            // 100 with a multiplier of 1.5 gives 150.00. MALIYET and MALIYET2 take
+                            // FIYAT unchanged.
                             fiyat_urunmamul = Convert.ToDouble(veri53["FIYAT"]) * ANAMENUForm.parametreurunmamulcarpan;
 
                             kk3 = new System.Data.SqlClient.SqlCommand("UPDATE URUNMAMUL SET MALIYET2=@fiyat,MALIYET=@fiyat,ETIKET=@etiket  Where KOD = @maden and PARTI = '1' ", ANAMENUForm.baglanti);
-                            kk3.Parameters.AddWithValue("@fiyat", veri53["FIYAT"].ToString());
-                            kk3.Parameters.AddWithValue("@etiket", string.Format("{0:F2}", fiyat_urunmamul));
+                            kk3.Parameters.AddWithValue("@fiyat", Convert.ToString(veri53["FIYAT"], System.Globalization.CultureInfo.InvariantCulture));
+                            kk3.Parameters.AddWithValue("@etiket", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F2}", fiyat_urunmamul));
                             kk3.Parameters.AddWithValue("@maden", veri53["MADEN"].ToString());
                             kk3.ExecuteNonQuery();
                             //STOK KARTI AL BİTTİ
@@ -308,7 +308,7 @@ namespace FENSAZO
                     {
                         // ADET is added to AGIREN and GRAM is added to GGIREN with three decimals.
                         // For example, 2 pieces of 5.25 g add 2 and 5.250.
-                        cmd3 = new System.Data.SqlClient.SqlCommand("Update STOKDUR SET AGIREN = AGIREN +"+veri53["ADET"].ToString()+", GGIREN = GGIREN +"+string.Format("{0:F3}", veri53["GRAM"])+",URUNTUR=@uruntur,URUNCINS=@uruncins,URUNAILE=@urunaile Where URUNKOD=@maden and SUBE = 'ANA' and AYAR=@ayar", ANAMENUForm.baglanti);
+                        cmd3 = new System.Data.SqlClient.SqlCommand("Update STOKDUR SET AGIREN = AGIREN +"+veri53["ADET"].ToString()+", GGIREN = GGIREN +"+string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", veri53["GRAM"])+",URUNTUR=@uruntur,URUNCINS=@uruncins,URUNAILE=@urunaile Where URUNKOD=@maden and SUBE = 'ANA' and AYAR=@ayar", ANAMENUForm.baglanti);
                         cmd3.Parameters.AddWithValue("@uruntur", veri53["URUNTUR"].ToString());
                         cmd3.Parameters.AddWithValue("@uruncins", veri53["URUNCINS"].ToString());
                         cmd3.Parameters.AddWithValue("@urunaile", veri53["URUNAILE"].ToString());
@@ -323,7 +323,7 @@ namespace FENSAZO
                         // the incoming amounts and zero outgoing, under PARTI '1' and TUR 'UM' at
                         // the 'ANA' location.
                         cmd3.CommandText = "insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE,AYAR)" +
-                "values (@maden,'1','ANA','ANA','ANA','UM','" + string.Format("{0:F3}", veri53["GRAM"]) + "','" + 0 + "','" + veri53["ADET"].ToString() + "','" + 0 + "',@uruntur,@uruncins,@urunaile,@ayar)";
+                "values (@maden,'1','ANA','ANA','ANA','UM','" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:F3}", veri53["GRAM"]) + "','" + 0 + "','" + veri53["ADET"].ToString() + "','" + 0 + "',@uruntur,@uruncins,@urunaile,@ayar)";
                         cmd3.Parameters.AddWithValue("@uruntur", veri53["URUNTUR"].ToString());
                         cmd3.Parameters.AddWithValue("@uruncins", veri53["URUNCINS"].ToString());
                         cmd3.Parameters.AddWithValue("@urunaile", veri53["URUNAILE"].ToString());
