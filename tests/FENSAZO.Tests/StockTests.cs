@@ -138,9 +138,9 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO GRAMMAMUL (KOD,MILYEM,BARKODSUZ,SARRAFIYE) VALUES ('HAM14',585,'Y','N'),('HAM18',750,'Y','N'),('HAM24',995,'Y','N')");
             var f = Goster(new atolye_dusurme_yukseltmeform());
             Alan<ComboBox>(f, "personeltxt").Text = Alan<ComboBox>(f, "hpersoneltxt").Text = "ALI USTA";
-            // the target tried before the source, a lone period in the gram box and an emptied
-            // weighed weight are let by
-            foreach (var (k, v, h) in new[] { ("hedefhammaddetxt", "HAM18", "textBox1_Leave"), ("gramtxt", ".", "gramtxt_Leave"),
+            // the addition tried before the target, the target before the source, a lone period in
+            // the gram box and an emptied weighed weight are let by
+            foreach (var (k, v, h) in new[] { ("yukseltmehammaddetxt", "HAM24", "yhammaddetxt_Leave"), ("hedefhammaddetxt", "HAM18", "textBox1_Leave"), ("gramtxt", ".", "gramtxt_Leave"),
                 ("atolyetxt", "ATL1", "atolyetxt_Leave"), ("hammaddetxt", "HAM14", "hammaddetxt_Leave"), ("gramtxt", "10", "gramtxt_Leave"),
                 ("hedefhammaddetxt", "HAM18", "textBox1_Leave"), ("yukseltmehammaddetxt", "HAM24", "yhammaddetxt_Leave"),
                 ("tartilangramtxt", "", "tartilangramtxt_Leave"), ("tartilangramtxt", "16.735", "tartilangramtxt_Leave") })
