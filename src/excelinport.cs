@@ -64,6 +64,13 @@ namespace FENSAZO
             // Declared outside the loop, so a row whose column 0 length is neither 19 nor 22 keeps
             // the layout flag of an earlier row.
             string tipi = "";
+            // All rows and their stock statements are posted in one transaction, so a row that
+            // fails rolls back the rows posted before it and the sheet can be posted again.
+            ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open();
+            SqlTransaction islem = ANAMENUForm.baglanti.BeginTransaction();
+            cmd.Transaction = islem;
+            try
+            {
             foreach (DataRow Myrow in tablo.Rows)
             {
                 // Column 0 is date text, and its length picks the layout. With 19 characters it is
@@ -84,7 +91,6 @@ namespace FENSAZO
                 if (kat1 == "2")
                 {
                         String by = "";
-                        ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open();
                         String ilktarih;
                         String belge;
                         DateTime vade = DateTime.Now;
@@ -167,8 +173,6 @@ namespace FENSAZO
                             int count = (int)cmd.ExecuteScalar();
                             if (count > 0)
                             {
-                                ANAMENUForm.baglanti.Close();
-                                ANAMENUForm.baglanti.Open();
                                 cmd.Parameters.Clear();
                                 // For an existing balance row, the row's count and gram are added
                                 // to the outgoing totals ACIKAN and GCIKAN.
@@ -181,8 +185,6 @@ namespace FENSAZO
                             }
                             else
                             {
-                                ANAMENUForm.baglanti.Close();
-                                ANAMENUForm.baglanti.Open();
                                 cmd.Parameters.Clear();
                                 // A new GM balance row gets an empty PARTI, 'ANA' for BOLUM and
                                 // BANKO, the gram as GGIREN, 1 for AGIREN, and 0 for the outgoing
@@ -208,8 +210,6 @@ namespace FENSAZO
                             int count = (int)cmd.ExecuteScalar();
                             if (count > 0)
                             {
-                                ANAMENUForm.baglanti.Close();
-                                ANAMENUForm.baglanti.Open();
                                 cmd.Parameters.Clear();
                                 cmd.CommandText = "Update STOKDUR SET ACIKAN = ACIKAN + @ADET, GCIKAN = GCIKAN + @GRAM Where URUNKOD=@URUNKOD and PARTI =@PARTI and SUBE = @SUBE";
                                 cmd.Parameters.AddWithValue("@ADET", Myrow[4].ToString());
@@ -221,8 +221,6 @@ namespace FENSAZO
                             }
                             else
                             {
-                                ANAMENUForm.baglanti.Close();
-                                ANAMENUForm.baglanti.Open();
                                 cmd.Parameters.Clear();
                                 // A new UM row stores the row's count in AGIREN and the gram in
                                 // GGIREN, with zero outgoing.
@@ -241,8 +239,15 @@ namespace FENSAZO
                         }
                     }
             }
-            // Reached only after every row is processed. An exception on any row stops the loop,
-            // and rows posted before it stay in the database.
+            islem.Commit();
+            }
+            catch
+            {
+                islem.Rollback();
+                throw;
+            }
+            // Reached only after every row is processed. An exception on any row stops the loop
+            // and undoes the rows posted before it.
             Close();
             }
         }

@@ -309,6 +309,14 @@ namespace FENSAZO.Tests
             var aktar = Goster(new excelinport());
             Dosya("cari.xlsx");
             Tikla(aktar, "button1_Click");
+            // A second row whose payment date has a two-digit year fails, and the first row's
+            // posting and stock are undone with it, so the sheet can be posted again once mended.
+            var tablo = Alan<System.Data.DataTable>(aktar, "tablo");
+            tablo.ImportRow(tablo.Rows[0]);
+            tablo.Rows[1][19] = "15.12.26";
+            Assert.ThrowsAny<Exception>(() => Tikla(aktar, "Sec_Click"));
+            Assert.Equal(0, Say("Select Count(*) From CARIHAR") + Say("Select Count(*) From STOKDUR"));
+            tablo.Rows.RemoveAt(1);
             Tikla(aktar, "Sec_Click");
             var cari = Sorgu("Select TARIH,GRAM,ALACAKTUTAR,ODEMETARIHI,ACIKLAMA From CARIHAR Where CARIKOD='S01' and HARTIP='HA'").Rows[0];
             Assert.Equal(new DateTime(2026, 12, 1), Convert.ToDateTime(cari["TARIH"]));
