@@ -649,7 +649,7 @@ namespace FENSAZO
 
         private void Kaydet_Click(object sender, EventArgs e)
         {
-            
+            SqlTransaction islem = null;
             try
             {                
                 // An empty grid saves nothing and keeps the form open.
@@ -660,6 +660,8 @@ namespace FENSAZO
                     cm.Connection = ANAMENUForm.baglanti;
                     cm.CommandType = CommandType.Text;
                     ANAMENUForm.baglanti.Open();
+                    islem = ANAMENUForm.baglanti.BeginTransaction();
+                    cm.Transaction = islem;
 
                     // filtre is rebuilt from scratch on every save.
                     filtre = "";
@@ -716,6 +718,7 @@ namespace FENSAZO
                         SqlCommand cm1 = new SqlCommand();
                         cm1.CommandType = CommandType.Text;
                         cm1.Connection = ANAMENUForm.baglanti;
+                        cm1.Transaction = islem;
                         // The workshop slip number is one more than that workshop's existing
                         // ATOLYE rows. It is written to HAVUZDETAY as ATOLYEFISNO and to ATOLYE as
                         // FISNO.
@@ -761,6 +764,7 @@ namespace FENSAZO
                         SqlCommand cmd = new SqlCommand();
                         cmd.CommandType = CommandType.Text;
                         cmd.Connection = ANAMENUForm.baglanti;
+                        cmd.Transaction = islem;
                         // Description has the form İŞEMRİ#<work order>(REF#<reference>).
                         aaciklama = "İŞEMRİ#" + fisno + "(REF#" + refno + ")";
                         // Scrap enters the workshop: the gram goes to GIREN and the carat to
@@ -785,16 +789,19 @@ namespace FENSAZO
 
                     }
 
-                    // Each insert commits on its own, and the form closes only after every grid
-                    // row is written. An exception stops the loop, leaves the rows already written
-                    // in place and returns focus to the workshop field.
+                    // All grid rows are written in one transaction, and the form closes only after
+                    // every row is written. An exception stops the loop, undoes the rows already
+                    // written, shows the error and returns focus to the workshop field.
+                    islem.Commit();
                     this.Close();
                     ANAMENUForm.baglanti.Close();
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                if (islem != null && islem.Connection != null) islem.Rollback();
+                MessageBox.Show(ex.Message);
                 atolyetxt.Focus();
             }
             

@@ -661,6 +661,37 @@ namespace FENSAZO.Tests
             Assert.Equal(DateTime.Today, Convert.ToDateTime(a.Rows[0]["ONAYZAMAN"]).Date);
         }
 
+        // A work order's scrap is saved all or nothing: a second row whose staff name is too long
+        // for the workshop row fails, the error is shown and the first row is not left written,
+        // so saving again once it is mended books each row once.
+        [Fact]
+        public void ScrapRowsOfAWorkOrderAreSavedTogetherOrNotAtAll()
+        {
+            string uzun = "AYSE NUR KARABULUT YILDIRIMOGLU - DOKUM VE CILA SORUMLUSU";
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('P02','" + uzun + "','PERSONEL','Y')");
+            Exec("INSERT INTO ATOLYE_TANIMI (KOD,DEPARTMAN) VALUES ('FIRE1','FIRE')");
+            Exec("INSERT INTO GRAMMAMUL (KOD,ACIKLAMA,MILYEM,BARKODSUZ,SARRAFIYE) VALUES ('ALTIN22','22 AYAR',916,'Y','N')");
+            Exec("INSERT INTO HAVUZDETAY (FISNO,URUNKOD,GRAM,FIRE) VALUES (1,'ALTIN22',10,'N')");
+            fire_ekle.fisno = "1";
+            var f = Goster(new fire_ekle());
+            foreach (string personel in new[] { "AHMET USTA", uzun })
+            {
+                Yaz(f, "atolyetxt", "FIRE1");
+                Yaz(f, "personeltxt", personel);
+                Yaz(f, "hammaddetxt", "ALTIN22");
+                Tikla(f, "textBox3_Leave");
+                Yaz(f, "gramtxt", "1");
+                Tikla(f, "ekle_Click");
+            }
+            mesajlar.Clear();
+            Tikla(f, "Kaydet_Click");
+            Assert.Single(mesajlar);
+            Assert.Equal(0, Say("Select Count(*) From ATOLYE") + Say("Select Count(*) From HAVUZDETAY Where FIRE='Y'"));
+            Alan<DataGridView>(f, "urungrid").Rows[1].Cells["PERSONEL"].Value = "AHMET USTA";
+            Tikla(f, "Kaydet_Click");
+            Assert.Equal(2, Say("Select Count(*) From ATOLYE"));
+        }
+
         // A partly typed date on the work order flow is not listed without a word.
         [Fact]
         public void WorkOrderFlowTellsOfAPartlyTypedDate()
