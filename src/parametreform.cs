@@ -941,11 +941,12 @@ namespace FENSAZO
                             // connection, since a SqlConnection without MARS allows only one open
                             // reader.
                             readrd.Close();
-                            // HMILYEM is read here and then overwritten with the multiplied value,
-                            // while GTUTAR uses the plain MILYEM. Example: HMILYEM 0.585, CARPAN
-                            // 1.05, MILYEM 0.585, a gold rate of 2000 and MIKTAR 10 give milyem
-                            // 0.61425, fiyat 1228.5, ttutar 12285 and gtutar 11700.
-                            milyem = Convert.ToDouble(drr["HMILYEM"]) * miktar;
+                            // As in button1_Click, HMILYEM is overwritten with MILYEM times the
+                            // multiplier, so a detail already repriced is not multiplied again.
+                            // GTUTAR uses the plain MILYEM. Example: MILYEM 0.585, CARPAN 1.05, a
+                            // gold rate of 2000 and MIKTAR 10 give milyem 0.61425, fiyat 1228.5,
+                            // ttutar 12285 and gtutar 11700.
+                            milyem = Convert.ToDouble(drr["MILYEM"]) * miktar;
                             hmilyem = Convert.ToDouble(drr["MILYEM"]);
                             // A TUR other than AU, ALTIN, AG or GUMUS matches neither branch, so
                             // FIYAT, TTUTAR and GTUTAR are written as 0.

@@ -229,6 +229,22 @@ namespace FENSAZO.Tests
             Assert.Equal(new object[] { "MERKEZ", "IZMIR", "2325551212" }, t.Rows[0].ItemArray);
         }
 
+        // The stock repricing run after the other repricing button multiplies the detail's
+        // fineness by its metal's multiplier once: 0.585 × 1.05 × 2000 × 10 g = 12285.
+        [Fact]
+        public void ParametersScreenRepricesStockAfterTheOtherRepricingOnce()
+        {
+            Exec("INSERT INTO GRAMMAMUL (KOD,CARPAN) VALUES ('AU14',1.05)");
+            Exec("INSERT INTO URUNMAMUL (KOD,PARTI,CARPAN) VALUES ('YZ001',1,1.2)");
+            Exec("INSERT INTO URUNMAMULDETAY (URUNKOD,PARTI,ISLEMTIP,KOD,TUR,MIKTAR,MILYEM,HMILYEM) VALUES ('YZ001',1,'MADEN','AU14','AU',10,0.585,0.585)");
+            ANAMENUForm.kurlarALTIN = 2000;
+            var p = Goster(new parametreform());
+            Tikla(p, "button1_Click");
+            Tikla(p, "button4_Click");
+            Assert.Equal(1228.5, Convert.ToDouble(Sorgu("SELECT FIYAT FROM URUNMAMULDETAY").Rows[0][0]), 6);
+            Assert.Equal(12285 * 1.2, Convert.ToDouble(Sorgu("SELECT ETIKET FROM URUNMAMUL").Rows[0][0]), 6);
+        }
+
         [Fact]
         public void BranchScreenAddsThenChangesABranch()
         {
