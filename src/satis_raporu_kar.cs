@@ -350,6 +350,12 @@ namespace FENSAZO
                         kaynakKUR = Convert.ToDouble(dr[0].ToString());
                         hedefKUR = Convert.ToDouble(dr[1].ToString());
                     }
+                    else
+                    {
+                        // With no rate row the amount would be 0 / 0, so the row is left to the
+                        // caller as one whose rate cannot be read.
+                        throw new InvalidOperationException();
+                    }
                     dr.Close();
                 }
                 // The amount is converted through both rates. Example: 100 at a source rate of 30

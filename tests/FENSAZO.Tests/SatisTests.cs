@@ -350,6 +350,14 @@ namespace FENSAZO.Tests
             Tikla(i, "gosterbtn_Click");
             Assert.Equal(5500.0, Convert.ToDouble(((DataTable)Alan<DataGridView>(i, "kasagunluk").DataSource).Rows[0]["BAKIYE"]));
             i.Close();
+            // The profit report reaching back to it loads too; with no rate saved on or before that
+            // day, the sale keeps the amount it has.
+            Exec("UPDATE CARIHAR SET ORIJINALDOVIZTUTAR=1000 WHERE TARIH='20230101'");
+            k = Goster(new satis_raporu_kar());
+            Alan<MaskedTextBox>(k, "tarih1txt").Text = "01/01/2023";
+            Tikla(k, "gosterbtn_Click");
+            Assert.Equal(2, Alan<GridView>(k, "grd").RowCount);
+            Assert.Equal(1000.0, Sorgu("SELECT ORIJINALDOVIZTUTAR FROM CARIHAR WHERE TARIH='20230101'").Rows[0][0]);
         }
     }
 }
