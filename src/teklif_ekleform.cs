@@ -138,6 +138,7 @@ namespace FENSAZO
                     this.teklifaltoran = Convert.ToDouble(ozr2["ALTORAN"].ToString());
                     this.teklifmamtoran = Convert.ToDouble(ozr2["MAMORAN"].ToString());
                     this.teklifonsaltin = Convert.ToDouble(ozr2["ONSALTIN"].ToString());
+                    this.teklifonsgumus = Convert.ToDouble(ozr2["ONSGUMUS"].ToString());
 
                     // Per-gram figure shown in gramhastxt: 1860 / 31 = 60, shown as 60.00.
                     this.teklifgram = Convert.ToDouble(ozr2["ONSALTIN"].ToString()) / 31;
@@ -208,6 +209,9 @@ namespace FENSAZO
                         this.teklifaltoran = Convert.ToDouble(srr["ORAN"].ToString());
                         this.teklifmamtoran = Convert.ToDouble(srr["ORAN"].ToString());
                         this.teklifonsaltin = Convert.ToDouble(srr["ONSALTIN"].ToString());
+                        // Until kodtxt_Leave looks up the raw material, a GM line is priced at
+                        // the gold ounce price.
+                        this.teklifhasfiyat = this.teklifonsaltin / 31.10;
                         this.teklifonsgumus = Convert.ToDouble(srr["ONSGUMUS"].ToString());
                     }
                     catch
@@ -743,9 +747,10 @@ namespace FENSAZO
                     if (doviztxt.Text == "USD")
                     {
                         this.tekliffiyat = Convert.ToDouble(gramtxt.Text) * (Convert.ToDouble(milyemtxt.Text) + (Convert.ToDouble(isciliktxt.Text) / 100) * Convert.ToDouble(indirimoranitxt.Text));
-                        // Dividing the ounce price by 31.10 gives a per-gram figure that the
-                        // result is multiplied by. With 1866: 6.85 × 1866 / 31.10 = 411.00.
-                        this.tekliffiyat = tekliffiyat * this.teklifonsaltin / 31.10;
+                        // The result is multiplied by the per-gram figure kodtxt_Leave took from
+                        // the ounce price of the raw material. With gold at 1866: 6.85 × 1866 /
+                        // 31.10 = 411.00.
+                        this.tekliffiyat = tekliffiyat * this.teklifhasfiyat;
                         this.fiyattxt.Text = tekliffiyat.ToString("F");
                         tekliftutar = tekliffiyat * Convert.ToDouble(adettxt.Text);
                         this.tutartxt.Text = tekliftutar.ToString("F");
@@ -763,7 +768,7 @@ namespace FENSAZO
                     {
                         // TRL and EUR go through the same two steps as USD.
                         this.tekliffiyat = Convert.ToDouble(gramtxt.Text) * (Convert.ToDouble(milyemtxt.Text) + (Convert.ToDouble(isciliktxt.Text) / 100) * Convert.ToDouble(indirimoranitxt.Text));
-                        this.tekliffiyat = tekliffiyat * this.teklifonsaltin / 31.10;
+                        this.tekliffiyat = tekliffiyat * this.teklifhasfiyat;
                         this.fiyattxt.Text = tekliffiyat.ToString("F");
                         tekliftutar = tekliffiyat * Convert.ToDouble(adettxt.Text);
                         this.tutartxt.Text = tekliftutar.ToString("F");
@@ -771,7 +776,7 @@ namespace FENSAZO
                     else if (doviztxt.Text == "EUR")
                     {
                         this.tekliffiyat = Convert.ToDouble(gramtxt.Text) * (Convert.ToDouble(milyemtxt.Text) + (Convert.ToDouble(isciliktxt.Text) / 100) * Convert.ToDouble(indirimoranitxt.Text));
-                        this.tekliffiyat = tekliffiyat * this.teklifonsaltin / 31.10;
+                        this.tekliffiyat = tekliffiyat * this.teklifhasfiyat;
                         this.fiyattxt.Text = tekliffiyat.ToString("F");
                         tekliftutar = tekliffiyat * Convert.ToDouble(adettxt.Text);
                         this.tutartxt.Text = tekliftutar.ToString("F");

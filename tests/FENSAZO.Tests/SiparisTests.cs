@@ -295,6 +295,24 @@ namespace FENSAZO.Tests
             Assert.Equal(new DateTime(2030, 3, 20), Convert.ToDateTime(Sorgu("Select TESLIMTARIHI From SIPARIS").Rows[0][0]));
         }
 
+        // A GM line of silver is priced at the quote's silver ounce price: 10 g × 0.925 × 25 / 31.10.
+        [Fact]
+        public void TeklifGmLineOfSilverIsPricedAtTheSilverOunce()
+        {
+            Exec("INSERT INTO ONS (SIPARISNO,FIRMAKOD,FIRMAADI,DOVIZ,ONSALTIN,ONSGUMUS,PARITA,ALTORAN,MAMORAN,TARIH) VALUES (1,'C001','ALTIN AS','USD',2000,25,1,80,80,'" + DateTime.Now.ToString("yyyyMMdd") + "')");
+            Exec("INSERT INTO GRAMMAMUL (KOD,HAMMADDE,MILYEM,ISCILIK) VALUES ('KL925','AG',0.925,0)");
+            teklifform.siparisno = "1";
+            var l = Goster(new teklif_ekleform());
+            Yaz(l, "turtxt", "GM-GRAM MAMUL");
+            Tikla(l, "urunturtxt_Leave");
+            Yaz(l, "kodtxt", "KL925");
+            Tikla(l, "kodtxt_Leave");
+            Yaz(l, "adettxt", "1");
+            Yaz(l, "gramtxt", "10");
+            Tikla(l, "gramtxt_Leave");
+            Assert.Equal((10 * 0.925 * 25 / 31.10).ToString("F"), Alan<TextBox>(l, "fiyattxt").Text);
+        }
+
         // An order of customer C001: order 7, part 0, one ring line.
         void Siparis()
         {
