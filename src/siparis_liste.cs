@@ -332,9 +332,8 @@ namespace FENSAZO
             {
                 try
                 {
-                    SqlCommand quary_gram = new SqlCommand("Select SUM(GGIREN-GCIKAN) as TOPLAMGRAM From STOKDUR Where URUNKOD =@KOD and PARTI= @PARTI ",ANAMENUForm.baglanti);
+                    SqlCommand quary_gram = new SqlCommand("Select SUM(GGIREN-GCIKAN) as TOPLAMGRAM From STOKDUR Where URUNKOD =@KOD ",ANAMENUForm.baglanti);
                     quary_gram.Parameters.AddWithValue("@KOD", row5["KOD"].ToString());
-                    quary_gram.Parameters.AddWithValue("@PARTI", row5["PARTI"].ToString());
                     // ExecuteScalar returns DBNull when no STOKDUR row matches, so the cast throws
                     // and gram falls back to 0. Any failure here makes the material count as not
                     // in stock.

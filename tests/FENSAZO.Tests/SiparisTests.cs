@@ -337,6 +337,9 @@ namespace FENSAZO.Tests
         public void SiparisListePrintsTheChosenOrder()
         {
             Siparis();
+            // The ring takes 2 g of ALTIN14 each; 10 g of it are in stock, enough for the 3 rings.
+            Exec("INSERT INTO URUNMAMULDETAY (URUNKOD,PARTI,ISLEMTIP,KOD,GRAM,MIKTAR,ADET) VALUES ('YZ0001',1,'MADEN','ALTIN14',2,2,1)");
+            Exec("INSERT INTO STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN) VALUES ('ALTIN14',0,'ANA','ANA','ANA','GM',10,0,1,0)");
             var f = Goster(new siparis_liste());
             Alan<TextBox>(f, "siparisnotxt").Text = "7";
             Alan<TextBox>(f, "siparispartitxt").Text = "0";
@@ -349,6 +352,7 @@ namespace FENSAZO.Tests
             Assert.True(File.Exists(dosya), string.Join(", ", Directory.GetFiles(dir)));
             Assert.Contains("YZ0001", File.ReadAllText(dosya));
             Assert.Contains("YZ0001", sayfa);
+            Assert.Equal("STOKTA VAR", Alan<DataTable>(f, "toplam_stok_table").Rows[0]["DURUM"]);
 
             // The summary of part 0 leaves out the lines of part 1 of the same order number.
             Exec("INSERT INTO URUNMAMUL (KOD,PARTI,ACIKLAMA1,TUR) VALUES ('KP0001',1,'KÜPE','KUPE')");
