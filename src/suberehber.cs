@@ -62,6 +62,7 @@ namespace FENSAZO
 
         private void Sec_Click(object sender, EventArgs e)
         {
+            if (suberehgrid.CurrentRow == null) return;
             suberehgrid.AutoGenerateColumns = false;
             DialogResult = DialogResult.Yes;
             DataSet komdiyalog = new DataSet();
@@ -168,6 +169,7 @@ namespace FENSAZO
 
         private void stokİstesiToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (suberehgrid.CurrentRow == null) return;
             stok_listesiform frm = new stok_listesiform();
             // The stock list opens with the highlighted branch code already filled in.
             frm.subetxt.Text = suberehgrid.CurrentRow.Cells["KOD"].Value.ToString();

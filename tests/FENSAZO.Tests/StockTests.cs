@@ -183,6 +183,17 @@ namespace FENSAZO.Tests
             Assert.Equal(6.0, Convert.ToDouble(((System.Data.DataTable)Alan<DataGridView>(p, "gramlog_grid").DataSource).Rows[0]["GRAM"]), 3);
         }
 
+        // The branch picker, searched to no rows, lets its stock list and its pick by.
+        [Fact]
+        public void BranchPickerWithNoRowsLetsTheStockListAndThePickBy()
+        {
+            var f = Goster(new suberehber());
+            Yaz(f, "bul", "YOK");
+            Tikla(f, "stokİstesiToolStripMenuItem_Click");
+            Tikla(f, "Sec_Click");
+            Assert.Equal(DialogResult.None, f.DialogResult);
+        }
+
         [Fact]
         public void ItemsMoveBetweenBranchesOneByOneAndInBulk()
         {
