@@ -44,6 +44,7 @@ namespace FENSAZO
 		public System.Windows.Forms.TextBox carpantxt;
 		private System.Windows.Forms.Label label1;
 		private int sirano=0;
+		private SqlTransaction islem;
 		private System.Windows.Forms.Label label8;
         public System.Windows.Forms.ComboBox birimtxt;
         private System.ComponentModel.IContainer components = null;
@@ -236,22 +237,37 @@ namespace FENSAZO
 			if (personeltxt.Text == "")
 			{ MessageBox.Show("personel girilmemiş, kontrol ediniz..", "HATA!"); personeltxt.Focus(); return; }
 
-			// Stock is deducted before the workshop entry is written. The form closes either way,
-			// even after the failure message.
+			// Stock is deducted before the workshop entry is written, in one transaction, so a
+			// failed workshop entry takes the deduction back. The form closes either way, even
+			// after the failure message.
 			try
-			{data_yaz();atolye_data_yaz();}catch
-            { MessageBox.Show("işlem başarısız oldu, kontrol ediniz.."); }
+			{
+				ANAMENUForm.baglanti.Close();
+				ANAMENUForm.baglanti.Open();
+				islem = ANAMENUForm.baglanti.BeginTransaction();
+				data_yaz();atolye_data_yaz();
+				islem.Commit();
+			}
+			catch
+			{
+				try { islem.Rollback(); }
+				catch { }
+				MessageBox.Show("işlem başarısız oldu, kontrol ediniz..");
+			}
+			islem = null;
+			ANAMENUForm.baglanti.Close();
 						
 			Close();
 		}
 		private void atolye_data_yaz()
 		{
-			ANAMENUForm.baglanti.Close();
+			if (islem == null) ANAMENUForm.baglanti.Close();
 
 			SqlCommand komut = new SqlCommand();
 			komut.CommandType = CommandType.Text; 
 			komut.Connection = ANAMENUForm.baglanti;
-			ANAMENUForm.baglanti.Open();
+			komut.Transaction = islem;
+			if (islem == null) ANAMENUForm.baglanti.Open();
 			// FISNO is one more than the number of rows this workshop already has: with 4 rows the
 			// new entry gets 5.
 			komut.CommandText="Select Count(*)+1 From ATOLYE Where ATOLYE = @atolye"   ;
@@ -266,8 +282,8 @@ namespace FENSAZO
 			SqlCommand komut2 = new SqlCommand();
 			komut2.CommandType = CommandType.Text; 
 			komut2.Connection = ANAMENUForm.baglanti;
-			ANAMENUForm.baglanti.Close();
-			ANAMENUForm.baglanti.Open();
+			komut2.Transaction = islem;
+			if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
 			komut2.CommandText= "INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,DURUM,KAYNAK)values (@userid,@atolye,@kod,'1',@giren,@cikan,@girenct,@cikanct,@aciklama,@carikod,@tarih,@saat,'ANA','ATOLYE',@fisno,@refno,'STOK','TAS_VIRMAN')";
 			komut2.Parameters.AddWithValue("@userid", ANAMENUForm.user ?? "");
 			komut2.Parameters.AddWithValue("@atolye", atolyetxt.Text);
@@ -286,13 +302,12 @@ namespace FENSAZO
 			komut2.Parameters.AddWithValue("@refno", refno ?? "");
 
 			komut2.ExecuteNonQuery();
-			ANAMENUForm.baglanti.Close();
+			if (islem == null) ANAMENUForm.baglanti.Close();
 		}
 		private void data_yaz()
 		{
-			ANAMENUForm.baglanti.Close();
-			ANAMENUForm.baglanti.Open();
-			SqlCommand komut = new SqlCommand ("Select Count(*) From STOKDUR  Where URUNKOD = @kod and SUBE ='ANA'" ,ANAMENUForm.baglanti) ;
+			if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
+			SqlCommand komut = new SqlCommand ("Select Count(*) From STOKDUR  Where URUNKOD = @kod and SUBE ='ANA'" ,ANAMENUForm.baglanti, islem) ;
 			komut.Parameters.AddWithValue("@kod", kodtxt.Text);
 			int MODELCOUNT = (int)komut.ExecuteScalar(); 
 			// The deduction runs only when an ANA row exists for the code. The count ignores TUR,
@@ -302,14 +317,14 @@ namespace FENSAZO
 
                 if (birimtxt.Text == "GRAM" || birimtxt.Text == "GR")
                 {
-                    komut = new SqlCommand("UPDATE STOKDUR SET GCIKAN =GCIKAN +@miktar  Where URUNKOD = @kod and SUBE ='ANA' and TUR='TA'", ANAMENUForm.baglanti);
+                    komut = new SqlCommand("UPDATE STOKDUR SET GCIKAN =GCIKAN +@miktar  Where URUNKOD = @kod and SUBE ='ANA' and TUR='TA'", ANAMENUForm.baglanti, islem);
                     komut.Parameters.AddWithValue("@miktar", string.Format("{0:F4}", Convert.ToDouble(TUTARTXT.Text)));
                     komut.Parameters.AddWithValue("@kod", kodtxt.Text);
                     komut.ExecuteNonQuery();
                 }
                 else if (birimtxt.Text == "CT")
                 {
-                    komut = new SqlCommand("UPDATE STOKDUR SET GCIKAN =GCIKAN +@miktar  Where URUNKOD = @kod and SUBE ='ANA' and TUR='TA'", ANAMENUForm.baglanti);
+                    komut = new SqlCommand("UPDATE STOKDUR SET GCIKAN =GCIKAN +@miktar  Where URUNKOD = @kod and SUBE ='ANA' and TUR='TA'", ANAMENUForm.baglanti, islem);
                     // Carats are stored as grams, so the amount is divided by 5 before it is added
                     // to GCIKAN: 10 ct adds 2 g.
                     komut.Parameters.AddWithValue("@miktar", string.Format("{0:F4}", Convert.ToDouble(TUTARTXT.Text)/5));
@@ -318,7 +333,7 @@ namespace FENSAZO
                 }
                 else
                 {
-                        komut = new SqlCommand("UPDATE STOKDUR SET ACIKAN =ACIKAN +@miktar  Where URUNKOD = @kod and SUBE ='ANA' and TUR='TA'", ANAMENUForm.baglanti);
+                        komut = new SqlCommand("UPDATE STOKDUR SET ACIKAN =ACIKAN +@miktar  Where URUNKOD = @kod and SUBE ='ANA' and TUR='TA'", ANAMENUForm.baglanti, islem);
                         komut.Parameters.AddWithValue("@miktar", string.Format("{0:F4}", Convert.ToDouble(TUTARTXT.Text)));
                         komut.Parameters.AddWithValue("@kod", kodtxt.Text);
                         komut.ExecuteNonQuery();
@@ -326,7 +341,7 @@ namespace FENSAZO
 				
 			}
 		
-			ANAMENUForm.baglanti.Close();
+			if (islem == null) ANAMENUForm.baglanti.Close();
 		}
 
 		

@@ -59,6 +59,19 @@ namespace FENSAZO.Tests
             Tikla(kart, "simpleButton7_Click");
             Assert.Equal(0.2, Sayi("Select GCIKAN From STOKDUR Where URUNKOD='P001' and SUBE='ANA'"), 3);
             Assert.Equal(1.0, Sayi("Select GIRENCT From ATOLYE Where ATOLYE='ATL1' and KOD='P001'"), 3);
+            // A staff name longer than the workshop row holds fails the entry, and the stone stays in stock.
+            const string uzun = "MEHMET ALI YILMAZOGLU - MIHLAMA ATOLYESI SORUMLU USTABASI";
+            Exec("INSERT INTO MUSTERI (CARIKODU,KISAUNVAN,KATAGORI,ACTIVE) VALUES ('P02','" + uzun + "','PERSONEL','Y')");
+            Dialog<tas_virman>(d =>
+            {
+                Alan<TextBox>(d, "atolyetxt").Text = "ATL1"; Tikla(d, "atolyetxt_Leave");
+                Alan<ComboBox>(d, "personeltxt").Text = uzun;
+                Alan<TextBox>(d, "TUTARTXT").Text = "1"; Tikla(d, "TUTARTXT_Leave");
+                Tikla(d, "button3_Click");
+            });
+            Tikla(kart, "simpleButton7_Click");
+            Assert.Contains("işlem başarısız oldu, kontrol ediniz..", mesajlar);
+            Assert.Equal(0.2, Sayi("Select GCIKAN From STOKDUR Where URUNKOD='P001' and SUBE='ANA'"), 3);
 
             // The stone picker keeps the stones' balance when its search box is cleared again.
             object crat = null;
