@@ -156,6 +156,7 @@ namespace FENSAZO
         static string evraknotxt = "";
         static string belgenotxt = "";
         static string refno = "";
+        SqlTransaction islem;
 
         private void button1_Click(object sender, EventArgs e)
         {
@@ -172,15 +173,24 @@ namespace FENSAZO
                             try
                             {
                                 // Stock goes in first, then account movements, which also delete
-                                // the waiting rows. The grid is reloaded only after both. An
-                                // exception stops the sequence at that point with no message, and
-                                // rows already written stay in the database.
+                                // the waiting rows, in one transaction. The grid is reloaded only
+                                // after both. An exception stops the sequence at that point, takes
+                                // back the rows already written and is shown.
+                                ANAMENUForm.baglanti.Close();
+                                ANAMENUForm.baglanti.Open();
+                                islem = ANAMENUForm.baglanti.BeginTransaction();
                                 stoklar_aktariliyor();
                                 carihareketler_aktariliyor();
+                                islem.Commit();
+                                islem = null;
                                 datalari_getir();
                             }
-                            catch
+                            catch (Exception ex)
                             {
+                                try { islem.Rollback(); }
+                                catch { }
+                                islem = null;
+                                MessageBox.Show(ex.Message);
                             }
                         }
                     }
@@ -195,8 +205,7 @@ namespace FENSAZO
                 // Cleared on every row so each account movement gets its own reference number.
                 refno = "";
 
-                ANAMENUForm.baglanti.Close();
-                ANAMENUForm.baglanti.Open();
+                if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
 
                 DateTime reftar = DateTime.Now;
                 reftar = reftar.Date;
@@ -208,6 +217,7 @@ namespace FENSAZO
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandType = CommandType.Text;
                 cmd.Connection = ANAMENUForm.baglanti;
+                cmd.Transaction = islem;
                 // The count uses TARIH as yyyyMMdd text, the same format the insert below writes.
                 // It therefore counts the REFERANS rows already stored for today, and each grid
                 // row takes the next number.
@@ -227,6 +237,7 @@ namespace FENSAZO
                 SqlCommand cmd1 = new SqlCommand();
                 cmd1.CommandType = CommandType.Text;
                 cmd1.Connection = ANAMENUForm.baglanti;
+                cmd1.Transaction = islem;
 
                 // TARIH is read as text in day.month.year order. Characters 6-9 are the year, 3-4
                 // the month and 0-1 the day, so "25.03.2024" becomes "20240325". The text must be
@@ -283,15 +294,14 @@ namespace FENSAZO
             evraknotxt = "";
             for (int i = 0; i < tedarikgrid.RowCount; i++)
             {
-                ANAMENUForm.baglanti.Close();
-                ANAMENUForm.baglanti.Open();
+                if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
 
                 // evraknotxt is cleared when each transfer starts, so it is empty only for the
                 // first row. Only then is a CARIBASLIK header written and its EVRAKNO
                 // returned by the insert. Later rows of the same transfer reuse that number.
                 if (evraknotxt == "")
                 {
-                    SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'A',@sube)", ANAMENUForm.baglanti);
+                    SqlCommand cmd = new SqlCommand("INSERT INTO CARIBASLIK(BELGENO,KOD,KISAUNVAN,TARIH,SAAT,HARTIP,SUBE) OUTPUT INSERTED.EVRAKNO values ( @belgeno,@kod,@kisaunvan,@tarih,@saat,'A',@sube)", ANAMENUForm.baglanti, islem);
                     cmd.Parameters.AddWithValue("@belgeno", belgenotxt ?? "");
                     cmd.Parameters.AddWithValue("@kod", Convert.ToString(tedarikgrid.Rows[i].Cells["CARIKOD"].Value));
                     cmd.Parameters.AddWithValue("@kisaunvan", Convert.ToString(tedarikgrid.Rows[i].Cells["CARIADI"].Value));
@@ -305,14 +315,15 @@ namespace FENSAZO
                     {
                         evraknotxt = dr4["EVRAKNO"].ToString();
                     }
+                    dr4.Close();
                 }
 
-                ANAMENUForm.baglanti.Close();
-                ANAMENUForm.baglanti.Open();
+                if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
 
                 SqlCommand cmd1 = new SqlCommand();
                 cmd1.CommandType = CommandType.Text;
                 cmd1.Connection = ANAMENUForm.baglanti;
+                cmd1.Transaction = islem;
 
                 cmd1.CommandText = "Select Count(*) From STOKDUR Where URUNKOD = @urunkod and PARTI=@parti and SUBE=@sube";
                 cmd1.Parameters.AddWithValue("@urunkod", Convert.ToString(tedarikgrid.Rows[i].Cells["URUNKOD"].Value));
@@ -324,8 +335,7 @@ namespace FENSAZO
 
                 if (kont > 0)
                 {
-                    ANAMENUForm.baglanti.Close();
-                    ANAMENUForm.baglanti.Open();
+                    if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
 
                     cmd1.Parameters.Clear();
                     cmd1.CommandText = "Update STOKDUR SET AGIREN = AGIREN +@adet, GGIREN = GGIREN +@gram Where URUNKOD=@urunkod and PARTI =@parti and SUBE = @sube";
@@ -340,8 +350,7 @@ namespace FENSAZO
                 }
                 else
                 {
-                    ANAMENUForm.baglanti.Close();
-                    ANAMENUForm.baglanti.Open();
+                    if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
 
                     cmd1.Parameters.Clear();
                     cmd1.CommandText = "insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@urunkod,@parti,@sube,@bolum,@banko,'UM',@gram,'0',@adet,'0',@tur,@cins,@aile)";

@@ -292,6 +292,11 @@ namespace FENSAZO.Tests
             Exec("INSERT INTO HAZIRMAMULSTOK (CARIKOD,CARIADI,SUBE,BOLUM,BANKO,TARIH,URUNKOD,PARTI,DOVIZ,GRAM,FIYAT,ADET,TUTAR) VALUES ('S01','KUYUMCU TEDARIK','ANA','ANA','ANA','" + DateTime.Now.ToString("yyyyMMdd") + "','YZ500',1,'USD',3.1,192,1,192)");
             Tikla(Goster(new hazirmamul_list()), "button1_Click");
             Assert.Equal(2, Say("Select Count(DISTINCT EVRAKNO) From CARIHAR Where CARIKOD='S01' and MADEN='YZ500'"));
+            // A waiting row without a date fails its account movement: its stock is taken back and the row waits on.
+            Exec("INSERT INTO HAZIRMAMULSTOK (CARIKOD,CARIADI,SUBE,BOLUM,BANKO,URUNKOD,PARTI,DOVIZ,GRAM,FIYAT,ADET,TUTAR) VALUES ('S01','KUYUMCU TEDARIK','ANA','ANA','ANA','YZ500',1,'USD',3.1,192,1,192)");
+            Tikla(Goster(new hazirmamul_list()), "button1_Click");
+            Assert.Equal(6.2, Sayi("Select GGIREN From STOKDUR Where URUNKOD='YZ500' and SUBE='ANA'"), 3);
+            Assert.Equal(1, Say("Select Count(*) From HAZIRMAMULSTOK"));
         }
 
         [Fact]
