@@ -205,8 +205,6 @@ namespace FENSAZO
                 // Cleared on every row so each account movement gets its own reference number.
                 refno = "";
 
-                if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
-
                 DateTime reftar = DateTime.Now;
                 reftar = reftar.Date;
                 // The reference number is the date as yyMMdd followed by the next counter for the
@@ -294,8 +292,6 @@ namespace FENSAZO
             evraknotxt = "";
             for (int i = 0; i < tedarikgrid.RowCount; i++)
             {
-                if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
-
                 // evraknotxt is cleared when each transfer starts, so it is empty only for the
                 // first row. Only then is a CARIBASLIK header written and its EVRAKNO
                 // returned by the insert. Later rows of the same transfer reuse that number.
@@ -318,8 +314,6 @@ namespace FENSAZO
                     dr4.Close();
                 }
 
-                if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
-
                 SqlCommand cmd1 = new SqlCommand();
                 cmd1.CommandType = CommandType.Text;
                 cmd1.Connection = ANAMENUForm.baglanti;
@@ -335,8 +329,6 @@ namespace FENSAZO
 
                 if (kont > 0)
                 {
-                    if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
-
                     cmd1.Parameters.Clear();
                     cmd1.CommandText = "Update STOKDUR SET AGIREN = AGIREN +@adet, GGIREN = GGIREN +@gram Where URUNKOD=@urunkod and PARTI =@parti and SUBE = @sube";
                     // The cell object is passed as it is, so the parameter's SQL type follows the
@@ -350,8 +342,6 @@ namespace FENSAZO
                 }
                 else
                 {
-                    if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
-
                     cmd1.Parameters.Clear();
                     cmd1.CommandText = "insert into STOKDUR (URUNKOD,PARTI,SUBE,BOLUM,BANKO,TUR,GGIREN,GCIKAN,AGIREN,ACIKAN,URUNTUR,URUNCINS,URUNAILE)values (@urunkod,@parti,@sube,@bolum,@banko,'UM',@gram,'0',@adet,'0',@tur,@cins,@aile)";
                     cmd1.Parameters.AddWithValue("@urunkod", Convert.ToString(tedarikgrid.Rows[i].Cells["URUNKOD"].Value));

@@ -261,13 +261,10 @@ namespace FENSAZO
 		}
 		private void atolye_data_yaz()
 		{
-			if (islem == null) ANAMENUForm.baglanti.Close();
-
 			SqlCommand komut = new SqlCommand();
 			komut.CommandType = CommandType.Text; 
 			komut.Connection = ANAMENUForm.baglanti;
 			komut.Transaction = islem;
-			if (islem == null) ANAMENUForm.baglanti.Open();
 			// FISNO is one more than the number of rows this workshop already has: with 4 rows the
 			// new entry gets 5.
 			komut.CommandText="Select Count(*)+1 From ATOLYE Where ATOLYE = @atolye"   ;
@@ -283,7 +280,6 @@ namespace FENSAZO
 			komut2.CommandType = CommandType.Text; 
 			komut2.Connection = ANAMENUForm.baglanti;
 			komut2.Transaction = islem;
-			if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
 			komut2.CommandText= "INSERT INTO ATOLYE(USERID,ATOLYE,KOD,MILYEM,GIREN,CIKAN,GIRENCT,CIKANCT,ACIKLAMA,CARIKOD,TARIH,SAAT,SUBE,DEPARTMAN,FISNO,REFNO,DURUM,KAYNAK)values (@userid,@atolye,@kod,'1',@giren,@cikan,@girenct,@cikanct,@aciklama,@carikod,@tarih,@saat,'ANA','ATOLYE',@fisno,@refno,'STOK','TAS_VIRMAN')";
 			komut2.Parameters.AddWithValue("@userid", ANAMENUForm.user ?? "");
 			komut2.Parameters.AddWithValue("@atolye", atolyetxt.Text);
@@ -302,11 +298,9 @@ namespace FENSAZO
 			komut2.Parameters.AddWithValue("@refno", refno ?? "");
 
 			komut2.ExecuteNonQuery();
-			if (islem == null) ANAMENUForm.baglanti.Close();
 		}
 		private void data_yaz()
 		{
-			if (islem == null) { ANAMENUForm.baglanti.Close(); ANAMENUForm.baglanti.Open(); }
 			SqlCommand komut = new SqlCommand ("Select Count(*) From STOKDUR  Where URUNKOD = @kod and SUBE ='ANA'" ,ANAMENUForm.baglanti, islem) ;
 			komut.Parameters.AddWithValue("@kod", kodtxt.Text);
 			int MODELCOUNT = (int)komut.ExecuteScalar(); 
@@ -341,7 +335,6 @@ namespace FENSAZO
 				
 			}
 		
-			if (islem == null) ANAMENUForm.baglanti.Close();
 		}
 
 		
